@@ -251,17 +251,18 @@ namespace QUADEDOR.ITF
 
                                 try
                                 {
-                                    // If the query call throws, dsResult still holds the previous
-                                    // category's result, or the empty initial DataSet. Tables[0]
-                                    // below then refers to the wrong table or throws, and that
-                                    // exception reaches the outer catch, which ends the whole
-                                    // loop.
+                                    // If the query call throws, the error is shown, the category
+                                    // is marked failed and the loop moves on to the next one, so
+                                    // no stale or empty result is written and the categories
+                                    // already committed are still logged.
                                     dsResult = client.GetQueryResultsByQueryID(109711, pa, queryLoginKey);
                                 }
                                 catch (Exception ex)
                                 {
                                     result = false;
                                     MessageBoxHelper.MessageBoxError(this, ex);
+                                    dc.VFlag = false;
+                                    continue;
                                 }
                                 dtSource = dsResult.Tables[0];
                                 dtSource.TableName = "crmc03";
@@ -349,6 +350,8 @@ namespace QUADEDOR.ITF
                                 {
                                     result = false;
                                     MessageBoxHelper.MessageBoxError(this, ex);
+                                    dc.VFlag = false;
+                                    continue;
                                 }
                                 sqlC = " select cgsh,ckhlb,ckhlb2,ckhlb2sm from crmc03d where cgsh='{0}' and ckhlb ='{1}' and ckhlb2 ='{2}'";
                                 dtSource = dsResult.Tables[0];
@@ -417,6 +420,8 @@ namespace QUADEDOR.ITF
                                 {
                                     result = false;
                                     MessageBoxHelper.MessageBoxError(this, ex);
+                                    dc.VFlag = false;
+                                    continue;
                                 }
                                 sqlC = " select csqdm,csqmc from crmc21c where csqdm = '{0}'";
                                 dtSource = dsResult.Tables[0];
@@ -482,6 +487,8 @@ namespace QUADEDOR.ITF
                                 {
                                     result = false;
                                     MessageBoxHelper.MessageBoxError(this, ex);
+                                    dc.VFlag = false;
+                                    continue;
                                 }
                                 sqlC = " select csxdm,csqdm,csxmc from crmc21d  where csxdm='{0}' and csqdm ='{1}'";
                                 dtSource = dsResult.Tables[0];
@@ -552,6 +559,8 @@ namespace QUADEDOR.ITF
                                 {
                                     result = false;
                                     MessageBoxHelper.MessageBoxError(this, ex);
+                                    dc.VFlag = false;
+                                    continue;
                                 }
                                 sqlC = " select csqdm,csxdm,cqxdm,cqxmc from crmc21d2 where csqdm='{0}' and csxdm ='{1}' and cqxdm ='{2}'";
                                 dtSource = dsResult.Tables[0];
@@ -620,6 +629,8 @@ namespace QUADEDOR.ITF
                                 {
                                     result = false;
                                     MessageBoxHelper.MessageBoxError(this, ex);
+                                    dc.VFlag = false;
+                                    continue;
                                 }
                                 sqlC = " select ccp,ccpsm,ltybs,dtyrq from svcc02 where ccp='{0}'";
                                 dtSource = dsResult.Tables[0];
@@ -685,6 +696,8 @@ namespace QUADEDOR.ITF
                                 {
                                     result = false;
                                     MessageBoxHelper.MessageBoxError(this, ex);
+                                    dc.VFlag = false;
+                                    continue;
                                 }
                                 sqlC = "select ccxdm,ccxmc,ccp,ltybs,dtyrq from svcc04 where ccxdm='{0}'";
                                 dtSource = dsResult.Tables[0];
@@ -751,6 +764,8 @@ namespace QUADEDOR.ITF
                                     // Unlike the other blocks, a failed query here shows the error
                                     // without setting result to false.
                                     MessageBoxHelper.MessageBoxError(this, ex);
+                                    dc.VFlag = false;
+                                    continue;
                                 }
                                 sqlC = "select cysdm,cyssm,ltybs,dtyrq FROM svcc01 where cysdm='{0}'";
                                 dtSource = dsResult.Tables[0];
@@ -817,6 +832,8 @@ namespace QUADEDOR.ITF
                                 {
                                     // Same as "63": a query failure here leaves result unchanged.
                                     MessageBoxHelper.MessageBoxError(this, ex);
+                                    dc.VFlag = false;
+                                    continue;
                                 }
                                 sqlC = "SELECT ccpdm,ccpmc,ccxdm,cysdm,ltybs,dtyrq,lxzbs=1,cpym='',ncgdj, cclxh, cclxhsm FROM salc01 where ccpdm='{0}'";
                                 dtSource = dsResult.Tables[0];
@@ -889,6 +906,8 @@ namespace QUADEDOR.ITF
                                 {
                                     result = false;
                                     MessageBoxHelper.MessageBoxError(this, ex);
+                                    dc.VFlag = false;
+                                    continue;
                                 }
                                 sqlC = "select csplb,vsplbsm,cjylcs,cjyzldbq,cdyysdj1,cdyysdj2,cdk,ctybs,dtyrq,ctssp From clmc20 where csplb='{0}'";
                                 dtSource = dsResult.Tables[0];
@@ -959,6 +978,8 @@ namespace QUADEDOR.ITF
                                 {
                                     result = false;
                                     MessageBoxHelper.MessageBoxError(this, ex);
+                                    dc.VFlag = false;
+                                    continue;
                                 }
                                 sqlC = "select CPP,CGZDM,VGZDMSM,CTYBS,DTYRQ from clmc23 where CPP='{0}' and CGZDM='{1}'";
                                 dtSource = dsResult.Tables[0];
@@ -1031,6 +1052,8 @@ namespace QUADEDOR.ITF
                                 {
                                     result = false;
                                     MessageBoxHelper.MessageBoxError(this, ex);
+                                    dc.VFlag = false;
+                                    continue;
                                 }
                                 sqlC = "select CPP,CGZLBDM,VGZLBSM,CTYBS,DTYRQ From clmc24 where CPP ='{0}' and CGZLBDM='{1}'";
                                 dtSource = dsResult.Tables[0];
@@ -1102,6 +1125,8 @@ namespace QUADEDOR.ITF
                                 {
                                     result = false;
                                     MessageBoxHelper.MessageBoxError(this, ex);
+                                    dc.VFlag = false;
+                                    continue;
                                 }
                                 sqlC = "select CPP,CGWDM,VGWSM,NGWGS,CTYBS,DTYRQ,CXGBS from clmc22 where CPP='{0}' and  CGWDM='{1}'";
                                 dtSource = dsResult.Tables[0];
@@ -1174,6 +1199,8 @@ namespace QUADEDOR.ITF
                                 {
                                     result = false;
                                     MessageBoxHelper.MessageBoxError(this, ex);
+                                    dc.VFlag = false;
+                                    continue;
                                 }
                                 sqlC = "select CCXDM,CCLLB,VCLLBMS,NZLDBQ,NSPLC,CTYBS,DTYRQ from clmc26 where CCXDM='{0}' and CCLLB='{1}'";
                                 dtSource = dsResult.Tables[0];
@@ -1245,6 +1272,8 @@ namespace QUADEDOR.ITF
                                 {
                                     result = false;
                                     MessageBoxHelper.MessageBoxError(this, ex);
+                                    dc.VFlag = false;
+                                    continue;
                                 }
                                 sqlC = "select CSBLB,VSBLBSM,CDK,CTYBS,DTYRQ from clmc25 where  CSBLB='{0}'";
                                 dtSource = dsResult.Tables[0];
@@ -1312,6 +1341,8 @@ namespace QUADEDOR.ITF
                                 {
                                     result = false;
                                     MessageBoxHelper.MessageBoxError(this, ex);
+                                    dc.VFlag = false;
+                                    continue;
                                 }
                                 sqlC = "select cjldw from spac20 where cjldw='{0}'";
                                 dtSource = dsResult.Tables[0];
@@ -1388,6 +1419,8 @@ namespace QUADEDOR.ITF
                                 {
                                     result = false;
                                     MessageBoxHelper.MessageBoxError(this, ex);
+                                    dc.VFlag = false;
+                                    continue;
                                 }
                                 sqlC = "select cbjdm , ccjdm ,ccxdm, cbjmc ,cjldw, ncgdj,ltybs from spac01 where cbjdm='{0}'";
                                 dtSource = dsResult.Tables[0];
@@ -1459,6 +1492,8 @@ namespace QUADEDOR.ITF
                                 {
                                     result = false;
                                     MessageBoxHelper.MessageBoxError(this, ex);
+                                    dc.VFlag = false;
+                                    continue;
                                 }
                                 sqlC = "select cgsde,cgsdesm,ngsdj,ltybs,dtyrq,cgsh from svcc03 where cgsde='{0}'";
                                 dtSource = dsResult.Tables[0];
@@ -1530,6 +1565,8 @@ namespace QUADEDOR.ITF
                                 {
                                     result = false;
                                     MessageBoxHelper.MessageBoxError(this, ex);
+                                    dc.VFlag = false;
+                                    continue;
                                 }
                                 sqlC = "select cwxxmdm,cxmmc,cgsde,ngs,cpym,ltybs,dtyrq,cgsh from svcc05c where cgsde='{0}' and cwxxmdm = '{1}' ";
                                 dtSource = dsResult.Tables[0];
