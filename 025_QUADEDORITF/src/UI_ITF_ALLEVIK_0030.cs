@@ -244,10 +244,11 @@ namespace QUADEDOR.ITF
                                 // These inserts run outside any Begin/Commit pair that is shown.
                                 // Only the stored procedure call below is wrapped in an explicit
                                 // transaction.
+                                dataDictionaryList = dataDictionaryList ?? new BindingList<DataDictionary>();
+                                dataDictionaryItemList = dataDictionaryItemList ?? new BindingList<DataDictionaryItem>();
                                 TransferDictDataToAllevikDb(db, dataDictionaryList);
-                                // One list can be null while the other has rows. The called method
-                                // then runs ConvertToTable on that null list, and GetMaxDateTime
-                                // also loops over it.
+                                // One list can be empty while the other has rows. A null list has
+                                // already been replaced by an empty one above.
                                 TransferDictItemDataToAllevikDb(db, dataDictionaryItemList);
 
                                 //执行存储过程
@@ -285,6 +286,8 @@ namespace QUADEDOR.ITF
                                 {
                                     continue;
                                 }
+                                channelList = channelList ?? new BindingList<Channel>();
+                                channelSubList = channelSubList ?? new BindingList<ChannelSub>();
                                 TransferChannelDataToAllevikDb(db, channelList);
                                 TransferChannelSubDataToAllevikDb(db, channelSubList);
                                 GetMaxDateTimeChannel(channelList, channelSubList, allevikInterface);
