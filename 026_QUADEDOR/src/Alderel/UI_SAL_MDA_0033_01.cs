@@ -120,7 +120,10 @@ namespace QUADEDOR.Alderel
                 finally
                 {
                     WaitingHelper.Close();
-                    service.Close();
+                    if (service.State == System.ServiceModel.CommunicationState.Faulted)
+                        service.Abort();
+                    else
+                        service.Close();
                 }
                 return bis;
             }
