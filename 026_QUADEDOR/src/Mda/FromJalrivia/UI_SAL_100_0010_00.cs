@@ -144,6 +144,10 @@ namespace QUADEDOR.Mda
                 
                 SetDealerForSVCGroupBox(dealerForSVC);
             }
+            else
+            {
+                gbxDealerForSVC.ClearControlsValue();
+            }
         }
         /// <summary>
         /// 根据使用信息，设置groupbox种的dealer信息
