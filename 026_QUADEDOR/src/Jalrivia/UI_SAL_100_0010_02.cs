@@ -118,7 +118,10 @@ namespace QUADEDOR.Jalrivia
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
             }
         }
@@ -163,7 +166,10 @@ namespace QUADEDOR.Jalrivia
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
                 // The result goes back to ToolStripItemClick; an exception leaves it false.
                 return blReturn;
