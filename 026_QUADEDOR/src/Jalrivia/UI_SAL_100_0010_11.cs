@@ -150,7 +150,14 @@ namespace QUADEDOR.Jalrivia
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                     WaitingHelper.Close();
                 }
 
@@ -178,7 +185,14 @@ namespace QUADEDOR.Jalrivia
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
 
                 return commitSuccessful;
