@@ -104,8 +104,12 @@ namespace QUADEDOR.Jalrivia
             }
             else
             {
-                // Convert.ToDecimal of an empty picker value throws here, because save does not
-                // run the input validation that retrieve does.
+                // Convert.ToDecimal of an empty picker value would throw, so the input validation
+                // that retrieve runs is run here first.
+                if (!gpbRetrieve.ValidateUserInput())
+                {
+                    return false;
+                }
                 dealerID = Convert.ToDecimal(qsDealerCode.ControlValue);
             }
 
@@ -127,6 +131,7 @@ namespace QUADEDOR.Jalrivia
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxWarning(ex.Message);
+                    return false;
                 }
                 finally
                 {
@@ -134,8 +139,8 @@ namespace QUADEDOR.Jalrivia
                 }
             }
 
-            // Reloads even after a failed save, since the exception is only shown as a warning;
-            // the grid then reflects what the server holds and unsaved edits are lost.
+            // Reloads only after a successful save; a failed save returns above and keeps the
+            // unsaved edits in the grid.
             RetrieveRecords();
 
             return true;
