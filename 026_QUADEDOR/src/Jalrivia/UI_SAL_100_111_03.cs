@@ -95,6 +95,7 @@ namespace QUADEDOR.Jalrivia
                 else if (GlobalClassTDS.IsOperatorLocalCompany())
                 { //集团                    
                     vAuthorFlag = "2";
+                    saleOfficeID = RunTimeInformation.CompanyId;
                 }
                 else
                 {// 浏览全部                    
