@@ -95,6 +95,7 @@ namespace QUADEDOR.Jalrivia
                     if (SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsOperatorLocalCompany())
                     {
                         vAuthorFlag = "2";
+                        saleOfficeID = QUADEDOR.Global.RunTimeInformation.CompanyId;
                     }
                     else
                     {
@@ -103,7 +104,7 @@ namespace QUADEDOR.Jalrivia
                 }
             }
             // Only flags "1" and "2" scope the brand and model lists to saleOfficeID. Flag "2"
-            // never sets saleOfficeID, so it stays 0 for that case.
+            // sets saleOfficeID to the local company.
             if (vAuthorFlag == "2" || vAuthorFlag == "1")
             {
                 nUnitId = saleOfficeID;
@@ -242,6 +243,10 @@ namespace QUADEDOR.Jalrivia
         private void BindingColor()
         {
             string strSaletype = kj_xscx.ControlValue.ToString();
+            if (strSaletype == "")
+            {
+                strSaletype = "%";
+            }
             kj_ys.BindingSource("5751", new string[] { strSaletype, loginKey.LanguageCode }, "VCOLOR", "VCOLORTEXT", "VCOLOR", true);
         }
 
@@ -567,7 +572,14 @@ namespace QUADEDOR.Jalrivia
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
 
