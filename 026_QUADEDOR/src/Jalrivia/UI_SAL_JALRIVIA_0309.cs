@@ -304,6 +304,7 @@ namespace QUADEDOR.Jalrivia
                 }
                 catch (Exception ex)
                 {
+                    WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxError(this, ex);
                 }
                 finally
