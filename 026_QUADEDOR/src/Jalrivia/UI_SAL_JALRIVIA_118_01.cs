@@ -47,10 +47,9 @@ namespace QUADEDOR.Jalrivia
             // current value.
             this.cobNCompanyId2.BindingSource("23380", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString() }, "VCOMPANYNAME", "ID");
             this.cobSaleOffice2.BindingSource("26510", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), this.cobNCompanyId2.ControlValueDecimal.ToString() }, "vtext", "nhqid");
-            this.cobVSaleArea2.BindingSource("26564", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(),  this.cobSaleOffice.ControlValueDecimal.ToString(), RunTimeInformation.CompanyId.ToString() }, "vtext", "VSALEAREA");
-            // This binding uses the session company, while the bill-type handler rebinds the same
-            // list with the chosen reference company.
-            this.cobVOrderType2.BindingSource("103322", new string[] { RunTimeInformation.CompanyId.ToString(), this.cobSaleOffice2.ControlValueDecimal.ToString(), this.cobVSaleArea2.ControlValueString, this.cobVBillType.ControlValueString }, "vtext", "vordertype");
+            this.cobVSaleArea2.BindingSource("26564", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(),  this.cobSaleOffice2.ControlValueDecimal.ToString(), this.cobNCompanyId2.ControlValueDecimal.ToString() }, "vtext", "VSALEAREA");
+            // Like the bill-type handler, this binding uses the chosen reference company.
+            this.cobVOrderType2.BindingSource("103322", new string[] { this.cobNCompanyId2.ControlValueDecimal.ToString(), this.cobSaleOffice2.ControlValueDecimal.ToString(), this.cobVSaleArea2.ControlValueString, this.cobVBillType.ControlValueString }, "vtext", "vordertype");
             this.cobNCompanyId2.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(cobNCompanyId2_ComboxSelectChange);
             this.cobSaleOffice2.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(cobSaleOffice2_ComboxSelectChange);
             this.cobVSaleArea2.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(cobVSaleArea2_ComboxSelectChange);
