@@ -334,7 +334,7 @@ namespace QUADEDOR.Mda.ProductMaster
             flag1 = DoSaveMaster(ref nProductId);
 
             //保存事项配置值方法
-            flag2 = SaveAttribute_Package(flag1, nProductId);
+            flag2 = flag1 && SaveAttribute_Package(flag1, nProductId);
 
 
             if (flag1 )
@@ -434,7 +434,7 @@ namespace QUADEDOR.Mda.ProductMaster
                 if (string.IsNullOrEmpty(dc.VProductItem))
                 {
                     MessageBoxHelper.MessageBoxWarning("60129");
-                    return result;
+                    return false;
                 }
             }
 
