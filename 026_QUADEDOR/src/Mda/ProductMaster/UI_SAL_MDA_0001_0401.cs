@@ -75,7 +75,7 @@ namespace QUADEDOR.Mda.ProductMaster
         private void DoSave()
         {
             Decimal nproductid = 0;
-            // With no current row nproductid stays 0 and the lookup is still made with that id.
+            // With no current row nproductid stays 0 and no lookup is made.
             if (dgvMaintain != null && dgvMaintain.CurrentRow != null
                 && dgvMaintain.CurrentRow.Index >= 0)
             {
@@ -97,8 +97,8 @@ namespace QUADEDOR.Mda.ProductMaster
                 {
                     // The product lookup uses the product-master login key, not the query-template
                     // key held in the field.
-                    ProductDC product = client.GetProductDCBYID(nproductid, GetLoginKey<QUADEDOR.Proxy.ProductMasterDataSVC.LoginKey>());
-                    productList.Add(product);
+                    ProductDC product = nproductid == 0 ? null : client.GetProductDCBYID(nproductid, GetLoginKey<QUADEDOR.Proxy.ProductMasterDataSVC.LoginKey>());
+                    if (product != null) productList.Add(product);
                 }
                 catch (Exception ex)
                 {
@@ -106,7 +106,7 @@ namespace QUADEDOR.Mda.ProductMaster
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted) client.Abort(); else client.Close();
                 }
             }
             // The form closes whether or not the lookup succeeded, so on failure the caller gets
@@ -157,7 +157,7 @@ namespace QUADEDOR.Mda.ProductMaster
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted) client.Abort(); else client.Close();
                 }
             }
             return true;
