@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using System.ServiceModel;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
@@ -106,9 +107,16 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    // The client is closed whether SaveBranch returns or throws. The using block
-                    // then disposes it.
-                    client.Close();
+                    // The client is closed, or aborted if its channel has faulted, whether SaveBranch
+                    // returns or throws. The using block then disposes it.
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
                 return commitSuccess;
             }
@@ -137,7 +145,14 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
                 return commitSuccess;
             }
@@ -166,7 +181,14 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
                 return commitSuccess;
             }
@@ -195,7 +217,14 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
                 return commitSuccess;
             }
@@ -630,7 +659,14 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
             return commitSuccess;
@@ -678,7 +714,7 @@ namespace QUADEDOR.Mda
 
 
             //Mandatory checking
-            if (!gbxBranchSPA.ValidateUserInput())
+            if (!gbxBranchDetail.ValidateUserInput())
             {
                 functionReturnValue = false;
                 return functionReturnValue;
@@ -786,7 +822,14 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
             return commitSuccess;
