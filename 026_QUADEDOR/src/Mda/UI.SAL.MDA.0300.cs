@@ -404,9 +404,9 @@ namespace QUADEDOR.Mda
             frm.dealerid = DealerId;
             frm.dealercode = dealercode;
             frm.CusCode = generalGrid1.CurrentRow.Cells["VCustomerCode"].Value.ToString();
-            // These cells are read with ToString and no null check.
-            frm.CusName = generalGrid1.CurrentRow.Cells["VCustomerName"].Value.ToString();
-            frm.CusShort = generalGrid1.CurrentRow.Cells["VShortenedForm"].Value.ToString();
+            // These cells may be empty and are read with Convert.ToString, which gives "" for null.
+            frm.CusName = Convert.ToString(generalGrid1.CurrentRow.Cells["VCustomerName"].Value);
+            frm.CusShort = Convert.ToString(generalGrid1.CurrentRow.Cells["VShortenedForm"].Value);
             frm.IsDearler = IsDearler;
             frm.IsNEw = false;
             frm.dataDictionaryItemDCList = dataDictionaryItemDCList;
