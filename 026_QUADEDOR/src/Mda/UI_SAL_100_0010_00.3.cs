@@ -533,29 +533,31 @@ namespace QUADEDOR.Mda
 
         /// <summary>
         /// Fills the dealer field from the service. With dealerID 0 the field keeps whatever it
-        /// already held.
+        /// already held. Returns false when the call fails.
         /// </summary>
-        private void RetrieveDealerDetail()
+        private bool RetrieveDealerDetail()
         {
             // 没有DealerID则不用刷新
             if (dealerID == 0)
             {
-                return;
+                return true;
             }
 
             using (DealerClient proxy = ProxyInstance.GetDealerSvcClient())
             {
                 try
                 {
-                    // On failure only a warning is shown. The dealer field may then be unset or
-                    // stale, and the caller still goes on to show it.
+                    // On failure a warning is shown and false is returned, so the caller does not
+                    // show the unset or stale dealer field.
                     proxy.GetDealer(out dealer, dealerID, this.loginKey);
                 }
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxWarning(ex.Message);
+                    return false;
                 }
             }
+            return true;
         }
 
         /// <summary>
@@ -711,7 +713,10 @@ namespace QUADEDOR.Mda
         /// </summary>
         private void SetDealerBasicTab()
         {
-            RetrieveDealerDetail();
+            if (!RetrieveDealerDetail() || dealer == null)
+            {
+                return;
+            }
 
             SetDealerBasicTabDetail(dealer);
 
