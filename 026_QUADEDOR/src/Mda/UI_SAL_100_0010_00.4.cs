@@ -821,7 +821,7 @@ namespace QUADEDOR.Mda
                     // save of the same record updates it instead of inserting it again.
                     rtn = client.SaveDealerForSal(out dealerSaleID, out stamp, saleDC, loginKey);
                     nuDealerSaleID.ControlValue = dealerSaleID;
-                    currentBranchDC.ID = dealerSaleID;
+                    saleDC.ID = dealerSaleID;
                     dtTimeStampSale = stamp;
                 }
                 catch (Exception ex)
