@@ -134,12 +134,15 @@ namespace QUADEDOR.Mda
             Console.Out.WriteLine("获取营业网点信息时间（秒）:{0,-20}", tsGetData.TotalSeconds);
 
             // After a reload the selection goes back to the first row. With no rows,
-            // rowIndexDealerBranch keeps its old value, so SetDealerForBranchPanel may read a row
-            // index that no longer exists.
+            // rowIndexDealerBranch is set to -1 so SetDealerForBranchPanel clears the panel.
             if (dgvBranch.Rows.Count > 0)
             {
                 dgvBranch.Rows[0].Selected = true;
                 this.rowIndexDealerBranch = 0;
+            }
+            else
+            {
+                this.rowIndexDealerBranch = -1;
             }
 
             dBeforGetData = GlobalClass.GetSysDate();
@@ -297,7 +300,10 @@ namespace QUADEDOR.Mda
         {
             if (this.isAuthMaintainBranch)
             {
-                SetDealerForBranchPanel();
+                if (dgvBranch.Rows.Count == 0)
+                    RefreshDealerForBranch();
+                else
+                    SetDealerForBranchPanel();
                 SetButtonsEnable();
                 gbxBranch.Reset();
             }
@@ -565,10 +571,21 @@ namespace QUADEDOR.Mda
             bool result = SaveDealerForBranchCommit(currentBranchDC, bflag);
             if (result == true)
             {
-                // Refreshing reloads the grid and selects row 0. After this, currentBranchDC may
-                // point to a different branch than the one just saved.
+                // Refreshing reloads the grid and selects row 0. The saved branch's row is then
+                // selected again so currentBranchDC points to the branch just saved.
+                decimal savedBranchID = currentBranchDC.ID;
                 gbxBranch.Reset();
                 RefreshDealerForBranch();
+                for (int i = 0; i < dgvBranch.Rows.Count; i++)
+                {
+                    if (GetSingleDCFromGrid<DealerForBranchDC>(dgvBranch, i).ID == savedBranchID)
+                    {
+                        dgvBranch.Rows[i].Selected = true;
+                        this.rowIndexDealerBranch = i;
+                        SetDealerForBranchPanel();
+                        break;
+                    }
+                }
                 MessageBoxHelper.MessageBoxOK("3001");
 
                 // When VReceiveAddr is null, the detail dialog opens right after saving so the
