@@ -491,9 +491,10 @@ namespace QUADEDOR.Mda
             //如果停用选项被勾选则允许修改停用原因,反之则不允许修改停用原因
             if (this.cbcVStop.Checked)
             {
-                // Ticking stop stamps today's system date; unticking puts back the not-stopped
-                // date and locks the reason.
-                dtcDStop2.ControlValue = GlobalClass.GetSysDate();
+                // Ticking stop stamps today's system date unless a stop date is already set;
+                // unticking puts back the not-stopped date and locks the reason.
+                if (dtcDStop2.ControlValueDateTime <= new DateTime(1900, 1, 1))
+                    dtcDStop2.ControlValue = GlobalClass.GetSysDate();
                 cbcVStopReason2.Enabled = true;
             }
             else
@@ -513,7 +514,8 @@ namespace QUADEDOR.Mda
             {
                 // Same rule as the branch: a stop date only when stopped, otherwise the 1900 date
                 // with the reason locked.
-                dtcDStop.ControlValue = GlobalClass.GetSysDate(); ;
+                if (dtcDStop.ControlValueDateTime <= new DateTime(1900, 1, 1))
+                    dtcDStop.ControlValue = GlobalClass.GetSysDate(); ;
                 cobVStopReason.Enabled = true;
             }
             else
