@@ -117,8 +117,9 @@ namespace QUADEDOR.Mda
         /// Opens the screen for an existing dealer. The ID is taken from the object passed in, and
         /// RetrieveDealerDetail then fetches that dealer again by ID.
         /// </summary>
-        public UI_SAL_100_0010_01(QUADEDOR.Proxy.DealerSVCProxy.CombDealer combDealer):this()
+        public UI_SAL_100_0010_01(QUADEDOR.Proxy.DealerSVCProxy.CombDealer combDealer)
         {
+            InitializeComponent();
             MyInit();
             BindContols();
             this.combDealer = combDealer;
