@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.ServiceModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
@@ -94,7 +95,14 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    proxyDealer.Close();
+                    if (proxyDealer.State == CommunicationState.Faulted)
+                    {
+                        proxyDealer.Abort();
+                    }
+                    else
+                    {
+                        proxyDealer.Close();
+                    }
                 }
                 return result;
             }
@@ -133,7 +141,14 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    proxyDealer.Close();
+                    if (proxyDealer.State == CommunicationState.Faulted)
+                    {
+                        proxyDealer.Abort();
+                    }
+                    else
+                    {
+                        proxyDealer.Close();
+                    }
                 }
                 return result;
             }
