@@ -264,13 +264,14 @@ namespace QUADEDOR.Mda
                 try
                 {
                     WaitingHelper.Show();
-                    // WaitingHelper.Close is skipped when GetDealerTransGroupLim throws. op then
+                    // WaitingHelper.Close runs in the catch when GetDealerTransGroupLim throws. op then
                     // stays null, and the method returns false without touching the grid.
                     op = client.GetDealerTransGroupLim(lk, strKeyValue, strSaleOffice, strType);
                     WaitingHelper.Close();
                 }
                 catch (Exception ex)
                 {
+                    WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxWarning(ex.Message);
                 }
                 finally
