@@ -190,9 +190,11 @@ namespace QUADEDOR.Mda
                         try
                         {
 
-                            // The full selected list is passed by reference, so the service may
-                            // replace its contents.
-                            ret = svcClient.SaveDealerImportBE(ref list, loginKey);
+                            // Only this row is passed, in its own list by reference, so the
+                            // service may replace that list's contents.
+                            BindingList<DealerImportBE> rowList = new BindingList<DealerImportBE>();
+                            rowList.Add(info);
+                            ret = svcClient.SaveDealerImportBE(ref rowList, loginKey);
 
                         }
                         catch (Exception ex)
@@ -233,7 +235,10 @@ namespace QUADEDOR.Mda
             }
 
 
-            SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxYesNo("32119"); //提示是否删除！
+            if (SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxYesNo("32119") != DialogResult.Yes) //提示是否删除！
+            {
+                return ret;
+            }
 
 
             using (DealerClient svcClient = ProxyInstance.GetDealerSvcClient())
