@@ -80,7 +80,7 @@ namespace QUADEDOR.Mda
                     {
                         rtn = SaveMaster();
                     }
-                    if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
+                    if (rtn && (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify))
                     {
                         rtn = DoSaveSub();
                     }
