@@ -131,7 +131,14 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
 
             }
@@ -180,7 +187,14 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    target.Close();
+                    if (target.State == CommunicationState.Faulted)
+                    {
+                        target.Abort();
+                    }
+                    else
+                    {
+                        target.Close();
+                    }
                 }
             }
             // Returns false both when the service reports failure and when an exception is caught.
