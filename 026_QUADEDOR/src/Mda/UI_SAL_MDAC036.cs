@@ -75,7 +75,14 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    lim.Close();
+                    if (lim.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        lim.Abort();
+                    }
+                    else
+                    {
+                        lim.Close();
+                    }
                 }
             }
             return flag;
@@ -106,7 +113,14 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    lim.Close();
+                    if (lim.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        lim.Abort();
+                    }
+                    else
+                    {
+                        lim.Close();
+                    }
                 }
             }
             return flag;
@@ -476,7 +490,14 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    lim.Close();
+                    if (lim.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        lim.Abort();
+                    }
+                    else
+                    {
+                        lim.Close();
+                    }
                 }
             }
             return flag;
