@@ -1438,7 +1438,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
                 // bool.Parse accepts only "True" or "False". Any other VMustFill text throws
                 // instead of being treated as false.
                 bMustFill = bool.Parse(row.Cells["VMustFill"].Value.ToString());
-                strItemValue = row.Cells["VProductItemValue"].Value.ToString();
+                strItemValue = Convert.ToString(row.Cells["VProductItemValue"].Value);
                 if (bMustFill && string.IsNullOrEmpty(strItemValue))
                 {
                     MessageBoxHelper.MessageBoxWarning("60129"); //属性内容不能为空
@@ -1453,7 +1453,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
                 foreach (DataGridViewRow row in this.dgvConfigureAttrib.Rows)
                 {
                     bMustFill = bool.Parse(row.Cells["VMustFill"].Value.ToString());
-                    strItemValue = row.Cells["VProductItemValue"].Value.ToString();
+                    strItemValue = Convert.ToString(row.Cells["VProductItemValue"].Value);
                     if (bMustFill && string.IsNullOrEmpty(strItemValue))
                     {
                         MessageBoxHelper.MessageBoxWarning("60129"); //属性内容不能为空
@@ -1469,7 +1469,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
         {
             // The state is synced only when the grid has a current row. Otherwise the toolbar is
             // told not to continue.
-            DataGridViewRow gridRowProduct = dgvSTDPBrowse.CurrentRow;
+            DataGridViewRow gridRowProduct = dgvSTSPBrowse.CurrentRow;
             if (gridRowProduct == null || gridRowProduct.Index < 0)
             {
                 this.workFlowToolBar1.NeedContinue = false;
