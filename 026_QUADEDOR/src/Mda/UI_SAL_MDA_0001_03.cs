@@ -408,6 +408,7 @@ namespace QUADEDOR.Mda
                         else  //判断导入总量>=500条，分批次导入
                         {
                             int nSerial = 0;
+                            bool allBatchesOk = true;
 
                             BindingList<QUADEDOR.Proxy.ProductMasterDataSVC.PdtExcel_JF> pdtExcelList_JF_Sub = new BindingList<QUADEDOR.Proxy.ProductMasterDataSVC.PdtExcel_JF>();
                             BindingList<QUADEDOR.Proxy.ProductMasterDataSVC.PdtExcel_JF> pdtExcelList_JF_Sub_Error = new BindingList<QUADEDOR.Proxy.ProductMasterDataSVC.PdtExcel_JF>();
@@ -432,6 +433,7 @@ namespace QUADEDOR.Mda
 
                                 // 每次执行500
                                 isSuccess = client.ImportProductFromExcel_JF(pdtExcelList_JF_Sub, ref pdtExcelList_JF_Sub_Error, this.chkAutoCommit.ControlValueString, this.rbVType.ControlValueString, loginKey);
+                                allBatchesOk = allBatchesOk && isSuccess;
 
                                 // Rejected rows are collected only from calls that return true; a
                                 // call returning false contributes nothing and does not stop the
@@ -465,6 +467,7 @@ namespace QUADEDOR.Mda
 
                                     // 最后执行剩余数量
                                     isSuccess = client.ImportProductFromExcel_JF(pdtExcelList_JF_Sub, ref pdtExcelList_JF_Sub_Error, this.chkAutoCommit.ControlValueString, this.rbVType.ControlValueString, loginKey);
+                                    allBatchesOk = allBatchesOk && isSuccess;
 
                                     if (isSuccess)
                                     {
@@ -491,7 +494,7 @@ namespace QUADEDOR.Mda
                                     return false;
                                 }
                             }
-                            else
+                            else if (allBatchesOk)
                             {
                                 SOLRIFEN.UI.Global.WaitingHelper.Close();
                                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOK("103042");
@@ -538,7 +541,14 @@ namespace QUADEDOR.Mda
                 {
                     SOLRIFEN.UI.Global.WaitingHelper.Close();
                     // The client is closed in finally, and the using block then disposes it.
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
             // This is also reached when the service returns false without throwing, so the toolbar
@@ -559,8 +569,7 @@ namespace QUADEDOR.Mda
 
             try
             {
-                // Only "01" and "02" rows are restamped with the new company; "03" rows keep the
-                // company that was chosen when the file was loaded.
+                // Loaded rows of every layout are restamped with the new company.
                 if (vflag == "01")
                 {
                     foreach (QUADEDOR.Proxy.ProductMasterDataSVC.PdtExcel pdtExel in pdtExcelList)
@@ -578,6 +587,15 @@ namespace QUADEDOR.Mda
                     {
                         pdtExel.NCompany = nProductCorpID;
                         this.dgvMaintain.SetDataSource<QUADEDOR.Proxy.ProductMasterDataSVC.PdtExcel_JF>("DO_PdtExcel_JF", pdtExcelList_JF);
+                    }
+                    isSuccess = true;
+                }
+                else if (vflag == "03")
+                {
+                    foreach (QUADEDOR.Proxy.ProductMasterDataSVC.PdtExcel_XC pdtExel in pdtExcelList_XC)
+                    {
+                        pdtExel.NOptCompanyID = nProductCorpID;
+                        this.dgvMaintain.SetDataSource<QUADEDOR.Proxy.ProductMasterDataSVC.PdtExcel_XC>("DO_PdtExcel_XC", pdtExcelList_XC);
                     }
                     isSuccess = true;
                 }
