@@ -240,8 +240,11 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    // Close runs even after a failed call, so the channel is not left open.
-                    proxy.Close();
+                    // The channel is closed, or aborted if faulted, even after a failed call, so it is not left open.
+                    if (proxy.State == CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
             }
         }
@@ -273,7 +276,10 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
             }
             return isSucceeded;
