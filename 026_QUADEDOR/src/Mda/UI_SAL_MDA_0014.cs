@@ -71,7 +71,10 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    if (serviceClient.State == System.ServiceModel.CommunicationState.Faulted)
+                        serviceClient.Abort();
+                    else
+                        serviceClient.Close();
                 }
             }
         }
@@ -118,7 +121,10 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    if (serviceClient.State == System.ServiceModel.CommunicationState.Faulted)
+                        serviceClient.Abort();
+                    else
+                        serviceClient.Close();
                 }
             }
         }
