@@ -130,7 +130,14 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    client.Close();
+                    try
+                    {
+                        client.Close();
+                    }
+                    catch (Exception)
+                    {
+                        client.Abort();
+                    }
                 }
             }
 
@@ -177,7 +184,14 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    client.Close();
+                    try
+                    {
+                        client.Close();
+                    }
+                    catch (Exception)
+                    {
+                        client.Abort();
+                    }
                 }
             }
 
