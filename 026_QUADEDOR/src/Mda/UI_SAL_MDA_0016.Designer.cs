@@ -774,7 +774,10 @@ namespace QUADEDOR.Mda
                     break;
                 case ToolButton.Save:
                     success = SaveProductRule();
-                    GetProductRule();
+                    if (success)
+                    {
+                        GetProductRule();
+                    }
                     break;
                 case ToolButton.Add:
                     IDtextBoxControl.ControlValue = 0;
