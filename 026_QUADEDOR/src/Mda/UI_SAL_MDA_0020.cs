@@ -138,7 +138,14 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    bllClient.Close();
+                    if (bllClient.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        bllClient.Abort();
+                    }
+                    else
+                    {
+                        bllClient.Close();
+                    }
                 }
             }
         }
@@ -176,7 +183,14 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    bllClient.Close();
+                    if (bllClient.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        bllClient.Abort();
+                    }
+                    else
+                    {
+                        bllClient.Close();
+                    }
                 }
             }
             return returnFlag;
