@@ -62,9 +62,14 @@ namespace QUADEDOR.Mda {
                     MessageBoxHelper.MessageBoxWarning(ex.Message);
                 }
                 finally {
-                    // The client is closed in finally and then disposed by using, whether the call
-                    // succeeded or not.
-                    client.Close();
+                    // The client is closed in finally, or aborted if its channel faulted, and then
+                    // disposed by using, whether the call succeeded or not.
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted) {
+                        client.Abort();
+                    }
+                    else {
+                        client.Close();
+                    }
                 }
             }
         }
@@ -96,7 +101,12 @@ namespace QUADEDOR.Mda {
                     MessageBoxHelper.MessageBoxWarning(ex.Message);
                 }
                 finally {
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted) {
+                        client.Abort();
+                    }
+                    else {
+                        client.Close();
+                    }
                 }
             }
             // On any service error the warning is shown and false is returned.
