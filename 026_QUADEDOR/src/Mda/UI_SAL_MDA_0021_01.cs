@@ -110,9 +110,16 @@ namespace QUADEDOR.Mda
                 finally
                 {
                     // Close runs in finally, and then Dispose from the using block runs on the
-                    // same client. If the channel is faulted, Close can throw here, and that
-                    // exception leaves this method uncaught.
-                    client.Close();
+                    // same client. A faulted channel is aborted instead of closed, so that
+                    // Close does not throw here.
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
         }
@@ -157,7 +164,14 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
             return result;
