@@ -144,7 +144,8 @@ namespace QUADEDOR.Mda
         {
             // The detail list is first taken from the base form's cache for this master key; the
             // service is queried only in the branch that follows.
-            BindingList<Proxy.ProductMasterDataSVC.ChannelSub> bindList = new BindingList<Proxy.ProductMasterDataSVC.ChannelSub>(base.FindDetailFromCache<Proxy.ProductMasterDataSVC.ChannelSub>(masterKeyValue));
+            var cached = base.FindDetailFromCache<Proxy.ProductMasterDataSVC.ChannelSub>(masterKeyValue);
+            BindingList<Proxy.ProductMasterDataSVC.ChannelSub> bindList = (cached == null) ? null : new BindingList<Proxy.ProductMasterDataSVC.ChannelSub>(cached);
             if (bindList == null)
             {
                 using (Proxy.ProductMasterDataSVC.ProductMasterDataClient _client = Proxy.ProxyInstance.ProductMasterDataClient())
