@@ -68,7 +68,14 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
         }
@@ -390,7 +397,14 @@ namespace QUADEDOR.Mda
                         }
                         finally
                         {
-                            client.Close();
+                            if (client.State == CommunicationState.Faulted)
+                            {
+                                client.Abort();
+                            }
+                            else
+                            {
+                                client.Close();
+                            }
                         }
                     }
                     // Reached only when the save did not throw; the failure path returns false
