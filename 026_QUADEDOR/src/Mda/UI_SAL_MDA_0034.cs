@@ -236,7 +236,7 @@ namespace QUADEDOR.Mda
                 {
                     isValidation = proxyClient.DeletePhysicalWHToPropertyRightWH(physicalWHToPropertyRightWHDC, this.loginKey);
                     // A false result from the service is returned without any message; only an
-                    // exception falls through to the return of true below.
+                    // exception falls through to the return of false below.
                     return isValidation;
                 }
                 catch (Exception ex)
@@ -248,7 +248,7 @@ namespace QUADEDOR.Mda
                     proxyClient.Close();
                 }
             }
-            return true;
+            return false;
         }
 
         /// <summary>
