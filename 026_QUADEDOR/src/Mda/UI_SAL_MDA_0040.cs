@@ -237,9 +237,9 @@ namespace QUADEDOR.Mda
                 }
                 else
                 {
-                    // The organisation is fixed to the user's own A10 organisation as code and
-                    // name, and the control is disabled.
-                    saleOrganization.ControlValue = new[] { personOrgDCforDealer.VOrgCode, personOrgDCforDealer.VOrgName };
+                    // The organisation is fixed to the user's own A10 organisation as id, name
+                    // and code, and the control is disabled.
+                    saleOrganization.ControlValue = new[] { personOrgDCforDealer.NOrgID.ToString(), personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
                     saleOrganization.Enabled = false;
                 }
             }
