@@ -88,8 +88,11 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    // Close runs even after an error, before the using block disposes the client.
-                    proxy.Close();
+                    // The client is closed, or aborted if faulted, even after an error, before the using block disposes it.
+                    if (proxy.State == CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
             }
         }
