@@ -612,7 +612,7 @@ namespace QUADEDOR.Mda
 
             BindingList<ProductMasterDataSVC.AdaptiveProduct> li11
                                         = new BindingList<ProductMasterDataSVC.AdaptiveProduct>();
-            string str11 = be.CPSBZ11;
+            string str11 = be.CPSBZ11 ?? string.Empty;
             string value = Environment.NewLine;
             // Both the ASCII ";" and the full-width "；" are kept, with a line break added after
             // each. This changes CPSBZ11 on the row's entity before the dialog shows it.
