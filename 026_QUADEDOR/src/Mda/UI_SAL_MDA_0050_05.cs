@@ -61,6 +61,7 @@ namespace QUADEDOR.Mda
             {
                 case ToolButton.Print:
                     // Returns OK only if PrintReport finished; otherwise the caller sees Cancel.
+                    base.ToolStripItemClick(btnIndex);
                     this.DialogResult = print;
                     break;
                 default:
