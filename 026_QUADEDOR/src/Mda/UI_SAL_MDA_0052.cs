@@ -9,6 +9,7 @@ using SOLRIFEN.UI.Interfaces;
 using QUADEDOR.Proxy;
 
 using System.ComponentModel;
+using System.ServiceModel;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using ProductMasterDataSVC = QUADEDOR.Proxy.ProductMasterDataSVC;
 using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
@@ -525,9 +526,16 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    // The client is closed here and again when using disposes it; Close runs even
-                    // after a failed call.
-                    client.Close();
+                    // The client is closed here and again when using disposes it; a faulted
+                    // channel is aborted instead of closed.
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
             return boolRet;
