@@ -171,8 +171,8 @@ namespace QUADEDOR.Mda
             if (dc.VDEFAULT == "1" && dc.VSTOP == "0")
             {
                 bdefault = false;
-                // The scan covers every grid row, including the row being edited, so re-saving a
-                // value that is already the active default is blocked too.
+                // The scan covers every grid row except the row being edited, so re-saving a
+                // value that is already the active default is allowed.
                 BindingList<PropertyValue> bd = GetAllRowsFromGrid2<PropertyValue>(dgvSTSPBrowse);
                 if (bd != null)
                 {
@@ -183,7 +183,7 @@ namespace QUADEDOR.Mda
                             // Grid rows carry the flags as "True"/"False" text, while the edited
                             // record uses "1"/"0", so each side is tested against its own
                             // spelling.
-                            if (dc2.VDEFAULT == "True" && dc2.VSTOP == "False")
+                            if (dc2.ID != dc.ID && dc2.VDEFAULT == "True" && dc2.VSTOP == "False")
                             {
                                 bdefault = true;
                                 break;
