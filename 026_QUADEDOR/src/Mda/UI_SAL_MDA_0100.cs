@@ -33,7 +33,7 @@ namespace QUADEDOR.Mda
             InitializeComponent();
             this.HasRetrievePanel = false;
             this.dgvLeft.ReadOnly = true;
-            this.dgvRight.ReadOnly = true;
+            this.dgvRight.ReadOnly = false;
             this.loginKey = this.GetLoginKey<ProductMasterDataSVC.LoginKey>();
         }
 
