@@ -24,6 +24,8 @@ namespace QUADEDOR.Mda
     public partial class UI_SAL_MDA_0101 : DGMF
     {
         private string mode = "";
+        private string loadedTransGroup = "";
+        private string loadedSaleArea = "";
 
         public UI_SAL_MDA_0101()
         {
@@ -213,6 +215,8 @@ namespace QUADEDOR.Mda
                     this.dgvMaintain.ChangeToCalendarCell("DEND");
                     // Set last, so a failed load keeps the previous mode.
                     this.mode = "Product";
+                    this.loadedTransGroup = transGroup;
+                    this.loadedSaleArea = saleArea;
                 }
                 catch (Exception ex)
                 {
@@ -286,6 +290,8 @@ namespace QUADEDOR.Mda
                     this.dgvMaintain.ChangeToCalendarCell("DEND");
                     // Set last, so an exception during the load leaves mode unchanged.
                     this.mode = "ConfigItemValue";
+                    this.loadedTransGroup = transGroup;
+                    this.loadedSaleArea = saleArea;
                 }
                 catch (Exception ex)
                 {
@@ -384,11 +390,11 @@ namespace QUADEDOR.Mda
                     QUADEDOR.Proxy.ProductMasterDataSVC.LoginKey key = this.GetLoginKey<QUADEDOR.Proxy.ProductMasterDataSVC.LoginKey>();
                     foreach (ProductForLimTransGroupDC productForLimTransGroupDC in modifiedRows)
                     {
-                        // Group and area are stamped from the current selectors at save time, not
-                        // from when the grid was loaded, so changing a selector between load and
-                        // save writes the rows under the new key.
-                        productForLimTransGroupDC.VTransGroup = this.uc_qsTransGroup.ControlValue.ToString();
-                        productForLimTransGroupDC.VSaleArea = this.uc_cobSaleArea.ControlValue.ToString();
+                        // Group and area are stamped from the selectors as they were when the grid
+                        // was loaded, so changing a selector between load and save keeps the rows
+                        // under their original key.
+                        productForLimTransGroupDC.VTransGroup = this.loadedTransGroup;
+                        productForLimTransGroupDC.VSaleArea = this.loadedSaleArea;
                     }
                     proxy.SaveProductForLimTransGroup(modifiedRows, key);
                 }
@@ -444,8 +450,8 @@ namespace QUADEDOR.Mda
                     QUADEDOR.Proxy.ProductMasterDataSVC.LoginKey key = this.GetLoginKey<QUADEDOR.Proxy.ProductMasterDataSVC.LoginKey>();
                     foreach (ConfigItemValueForLimTransGroupDC productForLimTransGroupDC in modifiedRows)
                     {
-                        productForLimTransGroupDC.VTransGroup = this.uc_qsTransGroup.ControlValue.ToString();
-                        productForLimTransGroupDC.VSaleArea = this.uc_cobSaleArea.ControlValue.ToString();
+                        productForLimTransGroupDC.VTransGroup = this.loadedTransGroup;
+                        productForLimTransGroupDC.VSaleArea = this.loadedSaleArea;
                     }
                     proxy.SaveConfigItemValueForLimTransGroup(modifiedRows, key);
                 }
