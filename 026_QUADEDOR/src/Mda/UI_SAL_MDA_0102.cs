@@ -40,7 +40,7 @@ namespace QUADEDOR.Mda
             // no row, so nothing is toggled.
             foreach (DataGridViewRow row in this.dgvMaintain.Rows)
             {
-                if (row.Index == e.RowIndex)
+                if (row.Index == e.RowIndex && e.ColumnIndex >= 0)
                 {
                     if (dgvMaintain.Columns[e.ColumnIndex].Name == "VCodeVisible")
                     {
