@@ -184,7 +184,14 @@ namespace QUADEDOR.Mda
                     }
                     finally
                     {
-                        client.Close();
+                        if (client.State == CommunicationState.Faulted)
+                        {
+                            client.Abort();
+                        }
+                        else
+                        {
+                            client.Close();
+                        }
                     }
                 }
                 // This runs even when the service call fails, so the grid is then bound to an
