@@ -180,8 +180,9 @@ namespace QUADEDOR.Mda
 			string vYM = dateTime.Year.ToString("0000") + dateTime.Month.ToString("00");
 			string dealerCode = this.qsDealer.CodeValue;
 			string sal_Area = this.cbSalArea.ControlValue.ToString();
-			// The finally Close runs before the using block disposes the client, so a failing call
-			// is reported here and never surfaces as a dispose error.
+			// The finally Close (or Abort, when the channel is faulted) runs before the using block
+			// disposes the client, so a failing call is reported here and never surfaces as a
+			// dispose error.
 			using (SaleMasterDataSVCClient saleMasterDataSVCProxy = ProxyInstance.GetSaleMasterDataSVCClient())
 			{
 				try
@@ -214,7 +215,14 @@ namespace QUADEDOR.Mda
 				}
 				finally
 				{
-					((System.ServiceModel.ICommunicationObject)(object)saleMasterDataSVCProxy).Close();
+					if (((System.ServiceModel.ICommunicationObject)(object)saleMasterDataSVCProxy).State == System.ServiceModel.CommunicationState.Faulted)
+					{
+						((System.ServiceModel.ICommunicationObject)(object)saleMasterDataSVCProxy).Abort();
+					}
+					else
+					{
+						((System.ServiceModel.ICommunicationObject)(object)saleMasterDataSVCProxy).Close();
+					}
 				}
 			}
 		}
