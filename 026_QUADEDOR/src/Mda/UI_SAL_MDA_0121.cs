@@ -148,9 +148,12 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    // Close runs in finally so the channel is shut before the using block disposes
-                    // the client, on success or failure.
-                    client.Close();
+                    // The channel is shut in finally, closed or aborted if faulted, before the using
+                    // block disposes the client, on success or failure.
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
 
             }
