@@ -448,7 +448,15 @@ namespace QUADEDOR.Mda
         /// </summary>
         private void UpdateAddItemValueList()
         {
-            DataGridViewRow row = dgvRightTop.CurrentRow;
+            UpdateAddItemValueList(dgvRightTop.CurrentRow);
+        }
+
+        /// <summary>
+        /// UpdateAddItemValueList for the given upper-grid row
+        /// </summary>
+        /// <param name="row"></param>
+        private void UpdateAddItemValueList(DataGridViewRow row)
+        {
             if (row == null)
             {
                 return;
@@ -607,7 +615,7 @@ namespace QUADEDOR.Mda
                 // this product item.
                 SetAllAddItemValueGridChecked();
 
-                UpdateAddItemValueList();                
+                UpdateAddItemValueList(row);                
             }
             else
             {
@@ -721,8 +729,12 @@ namespace QUADEDOR.Mda
                 dcList.Add(dc);
             }
 
-            // Only the values gathered so far are saved. Ticks still pending in the lower grid are
-            // added only when it loses focus.
+            // Ticks still pending in the lower grid are gathered here when it still has focus,
+            // because its Leave has not fired yet.
+            if (dgvRightDown.ContainsFocus)
+            {
+                UpdateAddItemValueList();
+            }
             BindingList<AdditionalProductItemConfigDC> dcListConfig = new BindingList<AdditionalProductItemConfigDC>();
             foreach (AdditionalProductItemConfigDC dc in addItemValueList)
             {
