@@ -1006,6 +1006,7 @@ namespace QUADEDOR.Mda
             if (Control.ModifierKeys == Keys.Shift)
             {
                 iEndRowDown = e.RowIndex;
+                iBeginRowDown = Math.Min(iBeginRowDown, dgvRightDown.InnerGrid.Rows.Count - 1);
                 if (iBeginRowDown <= iEndRowDown)
                 {
                     SetSelection1(dgvRightDown.InnerGrid, iBeginRowDown, iEndRowDown);
