@@ -168,6 +168,8 @@ namespace QUADEDOR.Mda
                 default:
                     // Self-defined buttons arrive as indexes 91 (SetFlow) and 92 (AssignProduct),
                     // in the order listed in GetButtons.
+                    if (dgvSTSPBrowse.CurrentRow == null)
+                        return true;
                     if (itemIndex == 91)
                     {
                         // Reads the current grid row, so a row must be selected; both child forms
