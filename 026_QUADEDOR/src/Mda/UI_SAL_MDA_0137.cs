@@ -22,7 +22,8 @@ namespace QUADEDOR.Mda
         private SOLRIFEN.UI.UserControls.QuickSelect qs_endPos;
         /// <summary>
         /// "Add" tells SaveProductFlowDetail to insert. It is set by the Add button and cleared
-        /// after a successful save, so later saves of the same step are sent with an empty flag.
+        /// after a successful save or by Cancel, so later saves of the same step are sent with an
+        /// empty flag.
         /// </summary>
         private string updFlag = "";
 
@@ -72,6 +73,10 @@ namespace QUADEDOR.Mda
                     {
                         return false;
                     }
+                    break;
+
+                case ToolButton.Cancel:
+                    updFlag = "";
                     break;
 
                 case ToolButton.Delete:
