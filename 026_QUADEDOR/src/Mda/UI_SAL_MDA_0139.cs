@@ -114,17 +114,17 @@ namespace QUADEDOR.Mda
         /// <param name="e"></param>
         private void btn_confirm_Click(object sender, EventArgs e)
         {
-            // Convert.ToDecimal throws on a blank or non-numeric value, and this happens before
-            // the try, so an empty brand or cycle time is not reported in the warning box.
-            decimal brand = Convert.ToDecimal(qs_brand.ControlValue);
-            string Emission = qs_Emission.CodeValue.ToString();
-            string VehicleType = qs_VehicleType.CodeValue.ToString();
-            string SalType = qs_SalType.CodeValue.ToString();
-            decimal nTime = Convert.ToDecimal(tb_nTime.ControlValue);
             using (SaleMasterDataSVCClient client = ProxyInstance.GetSaleMasterDataSVCClient())
             {
                 try
                 {
+                    // Convert.ToDecimal throws on a blank or non-numeric value; this happens inside
+                    // the try, so an empty brand or cycle time is reported in the warning box.
+                    decimal brand = Convert.ToDecimal(qs_brand.ControlValue);
+                    string Emission = qs_Emission.CodeValue.ToString();
+                    string VehicleType = qs_VehicleType.CodeValue.ToString();
+                    string SalType = qs_SalType.CodeValue.ToString();
+                    decimal nTime = Convert.ToDecimal(tb_nTime.ControlValue);
                     client.ProductFlowAssign(flowId,factoryId,brand, Emission, VehicleType, SalType, nTime, loginkey);
                     MessageBoxHelper.MessageBoxOK("车型生成！");
                     // The dialog closes with OK only after the service call succeeds; on failure
@@ -138,7 +138,10 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
         }
