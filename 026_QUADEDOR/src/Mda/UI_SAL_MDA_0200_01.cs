@@ -194,9 +194,9 @@ namespace QUADEDOR.Mda
                 return false;
             }
             decimal nCertParaIdEx = 0;
-            // A null ID cell would throw here; a non-numeric or empty value leaves the ID at 0,
+            // A null, non-numeric or empty ID cell leaves the ID at 0,
             // which the next check rejects, so unsaved rows (no ID yet) open no detail view.
-            decimal.TryParse(this.dgvMaintain.CurrentRow.Cells["ID"].Value.ToString(), out nCertParaIdEx);
+            decimal.TryParse(Convert.ToString(this.dgvMaintain.CurrentRow.Cells["ID"].Value), out nCertParaIdEx);
             if (nCertParaIdEx == 0)
             {
                 return false;
