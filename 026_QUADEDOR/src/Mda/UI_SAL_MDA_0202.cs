@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.ServiceModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
@@ -89,9 +90,12 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    // The proxy is closed in finally so the channel is released even after a
+                    // The proxy is closed (or aborted if faulted) in finally so the channel is released even after a
                     // failed call.
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
             }
             // Returns true even after a service error, because the failure has already been shown
