@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.ServiceModel;
 using System.Windows.Forms;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Global;
@@ -92,7 +93,7 @@ namespace QUADEDOR.Mda
             string vProductCode = qs_VProductCode.ControlValueString == "" ? "%" : qs_VProductCode.ControlValueString;
             string v_ProductType = cob_ProductType.ControlValueString;
             bool success = true;
-            // The client is closed explicitly in finally before using disposes it, so the channel
+            // The client is closed (or aborted if faulted) in finally before using disposes it, so the channel
             // is released even when the save throws.
             using (ProductMasterDataClient client = ProxyInstance.ProductMasterDataClient())
             {
@@ -109,7 +110,10 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
             if (success)
