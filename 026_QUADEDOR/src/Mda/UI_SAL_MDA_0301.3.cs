@@ -521,7 +521,7 @@ namespace QUADEDOR.Mda
             cb_vAttentionfactor1.ControlValue = row.Cells["cgcgzys"].Value.ToString().Trim();
             cb_vAttentionfactor2.ControlValue = row.Cells["cgcgzys2"].Value.ToString().Trim();
             cb_VAttentionfactor3.ControlValue = row.Cells["cgcgzys3"].Value.ToString().Trim();
-            nm_NYears.ControlValue = Convert.ToDecimal(row.Cells["nnl"].Value);
+            nm_NYears.ControlValue = row.Cells["nnl"].Value is DBNull ? 0M : Convert.ToDecimal(row.Cells["nnl"].Value);
             cb_vCustomerClassCode1_tab2_1.ControlValue = row.Cells["ckhlb"].Value.ToString().Trim();
             cb_vCustomerClassCode2tab2_1.ControlValue = row.Cells["ckhlb"].Value.ToString().Trim();
             tb_vCustomerAddress.ControlValue = row.Cells["ckhdz"].Value.ToString().Trim();
