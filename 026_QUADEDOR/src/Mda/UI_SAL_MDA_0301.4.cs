@@ -385,6 +385,10 @@ namespace QUADEDOR.Mda
                         client.Close();
                     }
                 }
+                if (!Issave)
+                {
+                    return false;
+                }
                 //保存后实现新增联系人的功能
                 tb_vLinkManName_tab3.ControlValue = dc.VCustomerName;
                 cb_vSextab3.ControlValue = dc.VSex;
@@ -441,9 +445,8 @@ namespace QUADEDOR.Mda
                     tab3View();
                 }
             }
-            // Returns Issave rather than true: it is set only when Save12 succeeds, so a save that
-            // reached the server and failed comes back false even though the contact step below
-            // still ran.
+            // Returns Issave rather than true: a failed Save12 returns false before the contact
+            // step runs, and a failed contact save leaves Issave false.
             return Issave;
         }
         /// <summary>
