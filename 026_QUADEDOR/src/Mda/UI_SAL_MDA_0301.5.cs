@@ -53,6 +53,10 @@ namespace QUADEDOR.Mda
         {
             // Uses CurrentRow.Index to pick from the full row list, so the grid's row order has to
             // match the order GetAllRows2 returns.
+            if (grid_tab4.CurrentRow == null)
+            {
+                return;
+            }
             QUADEDOR.Proxy.CustomerAndVehicleInfoSVCProxy.WorkExperienceDC data = this.grid_tab4.GetAllRows2<QUADEDOR.Proxy.CustomerAndVehicleInfoSVCProxy.WorkExperienceDC>()[grid_tab4.CurrentRow.Index];//获取当前焦点行
             groupBoxtab4.SetValueToUserControl<QUADEDOR.Proxy.CustomerAndVehicleInfoSVCProxy.WorkExperienceDC>(data);
             // Keeps the selected record so a later cancel can put these values back into the edit
@@ -65,6 +69,10 @@ namespace QUADEDOR.Mda
         #region  表格的选择联络人的
         private void grid_tab3_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (grid_tab3.CurrentRow == null)
+            {
+                return;
+            }
             QUADEDOR.Proxy.CustomerAndVehicleInfoSVCProxy.LinkingManandBasicInfoDC data = this.grid_tab3.GetAllRows2<QUADEDOR.Proxy.CustomerAndVehicleInfoSVCProxy.LinkingManandBasicInfoDC>()[grid_tab3.CurrentRow.Index];//获取当前焦点行
             group_tab3_down.SetValueToUserControl<QUADEDOR.Proxy.CustomerAndVehicleInfoSVCProxy.LinkingManandBasicInfoDC>(data);
             // Keeps the selected contact so a cancel can restore it. City and county are set
