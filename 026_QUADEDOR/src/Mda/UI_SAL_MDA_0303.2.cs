@@ -491,9 +491,13 @@ namespace QUADEDOR.Mda
             {
                 return false;
             }
-            // GetLinkingManByID returns null when the call fails, which would make the field reads
-            // below throw.
+            // GetLinkingManByID returns null when the call fails, so the fields are then left as
+            // they are.
             var linkingManDC = GetLinkingManByID(Convert.ToDecimal(idStr));
+            if (linkingManDC == null)
+            {
+                return false;
+            }
 
             this.txtTelphone.ControlValue = linkingManDC.VTel;
             this.txtMobile.ControlValue = linkingManDC.VMobile;
