@@ -81,11 +81,13 @@ namespace QUADEDOR.Mda
                         // afterwards is the one the returned object holds, which may differ from
                         // the name of the picked file.
                         result = containe.UpLoadAttachmentForVehicle(vid, vFlag, fpFileInfo.VfileName, ref fpFileInfo, loginkey);
-                        fp.ControlValue = fpFileInfo.VfileName;
+                        if (result)
+                            fp.ControlValue = fpFileInfo.VfileName;
                     }
                     else if(vFlag=="HGZ"){
                         result = containe.UpLoadAttachmentForVehicle(vid, vFlag, hgzFileInfo.VfileName, ref hgzFileInfo, loginkey);
-                        hgz.ControlValue = hgzFileInfo.VfileName;
+                        if (result)
+                            hgz.ControlValue = hgzFileInfo.VfileName;
                     }
                     else
                         return false;
@@ -100,7 +102,10 @@ namespace QUADEDOR.Mda
                     MessageBoxHelper.MessageBoxError(this, ex);
                 }
                 finally {
-                    containe.Close();
+                    if (containe.State == System.ServiceModel.CommunicationState.Faulted)
+                        containe.Abort();
+                    else
+                        containe.Close();
                 }
                 #endregion
             }
@@ -134,7 +139,10 @@ namespace QUADEDOR.Mda
                             MessageBoxHelper.MessageBoxError(this, ex);
                         }
                         finally {
-                            containe.Close();
+                            if (containe.State == System.ServiceModel.CommunicationState.Faulted)
+                                containe.Abort();
+                            else
+                                containe.Close();
                         }
                     }
                 }
@@ -187,7 +195,10 @@ namespace QUADEDOR.Mda
                     MessageBoxHelper.MessageBoxError(this, ex);
                 }
                 finally {
-                    containe.Close();
+                    if (containe.State == System.ServiceModel.CommunicationState.Faulted)
+                        containe.Abort();
+                    else
+                        containe.Close();
                 }
             }
             return result;
