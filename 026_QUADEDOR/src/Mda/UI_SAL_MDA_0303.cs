@@ -411,8 +411,12 @@ namespace QUADEDOR.Mda
             QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey = new QUADEDOR.Proxy.QueryTemplate.LoginKey();
             loginKey = GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
 
-            // Assumes personorgList holds at least one entry; JudgeIdentity must run first to
-            // guarantee that for local-company users.
+            // JudgeIdentity guarantees an entry only for local-company users; a company or branch
+            // user with no matching organisation keeps the level set above.
+            if (personorgList.Count == 0)
+            {
+                return;
+            }
             string[] parms = new string[] { personorgList[0].NBranchID.ToString() };
             using (QueryTemplateClient proxy = ProxyInstance.GetQueryTemplateClient())
             {
@@ -614,7 +618,7 @@ namespace QUADEDOR.Mda
                 MessageBoxHelper.MessageBoxOK("60094");//维修保养卡，只写入客户信息
                 return true;
             }
-            else if (!cardHelper.WriteBuyCarDate(vBoughtDate))
+            else if ((string.IsNullOrEmpty(vBuyCarDateInCard) || vBuyCarDateInCard.Substring(0, 1) != "1") && !cardHelper.WriteBuyCarDate(vBoughtDate))
             {
                 return false;
             }
@@ -766,7 +770,7 @@ namespace QUADEDOR.Mda
                 cb_linkMan.BindingSource("5948", new string[] { customerID.ToString() }, "vlinkmanname", "ID");
                 // Lists are rebound for the selected row's customer before the saved values are
                 // selected, since setting a value absent from the list cannot select it.
-                cb_saler.BindingSource("6141", new string[] { personorgList[0].NOrgID.ToString(), RunTimeInformation.Language }, "VTEXT", "ID");
+                cb_saler.BindingSource("6141", new string[] { (personorgList.Count > 0 ? personorgList[0].NOrgID : nOrgID).ToString(), RunTimeInformation.Language }, "VTEXT", "ID");
 
                 cb_saler.ControlValue = this.gpMaintain.DataGridView.CurrentRow.Cells["nseller"].Value.ToString();
                 cb_linkMan.ControlValue = nlinkmanid.ToString();
