@@ -118,8 +118,19 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    // The using block disposes the client after this Close as well.
-                    client.Close();
+                    // The using block disposes the client after this Close or Abort as well.
+                    try
+                    {
+                        client.Close();
+                    }
+                    catch (CommunicationException)
+                    {
+                        client.Abort();
+                    }
+                    catch (TimeoutException)
+                    {
+                        client.Abort();
+                    }
                 }
             }
 
