@@ -755,6 +755,7 @@ namespace QUADEDOR.Mda
                     catch (Exception ex)
                     {
                         MessageBoxHelper.MessageBoxError(this, ex);
+                        return result;
                     }
                     finally
                     {
@@ -796,6 +797,7 @@ namespace QUADEDOR.Mda
                     catch (Exception ex)
                     {
                         MessageBoxHelper.MessageBoxError(this, ex);
+                        return result;
                     }
                     finally
                     {
