@@ -243,7 +243,14 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        proxy.Abort();
+                    }
+                    else
+                    {
+                        proxy.Close();
+                    }
                 }
             }
             return blnReturn;
