@@ -146,6 +146,7 @@ namespace QUADEDOR.Mda
             if (this.tabControl1.SelectedIndex == 0)
             {
                 ChangeToolStripButtonVisible("Refresh", true);
+                ChangeToolStripButtonVisible("ExportToExcel", true);
                 ChangeToolStripButtonVisible("Save", false);
                 ChangeToolStripButtonVisible("DoSubAdd", false);
                 ChangeToolStripButtonVisible("SubDelete", false);
@@ -531,9 +532,8 @@ namespace QUADEDOR.Mda
                     {
                         SetDataSourceToMaster<LowerPriceBillC>(DoCodeMasterGrid, lowerPriceBillCList);
                     }
-                    // WaitingHelper.Close is only reached on success; on an exception the waiting
-                    // indicator is not closed here.
-                    WaitingHelper.Close();
+                    // WaitingHelper.Close runs in finally, so the waiting indicator is closed on
+                    // success and on an exception.
                 }
                 catch (Exception ex)
                 {
@@ -541,6 +541,7 @@ namespace QUADEDOR.Mda
                 }
                 finally
                 {
+                    WaitingHelper.Close();
                     sCreditSVCProxy.Close();
                 }
             }
@@ -618,6 +619,7 @@ namespace QUADEDOR.Mda
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxError(this, ex);
+                    return ret;
                 }
                 finally
                 {
@@ -626,7 +628,7 @@ namespace QUADEDOR.Mda
             }
 
             List<LowerPriceBillD> ListData = new List<LowerPriceBillD>();
-            // If the query above threw, ds has no tables, and this line throws.
+            // If the query above threw, the add has already ended before this line.
             ListData = PublicClass.ReConvert<LowerPriceBillD>(ds.Tables[0]);
             QUADEDOR.Mda.SalMaster.UI_SAL_MDA_0315 frm = new QUADEDOR.Mda.SalMaster.UI_SAL_MDA_0315(loginKey.Transcode,nProductIds,ListData);
             if (frm.ShowDialog() == DialogResult.OK)
