@@ -123,6 +123,7 @@ namespace QUADEDOR.Mda
             // previous vehicle's owner.
             if (qsVIN.IsChanged)
             {
+                txtNCustomerIDOld.Clear();
                 txtVCustomerNameOld.Clear();
                 txtVMobileOld.Clear();
                 qsNDealerID.Clear();
