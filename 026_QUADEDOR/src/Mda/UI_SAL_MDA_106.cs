@@ -94,8 +94,8 @@ namespace QUADEDOR.Mda
             if (this.dgvLeft.Rows.Count > 0)
             {
                 this.dgvLeft.Rows[0].Selected = true;
-                // CurrentRow is used here although Rows[0] was only marked Selected.
-                this.RetrieveSaleOfficeAreaList(this.dgvLeft.CurrentRow);
+                // Rows[0] is passed directly, as the grid has no current row before it is shown.
+                this.RetrieveSaleOfficeAreaList(this.dgvLeft.Rows[0]);
             }
         }
 
