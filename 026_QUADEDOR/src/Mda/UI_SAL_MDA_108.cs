@@ -319,7 +319,7 @@ namespace QUADEDOR.Mda
             // Any value whose text is not empty must be "True" or "False" (case-insensitive), or
             // Boolean.Parse throws. Checked sets DSTOP to the system date; unchecked or empty
             // resets it with GetStopDateInit.
-            if (!string.IsNullOrEmpty(this.dgvChildMaintain.CurrentRow.Cells["VSTOP"].Value.ToString()))
+            if (!string.IsNullOrEmpty(Convert.ToString(this.dgvChildMaintain.CurrentRow.Cells["VSTOP"].Value)))
             {
                 if (Boolean.Parse(this.dgvChildMaintain.CurrentRow.Cells["VSTOP"].Value.ToString()))
                 {
