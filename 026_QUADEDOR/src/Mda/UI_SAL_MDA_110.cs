@@ -588,7 +588,7 @@ namespace QUADEDOR.Mda
             // The typed value's character count must not exceed the parameter length shown in
             // tb_paraLength. For example, with a length of 5, "123456" has 6 characters and is
             // rejected with message 10368.
-            if (((object)tb_paraValue.ControlValue).ToString().Length > Convert.ToDecimal(((object)tb_paraLength.ControlValue).ToString()))
+            if ((vSaleOfficeParameterDC.VParaValue ?? "").Length > Convert.ToDecimal(((object)tb_paraLength.ControlValue).ToString()))
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("10368");
                 return false;
@@ -699,9 +699,11 @@ namespace QUADEDOR.Mda
                             cb_paraValue.Visible = false;
                             cb_paraValue.ControlDataCol = "";
                             tb_paraValue.ControlDataCol = "";
+                            qs_paraValue.ControlDataCol = "VParaValue|VParaValueDesc";
                             cb_paraValue.MustFill = false;
                             tb_paraValue.MustFill = false;
                             qs_paraValue.MustFill = true;
+                            vOldParameterValue = Convert.ToString(proxy.GetParameterValue(loginKey.CompanyId, saleOffice, cb_saleArea.ControlValue.ToString(), vSaleOfficeParameterDC.VParaCode, loginKey));
                             string[] _remotingParameter = new string[] { loginKey.CompanyId.ToString(), loginKey.LanguageCode };
                             qs_paraValue.BindingSource("8260", _remotingParameter, @"VParaValue", @"VParaValueDesc");
 
@@ -731,6 +733,7 @@ namespace QUADEDOR.Mda
                         qs_paraValue.Visible = false;
                         tb_paraValue.ControlDataCol = "VParaValue";
                         cb_paraValue.ControlDataCol = "";
+                        qs_paraValue.ControlDataCol = "";
                         tb_paraValue.MustFill = true;
                         vOldParameterValue = tb_paraValue.ControlValue.ToString();
                     }
