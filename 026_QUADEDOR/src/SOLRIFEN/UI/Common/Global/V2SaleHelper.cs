@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Global;
 using System.ComponentModel;
+using System.ServiceModel;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.TemplateForms;
 
@@ -249,9 +250,16 @@ namespace SOLRIFEN.UI.Common.Global
                 }
                 finally
                 {
-                    // Close runs here and Dispose runs again at the end of the using block, so the
-                    // client is shut down on both the success and the error path.
-                    client.Close();
+                    // Close runs here, or Abort when the channel is faulted, and Dispose runs again at
+                    // the end of the using block, so the client is shut down on both the success and the error path.
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
         }
