@@ -308,7 +308,6 @@ namespace QUADEDOR.PORTAL
                     PB_Picture.ClientSize = new System.Drawing.Size(widthSize, heightSize);
                 }
                 PB_Picture.Image = bitmap;
-                StreamToDisplay.Close();
             }
         }
         /// <summary>
