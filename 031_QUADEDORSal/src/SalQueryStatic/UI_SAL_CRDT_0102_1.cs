@@ -132,7 +132,10 @@ namespace QUADEDOR.Sal.SalQueryStatic
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
 
