@@ -83,7 +83,7 @@ namespace QUADEDOR.Sal.SaleOrder
             //鼠标双击品名行时候发生
             if (dgvChildMaintain.Columns[e.ColumnIndex].Name.ToUpper() == "VGOODSDESC")
             {
-                string vGoodsDesc = dgvChildMaintain.Rows[e.RowIndex].Cells["VGOODSDESC"].Value.ToString();
+                string vGoodsDesc = Convert.ToString(dgvChildMaintain.Rows[e.RowIndex].Cells["VGOODSDESC"].Value);
                 UI_SAL_ORD_0340_1 frm = new UI_SAL_ORD_0340_1(vGoodsDesc);
                 PopUpForm(frm);
 
