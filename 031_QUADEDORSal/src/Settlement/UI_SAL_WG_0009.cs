@@ -226,8 +226,8 @@ namespace QUADEDOR.Sal.Settlement
             }
             if (dgvMaintain.Columns[e.ColumnIndex].Name != "VChoose")
             {
-                // Only price edits and tick changes go on to update totals. Any other column
-                // returns here.
+                // Only tick changes go on to update totals. A price edit recomputes its own line
+                // and returns here, like any other column.
                 if (dgvMaintain.Columns[e.ColumnIndex].Name == "NPrice")
                 {
                     //单价、数量
@@ -235,7 +235,7 @@ namespace QUADEDOR.Sal.Settlement
                     decimal nQty = 0; decimal.TryParse(dgvMaintain.Rows[e.RowIndex].Cells["NQty"].Value.ToString(), out nQty);
 
                     //含税金额 
-                    decimal containTax = nPrice;
+                    decimal containTax = nPrice * nQty;
                     //税额  
                     decimal taxNum = containTax * ntaxRate / 100;
 
@@ -253,6 +253,7 @@ namespace QUADEDOR.Sal.Settlement
                         }
 
                     }
+                    return;
 
                 }
                 else
@@ -668,14 +669,14 @@ namespace QUADEDOR.Sal.Settlement
                 if (setBillVDC.VChoose)
                 {
                     // Same key format as in Gather: VReformspa, "^", price. When the line was
-                    // consolidated, the price and tax from the customer-product mapping replace
-                    // its own, and the tax-inclusive amount is recomputed as price × quantity.
+                    // consolidated, the price from the customer-product mapping replaces its own,
+                    // and the amount (price × quantity) and its tax are recomputed for this line.
                     string keyStr = setBillVDC.VReformspa.ToString() + "^" + setBillVDC.NPrice.ToString();
                     if (_dicProduct.ContainsKey(keyStr))
                     {
                         setBillVDC.NPrice = _dicProduct[keyStr].NPrice;
                         setBillVDC.NContainTax = setBillVDC.NPrice * setBillVDC.NQty;
-                        setBillVDC.NTaxNum = _dicProduct[keyStr].NTaxNum;
+                        setBillVDC.NTaxNum = setBillVDC.NContainTax * ntaxRate / 100;
                     }
                     // Every ticked line is returned, consolidated or not. Callers read the result
                     // through SettlementBillVList after an OK result.
