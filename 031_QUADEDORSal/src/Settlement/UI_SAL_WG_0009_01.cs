@@ -83,7 +83,14 @@ namespace QUADEDOR.Sal.Settlement
                 }
                 finally
                 {
-                    query.Close();
+                    try
+                    {
+                        query.Close();
+                    }
+                    catch (Exception)
+                    {
+                        query.Abort();
+                    }
                 }
             }
 
