@@ -555,8 +555,8 @@ namespace QUADEDOR.Sal
         {
             // 数据刷新
             SALB171 currentDC = GetSingleDC<SALB171>();
-            // If the refresh call below fails, this empty record stays in place. It is then
-            // written to the grid after the error message.
+            // If the refresh call below fails, the error is shown and the grid and container are
+            // left as they are.
             SALB171 updateSingleDC = new SALB171();
             using (IxtaRelSVCClient proxy = QUADEDOR.Proxy.ProxyInstance.GetSALIxtaRelSVCClient())
             {
@@ -567,6 +567,7 @@ namespace QUADEDOR.Sal
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxError(this, ex);
+                    return;
                 }
                 finally
                 {
