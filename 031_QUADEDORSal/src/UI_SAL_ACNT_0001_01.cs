@@ -240,14 +240,13 @@ namespace QUADEDOR.Sal
                     // returns; a second save then sends those returned objects.
                     bDone = proxy.SaveSALB171D(ref this.be, this.loginKey);
 
-                    // bDone is overwritten here, so the method's result reflects only the grid
-                    // save, not the main-record save.
-                    bDone = proxy.SaveSALB171D1List(ref this.beList, this.loginKey);
+                    // The method's result reflects both the main-record save and the grid save.
+                    bDone = proxy.SaveSALB171D1List(ref this.beList, this.loginKey) && bDone;
 
 
-                    // The success message is shown whenever neither call throws, whatever the two
-                    // return values were.
-                    MessageBoxHelper.MessageBoxOK("11226");
+                    // The success message is shown only when both calls returned true.
+                    if (bDone)
+                        MessageBoxHelper.MessageBoxOK("11226");
                 }
                 catch (Exception ex)
                 {
@@ -281,11 +280,11 @@ namespace QUADEDOR.Sal
         void GetBEs()
         {
             List<SALB171D1> list = this.GetAllRowsFromGrid<SALB171D1>(this.generalGrid1);
-            // If the grid is empty, beList is not cleared and keeps the rows from the last load or
-            // save, which are then sent again.
+            // If the grid is empty, beList is cleared so no rows from the last load or save are
+            // sent again.
+            this.beList = new BindingList<SALB171D1>();
             if (list != null && list.Count > 0)
             {
-                this.beList = new BindingList<SALB171D1>();
 
                 foreach (SALB171D1 ee in list)
                 {
