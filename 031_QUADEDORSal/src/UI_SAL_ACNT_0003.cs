@@ -200,10 +200,10 @@ namespace QUADEDOR.Sal
             {
                 try
                 {
-                    // orgID and dealerID are set only in InitOrgInfo, so a dealer user always
-                    // sends org ID 0 and an org user always sends dealer ID 0.
-                    string[] paras ={orgID.ToString(),
-                                        dealerID.ToString(),
+                    // A dealer user always sends org ID 0 and their own dealer ID; an org user
+                    // sends the selected area and the selected dealer, or dealer ID 0 when none.
+                    string[] paras ={idtype == IDType.ORG ? qsArea.ControlValueDecimal.ToString() : orgID.ToString(),
+                                        idtype == IDType.ORG ? qsDealer.ControlValueDecimal.ToString() : dealerID.ToString(),
                                       cobDateType.ControlValueString,
                                       twoDate.BeginValue.ToString("yyyy-MM-dd"), 
                                       twoDate.EndValue.ToString("yyyy-MM-dd"), 
