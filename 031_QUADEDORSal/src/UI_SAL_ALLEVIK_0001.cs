@@ -272,7 +272,7 @@ namespace QUADEDOR.Sal
             this.chkQzkh.ErroCode = 0;
             this.chkQzkh.LabelLeft = true;
             this.chkQzkh.LabelWidth = 100;
-            this.chkQzkh.LanguageColumn = "cllkh";
+            this.chkQzkh.LanguageColumn = "cqzkh";
             this.chkQzkh.LanguageTable = "DSERPCRM_002";
             this.chkQzkh.Location = new System.Drawing.Point(2, 37);
             this.chkQzkh.MustFill = false;
@@ -292,7 +292,7 @@ namespace QUADEDOR.Sal
             this.chkLlkh.ErroCode = 0;
             this.chkLlkh.LabelLeft = true;
             this.chkLlkh.LabelWidth = 100;
-            this.chkLlkh.LanguageColumn = "cqzkh";
+            this.chkLlkh.LanguageColumn = "cllkh";
             this.chkLlkh.LanguageTable = "DSERPCRM_002";
             this.chkLlkh.Location = new System.Drawing.Point(128, 37);
             this.chkLlkh.MustFill = false;
