@@ -160,10 +160,13 @@ namespace QUADEDOR.Sal
             {
                 this.dgvTop.SetDataSource("DSERPCRM_007", dsQueryResults.Tables[0]);
                 this.dgvSTSPBrowse.SetDataSource("DSERPCRM_0071", dsQueryResults.Tables[1]);
-                List<HeadCell>[] TopHeaders =  GetMultiHeadersNew(dsLabels.Tables[0], dsQueryResults.Tables[0]);
-                this.dgvTop.SetMultiHeaderText(TopHeaders);
-                List<HeadCell>[] BottomHeaders = GetMultiHeadersNew(dsLabels.Tables[1], dsQueryResults.Tables[1]);
-                this.dgvSTSPBrowse.SetMultiHeaderText(BottomHeaders);
+                if (dsLabels != null && dsLabels.Tables.Count > 1)
+                {
+                    List<HeadCell>[] TopHeaders =  GetMultiHeadersNew(dsLabels.Tables[0], dsQueryResults.Tables[0]);
+                    this.dgvTop.SetMultiHeaderText(TopHeaders);
+                    List<HeadCell>[] BottomHeaders = GetMultiHeadersNew(dsLabels.Tables[1], dsQueryResults.Tables[1]);
+                    this.dgvSTSPBrowse.SetMultiHeaderText(BottomHeaders);
+                }
                 // This must run after SetDataSource, because rebinding replaces the rows that
                 // carry the per-cell formats.
                 SetRate();
