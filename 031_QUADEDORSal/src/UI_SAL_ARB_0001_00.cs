@@ -324,8 +324,8 @@ namespace QUADEDOR.Sal
         /// <summary>
         /// Decides the user's scope. Head-office roles (B00/B10) get flag "1", with the dealer
         /// fixed to their first linked organisation. Other users get flag "2", with selectable
-        /// dealers under their organisation. Head-office users with no linked organisation fail at
-        /// personorgList[0].
+        /// dealers under their organisation. Head-office users with no linked organisation get no
+        /// fixed dealer value.
         /// </summary>
         private void IdentifyJudge()
         {
@@ -355,7 +355,10 @@ namespace QUADEDOR.Sal
 
                 cobSaleAreaQ.BindingSource("26717", args, "VSaleAreaName", "VSaleArea", true);
 
-                qsDealerIDQ.ControlValue = new string[] { nOrgID.ToString(), personorgList[0].VOrgName, personorgList[0].VOrgCode };
+                if (personorgList.Count >= 1)
+                {
+                    qsDealerIDQ.ControlValue = new string[] { nOrgID.ToString(), personorgList[0].VOrgName, personorgList[0].VOrgCode };
+                }
                 qsDealerIDQ.Enabled = false;
 
             }
@@ -397,7 +400,10 @@ namespace QUADEDOR.Sal
             if (vOperatorFlag == "1")
             {
                 //此处绑定和输入条件固定值一样
-                qsDealerM.ControlValue = new String[] { nOrgID.ToString(), personorgList[0].VOrgName, personorgList[0].VOrgCode };
+                if (personorgList.Count >= 1)
+                {
+                    qsDealerM.ControlValue = new String[] { nOrgID.ToString(), personorgList[0].VOrgName, personorgList[0].VOrgCode };
+                }
                 qsDealerM.Enabled = false;
 
                 BindingSaleAreaM();
@@ -1728,6 +1734,7 @@ namespace QUADEDOR.Sal
                                 dr.Cells["NQty"].Value = 1;
                                 dr.Cells["VVin"].Value = dc.VVIN;
                                 dc.VChoose = true;
+                                break;
                             }
                             else
                             {
