@@ -492,7 +492,10 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
             return attach;
@@ -569,7 +572,10 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                     WaitingHelper.Close();
                     // The dialog is activated again after the waiting window closes, so focus
                     // returns to it.
@@ -737,6 +743,10 @@ namespace QUADEDOR.Sal
         /// <param name="e"></param>
         private void dgvRight_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
+            {
+                return;
+            }
             // Option values are picked only through the lookup. Only the columns it returns are
             // written, and null entries leave the current value unchanged.
             if (dgvRight.Columns[e.ColumnIndex].Name == "VItemValue")
