@@ -215,7 +215,10 @@ namespace QUADEDOR.Sal
                 cobSaleAreaQ.BindingSource("26717", paraSaleArea, "VSaleAreaName", "VSaleArea", true);
 
 
-                qsDealerIDQ.ControlValue = new string[] { nOrgID.ToString(), personorgList[0].VOrgName, personorgList[0].VOrgCode };
+                if (personorgList.Count >= 1)
+                {
+                    qsDealerIDQ.ControlValue = new string[] { nOrgID.ToString(), personorgList[0].VOrgName, personorgList[0].VOrgCode };
+                }
                 qsDealerIDQ.Enabled = false;
 
             }
@@ -254,7 +257,10 @@ namespace QUADEDOR.Sal
         {
             if (this.vOperatorFlag == "1")
             {
-                qsDealerM.ControlValue = new string[] { nOrgID.ToString(), personorgList[0].VOrgName, personorgList[0].VOrgCode };
+                if (personorgList.Count >= 1)
+                {
+                    qsDealerM.ControlValue = new string[] { nOrgID.ToString(), personorgList[0].VOrgName, personorgList[0].VOrgCode };
+                }
                 qsDealerM.Enabled = false;
                 BindingSaleAreaM();
             }
