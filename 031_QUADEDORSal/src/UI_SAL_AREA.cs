@@ -23,8 +23,8 @@ namespace QUADEDOR.Sal
 {
     /// <summary>
     /// Role-driven picker for sales office, area and dealer. Role codes held in identify: "3"
-    /// dealer staff, "0" sales-office staff, "1" area staff, "2" everyone else, including when the
-    /// sales-office check fails.
+    /// dealer staff, "0" sales-office staff, "1" area staff (also when the sales-office check
+    /// fails), "2" everyone else.
     /// </summary>
     public class UI_SAL_AREA : UserControl
     {
@@ -144,13 +144,16 @@ namespace QUADEDOR.Sal
                         catch (Exception ex)
                         {
                             MessageBoxHelper.MessageBoxWarning(ex.Message);
-                            // A failed check falls back to role "2", which gets the open, editable
-                            // sales-office list.
-                            identify = "2";
+                            // A failed check falls back to role "1", which keeps the sales office
+                            // and area locked.
+                            identify = "1";
                         }
                         finally
                         {
-                            client.Close();
+                            if (client.State == CommunicationState.Faulted)
+                                client.Abort();
+                            else
+                                client.Close();
                         }
                     }
                 }
@@ -237,7 +240,10 @@ namespace QUADEDOR.Sal
                         }
                         finally
                         {
-                            client.Close();
+                            if (client.State == CommunicationState.Faulted)
+                                client.Abort();
+                            else
+                                client.Close();
                         }
 
                     }
@@ -290,7 +296,10 @@ namespace QUADEDOR.Sal
                     }
                     finally
                     {
-                        client.Close();
+                        if (client.State == CommunicationState.Faulted)
+                            client.Abort();
+                        else
+                            client.Close();
                     }
 
                 }
@@ -361,7 +370,10 @@ namespace QUADEDOR.Sal
                     }
                     finally
                     {
-                        client.Close();
+                        if (client.State == CommunicationState.Faulted)
+                            client.Abort();
+                        else
+                            client.Close();
                     }
 
                 }
