@@ -214,9 +214,13 @@ namespace QUADEDOR.Sal
                     break;
 
                 case ToolButton.MultiLanguage:
-                    // Unlike the save path this uses decimal.Parse, so an empty or non-numeric ID
-                    // throws out of ToolStripItemClick, since this case has no catch.
-                    decimal id = decimal.Parse(IDtextBoxControl.ControlValue.ToString());
+                    // An empty or non-numeric ID is reported as an error and the form is not opened.
+                    decimal id;
+                    if (!decimal.TryParse(IDtextBoxControl.ControlValue.ToString(), out id))
+                    {
+                        MessageBoxHelper.MessageBoxError("ControlAreaDC.ID");
+                        break;
+                    }
                     QUADEDOR.SYS03.MultiLanguageTextForm MulltiLaunguageFormInstance = new QUADEDOR.SYS03.MultiLanguageTextForm(id, this.VControlAreatextBoxControl.ControlValue.ToString());
                     MulltiLaunguageFormInstance.MdiParent = null;
                     PopUpForm(MulltiLaunguageFormInstance);
