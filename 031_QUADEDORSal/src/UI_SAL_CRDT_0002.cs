@@ -152,6 +152,7 @@ namespace QUADEDOR.Sal
                 {
                     // Service errors show only the exception message and return false; the client
                     // is still closed in finally.
+                    creditSVC.Abort();
                     MessageBoxHelper.MessageBoxWarning(ex.Message);
                 }
                 finally
@@ -178,6 +179,7 @@ namespace QUADEDOR.Sal
                 }
                 catch (Exception ex)
                 {
+                    creditSVC.Abort();
                     MessageBoxHelper.MessageBoxWarning(ex.Message);
                 }
                 finally
