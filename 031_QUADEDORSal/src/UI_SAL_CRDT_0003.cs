@@ -115,7 +115,7 @@ namespace QUADEDOR.Sal
         private void RetrieveRecords()
         {
             LoginKey loginKey = new LoginKey();
-            GetLoginKey<LoginKey>();
+            loginKey = GetLoginKey<LoginKey>();
             BindingList<CreditGroupDC> listCreditGroupDC = null;
             // The proxy is closed in finally and again by the using block, so a failed call still
             // releases the channel.
@@ -164,7 +164,7 @@ namespace QUADEDOR.Sal
                 operationType = "Upd";
             }
             LoginKey loginKey = new LoginKey();
-            GetLoginKey<LoginKey>();
+            loginKey = GetLoginKey<LoginKey>();
             CreditGroupDC creditDC = null;
             using (CreditSVCClient proxy = ProxyInstance.GetCreditSVCProxy())
             {
