@@ -125,9 +125,12 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    // The proxy is closed here in finally and disposed again by the using block,
-                    // so the close runs even when the call throws.
-                    proxy.Close();
+                    // The proxy is closed (or aborted when faulted) here in finally and disposed again
+                    // by the using block, so the close runs even when the call throws.
+                    if (proxy.State == System.ServiceModel.CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
             }
             return result;
