@@ -112,8 +112,8 @@ namespace QUADEDOR.Sal
         }
 
         /// <summary>
-        /// Stamps each modified row with operator, company, account and dates, saves them, and on
-        /// success rebinds the grid to the rows the service returns.
+        /// Stamps each modified row not yet stored with operator, company, account and dates, saves
+        /// the modified rows, and on success rebinds the grid to the rows the service returns.
         /// </summary>
         private bool DoSave()
         {
@@ -127,16 +127,17 @@ namespace QUADEDOR.Sal
 
                     foreach (CreditAcctOrderType row in saveData)
                     {
-                        
-                            // Every modified row is restamped, including existing ones, and is
-                            // re-marked as not stopped with the initial stop date.
+                        if (row.Id <= 0)
+                        {
+                            // Only rows not yet stored (ID 0) are stamped and marked as not
+                            // stopped with the initial stop date; stored rows keep their values.
                             row.Doperator = GlobalClass.GetSysDate();
                             row.Noperator = loginkey.OperatorId;
                             row.Ncompanyid = loginkey.CompanyId;
                             row.Vcreditacct = vCreditAcct;
                             row.Vstop = false;
                             row.Dstop = GlobalClass.GetStopDateInit();
-                        
+                        }
                     }
                    
                     success = proxy.SaveCreditAcctOrderType(saveData, ref getData, vCreditAcct, loginkey);
