@@ -56,7 +56,8 @@ namespace QUADEDOR.Sal
             //检查类型
             if (columnName == "VCheckTypeName")
             {
-                string vCheckTypeValue = dgvMaintain.CurrentRow.Cells["VCheckTypeName"].Value.ToString();
+                object vCheckTypeCell = dgvMaintain.CurrentRow.Cells["VCheckTypeName"].Value;
+                string vCheckTypeValue = vCheckTypeCell == null ? null : vCheckTypeCell.ToString();
                 return RetuPara(vCheckTypeValue);
             }
             return null;
