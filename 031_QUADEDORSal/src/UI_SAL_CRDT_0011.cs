@@ -126,7 +126,10 @@ namespace QUADEDOR.Sal
                     }
                     finally
                     {
-                        svc.Close();
+                        if (svc.State == CommunicationState.Faulted)
+                            svc.Abort();
+                        else
+                            svc.Close();
                     }
                 }
             }
