@@ -88,7 +88,10 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
 
@@ -282,7 +285,10 @@ namespace QUADEDOR.Sal
                      }
                      finally
                      {
-                         client.Close();
+                         if (client.State == CommunicationState.Faulted)
+                             client.Abort();
+                         else
+                             client.Close();
                      }
                  }
                      // Identity and organisation come from JudgeIdentity. Dates go as "yyyy-MM-dd"
