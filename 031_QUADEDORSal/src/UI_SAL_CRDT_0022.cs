@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using System.ServiceModel;
 
 using QUADEDOR.Global;
 using QUADEDOR.Common;
@@ -109,8 +110,16 @@ namespace QUADEDOR.Sal
                   }
                   finally
                   {
-                      // Close runs even after an error, before using disposes the client.
-                      client.Close();
+                      // Close runs even after an error, before using disposes the client;
+                      // a faulted client is aborted instead, since Close would throw.
+                      if (client.State == CommunicationState.Faulted)
+                      {
+                          client.Abort();
+                      }
+                      else
+                      {
+                          client.Close();
+                      }
                   }
             
             }
