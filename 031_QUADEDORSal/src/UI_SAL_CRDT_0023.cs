@@ -104,7 +104,7 @@ namespace QUADEDOR.Sal
             // Editors are looked up by key from the condition layout loaded for 36868, so these
             // keys must match that layout or the casts fail.
             this.dtBegin = (DateTimeControl)base.GetCommonEditor("DBEGIN");
-            this.dtEnd = (DateTimeControl)base.GetCommonEditor("END");
+            this.dtEnd = (DateTimeControl)base.GetCommonEditor("DEND");
             this.cobUnitFlag = (ComboBoxControl)base.GetCommonEditor("VUNITFLAG");
             this.cobUnitFlag.MaxLength = 200;
             this.qsCustomer = (QuickSelect)base.GetCommonEditor("DEALER");
