@@ -132,11 +132,14 @@ namespace QUADEDOR.Sal
         protected override void SetParameters2()
         {
             base.SetParameters2();
-            // A null or empty unit flag leaves vUintFlag as it was, so a value picked in an
-            // earlier query is kept. On the first query it starts as "%".
+            // A null or empty unit flag sets vUintFlag to "%", so no unit type filter is sent.
             if (this.cobUnitFlag.ControlValue != null && !(string.IsNullOrEmpty(this.cobUnitFlag.ControlValue.ToString())))
             {
                 this.vUintFlag = this.cobUnitFlag.ControlValue.ToString();
+            }
+            else
+            {
+                this.vUintFlag = "%";
             }
             decimal custonmerId=0;
             if (qsCustomer.ControlValue.ToString() != "")
