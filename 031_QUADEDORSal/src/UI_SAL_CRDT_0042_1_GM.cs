@@ -112,7 +112,7 @@ namespace QUADEDOR.Sal
             {
                 ShowConditionControl(20659242);
                 // The non-occupied kind reuses the received data object with its own condition
-                // panel, and its parameter list carries no flag value.
+                // panel, and sends the same parameter list as the received kind.
                 dataObjectName = "DO_CreditAcct_Receive1_Is";
                 this.Text =  LabelText.GetFormLayoutControlText("UI_SAL_CRDT_0040_1_GM");
             }
@@ -141,8 +141,8 @@ namespace QUADEDOR.Sal
 
         /// <summary>
         /// Positional argument list for the data object; the order must match what each data object
-        /// expects. The received and used kinds send eleven values ending with vIsOrNot, while the
-        /// non-occupied kind sends eight, without the account class, account type or flag.
+        /// expects. The received, used and non-occupied kinds each send eleven values ending with
+        /// vIsOrNot.
         /// </summary>
         protected override void SetParameters2()
         {
@@ -157,7 +157,7 @@ namespace QUADEDOR.Sal
             }
             else if (vFlag == "NOccuPyamt")
             {
-                this.parameters2 = new string[] { vBegin, vEnd, vCreditAcct, this.vUnitFlag, nCustomer.ToString(), RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), this.nOrgID.ToString() };
+                this.parameters2 = new string[] { vBegin, vEnd, vCreditAcct, this.vAcctClass, this.vAcctType, this.vUnitFlag, nCustomer.ToString(), RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), this.nOrgID.ToString(), vIsOrNot };
             }
         }
 
