@@ -298,7 +298,6 @@ namespace QUADEDOR.Sal
             if (identity == 7 || identity == 6)
             {
                 this.nOrgID = cob_SaleOrg.ControlValueDecimal;
-                this.vAcctCode = cob_SaleOrg.ToString();
             }
             qs_Vinst.Clear();
             qsCustomer.Clear();
