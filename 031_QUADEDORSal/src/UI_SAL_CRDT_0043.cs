@@ -450,7 +450,7 @@ namespace QUADEDOR.Sal
                     dataObjectName = "DO_CreditAcct_NotD1F1";    
                 }
             }
-            else if(displayMode.ControlValue.ToString() == "1")//分开展示
+            else if(nqueryMode.ToString() == "0")//分开展示
             {
                 dataObjectName = "DO_CreditAcct_NotD0F0";
             }
