@@ -117,6 +117,7 @@ namespace QUADEDOR.Sal
                 /*双击没有得到结果行是详细记录，此时点击当前记录的vsaltype和品牌查找到具体的记录。这边没有考虑销售类型和品牌是为null的情况
                  因为都不可能为空求稳定。*/
                 vSalType = dgvTop1.Rows[e.RowIndex].Cells["vsaltype"].Value.ToString();
+                vBrand = dgvTop1.Rows[e.RowIndex].Cells["vbrand"].Value.ToString();
               
                 /*******增加颜色的传值******/
                 
