@@ -660,6 +660,8 @@ namespace QUADEDOR.Sal
 
             // The dealer is reset to id "0", which SetParameters2 sends as "no dealer".
             qsCustomer.ControlValue = new string[] { "0", "", "" };
+            if (!this.qsCustomer.Enabled)
+                SetDealer();
         }
         bool btnQuery_ButtonClick(object sender, EventArgs e)
         {
@@ -787,6 +789,8 @@ namespace QUADEDOR.Sal
             else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.维修站级别)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
+                if (personorgList.Count > 0)
+                    nOrgID = Convert.ToDecimal(personorgList[0].NOrgID);
                 vIdentity = "Inst";
             }
             else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.分代表处 || RunTimeInformation.BusinessOrganization == BusinessOrganization.分公司)
