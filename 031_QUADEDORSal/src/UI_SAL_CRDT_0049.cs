@@ -204,9 +204,12 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    // The client is closed even after a failure, before the using block disposes
-                    // it.
-                    client.Close();
+                    // The client is closed even after a failure, or aborted if its channel faulted,
+                    // before the using block disposes it.
+                    if (client.State == CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
         }
@@ -241,7 +244,10 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
             // The detail grid is filled directly above, and the base result is only passed
