@@ -277,7 +277,7 @@ namespace QUADEDOR.Sal
            checkedBoxChanged = true;
            // No columns exist before the first query. Looking up a column by name here would
            // throw.
-           if (dgvDisplay.Columns.Count == 0)
+           if (dgvDisplay.Columns.Count == 0 || dtabLabel == null)
                return;
            CheckBox cb = sender as CheckBox;
            string cbName = cb.Name;
@@ -401,7 +401,7 @@ namespace QUADEDOR.Sal
            ds = CommonControlSource.GetDataSourceByTipId(id.ToString(), para);
            if (ds != null && ds.Tables.Count > 0)
            {
-               count = ds.Tables.Count;
+               count = ds.Tables[0].Rows.Count;
            }
            else
            {
