@@ -182,8 +182,8 @@ namespace QUADEDOR.Sal
 
             this.cobCompany.BindingSource("24491", new string[] { RunTimeInformation.Userid.ToString(), RunTimeInformation.Language }, "VCOMPANYNAME", "ID", "vcompanycode");
 
-            // The company box is disabled when the authorization lookup returns no tables. The
-            // count is of tables, not of companies.
+            // The company box is disabled when the authorization lookup returns no rows. The
+            // count is of rows in the first result table.
             if (this.authCount() <= 0)
             {
                 this.cobCompany.Enabled = false;
@@ -203,7 +203,7 @@ namespace QUADEDOR.Sal
             ds = CommonControlSource.GetDataSourceByTipId(@"24493", new string[] { RunTimeInformation.Userid.ToString(), RunTimeInformation.CompanyId.ToString() });
             if (ds != null && ds.Tables.Count > 0)
             {
-                count = ds.Tables.Count;
+                count = ds.Tables[0].Rows.Count;
             }
             else
             {
@@ -393,10 +393,13 @@ namespace QUADEDOR.Sal
         /// <returns></returns>
         private bool cobCompany_ComboxSelectChange(object sender, EventArgs e)
         {
-            // Every dependent filter is cleared, because region, sales area, series, model and
-            // dealer lists are all scoped by company. Only series and sales area are rebound here.
-            // The others rebind lazily on double-click.
-            this.qsRegion.Clear();
+            // Every dependent filter is cleared, except a locked region, because region, sales area,
+            // series, model and dealer lists are all scoped by company. Only series and sales area
+            // are rebound here. The others rebind lazily on double-click.
+            if (this.qsRegion.EditMode != ControlEditMode.NoEdit)
+            {
+                this.qsRegion.Clear();
+            }
             this.cobSaleArea.Clear();
             this.qsSaleType.Clear();
             this.qsProduct.Clear();
