@@ -98,8 +98,8 @@ namespace QUADEDOR.Sal
             cobCompany.BindingSource("24491", new string[] { 
                 QUADEDOR.Global.RunTimeInformation.Userid.ToString(), 
                 QUADEDOR.Global.RunTimeInformation.Language }, "VCOMPANYNAME", "ID", "vcompanycode");
-            // authCount returns the number of tables in the result, not rows, so any non-empty
-            // result set counts as authorised.
+            // authCount returns the number of rows in the first result table, so only a result
+            // with rows counts as authorised.
             if (authCount() <= 0)
             {
                 cobCompany.Enabled = false;
@@ -118,7 +118,7 @@ namespace QUADEDOR.Sal
 
             dsResult = SOLRIFEN.UI.Global.CommonControlSource.GetDataSourceByTipId(TipId.ToString(), strParameter);
             if (dsResult != null && dsResult.Tables.Count > 0)
-                count = dsResult.Tables.Count;
+                count = dsResult.Tables[0].Rows.Count;
             else
                 count = 0;
             return count;
