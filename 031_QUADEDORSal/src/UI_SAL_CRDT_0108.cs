@@ -152,7 +152,7 @@ namespace QUADEDOR.Sal
 
             if (sds != null && sds.Tables.Count > 0)
             {
-                Count = sds.Tables.Count;
+                Count = sds.Tables[0].Rows.Count;
             }
             else
             {
