@@ -102,6 +102,7 @@ namespace QUADEDOR.Sal
             dataObjectName = "DO_UI_SAL_CRDT_0109";
             this.SetUserControl();
             this.MyEventInit();
+            this.GetBeginEndDate();
             this.AssignQueryControls();
         }
         /// <summary>
@@ -110,7 +111,8 @@ namespace QUADEDOR.Sal
         private void MyEventInit()
         {
             // The date handlers are attached after the default month and period are set. Because
-            // of this, setting those defaults does not by itself fill the begin and end dates.
+            // of this, setting those defaults does not by itself fill the begin and end dates;
+            // MyInit fills them once by calling GetBeginEndDate.
             this.Load += new EventHandler(this.UI_SAL_CRDT_0109_Load);
             dtYear.ValueChanged += new System.EventHandler(this.dtYear_ValueChanged);
             cobMonth.ComboxSelectChange += new ComboxSelectChangeHanlder(this.cobMonth_ComboxSelectChange);
