@@ -125,6 +125,7 @@ namespace QUADEDOR.Sal
         string vBrandCode;
         string vBrandName;
         ComboBoxControl cmbCompany;
+        decimal vCompanyID;
         string vCompanyCode;
         string vCompanyText;
         ComboBoxControl cmbSaleArea;
@@ -441,6 +442,7 @@ namespace QUADEDOR.Sal
             vBrandCode = qsBrand.CodeValue;
             vBrandName = qsBrand.DisplayValue;
 
+            vCompanyID = cmbCompany.ControlValueDecimal;
             vCompanyCode = cmbCompany.CodeValue;
             vCompanyText = cmbCompany.DisplayValue;
 
@@ -511,18 +513,17 @@ namespace QUADEDOR.Sal
 
                     switch (result.PointIndex)
                     {
-                        // The company ID is read from the combo at click time, while the other
-                        // filters come from the snapshot taken in AfterRefresh. If the company was
-                        // changed without refreshing, the two can disagree.
-                        case 0: UI_SAL_CRDT_0110_1 clsQuery1 = new UI_SAL_CRDT_0110_1(dBegin, dEnd, vBrandValue, vBrandCode, vBrandName, cmbCompany.ControlValueDecimal, vCompanyCode, vCompanyText, vSaleAreaCode, vSaleAreaText); PopUpFormOnTop(clsQuery1, true); break;
-                        case 1: UI_SAL_CRDT_0110_2 clsQuery2 = new UI_SAL_CRDT_0110_2(dBegin, dEnd, vBrandValue, vBrandCode, vBrandName, cmbCompany.ControlValueDecimal, vCompanyCode, vCompanyText, vSaleAreaCode, vSaleAreaText); PopUpFormOnTop(clsQuery2, true); break;
-                        case 2: UI_SAL_CRDT_0110_3 clsQuery3 = new UI_SAL_CRDT_0110_3(dBegin, dEnd, vBrandValue, vBrandCode, vBrandName, cmbCompany.ControlValueDecimal, vCompanyCode, vCompanyText, vSaleAreaCode, vSaleAreaText); PopUpFormOnTop(clsQuery3, true); break;
-                        case 3: UI_SAL_CRDT_0110_4 clsQuery4 = new UI_SAL_CRDT_0110_4(dBegin, dEnd, vBrandValue, vBrandCode, vBrandName, cmbCompany.ControlValueDecimal, vCompanyCode, vCompanyText, vSaleAreaCode, vSaleAreaText); PopUpFormOnTop(clsQuery4, true); break;
-                        case 4: UI_SAL_CRDT_0110_5 clsQuery5 = new UI_SAL_CRDT_0110_5(dBegin, dEnd, vBrandValue, vBrandCode, vBrandName, cmbCompany.ControlValueDecimal, vCompanyCode, vCompanyText, vSaleAreaCode, vSaleAreaText); PopUpFormOnTop(clsQuery5, true); break;
-                        case 5: UI_SAL_CRDT_0110_6 clsQuery6 = new UI_SAL_CRDT_0110_6(dBegin, dEnd, vBrandValue, vBrandCode, vBrandName, cmbCompany.ControlValueDecimal, vCompanyCode, vCompanyText, vSaleAreaCode, vSaleAreaText); PopUpFormOnTop(clsQuery6, true); break;
-                        case 6: UI_SAL_CRDT_0110_7 clsQuery7 = new UI_SAL_CRDT_0110_7(dBegin, dEnd, vBrandValue, vBrandCode, vBrandName, cmbCompany.ControlValueDecimal, vCompanyCode, vCompanyText, vSaleAreaCode, vSaleAreaText); PopUpFormOnTop(clsQuery7, true); break;
-                        case 7: UI_SAL_CRDT_0110_8 clsQuery8 = new UI_SAL_CRDT_0110_8(dBegin, dEnd, vBrandValue, vBrandCode, vBrandName, cmbCompany.ControlValueDecimal, vCompanyCode, vCompanyText, vSaleAreaCode, vSaleAreaText); PopUpFormOnTop(clsQuery8, true); break;
-                        case 8: UI_SAL_CRDT_0110_9 clsQuery9 = new UI_SAL_CRDT_0110_9(dBegin, dEnd, vBrandValue, vBrandCode, vBrandName, cmbCompany.ControlValueDecimal, vCompanyCode, vCompanyText, vSaleAreaCode, vSaleAreaText); PopUpFormOnTop(clsQuery9, true); break;
+                        // The company ID and the other filters all come from the snapshot taken
+                        // in AfterRefresh, so they match the chart on screen.
+                        case 0: UI_SAL_CRDT_0110_1 clsQuery1 = new UI_SAL_CRDT_0110_1(dBegin, dEnd, vBrandValue, vBrandCode, vBrandName, vCompanyID, vCompanyCode, vCompanyText, vSaleAreaCode, vSaleAreaText); PopUpFormOnTop(clsQuery1, true); break;
+                        case 1: UI_SAL_CRDT_0110_2 clsQuery2 = new UI_SAL_CRDT_0110_2(dBegin, dEnd, vBrandValue, vBrandCode, vBrandName, vCompanyID, vCompanyCode, vCompanyText, vSaleAreaCode, vSaleAreaText); PopUpFormOnTop(clsQuery2, true); break;
+                        case 2: UI_SAL_CRDT_0110_3 clsQuery3 = new UI_SAL_CRDT_0110_3(dBegin, dEnd, vBrandValue, vBrandCode, vBrandName, vCompanyID, vCompanyCode, vCompanyText, vSaleAreaCode, vSaleAreaText); PopUpFormOnTop(clsQuery3, true); break;
+                        case 3: UI_SAL_CRDT_0110_4 clsQuery4 = new UI_SAL_CRDT_0110_4(dBegin, dEnd, vBrandValue, vBrandCode, vBrandName, vCompanyID, vCompanyCode, vCompanyText, vSaleAreaCode, vSaleAreaText); PopUpFormOnTop(clsQuery4, true); break;
+                        case 4: UI_SAL_CRDT_0110_5 clsQuery5 = new UI_SAL_CRDT_0110_5(dBegin, dEnd, vBrandValue, vBrandCode, vBrandName, vCompanyID, vCompanyCode, vCompanyText, vSaleAreaCode, vSaleAreaText); PopUpFormOnTop(clsQuery5, true); break;
+                        case 5: UI_SAL_CRDT_0110_6 clsQuery6 = new UI_SAL_CRDT_0110_6(dBegin, dEnd, vBrandValue, vBrandCode, vBrandName, vCompanyID, vCompanyCode, vCompanyText, vSaleAreaCode, vSaleAreaText); PopUpFormOnTop(clsQuery6, true); break;
+                        case 6: UI_SAL_CRDT_0110_7 clsQuery7 = new UI_SAL_CRDT_0110_7(dBegin, dEnd, vBrandValue, vBrandCode, vBrandName, vCompanyID, vCompanyCode, vCompanyText, vSaleAreaCode, vSaleAreaText); PopUpFormOnTop(clsQuery7, true); break;
+                        case 7: UI_SAL_CRDT_0110_8 clsQuery8 = new UI_SAL_CRDT_0110_8(dBegin, dEnd, vBrandValue, vBrandCode, vBrandName, vCompanyID, vCompanyCode, vCompanyText, vSaleAreaCode, vSaleAreaText); PopUpFormOnTop(clsQuery8, true); break;
+                        case 8: UI_SAL_CRDT_0110_9 clsQuery9 = new UI_SAL_CRDT_0110_9(dBegin, dEnd, vBrandValue, vBrandCode, vBrandName, vCompanyID, vCompanyCode, vCompanyText, vSaleAreaCode, vSaleAreaText); PopUpFormOnTop(clsQuery9, true); break;
                     }
                 }
             }
