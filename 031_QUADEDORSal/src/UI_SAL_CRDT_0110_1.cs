@@ -99,6 +99,8 @@ namespace QUADEDOR.Sal
             cbSaleOffice = (ComboBoxControl)base.GetCommonEditor("VSaleOffice");
             // This sets cmbCompany again, so its MaxLength ends up as 300, not 320.
             cmbCompany.MaxLength = 300;
+            if (nCompanyid != 0)
+                cmbCompany.ControlValue = nCompanyid.ToString();
 
             // InitPersonAuth must run before BindingBrand and the sale type and vehicle type
             // lookups, because they all pass unitID.
@@ -197,7 +199,10 @@ namespace QUADEDOR.Sal
                 return;
             }
             else
+            {
+                decimal.TryParse(cmbCompany.ControlValueString, out companyID);
                 unitID = companyID;
+            }
 
         }
 
