@@ -352,7 +352,7 @@ namespace QUADEDOR.Sal
             }
             else
             {
-
+                this.companyID = string.IsNullOrEmpty(cmbCompany.ControlValueString) ? nCompanyid : Convert.ToDecimal(cmbCompany.ControlValueString);
                 this.authFlag = "1";
             }
             // unitID follows authFlag: the person's sales office when a choice flag is set,
