@@ -192,6 +192,7 @@ namespace QUADEDOR.Sal {
             if (this.authFlag == "0") {
                 this.unitID = this.saleOfficeID;
             } else {
+                this.companyID = string.IsNullOrEmpty(this.cmbCompany.ControlValueString) ? this.nCompanyid : Convert.ToDecimal(this.cmbCompany.ControlValueString);
                 this.unitID = this.companyID;
             }
         }
