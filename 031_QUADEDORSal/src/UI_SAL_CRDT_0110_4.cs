@@ -198,6 +198,8 @@ namespace QUADEDOR.Sal
             // Binding order matters: sale office and sale area read the company combo value, and
             // brand reads unitID from InitPersonAuth.
             this.BindingCompany();
+            if (nCompanyid != 0)
+                this.cmbCompany.ControlValue = nCompanyid.ToString();
             this.BindingSaleOffice();
             this.BindingSaleArea();
             this.BindingBrand();
@@ -275,8 +277,12 @@ namespace QUADEDOR.Sal
 			}
 			else
 			{
-				// companyID is never assigned in this class, so in the non-choice branch unitID
-				// takes its default value of 0.
+				// In the non-choice branch companyID comes from the company combo, or from the
+				// company passed by the calling screen when the combo has no value yet.
+				if (!decimal.TryParse(this.cmbCompany.ControlValueString, out this.companyID))
+				{
+					this.companyID = this.nCompanyid;
+				}
 				this.unitID = companyID;
 			}
 		}
