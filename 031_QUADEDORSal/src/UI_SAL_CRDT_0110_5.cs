@@ -274,8 +274,8 @@ namespace QUADEDOR.Sal
 
         /// <summary>
         /// unitID comes from the user's sales office when the A10 relation allows choice (authFlag
-        /// "0"); otherwise it falls back to companyID, which nothing in this class assigns, so it
-        /// stays at its default of zero.
+        /// "0"); otherwise it falls back to companyID, taken from the selected company or, when
+        /// none is selected, the user's own company.
         /// </summary>
         private void InitPersonAuth()
         {
@@ -299,6 +299,8 @@ namespace QUADEDOR.Sal
             }
             else
             {
+                decimal selectedCompanyID;
+                companyID = decimal.TryParse(cmbCompany.ControlValueString, out selectedCompanyID) ? selectedCompanyID : Convert.ToDecimal(RunTimeInformation.CompanyId);
                 unitID = companyID;
             }
         }
