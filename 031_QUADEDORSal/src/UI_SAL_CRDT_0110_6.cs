@@ -171,6 +171,8 @@ namespace QUADEDOR.Sal
 
             cmbCompany = (ComboBoxControl)GetCommonEditor("Company");
             cmbCompany.MaxLength = 320;
+            if (nCompanyid != 0)
+                cmbCompany.ControlValue = nCompanyid.ToString();
 
             cbSaleOffice = (ComboBoxControl)GetCommonEditor("VSaleOffice");
             cmbCompany.MaxLength = 300;
@@ -272,7 +274,9 @@ namespace QUADEDOR.Sal
             else
             {
                 // Flag "1" means the user is not limited to a sales office; unitID then takes
-                // companyID, which this class never assigns, so it stays at its default of 0.
+                // companyID, the selected company or else the user's own company.
+                string strCompany = cmbCompany.ControlValueString;
+                companyID = string.IsNullOrEmpty(strCompany) ? Convert.ToDecimal(RunTimeInformation.CompanyId) : Convert.ToDecimal(strCompany);
                 authFlag = "1";
             }
             if (authFlag == "0")
