@@ -172,6 +172,8 @@ namespace QUADEDOR.Sal
             // The order matters. The sales office and sale area lists read the current company
             // value, and the brand list reads unitID, which InitPersonAuth set above.
             BindingCompany();
+            if (nCompanyid != 0)
+                cmbCompany.ControlValue = nCompanyid;
             BindingSaleOffice();
             BindingSaleArea();
             BindingBrand();
@@ -231,6 +233,7 @@ namespace QUADEDOR.Sal
             else
             {
                 //无权限取默认的公司ID
+                companyID = Convert.ToDecimal(QUADEDOR.Global.RunTimeInformation.CompanyId);
                 authFlag = "1";
             }
 
