@@ -1869,9 +1869,9 @@ namespace QUADEDOR.CRM01
             System.Data.DataSet ds = QUADEDOR.Common.CommonControlSource.GetDataSourceByTipId(22890, para13);
             // Only the first cell of the first row is read. The value "0" locks the operator
             // filter to the logged-in user, and any other value lets the user choose.
-            if (ds.Tables.Count > 0)
+            if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
-                // This assumes the result table has at least one row. An empty table throws here.
+                // A result table with no rows is treated like a missing table, so neither branch runs.
                 string result = ds.Tables[0].Rows[0][0].ToString();
                 if (result == "0")
                 {
