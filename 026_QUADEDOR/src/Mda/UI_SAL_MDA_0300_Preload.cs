@@ -168,11 +168,11 @@ namespace QUADEDOR.Mda
             frm.data = this.data1;
             frm.dealerid = DealerId;
             frm.dealercode = dealercode;
-            // These three cells are read without null checks, so a row with an empty name or short
-            // form throws before the form opens.
+            // The name and short form may be empty and are read with Convert.ToString, which gives
+            // "" for null.
             frm.CusCode = this.generalGrid1.CurrentRow.Cells["VCustomerCode"].Value.ToString();
-            frm.CusName = this.generalGrid1.CurrentRow.Cells["VCustomerName"].Value.ToString();
-            frm.CusShort = this.generalGrid1.CurrentRow.Cells["VShortenedForm"].Value.ToString();
+            frm.CusName = Convert.ToString(this.generalGrid1.CurrentRow.Cells["VCustomerName"].Value);
+            frm.CusShort = Convert.ToString(this.generalGrid1.CurrentRow.Cells["VShortenedForm"].Value);
             frm.IsDearler = IsDearler;
             frm.IsNEw = false;
             frm.dataDictionaryItemDCList = this.dataDictionaryItemDCList;
