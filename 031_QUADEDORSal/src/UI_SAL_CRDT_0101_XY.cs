@@ -378,7 +378,7 @@ namespace QUADEDOR.Sal
         {
             cobCompany.BindingSource("24491", new string[] { RunTimeInformation.Userid.ToString(), RunTimeInformation.Language }
                         , "VCOMPANYNAME", "ID", "vcompanycode");
-            // authCount counts the tables returned. When none come back, the user is held to the
+            // authCount counts the rows returned. When none come back, the user is held to the
             // preset company.
             if (authCount() <= 0)
             {
@@ -404,8 +404,8 @@ namespace QUADEDOR.Sal
         /// <returns>有特殊权限返回非0，没有返回0</returns>
         private int authCount()
         {
-            // The result is the number of tables returned, and 0 when there is no data set or it
-            // has no tables.
+            // The result is the number of rows in the first table, and 0 when there is no data set
+            // or it has no tables.
             int num = 0;
             DataSet SpecialDataSet = new DataSet();
             string[] SpecialParameters = { RunTimeInformation.Userid.ToString(), RunTimeInformation.CompanyId.ToString() };
@@ -413,7 +413,7 @@ namespace QUADEDOR.Sal
 
             if (SpecialDataSet != null && SpecialDataSet.Tables.Count > 0)
             {
-                num = SpecialDataSet.Tables.Count;
+                num = SpecialDataSet.Tables[0].Rows.Count;
             }
             else
             {

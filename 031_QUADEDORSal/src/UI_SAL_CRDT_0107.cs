@@ -415,8 +415,8 @@ namespace QUADEDOR.Sal
         /// <returns></returns>
         private int authCount()
         {
-            // Returns the number of tables in the result, not the number of rows. Any result with
-            // at least one table counts as positive.
+            // Returns the number of rows in the first result table. Only a result with at least
+            // one row counts as positive.
             int val = 0;
             DataSet myDs = new DataSet();
             int sid = 24493;
@@ -424,7 +424,7 @@ namespace QUADEDOR.Sal
             myDs = SOLRIFEN.UI.Global.CommonControlSource.GetDataSourceByTipId(sid.ToString(), pars);
             if (myDs != null && myDs.Tables.Count > 0)
             {
-                val = myDs.Tables.Count;
+                val = myDs.Tables[0].Rows.Count;
             }
             else
             {

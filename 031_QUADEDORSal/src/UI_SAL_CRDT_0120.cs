@@ -341,8 +341,8 @@ namespace QUADEDOR.Sal
         {
             cobCompany.BindingSource("24491", new string[2] { RunTimeInformation.Userid.ToString(), RunTimeInformation.Language }, "VCOMPANYNAME", "ID", "vcompanycode");
 
-            // authCount returns the number of result tables, not the number of rows. The company
-            // box is disabled only when the query returns no tables.
+            // authCount returns the number of rows in the first result table. The company
+            // box is disabled only when the query returns no rows.
             if (authCount() <= 0)
             {
                 cobCompany.Enabled = false;
@@ -363,7 +363,7 @@ namespace QUADEDOR.Sal
             ds = CommonControlSource.GetDataSourceByTipId(pqueryid.ToString(), pParam);
             if (ds != null && ds.Tables.Count > 0)
             {
-                authCount = ds.Tables.Count;
+                authCount = ds.Tables[0].Rows.Count;
             }
             else
             {

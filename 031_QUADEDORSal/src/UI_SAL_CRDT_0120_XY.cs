@@ -447,8 +447,8 @@ namespace QUADEDOR.Sal
                                                 new string[] { RunTimeInformation.Userid.ToString(), RunTimeInformation.Language },
                                                 "VCOMPANYNAME", "ID",
                                                 "vcompanycode");
-            // authCount returns the number of tables in the result, not the number of rows. When
-            // no tables come back the company box is locked. It is still set to the login company
+            // authCount returns the number of rows in the first result table. When
+            // no rows come back the company box is locked. It is still set to the login company
             // on the next line.
             if (this.authCount()<=0) {//大区、经销商state为不启用
                 this.cobCompany.Enabled = false;
@@ -456,8 +456,8 @@ namespace QUADEDOR.Sal
             this.cobCompany.ControlValue = RunTimeInformation.CompanyId.ToString();
         }
         /// <summary>
-        /// This returns how many tables the data source 24493 gives back for the current user and
-        /// company. It returns 0 when the DataSet is null or empty.
+        /// This returns how many rows the data source 24493 gives back in its first table for the
+        /// current user and company. It returns 0 when the DataSet is null or empty.
         /// </summary>
         private int authCount()  {//用于判断当前登陆对象衣绑定的客户是否有数据权限(highestSum = 0)
             int highestSum = 0;
@@ -471,7 +471,7 @@ namespace QUADEDOR.Sal
             DS = SOLRIFEN.UI.Global.CommonControlSource.GetDataSourceByTipId(SVID.ToString(), param);
             if (DS != null && DS.Tables.Count > 0)
             {
-                highestSum = DS.Tables.Count;
+                highestSum = DS.Tables[0].Rows.Count;
             }
             else
             {

@@ -136,9 +136,9 @@ namespace QUADEDOR.Sal
             dsPerson = SOLRIFEN.UI.Global.CommonControlSource.GetDataSourceByTipId(sqlIndex.ToString(), sqlParameters);
             if (dsPerson != null && dsPerson.Tables.Count > 0)
             {
-                // This counts tables, not rows, so any non-null result with at least one table
+                // This counts the rows of the first table, so only a result with at least one row
                 // gives a positive count and leaves the company box enabled.
-                userAuthPerson = dsPerson.Tables.Count;
+                userAuthPerson = dsPerson.Tables[0].Rows.Count;
             }
             else
             {

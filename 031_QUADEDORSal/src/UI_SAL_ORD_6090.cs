@@ -289,7 +289,7 @@ namespace QUADEDOR.Sal
         private void BindingCompany()
         {
             this.cobCompany.BindingSource("26598", new string[2] { QUADEDOR.Global.RunTimeInformation.Userid.ToString(), QUADEDOR.Global.RunTimeInformation.Language }, "VCOMPANYNAME", "ID","vcompanycode",true);
-            // If the check returns no tables, the company choice is locked. Dealer and branch
+            // If the check returns no rows, the company choice is locked. Dealer and branch
             // users are always locked to their own company.
             if (authCount() <= 0)
             {
@@ -327,11 +327,11 @@ namespace QUADEDOR.Sal
 				QUADEDOR.Global.RunTimeInformation.CompanyId.ToString()
 			};
             dataSet = CommonControlSource.GetDataSourceByTipId(text, args);
-            // The result is the number of tables returned, not a row count, and is 0 when nothing
+            // The result is the row count of the first table returned, and is 0 when nothing
             // comes back.
             if (dataSet != null && dataSet.Tables.Count > 0)
             {
-                count = dataSet.Tables.Count;
+                count = dataSet.Tables[0].Rows.Count;
                 return count;
             }
 

@@ -291,7 +291,7 @@ namespace QUADEDOR.Sal
 
             cobCompany.BindingSource("26598", new string[] { RunTimeInformation.Userid.ToString(), RunTimeInformation.Language }, "VCOMPANYNAME", "ID", "vcompanycode", true);
 
-            // The company box is disabled when the query returns no tables for the user. It is
+            // The company box is disabled when the query returns no rows for the user. It is
             // also always disabled for dealer organisations.
             if(authCount()<=0)
             {
@@ -336,7 +336,7 @@ namespace QUADEDOR.Sal
 
             if (dsTip != null && dsTip.Tables.Count > 0)
             {
-                returnValue = dsTip.Tables.Count;
+                returnValue = dsTip.Tables[0].Rows.Count;
             }
             else
             {

@@ -289,7 +289,7 @@ namespace QUADEDOR.Sal
             cobCompany.BindingSource("26598", new string[] { QUADEDOR.Global.RunTimeInformation.Userid.ToString(), QUADEDOR.Global.RunTimeInformation.Language },
                "VCOMPANYNAME", "id", "vcompanycode", false);
             // The company selector stays enabled only when the permission query returns at least
-            // one table. Otherwise it is disabled.
+            // one row. Otherwise it is disabled.
             if (authCount() > 0)
             {
                 return;
@@ -301,8 +301,8 @@ namespace QUADEDOR.Sal
         }
 
         /// <summary>
-        /// Counts the tables in the result, not the rows. Any non-null result with a table counts
-        /// as authorized, even an empty table.
+        /// Counts the rows in the first result table. Only a result whose first table has rows
+        /// counts as authorized.
         /// </summary>
         private int authCount()
         {
@@ -317,7 +317,7 @@ namespace QUADEDOR.Sal
             dataSet = SOLRIFEN.UI.Global.CommonControlSource.GetDataSourceByTipId(assemblyQueryId.ToString(), paramValue);
             if (dataSet != null && dataSet.Tables.Count > 0)
             {
-                count = dataSet.Tables.Count;
+                count = dataSet.Tables[0].Rows.Count;
             }
             else
             {

@@ -314,7 +314,7 @@ namespace QUADEDOR.Sal
             string id = "26598";
             string[] pars ={ RunTimeInformation.Userid.ToString(),RunTimeInformation.Language};
             this.cobCompany.BindingSource(id, pars, "VCOMPANYNAME", "ID", "vcompanycode");
-            // authCount returns the number of tables, not rows, so any non-empty result set
+            // authCount returns the number of rows in the first table, so only a result with rows
             // enables the company choice.
             if (authCount() <= 0)
             {
@@ -396,7 +396,7 @@ namespace QUADEDOR.Sal
             string[] paras = { RunTimeInformation.Userid.ToString(), RunTimeInformation.CompanyId.ToString() };
             dsPermission = CommonControlSource.GetDataSourceByTipId(datasourceId, paras);
             if (dsPermission != null && dsPermission.Tables.Count > 0)
-                authCount = dsPermission.Tables.Count;
+                authCount = dsPermission.Tables[0].Rows.Count;
             else
                 authCount = 0;
             return authCount;

@@ -275,7 +275,7 @@ namespace QUADEDOR.Sal
             localDataSet = CommonControlSource.GetDataSourceByTipId(24493.ToString(), strArray);
             if (localDataSet != null && localDataSet.Tables.Count > 0)
             {
-                result = localDataSet.Tables.Count;
+                result = localDataSet.Tables[0].Rows.Count;
             }
             else
             {

@@ -709,8 +709,8 @@ namespace QUADEDOR.SalPlan
         private void BindingCompany()
         {
             cobCompany.BindingSource("24491", new string[] { RunTimeInformation.Userid.ToString() ,RunTimeInformation.Language}, "VCOMPANYNAME", "ID", "vcompanycode");
-            // The count is the number of tables returned, not the number of rows, so any non-empty
-            // result keeps the company box enabled.
+            // The count is the number of rows in the first table returned, so only a result with
+            // rows keeps the company box enabled.
             if (authCount() <= 0)
             {
                 cobCompany.Enabled = false;
@@ -731,7 +731,7 @@ namespace QUADEDOR.SalPlan
             ds = SOLRIFEN.UI.Global.CommonControlSource.GetDataSourceByTipId(tempTypeID.ToString(), values);
             if (ds != null && ds.Tables.Count > 0)
             {
-                count = ds.Tables.Count;
+                count = ds.Tables[0].Rows.Count;
             }
             else
             {
