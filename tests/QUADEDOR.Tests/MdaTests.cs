@@ -146,6 +146,42 @@ namespace QUADEDOR.Tests
             }
         }
 
+        /// <summary>
+        /// Sales channels (UI_SAL_MDA_0022): entering a channel in the list its query fills shows that
+        /// channel's detail rows, which the screen asks the service for when it holds none yet.
+        /// </summary>
+        [Fact]
+        public void ChannelEnteredInTheScreensListShowsItsDetailRows()
+        {
+            DataObject("DO_CHANNEL", "ID", "Cqddm", "Cqdsm");
+            DataObject("DO_CHANNELSUB", "ID", "NMainid", "Cmxqddm", "Cmxqdsm");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            // the channel and its detail row the server already holds
+            using (QUADEDOR.Proxy.ProductMasterDataSVC.ProductMasterDataClient client = QUADEDOR.Proxy.ProxyInstance.ProductMasterDataClient())
+            {
+                var channel = new QUADEDOR.Proxy.ProductMasterDataSVC.Channel { Cqddm = "CH-22", Cqdsm = "Direct sales" };
+                Assert.True(client.SaveChannel(ref channel, "Upd", new QUADEDOR.Proxy.ProductMasterDataSVC.LoginKey()));
+                var details = new System.ComponentModel.BindingList<QUADEDOR.Proxy.ProductMasterDataSVC.ChannelSub>
+                {
+                    new QUADEDOR.Proxy.ProductMasterDataSVC.ChannelSub { NMainid = channel.ID, Cmxqddm = "CH-22-1", Cmxqdsm = "Showroom" },
+                };
+                Assert.True(client.SaveChannelSub(ref details, "Upd", new QUADEDOR.Proxy.ProductMasterDataSVC.LoginKey()));
+            }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.Mda", "UI_SAL_MDA_0022");
+                Assert.True(Click(screen, ToolButton.Refresh), Boxes);
+                GeneralGrid master = Field<GeneralGrid>(screen, "dgvMaster");
+                DataGridViewRow row = master.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["Cqddm"].Value) == "CH-22");
+                lastBoxes = StartTests.CloseMessageBoxes(() => master.CurrentCell = row.Cells["Cqddm"]);
+                Assert.Empty(lastBoxes);
+                Assert.Contains(Field<GeneralGrid>(screen, "dgvChildBrowse").SourceTable.Rows.Cast<DataRow>(), r => Convert.ToString(r["Cmxqddm"]) == "CH-22-1");
+                StartTests.CloseMain(main);
+            }
+        }
+
         // ---- rules ----
 
         /// <summary>

@@ -303,6 +303,26 @@ namespace QUADEDOR.Tests
         }
 
         /// <summary>
+        /// The group's credit account detail (UI_SAL_CRDT_0042_1_GM, which UI_SAL_CRDT_0042_GM opens): its
+        /// non-occupied amounts are queried through the received kind's data object, and so send the
+        /// received kind's eleven values in their positions, the flag last.
+        /// </summary>
+        [Fact]
+        public void GroupCreditDetailOfNonOccupiedAmountsSendsTheReceivedKindsValues()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            MethodInfo setParameters = typeof(SOLRIFEN.UI.TemplateForms.QueryForm).GetMethod("SetParameters2", BindingFlags.NonPublic | BindingFlags.Instance);
+            using (QUADEDOR.Sal.UI_SAL_CRDT_0042_1_GM detail = new QUADEDOR.Sal.UI_SAL_CRDT_0042_1_GM("NOccuPyamt", "1", "1122", "2026-01-01", "2026-01-31", 7m, 9m, "U", "C", "T"))
+            {
+                Assert.Equal("DO_CreditAcct_Receive1_Is", Field<string>(detail, "dataObjectName"));
+                setParameters.Invoke(detail, null);
+                Assert.Equal(new[] { "2026-01-01", "2026-01-31", "1122", "C", "T", "U", "7", QUADEDOR.Global.RunTimeInformation.Language,
+                    QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), "9", "1" }, Field<string[]>(detail, "parameters2"));
+            }
+        }
+
+        /// <summary>
         /// The end date of a credit bill read from an import sheet (UI_SAL_CRDT_2010_00's CheckEndDate,
         /// which CreateData applies to column 11): the cell must be ten characters; "/", "." and the
         /// Chinese year/month/day markers stand for "-"; the year must lie in 2000-2100, the month in
