@@ -194,6 +194,8 @@ namespace QUADEDOR.Sal
             // The combo boxes are bound after the sale area value is set and before
             // AssignQueryControls, so the query reads the bound controls.
             this.BindingCompany();
+            if (this.nCompanyid != 0)
+                this.cmbCompany.ControlValue = this.nCompanyid;
             this.BindingSaleOffice();
             this.BindingSaleArea();
             this.BindingBrand();
@@ -259,8 +261,10 @@ namespace QUADEDOR.Sal
             }
             else
             {
-                // companyID is never assigned in this class, so this branch uses its field
-                // default.
+                // companyID is the chosen company, or the company passed to the form while none
+                // is chosen yet.
+                decimal selectedCompany;
+                this.companyID = decimal.TryParse(this.cmbCompany.ControlValueString, out selectedCompany) ? selectedCompany : this.nCompanyid;
                 this.unitID = this.companyID;
             }
         }
