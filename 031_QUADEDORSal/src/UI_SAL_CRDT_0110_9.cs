@@ -94,6 +94,8 @@ namespace QUADEDOR.Sal
             // Company must be bound before office and area, since both read the company's current
             // value.
             this.BindingCompany();
+            if (nCompanyid != 0)
+                this.cmbCompany.ControlValue = nCompanyid;
             this.BindingSaleOffice();
             this.BindingSaleArea();
             this.BindingBrand();
@@ -161,8 +163,10 @@ namespace QUADEDOR.Sal
             }
             else//其余操作者
             {
-                // All other users get companyID as the unit. This form never assigns companyID, so
-                // it stays at its default of 0.
+                // All other users get companyID as the unit. companyID is the chosen company, or
+                // the company passed to the form while none is chosen yet.
+                decimal selectedCompany;
+                this.companyID = decimal.TryParse(this.cmbCompany.ControlValueString, out selectedCompany) ? selectedCompany : this.nCompanyid;
                 unitID = this.companyID;
             }
         }
