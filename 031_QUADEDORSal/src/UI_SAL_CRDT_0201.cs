@@ -107,9 +107,10 @@ namespace QUADEDOR.Sal
                         rowHeadCell2.Add(new HeadCell(dr[3].ToString(), dr[0].ToString()));
                     }
                     dgvMaintain.SetMultiHeaderText(myCell);
-                    // The last grid row is taken as the total row. An empty data table makes the
-                    // index -1 and throws into the catch, so no highlight is applied.
-                    dgvMaintain.Rows[dgvMaintain.Rows.Count - 1].DefaultCellStyle.BackColor = GridRowColor.TotalRow;
+                    // The last grid row is taken as the total row. An empty data table has no
+                    // rows, so no highlight is applied.
+                    if (dgvMaintain.Rows.Count > 0)
+                        dgvMaintain.Rows[dgvMaintain.Rows.Count - 1].DefaultCellStyle.BackColor = GridRowColor.TotalRow;
                     this.Activate();
                     rtn = true;
                 }
