@@ -232,11 +232,10 @@ namespace QUADEDOR.Sal
             else
             {
                 cobSalOffice.Enabled = true;
-                // The office list is bound to the logged-in user's company, not to the company
-                // chosen above.
+                // The office list is bound to the company chosen above.
                 cobSalOffice.BindingSource("25473",
                                               new string[] {
-                                                            loginKey.CompanyId.ToString(),
+                                                            cobCompany.ControlValueDecimal.ToString(),
                                                             loginKey.LanguageCode}, "vtext", "ID", "vinstcode");
             }
             return true;
