@@ -223,6 +223,7 @@ namespace QUADEDOR.Sal
             }
             catch (Exception ex)
             {
+                WaitingHelper.Close();
                 // Errors are shown as a warning and swallowed, so a failed retrieve leaves the
                 // grid as it was and the toolbar still reports success.
                 MessageBoxHelper.MessageBoxWarning(ex.Message);
