@@ -60,9 +60,8 @@ namespace QUADEDOR.Sal
             if (cobNCo.ComboxItemsCount > 0)
             {
                 // Index 1 is chosen, not 0, so the second bound item becomes the default company.
-                // With exactly one item this index is out of range; the count check guards only
-                // the empty list.
-                cobNCo.SelectedIndex = 1;
+                // With exactly one item, that only item is selected instead.
+                cobNCo.SelectedIndex = Math.Min(1, cobNCo.ComboxItemsCount - 1);
             }
         }
 
@@ -202,7 +201,7 @@ namespace QUADEDOR.Sal
             dtVYM.ControlValue = GlobalClass.GetSysDate();
             if (cobNCo.ComboxItemsCount > 0)
             {
-                cobNCo.SelectedIndex = 1;
+                cobNCo.SelectedIndex = Math.Min(1, cobNCo.ComboxItemsCount - 1);
             }
         }
 
