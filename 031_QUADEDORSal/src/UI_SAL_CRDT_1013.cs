@@ -59,11 +59,11 @@ namespace QUADEDOR.Sal
             cobNCo.BindingSource("24491", new string[] { loginkey.OperatorId.ToString(), QUADEDOR.Global.RunTimeInformation.Language}
                                     , "vcompanyname", "id", false);
 
-            // The guard only checks that the list is not empty before index 1 is set. The default
-            // company is the second entry, not the first.
+            // The guard only checks that the list is not empty before an index is set. The default
+            // company is the second entry, or the first when the list holds only one.
             if(cobNCo.ComboxItemsCount > 0)
             {
-                cobNCo.SelectedIndex = 1;
+                cobNCo.SelectedIndex = cobNCo.ComboxItemsCount > 1 ? 1 : 0;
             }
 
         }
@@ -283,7 +283,7 @@ namespace QUADEDOR.Sal
 
             if (cobNCo.ComboxItemsCount > 0)
             {
-                cobNCo.SelectedIndex = 1;
+                cobNCo.SelectedIndex = cobNCo.ComboxItemsCount > 1 ? 1 : 0;
             }
         }
         #endregion
