@@ -119,13 +119,13 @@ namespace QUADEDOR.Sal
                         {
                             this.dgvMaintain.Columns[i + 2].Visible = false;
                         }
-                        // queryDate is truncated to the month, so Day is 1 here and only the first
-                        // day column is shown for past months.
-                        for (int i = 1; i <= Convert.ToInt32(queryDate.Day.ToString()); i++)
+                        // queryDate is truncated to the month, so the day columns shown for other
+                        // months are those of every day in that month.
+                        for (int i = 1; i <= DateTime.DaysInMonth(queryDate.Year, queryDate.Month); i++)
                         {
                            this.dgvMaintain.Columns[i + 2].Visible = true;
                         }
-                        for (int i = 1; i <= Convert.ToInt32(queryDate.Day.ToString()); i++)
+                        for (int i = 1; i <= DateTime.DaysInMonth(queryDate.Year, queryDate.Month); i++)
                         {
                             this.dgvMaintain.Columns[i + 2].HeaderText = i.ToString();
                         }
