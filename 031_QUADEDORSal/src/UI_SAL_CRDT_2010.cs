@@ -291,9 +291,8 @@ namespace QUADEDOR.Sal
             dcValue.DPostingDate = l_dcBill.DPostingDate.ToString("yyyy/MM/dd");
             dcValue.JSD = l_dcBill.VCustomerCode + "    " + l_dcBill.VCustomerName;
             dcValue.Vgatheringmodedesc = l_dcBill.VGatheringModeDesc;
-            // The customer ID comes from the grid's current row and is parsed from its cell text,
-            // so a current row must exist.
-            decimal l_nCustomerID = Convert.ToDecimal(dgvSTDPBrowse.Rows[dgvSTDPBrowse.CurrentRow.Index].Cells["NCUSTOMERID"].Value.ToString());
+            // The customer ID is the bill's own, read from its grid row with the bill.
+            decimal l_nCustomerID = l_dcBill.NCustomerID;
             using (QUADEDOR.Proxy.DealerSVCProxy.DealerClient dealerClient = ProxyInstance.GetDealerSvcClient())
             {
                 QUADEDOR.Proxy.DealerSVCProxy.DealerForFinDC dcForFin = new QUADEDOR.Proxy.DealerSVCProxy.DealerForFinDC();
@@ -845,7 +844,10 @@ namespace QUADEDOR.Sal
             // The last saved DC is remembered even when the save failed. AddClick uses its class
             // and type to preselect the next new bill.
             preDC = l_dcRtn;
-            SetValueToGrid(l_dcRtn);
+            if (l_blRtn)
+            {
+                SetValueToGrid(l_dcRtn);
+            }
             return l_blRtn;
         }
 
@@ -1122,8 +1124,8 @@ namespace QUADEDOR.Sal
         /// <param name="vPrintFlag"></param>
         private void Print(string vPrintFlag)
         {
-            // Printing does nothing when the grid is empty or the current row index is 0.
-            if (dgvSTDPBrowse.Rows.Count == 0 || dgvSTDPBrowse.CurrentRow.Index == 0)
+            // Printing does nothing when the grid is empty or no row is current.
+            if (dgvSTDPBrowse.Rows.Count == 0 || dgvSTDPBrowse.CurrentRow == null)
             {
                 return;
             }
