@@ -436,9 +436,9 @@ namespace QUADEDOR.Sal
             }
             else if ((this.cobUnitFlag.ControlValue).ToString() == "2")
             {
-                // Identity 3 sees all dealers ("%"). Identities 1 and 2 are limited to vInstCode.
-                // For identity 0 with flag "2" the list is not rebound here.
-                if (identity == 3)
+                // Identity 0 sees all dealers ("%"). Identities 1 and 2 are limited to vInstCode.
+                // For identity 3 with flag "2" the list is not rebound here.
+                if (identity == 0)
                 {
                     this.qsCustomer.BindingSource("5651", new string[] { "%", loginKey.CompanyId.ToString(), loginKey.LanguageCode }, "ID", "VDEALERNAME", "VDEALER", true);
                 }
@@ -551,9 +551,10 @@ namespace QUADEDOR.Sal
              {
                  return;
              }
-             // State "10" locks the maintain panel. Any other state unlocks it, and this runs
-             // last, so it overrides the period check made in AfterClickCell.
-             if (dc.VFinishState=="10")
+             // State "10", a confirmed record or a posting date outside the editable period locks
+             // the maintain panel. Any other record unlocks it.
+             DateTime chagetime = new DateTime(dc.DPostingDate.Year, dc.DPostingDate.Month, dc.DPostingDate.Day);
+             if (dc.VFinishState=="10" || dc.VIsConfirm == "1" || chagetime > new DateTime(dtLast.Year, dtLast.Month, dtLast.Day) || chagetime < new DateTime(dtBegin.Year, dtBegin.Month, dtBegin.Day))
              {
                  gpbSTDPMaintain.Enabled = false;
              }
@@ -604,11 +605,11 @@ namespace QUADEDOR.Sal
         /// </summary>
         private void tabSTDP_Selected(object sender, TabControlEventArgs e)
         {
-            // Tab 0 is the search grid: import, export and receive are shown there. The maintain
-            // tab shows save and refresh instead.
+            // Tab 0 is the search grid: import (not for identity 3), export and receive are shown
+            // there. The maintain tab shows save and refresh instead.
             if (this.tabSTDP.SelectedIndex == 0)  //检索界面
             {
-                this.ChangeToolStripButtonVisible("ImportFromExcel", true);
+                this.ChangeToolStripButtonVisible("ImportFromExcel", identity != 3);
                 this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ExportToExcel, true);
                 this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Refresh, false);
                 this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Save, false);
@@ -839,9 +840,12 @@ namespace QUADEDOR.Sal
 
             //单据状态
             this.cob_VFinishState.ControlValue = "00";
-            // The currency is reset to the first entry after the dealer-specific value set above,
-            // so for identity 3 the final currency is the first list item.
-            cobCur.SelectedIndex = 0;
+            // The currency is reset to the first entry, except for identity 3, which keeps the
+            // dealer-specific value set above.
+            if (identity != 3)
+            {
+                cobCur.SelectedIndex = 0;
+            }
             // 3000-01-01 is used as the open-ended validity date, the same default the import uses
             // when a row gives no end date.
             this.dtcDEndDate.ControlValue = Convert.ToDateTime("3000-01-01");
@@ -904,10 +908,13 @@ namespace QUADEDOR.Sal
                 }
             }
 
-            // preDC and the grid are updated even when the save threw, so the next Add takes its
-            // class from this attempt.
+            // preDC is updated even when the save threw, so the next Add takes its class from
+            // this attempt. The grid shows the record only once it is saved.
             this.preDC = creditBillDC;
-            this.SetValueToGrid(creditBillDC);
+            if (bSuccess)
+            {
+                this.SetValueToGrid(creditBillDC);
+            }
 
             return bSuccess;
         }
