@@ -511,9 +511,9 @@ namespace QUADEDOR.Sal
                 }
                 else if (((ComboBoxCommonControl)cobUnitFlag).ControlValue.ToString() == "2")
                 {
-                    // For identity 3 the dealer list is unfiltered ("%"). Identity 1 and 2 are
-                    // limited to vInstCode. Identity 0 gets no rebinding here.
-                    if (identity == 3)
+                    // For identity 0 the dealer list is unfiltered ("%"). Identity 1 and 2 are
+                    // limited to vInstCode. Identity 3 gets no rebinding here.
+                    if (identity == 0)
                     {
                         qsCustomer.BindingSource("5651", new string[] { "%", loginKey.CompanyId.ToString(), loginKey.LanguageCode }, "ID", "VDEALERNAME", "VDEALER", true);
                     }
@@ -638,8 +638,10 @@ namespace QUADEDOR.Sal
             {
                 return;
             }
-            // Finish state "10" locks the maintain panel. Every other state unlocks it.
-            if (dc.VFinishState == "10") //完成
+            // Finish state "10", a bill outside the current month or a confirmed bill locks the
+            // maintain panel. Every other bill unlocks it.
+            DateTime posDate = Convert.ToDateTime(dc.DPostingDate).Date;
+            if (dc.VFinishState == "10" || posDate > new DateTime(this.dtLast.Year, this.dtLast.Month, this.dtLast.Day) || posDate < new DateTime(this.dtBegin.Year, this.dtBegin.Month, this.dtBegin.Day) || dc.VIsConfirm == "1") //完成
             {
                 gpbSTDPMaintain.Enabled = false;
             }
@@ -770,8 +772,8 @@ namespace QUADEDOR.Sal
             {
                 gpbSTDPMaintain.Enabled = false;
             }
-            // SetSTDPMainTainEnable can re-enable the panel for a bill whose finish state is not
-            // "10". That decision is made after the date and confirmation check above.
+            // SetSTDPMainTainEnable makes the same date and confirmation check, so it keeps such
+            // a bill locked whatever its finish state.
             SetSTDPMainTainEnable();
 
         }
@@ -933,7 +935,10 @@ namespace QUADEDOR.Sal
             qsOperator.ControlValue = new string[] { QUADEDOR.Global.RunTimeInformation.Userid.ToString(), QUADEDOR.Global.RunTimeInformation.UserName, QUADEDOR.Global.RunTimeInformation.UserCode };
             cob_VFinishState.ControlValue = "00";
             cob_IsConfirm.ControlValue = "0";
-            cobCur.SelectedIndex = 0;
+            if (identity != 3)
+            {
+                cobCur.SelectedIndex = 0;
+            }
             ///增加新增按钮默认值有效日期
             dtcDEndDate.ControlValue = System.Convert.ToDateTime("3000-01-01");
             dtcDEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
@@ -1245,7 +1250,7 @@ namespace QUADEDOR.Sal
         #region 打印
         private void Print(string vPrintFlag)
         {
-            if (dgvSTDPBrowse.Rows.Count == 0 || dgvSTDPBrowse.CurrentRow.Index == 0)
+            if (dgvSTDPBrowse.Rows.Count == 0 || dgvSTDPBrowse.CurrentRow == null)
             {
                 return;
             }
@@ -1407,7 +1412,7 @@ namespace QUADEDOR.Sal
             vValue.JSD = string.Concat(l_dcBill.VCustomerCode, "    ", l_dcBill.VCustomerName); //经销商
             vValue.Vgatheringmodedesc = l_dcBill.VGatheringModeDesc;
             //金额
-            decimal l_DealerId = Convert.ToDecimal(dgvSTDPBrowse.Rows[dgvSTDPBrowse.CurrentRow.Index].Cells["NCUSTOMERID"].Value.ToString());
+            decimal l_DealerId = l_dcBill.NCustomerID;
             using (QUADEDOR.Proxy.DealerSVCProxy.DealerClient client = ProxyInstance.GetDealerSvcClient())
             {
                 QUADEDOR.Proxy.DealerSVCProxy.DealerForFinDC objDealerFinDC = new QUADEDOR.Proxy.DealerSVCProxy.DealerForFinDC();
