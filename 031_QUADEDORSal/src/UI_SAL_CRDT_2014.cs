@@ -652,11 +652,12 @@ namespace QUADEDOR.Sal
             }
             // Bills posted outside the current month are locked for editing. The bounds are
             // day-truncated in the same way as in Do_Save.
-            if (beInfo.DPostingDate < new DateTime(dtBegin.Year, dtBegin.Month, dtBegin.Day) || beInfo.DPostingDate > new DateTime(dtLast.Year, dtLast.Month, dtLast.Day))
+            if (beInfo.DPostingDate.Date < new DateTime(dtBegin.Year, dtBegin.Month, dtBegin.Day) || beInfo.DPostingDate.Date > new DateTime(dtLast.Year, dtLast.Month, dtLast.Day))
             {
                 this.gpbSTDPMaintain.Enabled = false;
                 return;
             }
+            this.gpbSTDPMaintain.Enabled = (beInfo.VIsConfirm == "0");
         }
 
         protected override void After_dgvSTDPBrowse_CellDoubleClick()
