@@ -451,11 +451,12 @@ namespace QUADEDOR.Sal
                 decimal n2 = 0;
                 for (int r = 1; r < this.dgvChildMaintain.Rows.Count; r++)
                 {
-                    n2 += Convert.ToDecimal(dgvChildMaintain.Rows[r].Cells["NQUOTA"].Value.ToString());
+                    n2 += Convert.ToDecimal(dgvChildMaintain.Rows[r].Cells["NQUOTA"].Value);
                 }
                 if (n1 != n2)
                 {
                     MessageBoxHelper.MessageBoxWarning("11294");
+                    workFlowBar.NeedContinue = false;
                     return;
                 }
             }
@@ -878,6 +879,7 @@ namespace QUADEDOR.Sal
                 }
                 catch (Exception ex)
                 {
+                    WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxError(this, ex);
                     rtn = false;
                 }
