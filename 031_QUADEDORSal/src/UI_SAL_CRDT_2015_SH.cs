@@ -184,11 +184,12 @@ namespace QUADEDOR.Sal
                     {
                         base.SetDataSourceToMaster<CreditSVCProxy.MonitorQuota>("DO_MonitorQuota", list);
                     }
-                    // The waiting dialog is closed only on success.
+                    // The waiting dialog is closed here on success and in the catch block on error.
                     WaitingHelper.Close();
                 }
                 catch (Exception exception)
                 {
+                    WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxError(this, exception);
                     result = false;
                 }
@@ -815,11 +816,12 @@ namespace QUADEDOR.Sal
                         // Starts at row 1, so row 0 is not part of the sum.
                         for (int i = 1; i < this.dgvChildMaintain.Rows.Count; i++)
                         {
-                            num2 += Convert.ToDecimal(this.dgvChildMaintain.Rows[i].Cells["NQUOTA"].Value.ToString());
+                            num2 += Convert.ToDecimal(this.dgvChildMaintain.Rows[i].Cells["NQUOTA"].Value);
                         }
                         if (num != num2)
                         {
                             MessageBoxHelper.MessageBoxWarning("11294");
+                            this.workFlowBar.NeedContinue = false;
                             return;
                         }
                     }
@@ -848,7 +850,7 @@ namespace QUADEDOR.Sal
             else
             {
                 // On the browse tab, every row ticked in BCHOICE is sent as a batch. The ID and
-                // stamp arrays use the row's position in the grid as their index.
+                // stamp arrays are filled in the order the ticked rows appear in the grid.
                 decimal[] numArray = new decimal[this.dgvMaster.GetAllSelectedRows().Count];
                 DateTime[] timeArray = new DateTime[this.dgvMaster.GetAllSelectedRows().Count];
                 if ((this.dgvMaster.CurrentRow == null) || (this.dgvMaster.SelectedRows.Count <= 0))
@@ -862,6 +864,7 @@ namespace QUADEDOR.Sal
                 }
                 else
                 {
+                    int k = 0;
                     for (int j = 0; j < this.dgvMaster.Rows.Count; j++)
                     {
                         if (Convert.ToBoolean(this.dgvMaster.Rows[j].Cells["BCHOICE"].Value))
@@ -876,8 +879,9 @@ namespace QUADEDOR.Sal
                                 decimal num7 = Convert.ToDecimal(id);
                                 client2.GetMonitorQuotaDetailList(num7.ToString(), this.loginKey);
                             }
-                            numArray[j] = id;
-                            timeArray[j] = dtStamp;
+                            numArray[k] = id;
+                            timeArray[k] = dtStamp;
+                            k++;
                         }
                     }
                     this.workFlowBar.DocIds = numArray;
