@@ -305,7 +305,7 @@ namespace QUADEDOR.Sal
                     // areas of 100 and 150 fail.
                     for (int i = 1; i < this.dgvChildMaintain.Rows.Count; i++)
                     {
-                        quotaDetails += Convert.ToDecimal(this.dgvChildMaintain.Rows[i].Cells["NQUOTA"].Value.ToString());
+                        quotaDetails += Convert.ToDecimal(this.dgvChildMaintain.Rows[i].Cells["NQUOTA"].Value);
                     }
                     if (quota != quotaDetails)
                     {
@@ -446,6 +446,7 @@ namespace QUADEDOR.Sal
                 }
                 catch (Exception ex)
                 {
+                    WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxError(this, ex);
                     result = false;
                 }
