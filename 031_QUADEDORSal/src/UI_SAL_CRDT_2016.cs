@@ -207,26 +207,27 @@ namespace QUADEDOR.Sal
                 // the detail controls.
                 if (tabSTDP.SelectedIndex == 0)
                 {
-                    for (int i = 0; i < dgvSTDPBrowse.SelectedRows.Count; i++)
+                    for (int i = 0; i < dgvSTDPBrowse.Rows.Count; i++)
                     {
-                        // The deadline check and the state check run over every selected row
+                        if (!Convert.ToBoolean(dgvSTDPBrowse.Rows[i].Cells["BChoice"].Value))
+                            continue;
+                        // The deadline check and the state check run over every ticked row
                         // before any save, so one expired or already confirmed row stops the whole
                         // batch and nothing is written. The check compares dates only: a deadline
                         // of today still passes, and yesterday's fails.
-                        if (Convert.ToDateTime(dgvSTDPBrowse.SelectedRows[i].Cells["DEndDate"].Value.ToString()).Date < curDtm.Date)
+                        if (Convert.ToDateTime(dgvSTDPBrowse.Rows[i].Cells["DEndDate"].Value.ToString()).Date < curDtm.Date)
                         {
                             MessageBoxHelper.MessageBoxWarning("11285");
                             return;
                         }
-                        if (dgvSTDPBrowse.SelectedRows[i].Cells["VIsConfirm"].Value.ToString() != "0")
+                        if (dgvSTDPBrowse.Rows[i].Cells["VIsConfirm"].Value.ToString() != "0")
                         {
                             MessageBoxHelper.MessageBoxWarning("11286");    //收款单不是未确认的状态，不能进行确认操作！                     
                             return;
                         }
                     }
                     // Rows are saved by their BChoice flag, not by grid selection. The checks
-                    // above only cover the selected rows, so a row that is ticked but not selected
-                    // is saved without being checked.
+                    // above cover the same ticked rows.
                     BindingList<CreditBillDC> getDCColl = this.GetAllRowsFromGrid2<CreditBillDC>(this.dgvSTDPBrowse);
                     foreach (CreditBillDC dc in getDCColl)
                     {
@@ -306,7 +307,8 @@ namespace QUADEDOR.Sal
             finally
             {
                 // The proxy is closed here and again when the using block disposes it.
-                proxy.Close();
+                try { proxy.Close(); }
+                catch { proxy.Abort(); }
             }
             }
         }
