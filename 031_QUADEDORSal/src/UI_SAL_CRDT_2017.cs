@@ -85,8 +85,8 @@ namespace QUADEDOR.Sal
         private void GetDealerMonitorQuota()
         {
             
-            // Only the first record returned is used. If there is none, the quota fields keep
-            // whatever value they had before.
+            // Only the first record returned is used. If there is none, the quota fields are set
+            // to zero.
             using (QUADEDOR.Proxy.CreditSVCProxy.CreditSVCClient rc_client = QUADEDOR.Proxy.ProxyInstance.GetCreditSVCProxy())
             {
                 try
@@ -96,6 +96,11 @@ namespace QUADEDOR.Sal
                     {
                         num_Quota.ControlValue = list[0].NQuota;
                         num_CreditQuota.ControlValue = list[0].NCreditQuota;
+                    }
+                    else
+                    {
+                        num_Quota.ControlValue = 0m;
+                        num_CreditQuota.ControlValue = 0m;
                     }
                     
                 }
@@ -539,7 +544,8 @@ namespace QUADEDOR.Sal
             
             // Dealer users have their dealer fixed and read-only. Headquarters users get a list
             // scoped to their own organisation. Factory users get a list scoped to their user id.
-            // Any other role has no list bound and no personOrgDealer, so a search would fail.
+            // Any other role has no list bound. Only dealer and headquarters users get a
+            // personOrgDealer; a search by any other user sends organisation 0.
             if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesDealer || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.PartsDealer)
             {
                 if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesDealer)
@@ -660,7 +666,7 @@ namespace QUADEDOR.Sal
                     }
                   // The search is also limited to the organisation of the current user, which
                   // SetDealer has set. The form's Load event must therefore have run first.
-                  BindingList<QUADEDOR.Proxy.CreditSVCProxy.MonitorQuotaBill> list = sv2_client.GetMonitorQuotaBillList(vDealerID, dIndate, dOutDate, states, billno, this.personOrgDealer.NOrgID,this.loginKey);
+                  BindingList<QUADEDOR.Proxy.CreditSVCProxy.MonitorQuotaBill> list = sv2_client.GetMonitorQuotaBillList(vDealerID, dIndate, dOutDate, states, billno, this.personOrgDealer != null ? this.personOrgDealer.NOrgID : 0,this.loginKey);
                   if (list != null && list.Count > 0)
                   {
                       dgvMaster.SetDataSource<QUADEDOR.Proxy.CreditSVCProxy.MonitorQuotaBill>(masterDOName, list);
@@ -676,6 +682,7 @@ namespace QUADEDOR.Sal
                 }
                 catch (Exception ex)
                 {
+                    WaitingHelper.Close();
                     SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError(this, ex);
                     sucess = false;
                 }
