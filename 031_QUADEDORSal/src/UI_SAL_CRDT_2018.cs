@@ -65,7 +65,7 @@ namespace QUADEDOR.Sal
             }
             if (this.dgvMaster.CurrentRow != null)
             {
-                var masterDC = this.dgvMaster.GetSingleDCFromGrid<MonitorQuotaBill>(this.dgvMaster.CurrentRow.Index);
+                var masterDC = this.dgvMaster.GetSingleDCFromGrid<MonitorQuotaBill>(e.RowIndex);
 
                 decimal nDealerID = masterDC.NDealerID;
                 BindingList<MonitorQuotaDetail> detail = GetMonitorQuotaDetailLists(nDealerID.ToString());
@@ -627,8 +627,8 @@ namespace QUADEDOR.Sal
         }
 
         /// <summary>
-        /// Only the first quota record returned for the dealer is shown. An empty result leaves the
-        /// previous values in the controls.
+        /// Only the first quota record returned for the dealer is shown. An empty result sets both
+        /// quotas to zero.
         /// </summary>
         private void GetDealerMonitorQuota()
         {
@@ -642,6 +642,11 @@ namespace QUADEDOR.Sal
                         num_Quota.ControlValue = monitorList[0].NQuota;
                         num_CreditQuota.ControlValue = monitorList[0].NCreditQuota;
 
+                    }
+                    else
+                    {
+                        num_Quota.ControlValue = 0m;
+                        num_CreditQuota.ControlValue = 0m;
                     }
                 }
                 catch (Exception ex)
@@ -679,8 +684,8 @@ namespace QUADEDOR.Sal
                     vfinishState = stats;
                 }
                 // personOrgDealer is set only for district agents, dealer groups and dealers, by
-                // SetDealer and SetDealer2.
-                list = proxy.GetMonitorQuotaBillList(nDealerCode, dOperateBegin, dOperateEnd, vfinishState, nBillId, personOrgDealer.NOrgID, loginKey);
+                // SetDealer and SetDealer2. Other users pass 0.
+                list = proxy.GetMonitorQuotaBillList(nDealerCode, dOperateBegin, dOperateEnd, vfinishState, nBillId, personOrgDealer != null ? personOrgDealer.NOrgID : 0, loginKey);
                 SetDataSourceToMaster<MonitorQuotaBill>(masterDOName, list);
                 if (list.Count > 0)
                 {
@@ -690,6 +695,7 @@ namespace QUADEDOR.Sal
             }
             catch (Exception ex)
             {
+                WaitingHelper.Close();
                 MessageBoxHelper.MessageBoxError(this, ex);
                 success = false;
             }
