@@ -522,7 +522,14 @@ namespace QUADEDOR.Sal
                 {
                     // The client is closed even when the call fails; errors are shown to the user
                     // rather than rethrown.
-                    client.Close();
+                    try
+                    {
+                        client.Close();
+                    }
+                    catch
+                    {
+                        client.Abort();
+                    }
                 }
             }
         }
