@@ -282,7 +282,7 @@ private DataSet tipds;
                     }
                     else if (this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify || this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
                     {
-                        return this.SaveDetailList(null, null);
+                        return this.SaveDetailList(this.GetSingleDC<DealerIndent>(), null);
                     }
                     break;
                 case ToolButton.Delete:      
@@ -1244,6 +1244,10 @@ private DataSet tipds;
         /// <param name="e"></param>
         private void dgvMaster_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (this.dgvMaster.CurrentRow == null)
+            {
+                return;
+            }
             // The lists must be bound for this dealer before the row's value is assigned, or the
             // combo has no matching item.
             this.SetValueForControl("vpricestrategy");
