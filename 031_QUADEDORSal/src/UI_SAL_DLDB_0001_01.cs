@@ -183,9 +183,9 @@ namespace QUADEDOR.Sal
         private bool GetProductList()
         {
             // Only ticked rows are collected. The first one with a zero price or zero quantity
-            // shows a warning naming that detail's ID and stops with false. Rows ticked before it
-            // are already in dealerIndentDetails and stay there, so a second Confirm adds them
-            // again.
+            // shows a warning naming that detail's ID and stops with false. dealerIndentDetails is
+            // cleared first, so a second Confirm collects each ticked row only once.
+            this.dealerIndentDetails.Clear();
             for (int i = 0; i < this.dgvMaintain.Rows.Count; i++)
             {
                 DataGridViewRow dr = this.dgvMaintain.Rows[i];
