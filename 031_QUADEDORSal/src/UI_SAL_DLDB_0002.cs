@@ -614,6 +614,10 @@ namespace QUADEDOR.Sal
 
         private void dgvMaster_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (dgvMaster.CurrentRow == null)
+            {
+                return;
+            }
             SetValueForControl("vpricestrategy");
             cb_VPriceStrategy.ControlValue = (dgvMaster.CurrentRow.Cells["vpricestrategy"].Value);
             SetValueForControl("vcurrtype");
