@@ -1054,6 +1054,10 @@ namespace QUADEDOR.Sal
 
         private void dgvMaster_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (this.dgvMaster.CurrentRow == null)
+            {
+                return;
+            }
             this.SetValueForControl("vpricestrategy");
             this.cb_VPriceStrategy.ControlValue = this.dgvMaster.CurrentRow.Cells["vpricestrategy"].Value;
             this.SetValueForControl("vcurrtype");
@@ -1383,9 +1387,16 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    // The client is closed explicitly in finally, and the using block disposes it
-                    // as well.
-                    client.Close();
+                    // The client is closed explicitly in finally, or aborted when its channel is
+                    // faulted, and the using block disposes it as well.
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
 		    return true;
