@@ -48,9 +48,8 @@ namespace QUADEDOR.Sal
         {
             this.ReportName = "TransferRemanentNamt.rdlc";
             // Setting a file path here replaces the embedded report chosen in InitializeComponent.
-            // The file is looked up under the current working directory, which may not be the
-            // executable's folder.
-            rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\TransferRemanentNamt.rdlc";
+            // The file is looked up under the executable's folder.
+            rptViewer.LocalReport.ReportPath = Path.Combine(Application.StartupPath, "Report\\TransferRemanentNamt.rdlc");
 
             // Refresh after the path is set so rendering uses the file report.
             this.rptViewer.RefreshReport();
