@@ -79,9 +79,12 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    // Close runs on success and after a failure, and disposal at the end of the
-                    // using block runs again after that.
-                    client.Close();
+                    // Close runs on success and after an ordinary failure, a faulted channel is
+                    // aborted instead, and disposal at the end of the using block runs after that.
+                    if (client.State == CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
         }
@@ -112,7 +115,10 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
         }
