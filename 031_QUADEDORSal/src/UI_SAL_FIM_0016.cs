@@ -142,7 +142,14 @@ namespace QUADEDOR.Sal
                 finally
                 {
                     WaitingHelper.Close();
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                    {
+                        proxy.Abort();
+                    }
+                    else
+                    {
+                        proxy.Close();
+                    }
                 }
             }
         }
@@ -197,7 +204,14 @@ namespace QUADEDOR.Sal
                             MessageBoxHelper.MessageBoxWarning(ex.Message);
                         }
                     }
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                    {
+                        proxy.Abort();
+                    }
+                    else
+                    {
+                        proxy.Close();
+                    }
                 }
                 if (flag)
                 {
