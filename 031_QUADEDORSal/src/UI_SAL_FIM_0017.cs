@@ -7,6 +7,7 @@ namespace QUADEDOR.Sal
     using SOLRIFEN.UI.UserControls.EventAndDelegate;
     using System;
     using System.Windows.Forms;
+    using System.ServiceModel;
     using QUADEDOR.Global;
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.CommonServiceProxy;
@@ -162,7 +163,10 @@ namespace QUADEDOR.Sal
                 {
                     // Runs on every path, so the wait dialog is closed even when the call fails.
                     WaitingHelper.Close();
-                    iSvc.Close();
+                    if (iSvc.State == CommunicationState.Faulted)
+                        iSvc.Abort();
+                    else
+                        iSvc.Close();
                 }
             }
 
