@@ -473,17 +473,16 @@ namespace QUADEDOR.Sal
                         row.Cells["Nprice"].Value = dc.NPrice;
                         row.Cells["Vremark"].Value = dc.VRemark;
                         row.Cells["Nralatingid"].Value = dc.ID;
-                        // When CustomerGroupID is not 7, tax is added on top of price × qty; when
-                        // it is 7, tax is backed out of it. The new-row branch below tests the
-                        // same ID the other way round, so its labels differ.
-                        if (QUADEDOR.Global.RunTimeInformation.CustomerGroupID != 7)//国内
+                        // When CustomerGroupID is 7, tax is added on top of price × qty; otherwise
+                        // tax is backed out of it, the same as in the new-row branch below.
+                        if (QUADEDOR.Global.RunTimeInformation.CustomerGroupID == 7)//国外
                         {
                             row.Cells["Namt"].Value = dc.NPrice * nqty;
                             // Example at 13%, price 100, qty 2: Namt = 200 and Ntax = 26.00 added
                             // on top.
                             row.Cells["Ntax"].Value = Math.Round(dc.NPrice * nqty * HeadDC.Ntaxate / 100, 2);
                         }
-                        else//国外
+                        else//国内
                         {
                             // Example at 13%, price 113, qty 1: Namt = 113, net = 100.00, Ntax =
                             // 13.00 already inside the amount.
@@ -543,8 +542,8 @@ namespace QUADEDOR.Sal
                     row.Cells["Nprice"].Value = dc.NPrice;
                     row.Cells["Vremark"].Value = dc.VRemark;
                     row.Cells["Nralatingid"].Value = dc.ID;
-                    // This branch is the reverse of the one above: ID 7 adds tax on top here, and
-                    // any other ID backs tax out of price × qty.
+                    // This branch matches the one above: ID 7 adds tax on top here, and any
+                    // other ID backs tax out of price × qty.
                     if (QUADEDOR.Global.RunTimeInformation.CustomerGroupID == 7)//国外
                     {
                         row.Cells["Namt"].Value = dc.NPrice * dc.NThisTimeInvoiceNQty;
@@ -875,6 +874,10 @@ namespace QUADEDOR.Sal
                 MessageBoxHelper.MessageBoxWarning("10213");
                 return false;
             }
+            if (dgvChildMaintain.CurrentRow == null)
+            {
+                return false;
+            }
             StockInvoiceDDC stocInvDC = GetSingleDCFromGrid<StockInvoiceDDC>(this.dgvChildMaintain, dgvChildMaintain.CurrentRow.Index);
             using (QUADEDOR.Proxy.SalInvoiceSVCProxy.SalInvoiceSVCClient proxy = ProxyInstance.GetSalInvoiceClient())
             {
@@ -1196,7 +1199,8 @@ namespace QUADEDOR.Sal
                     decimal initNamt = 0;
                     decimal.TryParse(row.Cells["Nprice"].Value.ToString(), out initNamt);
                     // Rows are matched by product ID and the original price. Every matching row
-                    // gets the group's new price and the group's whole tax, not a share of it.
+                    // gets the group's new price and the tax per unit that UI_SAL_FIN_0002_01
+                    // hands back in NTaxNum.
                     if (product == productID && initPrice == initNamt)
                     {
                         row.Cells["Nprice"].Value = dc.NPrice;
