@@ -228,11 +228,11 @@ namespace QUADEDOR.Sal
                 decimal.TryParse(dgvMaintain.Rows[e.RowIndex].Cells["NPrice"].Value.ToString(), out content);
                 decimal.TryParse(dgvMaintain.Rows[e.RowIndex].Cells["NQty"].Value.ToString(), out result);
 
-                // Tax is taken from the unit price as a percentage. For example, price 100 at rate
-                // 13 gives 13. The tax-inclusive amount is then set to the price itself.
-                nTaxNum = content * ntaxRate / 100;
+                // The amount is the price times the quantity, and tax is taken from it as a
+                // percentage. For example, price 100 and quantity 1 at rate 13 give 13.
+                nTaxNum = content * result * ntaxRate / 100;
 
-                dgvMaintain.Rows[e.RowIndex].Cells["NContainTax"].Value = content;
+                dgvMaintain.Rows[e.RowIndex].Cells["NContainTax"].Value = content * result;
                 dgvMaintain.Rows[e.RowIndex].Cells["NTaxNum"].Value = nTaxNum;
             }
         }
@@ -350,9 +350,9 @@ namespace QUADEDOR.Sal
 
                         }
                         SettlementBillVDC settlementBillVedcEnd = new SettlementBillVDC();
-                        settlementBillVedcEnd.NQty = 0;
-                        settlementBillVedcEnd.NTaxNum = 0;
-                        settlementBillVedcEnd.NContainTax = 0;
+                        settlementBillVedcEnd.NQty = bFlag ? names : 0;
+                        settlementBillVedcEnd.NTaxNum = bFlag ? vendorNos : 0;
+                        settlementBillVedcEnd.NContainTax = bFlag ? idVen : 0;
                         settlementBillVedcEnd.NThisTimeInvoiceNQty = venG;
                         settlementBillVedcEnd.NNotContainTax = numess;
                         settlementBillVedcEnd.VChoose = false;
