@@ -135,7 +135,8 @@ namespace QUADEDOR.Sal
                         _dicSumDC[key].NContainTax = item.NContainTax;
                         // Stores tax per unit, not the row total: a row tax of 26 over quantity 2
                         // is written back as 13.00, rounded to 2 places.
-                        _dicSumDC[key].NTaxNum = Math.Round(item.NTaxNum / item.NQty, 2);
+                        if (item.NQty != 0)
+                            _dicSumDC[key].NTaxNum = Math.Round(item.NTaxNum / item.NQty, 2);
                     }
                 }
             }
@@ -382,7 +383,8 @@ namespace QUADEDOR.Sal
                         decimal.TryParse(dgvRow.Cells["NContainTax"].Value.ToString(), out ncontaintax);
                         // The price is rounded to 2 places, so price × quantity may not give back
                         // the amount. For example, 100 / 3 gives 33.33, and 33.33 × 3 = 99.99.
-                        dgvRow.Cells["NPrice"].Value =Math.Round(ncontaintax/ nqty,2);
+                        if (nqty != 0)
+                            dgvRow.Cells["NPrice"].Value =Math.Round(ncontaintax/ nqty,2);
                         // Setting these cells from code raises CellValueChanged again for NPrice
                         // and NTaxNum. Those handlers recompute the row from the new values.
                         dgvRow.Cells["NTaxNum"].Value = Math.Round(ncontaintax * ntaxRate / 100, 2);
