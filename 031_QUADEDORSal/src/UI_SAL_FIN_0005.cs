@@ -152,9 +152,16 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    // Close runs in finally so the channel is shut even after an error. The using
-                    // block then disposes the client.
-                    client.Close();
+                    // The channel is closed in finally, or aborted if it faulted, so it is shut even
+                    // after an error. The using block then disposes the client.
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
         }
@@ -188,7 +195,14 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
                 return false;
             }
@@ -209,7 +223,14 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
         }
