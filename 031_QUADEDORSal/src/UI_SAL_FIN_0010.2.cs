@@ -103,7 +103,7 @@ namespace QUADEDOR.Sal
             // all dealers of the company.
             if (("2").ToString() == this.vunit1.ControlValue.ToString())
             {
-                this.ndealid1.BindingSource("26579", new String[] { this.cbc_NSaleOffice.ControlValueDecimal.ToString(), this.vsalearea1.ControlValue.ToString(), this.loginKey.LanguageCode }, "id", "VDealerShortName", "VDEALER", true);
+                this.ndealid1.BindingSource("26579", new String[] { this.cbc_NSaleOffice.ControlValueDecimal.ToString(), Convert.ToString(this.vsalearea1.ControlValue), this.loginKey.LanguageCode }, "id", "VDealerShortName", "VDEALER", true);
             }
             else
             {
@@ -521,6 +521,7 @@ namespace QUADEDOR.Sal
             catch (Exception ex)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError(this, ex);
+                return false;
             }
             finally
             {
