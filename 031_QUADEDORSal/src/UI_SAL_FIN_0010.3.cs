@@ -73,6 +73,8 @@ namespace QUADEDOR.Sal
                     catch (Exception ex)
                     {
                         MessageBoxHelper.MessageBoxWarning(ex.Message);
+                        // The device has issued the invoice, so the row is marked as exported.
+                        row.Cells["VEXP"].Value = true;
                         // When the number cannot be recorded on the server, printing, upload and
                         // the reload are skipped even though the device already issued the
                         // invoice.
@@ -395,6 +397,8 @@ namespace QUADEDOR.Sal
             // otherwise from the form being edited.
             if (this.tabControl1.SelectedIndex == 0)
             {//当tabcontrol处于检索状态时选取主表被选中的一行
+                if (this.dgvMaster.CurrentRow == null)
+                    return false;
                 m = GetSingleDCFromGrid<QUADEDOR.Proxy.SalInvoiceSVCProxy.SaleInvoicecDC>(this.dgvMaster, this.dgvMaster.CurrentRow.Index);
             }
             else
@@ -553,8 +557,8 @@ namespace QUADEDOR.Sal
             }
             using (var proxy = QUADEDOR.Proxy.ProxyInstance.GetSalInvoiceClient())
             {
-                // Starts as true, so a thrown service error still returns true to the caller after
-                // the warning is shown.
+                // Starts as true; a thrown service error returns false to the caller after the
+                // warning is shown.
                 bool deleteSuccess = true;
                 try
                 {
@@ -562,6 +566,7 @@ namespace QUADEDOR.Sal
                 }
                 catch (Exception ex)
                 {
+                    deleteSuccess = false;
                     MessageBoxHelper.MessageBoxWarning(ex.Message);
                 }
                 finally
