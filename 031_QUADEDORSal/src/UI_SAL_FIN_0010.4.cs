@@ -83,8 +83,9 @@ namespace QUADEDOR.Sal
                 }
                 catch (Exception ex)
                 {
-                    // On failure the message is shown but ret stays true, and the grid keeps its
+                    // On failure the message is shown, ret is set to false, and the grid keeps its
                     // new and modified markings.
+                    ret = false;
                     MessageBoxHelper.MessageBoxWarning(ex.Message);
                 }
                 finally
@@ -459,11 +460,15 @@ namespace QUADEDOR.Sal
             {
                 return;
             }
-            // Only the normal list is exported here; the voided list is filled but not written.
+            // The normal list is exported first, then the voided list.
             SplitInvoice(expinvoice, ref normalinvoice, ref abolishinvoice);
             if (normalinvoice != null && normalinvoice.Count != 0)
             {
                 ExpNormal(normalinvoice);
+            }
+            if (abolishinvoice != null && abolishinvoice.Count != 0)
+            {
+                ExpAbolish(abolishinvoice);
             }
         }
         private void ExpNormal(BindingList<SaleInvoicecDC> invoices)
