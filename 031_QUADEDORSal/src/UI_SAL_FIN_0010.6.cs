@@ -34,7 +34,6 @@ namespace QUADEDOR.Sal
             // A single query descriptor is shared by every branch, and at most one branch adds it
             // to list, so list never holds more than one entry when it is sent.
             parra = new SysTipParaDC { TipId = 20557 };
-            vsalearea.ControlValue.ToString();
 
             decimal ndealer = 0;
 
@@ -153,7 +152,7 @@ namespace QUADEDOR.Sal
                               new[]
                                                                     {
                                                                         cbc_NSaleOffice.ControlValueDecimal.ToString(),
-                                                                        (vsalearea1.ControlValue).ToString(),
+                                                                        Convert.ToString(vsalearea1.ControlValue),
                                                                         loginKey.LanguageCode
                                                                     }, "id", "VDealerShortName", "VDEALER", true);
 
@@ -246,7 +245,7 @@ namespace QUADEDOR.Sal
                                              new[]
                                                                     {
                                                                        cbc_NSaleOffice2.ControlValueDecimal.ToString(),
-                                                                        (vsalearea.ControlValue).ToString(),
+                                                                        Convert.ToString(vsalearea.ControlValue),
                                                                         loginKey.LanguageCode
                                                                     }, "id", "VDealerShortName", "VDEALER", true);
 
@@ -590,8 +589,7 @@ namespace QUADEDOR.Sal
             decimal gblnumshi = dgvChildBrowse.Rows.Count;
 
             // Mode 0 derives the state. An unsaved record (ID 0) leaves the fields as they are.
-            // Because the line check runs second, a posted invoice ("1") that has lines gets mode
-            // 2, not 3.
+            // A posted invoice ("1") gets mode 3; otherwise an invoice with lines gets mode 2.
             if (flage == 0)
             {
                 if (dcSIC.ID == 0)
@@ -602,7 +600,7 @@ namespace QUADEDOR.Sal
                 {
                     flage = 3;
                 }
-                if (gblnumshi != 0)
+                else if (gblnumshi != 0)
                 {
                     flage = 2;
                 }
