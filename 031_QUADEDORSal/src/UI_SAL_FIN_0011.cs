@@ -341,8 +341,8 @@ namespace QUADEDOR.Sal
         }
         /// <summary>
         /// Reads the limits from the first row of the configuration for this company and invoice
-        /// type, so at least one row is expected. A blank limit parses to 0, and with nlimitnum 0
-        /// the first line already exceeds it.
+        /// type; with no row they are left as they are. A blank limit parses to 0, and with
+        /// nlimitnum 0 the first line already exceeds it.
         /// </summary>
         private void GetLimit()
         {
@@ -350,7 +350,7 @@ namespace QUADEDOR.Sal
             int nId = 24210;
             string[] strArray = new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), this.invoice.VInvoiceTypeCode };
             ds = SOLRIFEN.UI.Global.CommonControlSource.GetDataSourceByTipId(nId.ToString(), strArray);
-            if (ds != null && ds.Tables.Count > 0)
+            if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
                 DataTable dt = ds.Tables[0];
                 decimal.TryParse(dt.Rows[0]["nlimitnum"].ToString(), out nLimitNum);
@@ -588,7 +588,7 @@ namespace QUADEDOR.Sal
                 {
                     // For NorvifenCC, NProfit1 is spread over the quantity and taken off the unit
                     // price: 50000 − 6000 / 2 = 47000. A zero NQty makes this division throw.
-                    detail.Nprice = Convert.ToDecimal(dr.Cells["nprice"].Value) - Convert.ToDecimal(dr.Cells["NProfit1"].Value)/detail.NQty;
+                    detail.Nprice = Convert.ToDecimal(dr.Cells["nprice"].Value) - (Convert.IsDBNull(dr.Cells["NProfit1"].Value) ? 0m : Convert.ToDecimal(dr.Cells["NProfit1"].Value) / detail.NQty);
                 }
             }
             else
