@@ -91,7 +91,7 @@ namespace QUADEDOR.Sal
             // dealer in the company.
             if (this.vunit1.ControlValue.ToString() == "2")
             {
-                this.ndealid1.BindingSource("26579", new string[] { this.cbc_NSaleOffice.ControlValueDecimal.ToString(), this.vsalearea1.ControlValue.ToString(), loginKey.LanguageCode }, "id", "VDealerShortName", "VDEALER", true);
+                this.ndealid1.BindingSource("26579", new string[] { this.cbc_NSaleOffice.ControlValueDecimal.ToString(), Convert.ToString(this.vsalearea1.ControlValue), loginKey.LanguageCode }, "id", "VDealerShortName", "VDEALER", true);
             }
             else
             {
@@ -597,6 +597,8 @@ namespace QUADEDOR.Sal
                     catch (Exception e)
                     {
                         SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning(e.Message);
+                        // The device has issued the invoice, so the row is marked as exported.
+                        row.Cells["VEXP"].Value = true;
                         // If the server update fails, the method returns after the device has
                         // already issued the invoice. Print, upload and refresh are all skipped.
                         return;
