@@ -309,8 +309,8 @@ namespace QUADEDOR.Sal
 
             using (SalInvoiceSVCClient client = ProxyInstance.GetSalInvoiceClient())
             {
-                // This starts as true, so when the service call throws, the method still returns
-                // true after the warning.
+                // This starts as true; when the service call throws, the warning is shown and the
+                // method returns false.
                 bool bResultSuccess = true;
                 try
                 {
@@ -318,6 +318,7 @@ namespace QUADEDOR.Sal
                 }
                 catch (Exception ex)
                 {
+                    bResultSuccess = false;
                     MessageBoxHelper.MessageBoxWarning(ex.Message);
                 }
                 finally
@@ -503,8 +504,8 @@ namespace QUADEDOR.Sal
                 return false;
             }
 
-            // This is never set to false, so the method reports success even when the service call
-            // throws.
+            // This is set to false when the service call throws, so the method then reports
+            // failure.
             bool isSaved = true;
 
             using (SalInvoiceSVCClient client = ProxyInstance.GetSalInvoiceClient())
@@ -525,6 +526,7 @@ namespace QUADEDOR.Sal
                 }
                 catch (Exception ex)
                 {
+                    isSaved = false;
                     MessageBoxHelper.MessageBoxWarning(ex.Message);
                 }
                 finally
@@ -554,11 +556,11 @@ namespace QUADEDOR.Sal
 
             SaleInvoicecDC cDC = new SaleInvoicecDC();
 
-            // On the first tab the header comes from the current master row, which must not be
-            // null; on other tabs it comes from the editor.
+            // On the first tab the header comes from the current master row, and there is no
+            // header when no row is current; on other tabs it comes from the editor.
             if (tabControl1.SelectedIndex == 0)
             {
-                cDC = GetSingleDCFromGrid<SaleInvoicecDC>(dgvMaster, dgvMaster.CurrentRow.Index);
+                cDC = dgvMaster.CurrentRow == null ? null : GetSingleDCFromGrid<SaleInvoicecDC>(dgvMaster, dgvMaster.CurrentRow.Index);
             }
             else
             {
