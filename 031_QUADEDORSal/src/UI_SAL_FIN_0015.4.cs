@@ -215,6 +215,14 @@ namespace QUADEDOR.Sal
                 ExpNormal(invoices);
             }
             #endregion
+
+            #region 导出作废单据
+
+            if (abolishinvoices != null && abolishinvoices.Count != 0)
+            {
+                ExpAbolish(abolishinvoices);
+            }
+            #endregion
         }
 
         private void ExpNormal(BindingList<SaleInvoicecDC> invoices)
