@@ -251,9 +251,8 @@ namespace QUADEDOR.Sal
             if (flage == 0)
             {
                 // A saved header (non-zero ID) is graded here: a finance flag of "1" locks it
-                // fully (case 3), but any child rows override that to case 2, since the row-count
-                // check runs second. An unsaved header returns before the switch, leaving
-                // enablement as it was.
+                // fully (case 3); otherwise any child rows give case 2. An unsaved header
+                // returns before the switch, leaving enablement as it was.
                 if (rec.ID == 0)
                 {
                     return;
@@ -264,7 +263,7 @@ namespace QUADEDOR.Sal
                     {
                         flage = 3;
                     }
-                    if (rcount != 0)
+                    else if (rcount != 0)
                     {
                         flage = 2;
                     }
