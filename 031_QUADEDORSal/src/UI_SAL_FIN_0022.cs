@@ -50,8 +50,8 @@ namespace QUADEDOR.Sal
             //默认值
             numBalance.ControlValue = 0d;
             // First day of the current month: subtracting (Day - 1) days, e.g. the 17th minus 16
-            // days gives the 1st. The time of day from GetSysDate is kept.
-            dtBeginTimeQ.ControlValue = GlobalClass.GetSysDate().AddDays(-GlobalClass.GetSysDate().Day + 1);
+            // days gives the 1st. The time of day is set to midnight.
+            dtBeginTimeQ.ControlValue = GlobalClass.GetSysDate().Date.AddDays(-GlobalClass.GetSysDate().Day + 1);
             dtEndTimeQ.ControlValue = GlobalClass.GetSysDate();
 		}
         #region overrid
@@ -252,8 +252,8 @@ namespace QUADEDOR.Sal
                     // search returns the bills this screen saves.
                     bindingList = proxy.GetDealerCreditBillList("2", "04", acctType, 0, DealerCode, beginDate,
                                             endDate, "%", this.loginkey);
-                    // Close only runs on success; if the call throws, the catch shows the message
-                    // without closing the waiting box.
+                    // Close runs here on success; if the call throws, the catch closes the waiting
+                    // box before showing the message.
                     WaitingHelper.Close();
                     // On a null result the grid keeps its previous rows and no row is selected.
                     if (bindingList != null)
@@ -268,6 +268,7 @@ namespace QUADEDOR.Sal
                 }
                 catch (Exception ex)
                 {
+                    WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxWarning(ex.Message);
                 }
                 finally
