@@ -677,7 +677,7 @@ namespace QUADEDOR.Sal
             base.SelectedStyle = STStyle.STSP;
             base.PrimaryKey = "ID";
             this.loginkey = base.GetLoginKey<QUADEDOR.Proxy.CreditSVCProxy.LoginKey>();
-            this.dtBeginTime.ControlValue = GlobalClass.GetSysDate().AddDays(-GlobalClass.GetSysDate().Day + 1);
+            this.dtBeginTime.ControlValue = GlobalClass.GetSysDate().Date.AddDays(-GlobalClass.GetSysDate().Day + 1);
             this.dtEndTime.ControlValue = GlobalClass.GetSysDate();
         }
 
@@ -871,6 +871,7 @@ namespace QUADEDOR.Sal
             }
             catch (Exception exp)
             {
+                WaitingHelper.Close();
                 MessageBoxHelper.MessageBoxWarning(exp.Message);
             }
             finally
