@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.ServiceModel;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
@@ -117,7 +118,7 @@ namespace QUADEDOR.Sal
         //修改数据
         private void dgvMaintain_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex < 0 || e.ColumnIndex < 0)
+            if (e.RowIndex < 0 || e.ColumnIndex < 0 || dgvMaintain.Columns[e.ColumnIndex].Name != "vSelectFlag")
             {
                 return;
             }
@@ -227,7 +228,14 @@ namespace QUADEDOR.Sal
                     // the box is not hidden behind the waiting dialog. That means it can run twice
                     // on a failure.
                     WaitingHelper.Close();
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                    {
+                        proxy.Abort();
+                    }
+                    else
+                    {
+                        proxy.Close();
+                    }
                 }
             }
             return result;
@@ -256,7 +264,14 @@ namespace QUADEDOR.Sal
                 finally
                 {
                     WaitingHelper.Close();
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                    {
+                        proxy.Abort();
+                    }
+                    else
+                    {
+                        proxy.Close();
+                    }
                 }
             }
             return result;
