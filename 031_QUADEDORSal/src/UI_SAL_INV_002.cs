@@ -315,13 +315,16 @@ namespace QUADEDOR.Sal
                             // nothing. It shows no message and still counts as success.
                             if (arrDO.Count > 0)
                             {
-                                // The OK message and the refresh run whatever code the service
-                                // returns. The result only reaches the caller through the return
-                                // value.
+                                // The OK message and the refresh run only on a positive code from
+                                // the service. The result also reaches the caller through the
+                                // return value.
                                 iReturnCode = proxy.ImportInvObjective(arrDO, loginKey);
 
-                                MessageBoxHelper.MessageBoxOK("103042");
-                                DoQuery();
+                                if (iReturnCode > 0)
+                                {
+                                    MessageBoxHelper.MessageBoxOK("103042");
+                                    DoQuery();
+                                }
                             }
                         }
                     }
