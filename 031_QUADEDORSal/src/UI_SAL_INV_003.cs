@@ -62,9 +62,12 @@ namespace QUADEDOR.Sal
                         //由参考年月批量生成生成年月的数据
                         bResult = client.BatchInvObjective(dtpBaseYM.ControlValueDateTime.ToString("yyyyMM"), dtpGenerateYM.ControlValueDateTime.ToString("yyyyMM"), loginKey);
 
-                        // The success message shows even when the service returns false; only an
+                        // The success message shows only when the service returns true; only an
                         // exception shows the error.
-                        MessageBoxHelper.MessageBoxOK("3001");
+                        if (bResult)
+                        {
+                            MessageBoxHelper.MessageBoxOK("3001");
+                        }
                     }
                     catch (Exception ex)
                     {
