@@ -142,6 +142,7 @@ namespace QUADEDOR.Sal
                     {
                         // These are the totals shown on every group row and the grand total, one
                         // Sum per numeric column n1 to n4.
+                        sumColumns.Clear();
                         CellExpOther exp = new CellExpOther("n1", "Sum(n1)");
                         sumColumns.Add(exp);
                         CellExpOther exp1 = new CellExpOther("n2", "Sum(n2)");
