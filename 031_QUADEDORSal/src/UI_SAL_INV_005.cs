@@ -139,6 +139,7 @@ namespace QUADEDOR.Sal
                     {
                         // Adds a summed "nnum" column so the grid shows the total quantity.
                         CellExpOther nsum = new CellExpOther("nnum", "Sum(nnum)");
+                        sumColumns.Clear();
                         sumColumns.Add(nsum);
 
                         dgvMaintain.SetDataSource("DO_DealerInvObjective3", ds.Tables[0], sumColumns);
