@@ -564,7 +564,10 @@ namespace QUADEDOR.Sal
                 }
 
             }
-            MessageBoxHelper.MessageBoxOK("10090");
+            if (blResult)
+            {
+                MessageBoxHelper.MessageBoxOK("10090");
+            }
             DoQuery();
             return blResult;
         }
