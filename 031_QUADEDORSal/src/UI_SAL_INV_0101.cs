@@ -1840,9 +1840,10 @@ namespace QUADEDOR.Sal
                 case "00011":
                     DialogResult info;
                     info = MessageBoxHelper.MessageBoxYesNo("12051", "买单确认后交易车辆将进行产权转移，不能进行取消确认操作，是否确认？");
-                    // Answering No returns early without clearing NeedContinue.
+                    // Answering No clears NeedContinue and returns early, so the step does not run.
                     if (info == DialogResult.No)
                     {
+                        this.workFlowBar.NeedContinue = false;
                         return;
                     }
                     break;
