@@ -185,9 +185,12 @@ namespace QUADEDOR.Sal
                 }
             }
 
-            // This confirmation is shown whether the cancel call succeeded, returned false or
-            // threw, and the grid is then re-queried with the current VIN filter.
-            MessageBoxHelper.MessageBoxOK("12337");
+            // This confirmation is shown only when the cancel call succeeded, and the grid is
+            // then re-queried with the current VIN filter.
+            if (res)
+            {
+                MessageBoxHelper.MessageBoxOK("12337");
+            }
 
             DoQuery();
 
