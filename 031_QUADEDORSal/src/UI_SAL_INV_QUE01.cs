@@ -212,9 +212,12 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    // The client is closed in finally so the channel is released even when the
-                    // query throws.
-                    client.Close();
+                    // The client is closed (or aborted when faulted) in finally so the channel is
+                    // released even when the query throws.
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
             return isContinue;
