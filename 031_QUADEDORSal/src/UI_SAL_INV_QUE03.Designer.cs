@@ -384,7 +384,10 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == System.ServiceModel.CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
             }
             return bSuccess;
