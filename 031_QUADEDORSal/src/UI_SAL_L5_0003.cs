@@ -173,9 +173,17 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    // Close is called in finally as well as by the using block's Dispose, so the
-                    // channel is released whether the call succeeds or throws.
-                    client.Close();
+                    // A faulted channel is aborted rather than closed; otherwise Close is called in
+                    // finally as well as by the using block's Dispose, so the channel is released
+                    // whether the call succeeds or throws.
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
         }
@@ -244,7 +252,14 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
 
@@ -289,7 +304,14 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
 
