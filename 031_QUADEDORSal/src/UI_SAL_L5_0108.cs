@@ -428,6 +428,10 @@ namespace QUADEDOR.Sal
                     // Every row goes to the server, including rows that failed locally, so beList
                     // and errorList keep the same length and order as the sheet.
                     flag                                     = SaveList(ref beList, ref errorList);
+                    if (!flag)
+                    {
+                        return flag;
+                    }
 
                     for (int i = 0; i < errorList.Count; i++)
                     {
