@@ -187,7 +187,14 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        proxy.Abort();
+                    }
+                    else
+                    {
+                        proxy.Close();
+                    }
                 }
             }
 
@@ -284,7 +291,14 @@ namespace QUADEDOR.Sal
                     }
                     finally
                     {
-                        proxy.Close();
+                        if (proxy.State == System.ServiceModel.CommunicationState.Faulted)
+                        {
+                            proxy.Abort();
+                        }
+                        else
+                        {
+                            proxy.Close();
+                        }
                     }
                 }
                 this.SetValueToGrid(be);
