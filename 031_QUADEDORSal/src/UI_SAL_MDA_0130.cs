@@ -99,6 +99,7 @@ namespace QUADEDOR.Sal
 
                                         foreach (QUADEDOR.Proxy.PreMoveExamSVCProxy.PreMoveExamScoreDC l in Score)
                                         {
+                                            if (l.ID == dc.ID) continue;
                                             if (l.NScore == dc.NScore && l.NScale == dc.NScale && l.VInit == dc.VInit)
                                             {
                                                 MessageBoxHelper.MessageBoxWarning("10284");
@@ -188,6 +189,7 @@ namespace QUADEDOR.Sal
                                 catch (Exception ex)
                                 {
                                     MessageBoxHelper.MessageBoxError(this, ex);
+                                    return false;
                                 }
                                 finally
                                 {
