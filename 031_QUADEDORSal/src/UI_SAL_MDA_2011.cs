@@ -43,8 +43,8 @@ namespace QUADEDOR.Sal
 
         private void UI_SAL_MDA_2011_Load(object sender, EventArgs e)
         {
-            // A failed lookup leaves the released total at 0, so the check later measures against
-            // the full frozen amount.
+            // A failed lookup treats the whole frozen amount as released, so the check later
+            // refuses any further release.
             using (CreditSVCClient proxy = ProxyInstance.GetCreditSVCProxy())
             {
                 try
@@ -60,6 +60,7 @@ namespace QUADEDOR.Sal
                 }
                 catch (Exception ex)
                 {
+                    nUnfrozeBalance = creditBillDC.NBalance;
                     MessageBoxHelper.MessageBoxWarning(ex.Message);
                 }
                 finally
