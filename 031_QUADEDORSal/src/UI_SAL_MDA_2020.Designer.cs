@@ -783,7 +783,7 @@ namespace QUADEDOR.Sal
             this.cobGatheringMode1.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.cobGatheringMode1.ChildControlName = "none";
             this.cobGatheringMode1.ComboBoxBackColor = System.Drawing.Color.White;
-            this.cobGatheringMode1.ControlDataCol = "VAcctType";
+            this.cobGatheringMode1.ControlDataCol = "VGatheringMode";
             this.cobGatheringMode1.ControlLabel = "VGatheringMode";
             this.cobGatheringMode1.DisplayOnly = false;
             this.cobGatheringMode1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
