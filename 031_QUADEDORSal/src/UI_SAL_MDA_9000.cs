@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
+using System.ServiceModel;
 using System.Text;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
@@ -103,9 +104,16 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                   // Close runs in finally and Dispose runs again at the end of the using block,
-                   // so the client is closed twice on every path.
-                   client. Close();
+                   // A faulted client is aborted; otherwise Close runs in finally and Dispose runs
+                   // again at the end of the using block, so the client is closed twice.
+                   if (client.State == CommunicationState.Faulted)
+                   {
+                       client.Abort();
+                   }
+                   else
+                   {
+                       client. Close();
+                   }
                 }
             }
 
@@ -368,7 +376,14 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                     // The waiting indicator is closed in finally, so it also goes away when the
                     // call or the binding throws.
                     WaitingHelper.Close();
@@ -410,7 +425,14 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                     WaitingHelper.Close();
                 }
             }
