@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using System.ServiceModel;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
@@ -171,7 +172,14 @@ namespace QUADEDOR.Sal
                                         }
                                         finally
                                         {
-                                            client.Close();
+                                            if (client.State == CommunicationState.Faulted)
+                                            {
+                                                client.Abort();
+                                            }
+                                            else
+                                            {
+                                                client.Close();
+                                            }
                                         }
                                     }
                                 }
@@ -259,7 +267,14 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
             #endregion
@@ -402,7 +417,14 @@ namespace QUADEDOR.Sal
                     }
                     finally
                     {
-                        client.Close();
+                        if (client.State == CommunicationState.Faulted)
+                        {
+                            client.Abort();
+                        }
+                        else
+                        {
+                            client.Close();
+                        }
                     }
                 }
 
@@ -477,7 +499,14 @@ namespace QUADEDOR.Sal
                     }
                     finally
                     {
-                        client.Close();
+                        if (client.State == CommunicationState.Faulted)
+                        {
+                            client.Abort();
+                        }
+                        else
+                        {
+                            client.Close();
+                        }
                     }
                 }
             }
