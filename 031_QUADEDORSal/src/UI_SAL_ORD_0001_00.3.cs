@@ -870,6 +870,7 @@ namespace QUADEDOR.Sal
                                 dgridrow.Cells["VVin"].Value = foritem.VVIN;
                                 dgridrow.Cells["NAmt"].Value = foritem.NPrice * foritem.NQty;
                                 foritem.VChoose = true;
+                                break;
                             }
                             else
                             {
