@@ -573,7 +573,7 @@ namespace QUADEDOR.Sal
         {
             // A saved plan attribute that differs from the current one is restored once and then
             // cleared, so later calls leave the control alone.
-            if (voldplanattr != VPlanAttrDesc.ControlValueString)
+            if (!string.IsNullOrEmpty(voldplanattr) && voldplanattr != VPlanAttrDesc.ControlValueString)
             {
                 this.VPlanAttrDesc.ControlValue = voldplanattr;
                 voldplanattr = string.Empty;
