@@ -179,15 +179,15 @@ namespace QUADEDOR.Sal
                         }
                     }                    
                     break;
-                // Only the dealer order's fields are used here. The grid is not cleared for this
-                // type.
+                // The fields of the order the dialog works on are used here. The grid is not
+                // cleared for this type.
                 case "03": //User purchase
                     vbillno.BindingSource("26376", new string[]
                                                                {
-                                                                   dealerorder.NDealerId.ToString(),
-                                                                   dealerorder.NBranchId.ToString(),
-                                                                   dealerorder.VSaleArea,
-                                                                   dealerorder.VCreditAcct,
+                                                                   flage == "D" ? dealerorder.NDealerId.ToString() : customeorder.NDealerId.ToString(),
+                                                                   flage == "D" ? dealerorder.NBranchId.ToString() : customeorder.NBranchId.ToString(),
+                                                                   flage == "D" ? dealerorder.VSaleArea : customeorder.VSaleArea,
+                                                                   flage == "D" ? dealerorder.VCreditAcct : customeorder.VCreditAcct,
                                                                    RunTimeInformation.CompanyId.ToString()
                                                                }, "vbillno", "vbillno");
                     break;
@@ -293,7 +293,7 @@ namespace QUADEDOR.Sal
 
                     // Close is only called on an open channel. Closing a faulted channel would
                     // throw inside finally and hide the original error.
-                    if (client.State == System.ServiceModel.CommunicationState.Opened) client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Opened) client.Close(); else client.Abort();
                     WaitingHelper.Close();
                     // Clearing flag after the first retrieval, even a failed one, turns on the
                     // row-grouping behaviour in dgvMaintain_CellEnter, so the initial fill of the
@@ -334,7 +334,7 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Opened) client.Close(); else client.Abort();
                 }
             }
             return DealerDC;
@@ -361,9 +361,10 @@ namespace QUADEDOR.Sal
                 }
                 if (flage == 1)
                     dgvMaintain.SetDataSource("Do_WareForOrder", ds.Tables[0]);
-                if (flage == 2)
+                else if (flage == 2)
                     dgvMaintain.SetDataSource("Do_PriceFileForOrder", ds.Tables[0]);
-                dgvMaintain.SetDataSource("DO_DealerIndent", ds.Tables[0]);
+                else
+                    dgvMaintain.SetDataSource("DO_DealerIndent", ds.Tables[0]);
                 // The tick column is moved to the front and made editable after binding, because
                 // the column only exists once the data source is set.
                 dgvMaintain.Columns["VCHOOSE"].DisplayIndex = 0;
@@ -451,13 +452,17 @@ namespace QUADEDOR.Sal
                         }
                         break;
                     case "03": //FinnaceNO
+                        orderdetails.Clear();
                         for (int i = 0; i < dgvMaintain.Rows.Count; i++)
                         {
                             // When more than one row is ticked, the last ticked row's finance
                             // number wins.
                             if (Convert.ToBoolean(dgvMaintain.Rows[i].Cells["VCHOOSE"].Value))
                             {
-                                dealerorder.VFinanceNO = dgvMaintain.Rows[i].Cells["VFinanceNO"].Value.ToString();
+                                if (dealerorder != null)
+                                {
+                                    dealerorder.VFinanceNO = dgvMaintain.Rows[i].Cells["VFinanceNO"].Value.ToString();
+                                }
                                 
                             }
                         }
