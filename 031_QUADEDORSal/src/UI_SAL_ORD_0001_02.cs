@@ -164,9 +164,16 @@ namespace QUADEDOR.Sal
             }
             finally
             {
-                // Runs on success and on failure, so the client is closed and the waiting
-                // indicator hidden even when the query throws.
-                query.Close();
+                // Runs on success and on failure, so the client is closed (or aborted when
+                // faulted) and the waiting indicator hidden even when the query throws.
+                if (query.State == CommunicationState.Faulted)
+                {
+                    query.Abort();
+                }
+                else
+                {
+                    query.Close();
+                }
                 WaitingHelper.Close();
                 // Gives focus back to this dialog once the waiting indicator closes.
                 this.Activate();
