@@ -353,7 +353,14 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    requisitionSVC.Close();
+                    try
+                    {
+                        requisitionSVC.Close();
+                    }
+                    catch
+                    {
+                        requisitionSVC.Abort();
+                    }
                 }
             }
             return true;
