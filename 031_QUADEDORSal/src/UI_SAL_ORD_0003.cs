@@ -110,7 +110,7 @@ namespace QUADEDOR.Sal
             if (dealer.NProvince.ToString() != "")
             {
                 if (dealer.NCity.ToString() != "") {
-                    vbillno.BindingSource("298", new string[4] { dealer.ID.ToString(), dealer.NProvince.ToString(), dealer.NCity.ToString(), dealerorder.VCreditAcct }, "vbillno", "vbillno", true);
+                    vbillno.BindingSource("298", new string[4] { dealer.ID.ToString(), dealer.NProvince.ToString(), dealer.NCity.ToString(), flage == "D" ? dealerorder.VCreditAcct : customeorder.VCreditAcct }, "vbillno", "vbillno", true);
                     if (dgvMaintain.Rows.Count != 0)
                     {
                         dgvMaintain.Rows.Clear();
@@ -237,7 +237,7 @@ namespace QUADEDOR.Sal
                     {
                         if (dealer.NCity.ToString() != "")
                         {
-                            vbillno.BindingSource("298", new string[4] { dealer.ID.ToString(), dealer.NProvince.ToString(), dealer.NCity.ToString(), dealerorder.VCreditAcct }, "vbillno", "vbillno", true);
+                            vbillno.BindingSource("298", new string[4] { dealer.ID.ToString(), dealer.NProvince.ToString(), dealer.NCity.ToString(), flage == "D" ? dealerorder.VCreditAcct : customeorder.VCreditAcct }, "vbillno", "vbillno", true);
                             if (dgvMaintain.Rows.Count != 0)
                             {
                                 dgvMaintain.Rows.Clear();
@@ -266,10 +266,10 @@ namespace QUADEDOR.Sal
                         if (customeorder.NBranchId.ToString() != "")
                         {
                             vbillno.BindingSource("26376", new string[5] { 
-                      dealerorder.NDealerId.ToString(), 
-                       dealerorder.NBranchId.ToString(),
-                       dealerorder.VSaleArea,
-                       dealerorder.VCreditAcct,
+                      customeorder.NDealerId.ToString(), 
+                       customeorder.NBranchId.ToString(),
+                       customeorder.VSaleArea,
+                       customeorder.VCreditAcct,
                    QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() }, "vbillno", "vbillno");//注入
 
                         }
@@ -361,6 +361,10 @@ namespace QUADEDOR.Sal
                     {
                         sv.Close();
                     }
+                    else
+                    {
+                        sv.Abort();
+                    }
                     WaitingHelper.Close();
                     // Clearing flag after the first retrieval turns on the row selection in
                     // dgvMaintain_CellEnter. Before any data is loaded, entering a cell changes
@@ -399,7 +403,14 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Opened)
+                    {
+                        client.Close();
+                    }
+                    else
+                    {
+                        client.Abort();
+                    }
                 }
             }
             return dealer;
@@ -564,6 +575,7 @@ namespace QUADEDOR.Sal
                         }
                         break;
                     case "03":
+                        orderdetails.Clear();
                         for (int i = 0; i < dgvMaintain.Rows.Count; i++)
                         {
 
@@ -572,7 +584,10 @@ namespace QUADEDOR.Sal
                                 // In mode "03", rows only copy their finance number onto the
                                 // dealer order. If several rows are ticked, the last one wins, and
                                 // no order lines are built.
-                                dealerorder.VFinanceNO = dgvMaintain.Rows[i].Cells["VFinanceNO"].Value.ToString();
+                                if (dealerorder != null)
+                                {
+                                    dealerorder.VFinanceNO = dgvMaintain.Rows[i].Cells["VFinanceNO"].Value.ToString();
+                                }
                             }
                         }
                         break;
