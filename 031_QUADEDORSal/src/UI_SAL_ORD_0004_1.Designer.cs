@@ -94,7 +94,7 @@ namespace QUADEDOR.Sal
 
             if (this.dgvMaintain.Columns[e.ColumnIndex].Name != "VCHOOSE") return;
 
-            if (Convert.ToBoolean(dgvMaintain.CurrentRow.Cells["VCHOOSE"].Value) == true)
+            if (Convert.ToBoolean(dgvMaintain.Rows[e.RowIndex].Cells["VCHOOSE"].Value) == true)
             {
                 foreach (DataGridViewRow row in this.dgvMaintain.Rows)
                 {
