@@ -452,7 +452,7 @@ namespace QUADEDOR.Sal
             for (int j1 = 0; j1 < dgvRight.Rows.Count; j1++)
             {
                 /* 每个配置项不能为空 */
-                if (Convert.IsDBNull(dgvRight.Rows[j1].Cells["vitemvalue"].Value) || dgvRight.Rows[j1].Cells["vitemvalue"].Value.ToString().Trim() == "")
+                if (dgvRight.Rows[j1].Cells["vitemvalue"].Value == null || Convert.IsDBNull(dgvRight.Rows[j1].Cells["vitemvalue"].Value) || dgvRight.Rows[j1].Cells["vitemvalue"].Value.ToString().Trim() == "")
                 {
                     MessageBoxHelper.MessageBoxWarning("10464");
                     return false;
@@ -619,6 +619,8 @@ namespace QUADEDOR.Sal
                         }
 
                         dgvLeft.SetDataSource("Do_ProductForOrder", source.Tables[0]);
+                        orderproductitemstemp.Clear();
+                        lastdetailindex = -1;
                         dgvLeft.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
                         // The choice column is moved to the first position after binding.
                         dgvLeft.Columns["VCHOOSE"].DisplayIndex = 0;
@@ -896,13 +898,13 @@ namespace QUADEDOR.Sal
 
             if ("VItemValue" == productitemvalue)  //串码维护
             {
-                if (Convert.IsDBNull(dgvRight.Rows[rowindex].Cells["VCtrlType"].Value) || dgvRight.Rows[rowindex].Cells["VCtrlType"].Value.ToString().Trim() == "")
+                if (dgvRight.Rows[rowindex].Cells["VCtrlType"].Value == null || Convert.IsDBNull(dgvRight.Rows[rowindex].Cells["VCtrlType"].Value) || dgvRight.Rows[rowindex].Cells["VCtrlType"].Value.ToString().Trim() == "")
                 {
                     return null;
                 }
                 string VCtrlType = dgvRight.Rows[rowindex].Cells["VCtrlType"].Value.ToString();
 
-                if (Convert.IsDBNull(dgvRight.Rows[rowindex].Cells["VProductItem"].Value) || dgvRight.Rows[rowindex].Cells["VProductItem"].Value.ToString().Trim() == "")
+                if (dgvRight.Rows[rowindex].Cells["VProductItem"].Value == null || Convert.IsDBNull(dgvRight.Rows[rowindex].Cells["VProductItem"].Value) || dgvRight.Rows[rowindex].Cells["VProductItem"].Value.ToString().Trim() == "")
                 {
                     return null;
                 }
@@ -1001,6 +1003,10 @@ namespace QUADEDOR.Sal
         /// </summary>
         private bool qs_VProductCode_UserBeforeDoubleClick()
         {
+            if (dealerorder == null)
+            {
+                return true;
+            }
             qs_VProductCode.BindingSource("24431", new string[] { dealerorder.VTransGroup, RunTimeInformation.CompanyId.ToString(), dealerorder.NDealerId.ToString()  
                     , cob_ProductType.ControlValue.ToString(),dealerorder.VSaleArea, RunTimeInformation.Language }, "NProductID",
                   "VProductText", "VProductCode");
