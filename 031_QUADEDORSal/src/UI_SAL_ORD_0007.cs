@@ -75,8 +75,15 @@ namespace QUADEDOR.Sal
                 finally
                 {
                     // Close runs on both success and failure, before the using block disposes the
-                    // client.
-                    client.Close();
+                    // client; a channel that cannot be closed is aborted instead.
+                    try
+                    {
+                        client.Close();
+                    }
+                    catch (Exception)
+                    {
+                        client.Abort();
+                    }
                 }
                 return false;
             }
