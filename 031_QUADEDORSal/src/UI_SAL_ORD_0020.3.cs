@@ -666,6 +666,7 @@ namespace QUADEDOR.Sal
                                 // + 2000 gives 102000, replacing the price that came in.
                                 oddc.NPrice = oddc.NBasicPrice + oddc.NPickPrice;
                                 oddc.VChoose = true;
+                                break;
                             }
                             else
                             {
@@ -691,9 +692,9 @@ namespace QUADEDOR.Sal
                                 }
                                 oddc.VChoose = true;
                             }
-                            // The break happens only on a matching VIN, so a line whose VIN
-                            // already sits in the grid stops scanning; other matches keep looping
-                            // over rows.
+                            // This break happens on a matching VIN, so a line whose VIN already
+                            // sits in the grid stops scanning; filling an empty-VIN row also stops
+                            // it, and other matches keep looping over rows.
                             break;
                         }
                         #endregion
