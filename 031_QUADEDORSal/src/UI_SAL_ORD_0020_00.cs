@@ -391,9 +391,8 @@ namespace QUADEDOR.Sal
                     // rather than an error.
                     decimal.TryParse(objQty.ToString(), out decQty);
                     decimal.TryParse(objPrice.ToString(), out decPrice);
-                    // Both branches set the same amount; the only difference is that a zero or
-                    // negative price returns early and skips the order-wide total below, leaving
-                    // nc_Amt showing just this line's amount.
+                    // Both branches set the same amount; for any price the order-wide total below
+                    // then replaces the single-line value in nc_Amt.
                     if (decPrice > 0)
                     {
                         this.dgvChildMaintain.Rows[e.RowIndex].Cells["NAmt"].Value = decQty * decPrice;
@@ -403,7 +402,6 @@ namespace QUADEDOR.Sal
                     {
                         this.dgvChildMaintain.Rows[e.RowIndex].Cells["NAmt"].Value = decQty * decPrice;
                         nc_Amt.ControlValue = (decQty * decPrice);
-                        return;
                     }
                 }
                 catch (Exception ex)
