@@ -522,7 +522,7 @@ namespace QUADEDOR.Sal
         {
             this.dgvChildMaintain.SetDataSource<OrderDetailDC>(this.ChildGridDOCode, this.dgvChildBrowse.GetAllRows<OrderDetailDC>());
             this.dgvChildMaintain1.SetDataSource<CreditRiskAmtDC>("DO_CREDITRISKAMT", this.dgvChildBrowse2.GetAllRows<CreditRiskAmtDC>());
-            if (this.dgvChildMaintain.Rows.Count > 0)
+            if ((this.dgvChildMaintain.Rows.Count > 0) && (e.RowIndex >= 0))
             {
                 if (this.dgvMaster.Rows[e.RowIndex].Cells["VFINISHSTATEDESC"].Value.ToString() == "提交")
                 {
