@@ -240,7 +240,7 @@ namespace QUADEDOR.Sal
             {
                 try
                 {
-                    orders = client.GetDealerOrderListForCreateReq(this.cbc_salAera.ControlValue.ToString(), this.cbc_orderType.ControlValue.ToString(), this.workflowtoolbar.PrepareWKState, this.loginkey);
+                    orders = client.GetDealerOrderListForCreateReq(this.cbc_salAera.ControlValue.ToString(), this.cbc_orderType.ControlValue.ToString(), this.workFlowBar.PrepareWKState, this.loginkey);
                     this.SetDataSourceToMaster<DealerOrderDC>(this.DoCodeMasterGrid, orders);
                     this.dgvMaster.Focus();
                     // An empty result also clears the detail grid. Otherwise detail rows from the
