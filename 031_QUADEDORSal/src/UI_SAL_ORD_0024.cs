@@ -37,6 +37,7 @@ namespace QUADEDOR.Sal
             
             transGroup = "SAL02";
             string[] paraWFState = new string[1] { "" };
+            workflowtoolbar = workFlowBar;
             workflowtoolbar.WKInit("UI_SAL_ORD_0023", RunTimeInformation.Userid, "SALB030C", "A", paraWFState);
             workFlowBar.Visible = false;
 
