@@ -148,10 +148,16 @@ namespace QUADEDOR.Sal
                 finally
                 {
                     // Close runs inside using, so Dispose runs after it. If the channel is
-                    // faulted, Close can throw from finally, and WaitingHelper.Close would then be
-                    // skipped.
-                    client.Close();
+                    // faulted, Close can throw, so the channel is aborted instead.
                     SOLRIFEN.UI.Global.WaitingHelper.Close();
+                    try
+                    {
+                        client.Close();
+                    }
+                    catch (Exception)
+                    {
+                        client.Abort();
+                    }
                 }
             }
             // Runs whether or not BatchReprice succeeded, because the catch only shows the
