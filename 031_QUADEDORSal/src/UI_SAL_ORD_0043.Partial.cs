@@ -137,16 +137,15 @@ namespace QUADEDOR.Sal
                     result = RetrieveData();
                     break;
                 case ToolButton.Save:                 //保存
-                    // Header and detail saves run in sequence. When both run, the detail save's
-                    // result replaces the header save's result, so a failed header save can still
-                    // report true.
+                    // Header and detail saves run in sequence. When both run, the result is true
+                    // only if both saves succeed.
                     if (base.CurrentRowState == ContainerState.Add || base.CurrentRowState == ContainerState.Modify)
                     {
                         result = Do_SaveMaster();
                     }
                     if (base.SlaveryRowState == ContainerState.Add || base.SlaveryRowState == ContainerState.Modify)
                     {
-                        result = Do_SaveDetail();
+                        result = Do_SaveDetail() && result;
                     }
                     break;
                 default:
@@ -1118,7 +1117,7 @@ namespace QUADEDOR.Sal
             }
             // When the query returns no rows, the percentage comes back as an empty string and is
             // written to the cell as such.
-            if (ds.Tables[0].Rows.Count != 0)
+            if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count != 0)
             {
                 vProfitPercent = ds.Tables[0].Rows[0][0].ToString();
             }
@@ -1209,7 +1208,7 @@ namespace QUADEDOR.Sal
                 }
             }
             // When no row is returned, the grid overload yields "". The DC overload yields 0.
-            if (ds.Tables[0].Rows.Count != 0)
+            if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count != 0)
             {
                 vFactAmt = ds.Tables[0].Rows[0][0].ToString();
             }
@@ -1300,7 +1299,7 @@ namespace QUADEDOR.Sal
                     proxy.Close();
                 }
             }
-            if (ds.Tables[0].Rows.Count != 0)
+            if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count != 0)
             {
                 // The server value is parsed with Convert.ToDecimal under the current culture.
                 vFactAmt = Convert.ToDecimal(ds.Tables[0].Rows[0][0].ToString());
