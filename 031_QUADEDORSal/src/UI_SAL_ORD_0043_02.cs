@@ -37,9 +37,8 @@ namespace QUADEDOR.Sal
         private void UI_SAL_ORD_0043_02_Load(object sender, EventArgs e)
         {
             // Setting ReportPath here overrides the embedded report chosen in the designer, so the
-            // .rdlc file must exist in a Report folder under the current working directory, not
-            // the executable's folder.
-            this.rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + "\\Report\\" + this.ReportName;
+            // .rdlc file must exist in a Report folder under the executable's folder.
+            this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\" + this.ReportName;
             this.rptViewer.RefreshReport();
         }
 
