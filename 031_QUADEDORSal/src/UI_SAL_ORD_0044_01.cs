@@ -805,7 +805,7 @@ namespace QUADEDOR.Sal
             //车辆状态名称
             if (!Convert.IsDBNull(dr.Cells["vVehicleStatusText"].Value))
             {
-                detail.VBalanceVehicleStatus = dr.Cells["vvehiclestatus"].Value.ToString();
+                detail.VBalanceVehicleStatus = dr.Cells["vVehicleStatusText"].Value.ToString();
             }
             //车辆入经销商日期
             if (!Convert.IsDBNull(dr.Cells["VVehicleInDlrWHDate"].Value))
