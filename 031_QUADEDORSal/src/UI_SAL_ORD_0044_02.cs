@@ -64,9 +64,9 @@ namespace QUADEDOR.Sal
         /// <param name="e"></param>
         private void UI_SAL_ORD_0044_02_Load(object sender, EventArgs e)
         {
-            // The path is built from the current working directory, not the executable folder, so
-            // it depends on where the process was started.
-            rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + @"\Report\" + ReportName;
+            // The path is built from the executable folder, so
+            // it does not depend on where the process was started.
+            rptViewer.LocalReport.ReportPath = Application.StartupPath + @"\Report\" + ReportName;
             this.rptViewer.RefreshReport();
         }
         #endregion
