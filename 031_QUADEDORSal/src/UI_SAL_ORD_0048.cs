@@ -1158,9 +1158,9 @@ namespace QUADEDOR.Sal
 					if (aInAPSettlementBillCDC.ID == new decimal(0))
 					{
 						aInAPSettlementBillCDC.NUnitID = this.OrgId;
-						// The sale area description is taken from the retrieve-panel combo, not
-						// from the maintain-panel cobMSaleArea.
-						aInAPSettlementBillCDC.VSaleAreaDesc = this.cobRSaleArea.DisplayValue;
+						// The sale area description is taken from the maintain-panel
+						// cobMSaleArea.
+						aInAPSettlementBillCDC.VSaleAreaDesc = this.cobMSaleArea.DisplayValue;
 						aInAPSettlementBillCDC.NCompanyId = RunTimeInformation.CompanyId;
 						aInAPSettlementBillCDC.Vtranscode = this.transGroup;
 						aInAPSettlementBillCDC.VUnit = "2";
@@ -1440,9 +1440,9 @@ namespace QUADEDOR.Sal
 						client.Close();
 					}
 				}
-				// If the query call fails, ds stays an empty DataSet with no tables, so Tables[0]
-				// throws here after the error box has already been shown.
-				if (ds.Tables[0].Rows.Count != 0)
+				// If the query call fails, ds stays an empty DataSet with no tables, and the
+				// result stays empty after the error box has been shown.
+				if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count != 0)
 				{
 					if (ds.Tables[0].Rows[0][0] != System.DBNull.Value)
 					{
