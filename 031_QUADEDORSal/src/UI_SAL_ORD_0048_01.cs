@@ -382,16 +382,16 @@ namespace QUADEDOR.Sal
             if (!Convert.IsDBNull(dr.Cells["NPROFITPERCENT8"].Value)) sdd.NProfitPercent8 = Convert.ToDecimal(dr.Cells["NPROFITPERCENT8"].Value);
             if (!Convert.IsDBNull(dr.Cells["NPROFITPERCENT9"].Value)) sdd.NProfitPercent9 = Convert.ToDecimal(dr.Cells["NPROFITPERCENT9"].Value);
 
-            if (!Convert.IsDBNull(dr.Cells["nRelatingID"].Value)) sdd.NProfitPercent9 = Convert.ToDecimal(dr.Cells["nRelatingID"].Value);
-            if (!Convert.IsDBNull(dr.Cells["nRelatingID1"].Value)) sdd.NProfitPercent9 = Convert.ToDecimal(dr.Cells["nRelatingID1"].Value);
-            if (!Convert.IsDBNull(dr.Cells["nRelatingID2"].Value)) sdd.NProfitPercent9 = Convert.ToDecimal(dr.Cells["nRelatingID2"].Value);
-            if (!Convert.IsDBNull(dr.Cells["nRelatingID3"].Value)) sdd.NProfitPercent9 = Convert.ToDecimal(dr.Cells["nRelatingID3"].Value);
-            if (!Convert.IsDBNull(dr.Cells["nRelatingID4"].Value)) sdd.NProfitPercent9 = Convert.ToDecimal(dr.Cells["nRelatingID4"].Value);
-            if (!Convert.IsDBNull(dr.Cells["nRelatingID5"].Value)) sdd.NProfitPercent9 = Convert.ToDecimal(dr.Cells["nRelatingID5"].Value);
-            if (!Convert.IsDBNull(dr.Cells["nRelatingID6"].Value)) sdd.NProfitPercent9 = Convert.ToDecimal(dr.Cells["nRelatingID6"].Value);
-            if (!Convert.IsDBNull(dr.Cells["nRelatingID7"].Value)) sdd.NProfitPercent9 = Convert.ToDecimal(dr.Cells["nRelatingID7"].Value);
-            if (!Convert.IsDBNull(dr.Cells["nRelatingID8"].Value)) sdd.NProfitPercent9 = Convert.ToDecimal(dr.Cells["nRelatingID8"].Value);
-            if (!Convert.IsDBNull(dr.Cells["nRelatingID9"].Value)) sdd.NProfitPercent9 = Convert.ToDecimal(dr.Cells["nRelatingID9"].Value);
+            if (!Convert.IsDBNull(dr.Cells["nRelatingID"].Value)) sdd.NRelatingID = Convert.ToDecimal(dr.Cells["nRelatingID"].Value);
+            if (!Convert.IsDBNull(dr.Cells["nRelatingID1"].Value)) sdd.NRelatingID1 = Convert.ToDecimal(dr.Cells["nRelatingID1"].Value);
+            if (!Convert.IsDBNull(dr.Cells["nRelatingID2"].Value)) sdd.NRelatingID2 = Convert.ToDecimal(dr.Cells["nRelatingID2"].Value);
+            if (!Convert.IsDBNull(dr.Cells["nRelatingID3"].Value)) sdd.NRelatingID3 = Convert.ToDecimal(dr.Cells["nRelatingID3"].Value);
+            if (!Convert.IsDBNull(dr.Cells["nRelatingID4"].Value)) sdd.NRelatingID4 = Convert.ToDecimal(dr.Cells["nRelatingID4"].Value);
+            if (!Convert.IsDBNull(dr.Cells["nRelatingID5"].Value)) sdd.NRelatingID5 = Convert.ToDecimal(dr.Cells["nRelatingID5"].Value);
+            if (!Convert.IsDBNull(dr.Cells["nRelatingID6"].Value)) sdd.NRelatingID6 = Convert.ToDecimal(dr.Cells["nRelatingID6"].Value);
+            if (!Convert.IsDBNull(dr.Cells["nRelatingID7"].Value)) sdd.NRelatingID7 = Convert.ToDecimal(dr.Cells["nRelatingID7"].Value);
+            if (!Convert.IsDBNull(dr.Cells["nRelatingID8"].Value)) sdd.NRelatingID8 = Convert.ToDecimal(dr.Cells["nRelatingID8"].Value);
+            if (!Convert.IsDBNull(dr.Cells["nRelatingID9"].Value)) sdd.NRelatingID9 = Convert.ToDecimal(dr.Cells["nRelatingID9"].Value);
             if (!Convert.IsDBNull(dr.Cells["nprice"].Value)) sdd.NPrice = Convert.ToDecimal(dr.Cells["nprice"].Value);
             if (!Convert.IsDBNull(dr.Cells["npostid"].Value)) sdd.NPostID = Convert.ToDecimal(dr.Cells["npostid"].Value);
 
