@@ -131,7 +131,11 @@ namespace QUADEDOR.Sal
             else
             {
                 // On the browse tab this needs a current master row; with an empty grid CurrentRow
-                // is null and this line throws before the try block.
+                // is null and there is nothing to save.
+                if (this.dgvMaster.CurrentRow == null)
+                {
+                    return false;
+                }
                 dc = base.GetSingleDCFromGrid<SettlementBillCDC>(this.dgvMaster, this.dgvMaster.CurrentRow.Index);
             }
             if (printFlag)
