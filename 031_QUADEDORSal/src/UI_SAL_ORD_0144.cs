@@ -235,9 +235,8 @@ namespace QUADEDOR.Sal
                 case ToolButton.Delete: flage = Do_Delete(); break; //工具条的"删除数据"按钮
                 case ToolButton.SubDelete: flage = Do_SubDelete(); break; //工具条的"删除子单"按钮
                 case ToolButton.Refresh: flage = RetrieveData(); break; //工具条的"查询"按钮
-                // Header and lines are saved in that order when both are dirty. The result of the
-                // line save overwrites the header result, so a header failure is not reported if
-                // the line save then succeeds.
+                // Header and lines are saved in that order when both are dirty. The result is
+                // true only if both saves succeed.
                 case ToolButton.Save:
                     //工具条的"保存"按钮
                     if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
@@ -246,7 +245,7 @@ namespace QUADEDOR.Sal
                     }
                     if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
                     {
-                        flage = Do_SaveDetail();
+                        flage = Do_SaveDetail() && flage;
                     }
                     break;
 
@@ -700,6 +699,8 @@ namespace QUADEDOR.Sal
             //编辑主档		
             decimal nDealerId = qs_dealer.ControlValueDecimal;
             SalInvoiceSVCProxy.SettlementBillCDC curDc = this.GetSingleDCFromGrid<SalInvoiceSVCProxy.SettlementBillCDC>(this.dgvMaster, this.dgvMaster.CurrentRow.Index);
+            cob_saleArea1.BindingSource("26550", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), curDc.NDealerID.ToString(), curDc.NSaleOffice.ToString() }, "VSaleAreaDesc", "VSaleArea");//销售域
+            cob_currType.BindingSource("23372", new string[] { curDc.NDealerID.ToString(), RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "VCurDesc", "VCurType");//币符
             this.SetValueToUserControl<SalInvoiceSVCProxy.SettlementBillCDC>(curDc);
 
             SetChildMainTainReadOnly();
@@ -1487,7 +1488,7 @@ namespace QUADEDOR.Sal
                         proxy.Close();
                     }
                 }
-                if (main.Tables[0].Rows.Count != 0)
+                if (main.Tables.Count > 0 && main.Tables[0].Rows.Count != 0)
                 {
                     nNvaluePercent = main.Tables[0].Rows[0][0].ToString();
                 }
