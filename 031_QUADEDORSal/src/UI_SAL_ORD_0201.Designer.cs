@@ -570,7 +570,7 @@ namespace QUADEDOR.Sal
             // 
             this.qsVehicletype.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.qsVehicletype.ChildControlName = "none";
-            this.qsVehicletype.ControlDataCol = "NPropertyWHID|VWHName|VWHCode";
+            this.qsVehicletype.ControlDataCol = "|";
             this.qsVehicletype.ControlLabel = "车辆型号";
             this.qsVehicletype.DisplayOnly = false;
             this.qsVehicletype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
