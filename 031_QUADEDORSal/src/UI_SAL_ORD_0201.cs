@@ -296,6 +296,7 @@ namespace QUADEDOR.Sal
                         // the toolbar have a warehouse and product before any cell is clicked.
                         nPropertyWHID = dcList[0].NPropertyWHID;
                         nProductID = dcList[0].NProductID;
+                        dgvSTSPBrowse_CellClick(dgvSTSPBrowse, new DataGridViewCellEventArgs(0, 0));
                     }
                     else
                     {
