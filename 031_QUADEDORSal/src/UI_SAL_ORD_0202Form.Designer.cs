@@ -81,7 +81,14 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    invResourceServices.Close();
+                    try
+                    {
+                        invResourceServices.Close();
+                    }
+                    catch (Exception)
+                    {
+                        invResourceServices.Abort();
+                    }
                 }
             }
         }
