@@ -240,6 +240,8 @@ namespace QUADEDOR.Sal
             this.cb_NInterval.ControlValue = tempDC.NInterval;
             this.num_NInventoryMin.ControlValue = tempDC.NInventoryMin;
             this.num_NMonthMax.ControlValue = tempDC.NMonthMax;
+            this.cbPerSale.ControlValue = tempDC.VPreSale;
+            this.numPerSaleMin.ControlValue = tempDC.NPreSaleMin;
             this.tb_id.ControlValue = tempDC.ID;
             // Each call to SetValuetoUI opens two or three more service clients, so every reload
             // or save also refreshes the two stock figures.
