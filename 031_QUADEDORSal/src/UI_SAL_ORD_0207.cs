@@ -155,7 +155,7 @@ namespace QUADEDOR.Sal
                 finally
                 {
                     SOLRIFEN.UI.Global.WaitingHelper.Close();
-                    proxy.Close();
+                    proxy.Abort();
                 }
             }
              return true;
@@ -203,7 +203,7 @@ namespace QUADEDOR.Sal
                 catch (Exception ex) //调用服务异常
                 {
                     SOLRIFEN.UI.Global.WaitingHelper.Close();
-                    proxy.Close();
+                    proxy.Abort();
                     MessageBoxHelper.MessageBoxError(ex.Message);
                 }
                 #endregion
