@@ -30,7 +30,7 @@ namespace QUADEDOR.Sal
             InitializeComponent();
             
             // Fills the login key used for every service call on this screen.
-            base.GetLoginKey<LoginKey>();
+            loginkey = base.GetLoginKey<LoginKey>();
             // The template's own save prompt is turned off; saving is driven only from the Save
             // button.
             this.IsUseTemplateSavetip = false;
