@@ -98,14 +98,14 @@ namespace QUADEDOR.Sal
                 try
                 {
                     // Looks up the configuration item for the "SAL01" transaction group. On
-                    // failure the error is shown and 0 is returned.
+                    // failure the error is shown and -1 is returned, so the save stops.
                     return proxy.GetConfigItemByTransGroup("SAL01", key);
 
                 }
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxError(this, ex);
-                    return 0;
+                    return -1;
                 }
                 finally
                 {
@@ -137,15 +137,29 @@ namespace QUADEDOR.Sal
             {
                 this.color = this.qs_color.ControlValue.ToString();
             }
+            this.vehicleType = this.qs_vehicleType.ControlValue.ToString();
+            if (String.IsNullOrEmpty(vehicleType))
+            {
+                vehicleType = "%";
+            }
+            this.saleType = this.qs_saleType.ControlValue.ToString();
+            if (String.IsNullOrEmpty(saleType))
+            {
+                saleType = "%";
+            }
+            Decimal configID = GetConfigID();
+            if (configID < 0)
+            {
+                return false;
+            }
             // Only rows changed in the grid go into the batch.
             BindingList<QUADEDOR.Proxy.SALDstrSetupSVC.ProductDstrItemDC> resultDataSave = this.dgvMaintain.GetModifiedRows2<QUADEDOR.Proxy.SALDstrSetupSVC.ProductDstrItemDC>();
             using (QUADEDOR.Proxy.SALDstrSetupSVC.SALDstrSetupSVCClient proxy = QUADEDOR.Proxy.ProxyInstance.GetSALDstrSetupSVC())
             {
                 try
                 {
-                    // vehicleType and saleType are not reread here. They hold what was captured
-                    // the last time the sale type and colour selectors were opened.
-                    proxy.BatchModifyProductDstrPower(Convert.ToDecimal(ID[0]),GetConfigID(),brand,emission,vehicleType,saleType,color, resultDataSave, this.loginKey);
+                    // vehicleType and saleType are reread from their selectors above.
+                    proxy.BatchModifyProductDstrPower(Convert.ToDecimal(ID[0]),configID,brand,emission,vehicleType,saleType,color, resultDataSave, this.loginKey);
                 }
                 catch (Exception ex)
                 {
