@@ -121,7 +121,14 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    if (serviceClient.State == CommunicationState.Faulted)
+                    {
+                        serviceClient.Abort();
+                    }
+                    else
+                    {
+                        serviceClient.Close();
+                    }
                 }
             }
         }
