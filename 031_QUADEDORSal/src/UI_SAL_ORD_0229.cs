@@ -314,7 +314,14 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    proxy.Close();
+                    try
+                    {
+                        proxy.Close();
+                    }
+                    catch (Exception)
+                    {
+                        proxy.Abort();
+                    }
                 }
             }
             return bl;
