@@ -207,7 +207,7 @@ namespace QUADEDOR.Sal
                         ListDtStamp.Add(input.DTSTAMP);
                     }
 
-                    // With nothing selected the bar is left untouched, so DocId is cleared only
+                    // With nothing selected the step does not go on; DocId is cleared only
                     // when there is at least one id to send in DocIds.
                     if (ListDocId.Count > 0)
                     {
@@ -215,6 +215,8 @@ namespace QUADEDOR.Sal
                         this.workFlowToolBar.DocIds = ListDocId.ToArray();
                         this.workFlowToolBar.Dtstamps = ListDtStamp.ToArray();
                     }
+                    else
+                        this.workFlowToolBar.NeedContinue = false;
                 }
                 else
                     this.workFlowToolBar.NeedContinue = false;
