@@ -68,9 +68,16 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    // Close runs before the using block disposes the proxy, so a faulted channel
-                    // can throw here, outside the catch.
-                    proxy.Close();
+                    // Close runs before the using block disposes the proxy; a faulted channel
+                    // is aborted instead, leaving nothing for the dispose to close.
+                    try
+                    {
+                        proxy.Close();
+                    }
+                    catch (Exception)
+                    {
+                        proxy.Abort();
+                    }
                 }
             }
         }
