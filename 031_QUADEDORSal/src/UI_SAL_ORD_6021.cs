@@ -610,7 +610,10 @@ namespace QUADEDOR.Sal
                     ShowOrHideRows();
                     MergeColumns();//合并
                     //强制选中第一行
-                    this.dgvTop.Rows[0].AccessibilityObject.Select(AccessibleSelection.TakeSelection);
+                    if (this.dgvTop.Rows.Count > 0)
+                    {
+                        this.dgvTop.Rows[0].AccessibilityObject.Select(AccessibleSelection.TakeSelection);
+                    }
                 }
             }
         }
