@@ -184,16 +184,8 @@ namespace QUADEDOR.Sal
 
             ShowOrHideRows();
 
-            //当年月=当前年度的时候取当前月份
-            //当年月<>当前年度的时候取12
-            if (vYM.Substring(0, 4) == RunTimeInformation.CurrentYear)
-            {
-                month = Convert.ToInt32(RunTimeInformation.CurrentMonth);
-            }
-            else
-            {
-                month = 12;
-            }
+            // The month is the month part of vYM, the month the form was opened for.
+            month = Convert.ToInt32(vYM.Substring(4, 2));
 
             //判断当前日期是周六或周日
             GregorianCalendar gc = new GregorianCalendar();
@@ -673,7 +665,7 @@ namespace QUADEDOR.Sal
                 {
                     dr.Visible = false;
                 }
-                else if (Convert.ToDecimal(dr.Cells["NGROUPVALUEM"].Value.ToString()) == (Decimal)1 && vShowEmptyRows == "1")
+                else if (Convert.ToDecimal(dr.Cells["NGROUPVALUEM"].Value.ToString()) == (Decimal)0 && vShowEmptyRows == "1")
                 {
                     dr.Visible = false;
                 }
