@@ -352,12 +352,8 @@ namespace QUADEDOR.Sal
         /// </summary>
         private void SetSatSunDayRedAndOther()
         {
-            // For the current year the month is the run-time current month, and for any other year
-            // it is 12. The month part of vYM is not used here.
-            if (vYM.Substring(0, 4) == QUADEDOR.Global.RunTimeInformation.CurrentYear)
-                month = Convert.ToInt32(QUADEDOR.Global.RunTimeInformation.CurrentMonth);
-            else
-                month = 12;
+            // The month is the month part of vYM, the month the form was opened for.
+            month = Convert.ToInt32(vYM.Substring(4, 2));
 
             GregorianCalendar gc = new GregorianCalendar();
             // The day count follows the year and month chosen above, so February of a leap year
