@@ -694,25 +694,25 @@ namespace QUADEDOR.Sal
             if (!monthColList1.Contains(colName))
             {
                 //人员授权标示,2：大陆不能查看，1：非销售组织,0：销售组织
+                string rowAuthFlag;
                 if (vgroupflag == "01")
                 {
-                    // This overwrites the form-level authFlag and saleOrgID with values from the
-                    // clicked row. A later Query then sends those values rather than the ones set
-                    // up in Init.
-                    authFlag = "3";
+                    // The flag and org id for the detail report come from the clicked row and are
+                    // kept local, so a later Query still sends the ones set up in Init.
+                    rowAuthFlag = "3";
                 }
                 else if (vgroupflag == "02" || vgroupflag == "03" || vgroupflag == "04")
                 {
-                    authFlag = "0";
+                    rowAuthFlag = "0";
                 }
                 else
                 {
-                    authFlag = "1";
+                    rowAuthFlag = "1";
                 }
-                saleOrgID = Convert.ToDecimal(dgvMaintain.Rows[e.RowIndex].Cells["NORGID"].Value);
+                decimal rowOrgID = Convert.ToDecimal(dgvMaintain.Rows[e.RowIndex].Cells["NORGID"].Value);
                 string colItemText = dgvMaintain.Rows[e.RowIndex].Cells["VTEXT1"].Value.ToString();
                 UI_SAL_ORD_7002_GM ui7002 = new UI_SAL_ORD_7002_GM(
-                    authFlag, saleOrgID.ToString(), amountOrmoney, vyear, colItemText, vGroupFlag, vProductCode, vBranchLevel, nbranchID, saleArea,
+                    rowAuthFlag, rowOrgID.ToString(), amountOrmoney, vyear, colItemText, vGroupFlag, vProductCode, vBranchLevel, nbranchID, saleArea,
                     NSaleOffice,this.companyID);
                 ui7002.WindowState = FormWindowState.Maximized;
                 ui7002.ShowDialog();
