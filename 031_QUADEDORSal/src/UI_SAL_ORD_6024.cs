@@ -153,8 +153,9 @@ namespace QUADEDOR.Sal
                 ShowOrHideRows();
 
                 MergeColumns();
-                // Assumes at least one row; an empty grid would throw here on a header click.
-                dgvTop.Rows[0].AccessibilityObject.Select(AccessibleSelection.TakeSelection);
+                // The first row is selected only when the grid has rows.
+                if (dgvTop.Rows.Count > 0)
+                    dgvTop.Rows[0].AccessibilityObject.Select(AccessibleSelection.TakeSelection);
             }
         }
         #endregion ??
@@ -602,9 +603,8 @@ namespace QUADEDOR.Sal
             var row = dgvTop.Rows[e.RowIndex];
 
 
-            // Any column outside M1..M12 is sent to the day detail, including non-date columns;
-            // their number part does not parse and becomes month "00".
-            if (!monthColList1.Contains(v_ColName)) //点击"D"开头
+            // Only day columns listed in dayColList are sent to the day detail.
+            if (dayColList.Contains(v_ColName)) //点击"D"开头
             {
                 // Despite the names, the number from "D<n>" is passed on as vMonth, e.g. "D7" with
                 // year 2024 gives "07" and "202407".
