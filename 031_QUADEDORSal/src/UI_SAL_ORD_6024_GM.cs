@@ -837,14 +837,16 @@ namespace QUADEDOR.Sal
             }
             string colName = this.dgvMaintain.Columns[e.ColumnIndex].Name;
             DataGridViewRow row = this.dgvMaintain.Rows[e.RowIndex];
-            // Any column that is not M1..M12, including D columns and text columns, opens the
-            // daily detail. For a text column, Substring(1) does not parse, so i is 0 and the
-            // month code is "00".
+            // A D column that is not M1..M12 opens the daily detail; any other column, such as a
+            // text column, is ignored.
             if (!this.monthColList1.Contains(colName))
             {
                 string month = colName.Substring(1);
                 int i;
-                int.TryParse(month, out i);
+                if (!colName.StartsWith("D", StringComparison.Ordinal) || !int.TryParse(month, out i))
+                {
+                    return;
+                }
                 // Example: column D7 gives i = 7, cMonth "07", and with vYear "2023" the yearMonth
                 // is "202307".
                 string cMonth = i.ToString("00");//月份转为2位字符
