@@ -427,7 +427,7 @@ namespace QUADEDOR.Sal
             }
             string columnName = this.dgvTop.Columns[e.ColumnIndex].Name;
 
-            if (this.dayColList.Contains(columnName))
+            if (this.dayColList.Contains(columnName.ToUpper()))
             {
                 string groupflag = this.dgvTop.Rows[e.RowIndex].Cells["vgroupflag"].Value.ToString();
                 string vType;
