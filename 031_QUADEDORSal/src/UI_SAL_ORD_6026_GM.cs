@@ -412,12 +412,12 @@ namespace QUADEDOR.Sal
                     dgvMaintain.Columns[dayCol].HeaderCell.Style.BackColor = Color.FromArgb(-16675178);
                 }
             }
-            // Rebuilt on every retrieve with N1 up to the last day of the month. The double-click
-            // handler only opens details for these column names.
+            // Rebuilt on every retrieve with N1 (or D1 when amountOrmoney is not "01") up to the
+            // last day of the month. The double-click handler only opens details for these column names.
             dayColList.Clear();
             for (int i = 1; i <= month; i++)
             {
-                string dayCol = "N" + i;
+                string dayCol = (this.amountOrmoney.Equals("01") ? "N" : "D") + i;
                 dayColList.Add(dayCol);
             }
         }
