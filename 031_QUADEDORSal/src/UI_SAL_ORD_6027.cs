@@ -237,10 +237,9 @@ namespace QUADEDOR.Sal
         private void SetSatSunDayRedAndOther()
         {
             int year;
-            // vYear is read from its second character, so four digits are taken at offsets 1 to 4;
-            // a shorter value makes Substring throw, and a non-numeric one leaves year at 0, which
-            // makes GetDaysInMonth throw.
-            int.TryParse((this.vYear).Substring(1, 4), out year);
+            // vYear is parsed whole as the four-digit year; a non-numeric one leaves year at 0,
+            // which makes GetDaysInMonth throw.
+            int.TryParse(this.vYear, out year);
             int month;
             // A month that fails to parse stays 0 and GetDaysInMonth throws, so vMonth must hold a
             // number from 1 to 12, such as "03" or "3".
