@@ -240,9 +240,16 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    // The client is closed explicitly in finally and then disposed by using, so it
-                    // is closed even when the query fails.
-                    client.Close();
+                    // The client is closed explicitly in finally (aborted if faulted) and then
+                    // disposed by using, so it is closed even when the query fails.
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
             #endregion
@@ -425,10 +432,9 @@ namespace QUADEDOR.Sal
         private void SetSatSunDayRedAndOther()
         {
             int intYear;
-            // vYear.Substring(1, 4) skips the first character and reads the next four as the year,
-            // so vYear must be at least five characters long or Substring throws. If those four
-            // characters do not parse, intYear stays 0 and GetDaysInMonth below throws.
-            int.TryParse(vYear.Substring(1, 4), out intYear);
+            // The year is the first four characters of vYear (passed as yyyyMM). If they do not
+            // parse, intYear stays 0 and GetDaysInMonth below throws.
+            int.TryParse(vYear.Substring(0, 4), out intYear);
             int intMonth;
             int.TryParse(vMonth, out intMonth);
             //获取月份的天数
