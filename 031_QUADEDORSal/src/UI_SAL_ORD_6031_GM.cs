@@ -203,7 +203,14 @@ namespace QUADEDOR.Sal
                 {
                     // The client is closed in all paths; an error returns false before the header,
                     // colour and row steps run.
-                    qtClient.Close();
+                    if (qtClient.State == CommunicationState.Faulted)
+                    {
+                        qtClient.Abort();
+                    }
+                    else
+                    {
+                        qtClient.Close();
+                    }
                 }
             }
 
