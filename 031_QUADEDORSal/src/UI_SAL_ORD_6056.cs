@@ -82,11 +82,10 @@ namespace QUADEDOR.Sal
             }
             DateTime sysDate = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             this.dtBeginDate = (DateTimeControl) base.GetCommonEditor("DBeginDate");
-            // The default range runs from the first day of the current system month up to the
-            // system date.
-            this.dtBeginDate.ControlValue = new DateTime(sysDate.Year, sysDate.Month, 1);
+            // The range runs from the begin date up to the end date passed to the constructor.
+            this.dtBeginDate.ControlValue = this.dBegin;
             this.dtEndDate = (DateTimeControl) base.GetCommonEditor("DEndDate");
-            this.dtEndDate.ControlValue = sysDate;
+            this.dtEndDate.ControlValue = this.dEnd;
             this.qsBrand = (QuickSelect) base.GetCommonEditor("VBrand");
             this.qsBrand.MainLength = 70;
             this.qsBrand.SubordinateLength = 100;
