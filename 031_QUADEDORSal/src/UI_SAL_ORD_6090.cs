@@ -1744,6 +1744,10 @@ namespace QUADEDOR.Sal
                 {
                     row.Visible = false;
                 }
+                else
+                {
+                    row.Visible = true;
+                }
                 //区域以上和代表处添加
                 if (this.cbRegion.Checked||this .cbDelegate.Checked)
                 {
