@@ -463,13 +463,13 @@ namespace QUADEDOR.Sal
             {
                 try
                 {
-                    // On failure the error is shown and the previous list is kept, so the dialog
-                    // below can still open with stale or null data.
+                    // On failure the error is shown and the dialog below is not opened.
                     purSetBillList = client.GetRequisitionListForQuery(dgvTop.CurrentRow.Cells["VREQNO"].Value.ToString(), loginkey);
                 }
                 catch (Exception e)
                 {
                     MessageBoxHelper.MessageBoxError(this, e);
+                    return;
                 }
                 finally
                 {
@@ -486,6 +486,7 @@ namespace QUADEDOR.Sal
                 catch (Exception e)
                 {
                     MessageBoxHelper.MessageBoxError(this, e);
+                    return;
                 }
                 finally
                 {
