@@ -153,16 +153,15 @@ namespace QUADEDOR.Sal
         protected override void SetParameters2()
         {
             base.SetParameters2();
-            // authFlag is copied here, before the dealer check below. When a dealer is picked, the
-            // flag becomes "3" on line 160, but this query sends the value read here; the new flag
-            // is sent on the next query.
+            // authApart is taken again after the dealer check below, so a dealer picked on this
+            // refresh sends the "3" flag with this query.
             string authApart = authFlag;//传入权限分水岭标志
             string companyCode = cobCompany.ControlValueDecimal.ToString();//公司代码
             string languageCode = s_LanguageCode;//换语言变量
             string saleOfficeCodeId = "0";//办事处ID 
             // Only the centre identity ("0") sends its own organisation ID as the office filter.
             // All other identities send "0".
-            if (identify == "0")
+            if (identify == "0" && personOrg != null)
             {
                 saleOfficeCodeId = personOrg.NOrgID.ToString();
             }
@@ -171,16 +170,23 @@ namespace QUADEDOR.Sal
             decimal dealerCode2 = 0;
             string dealerCode = d_DealerID.ToString();
             // If TryParse fails, dealerCode2 stays 0. The dealer then counts as not chosen, and
-            // the ID kept from the login identity or the last selection is sent instead.
+            // roles other than dealer are reset to no dealer and their role flag.
             decimal.TryParse(qsDealer.ControlValue.ToString(), out dealerCode2);
             // A dealer picked in the quick select overrides the stored dealer ID and switches the
-            // permission flag to "3" for later queries.
+            // permission flag to "3" for this and later queries.
             if (dealerCode2 != 0)
             {
                 d_DealerID = dealerCode2;
                 dealerCode = d_DealerID.ToString();
                 authFlag = "3";
             }
+            else if (identify != "2")
+            {
+                d_DealerID = 0;
+                dealerCode = "0";
+                authFlag = identify;
+            }
+            authApart = authFlag;
             SOLRIFEN.UI.UserControls.TextBoxControl txtApplyNo = (SOLRIFEN.UI.UserControls.TextBoxControl)GetCommonEditor("VApplyNo");//批售申请号
             string applyNo = txtApplyNo.ControlValue.ToString();
             SOLRIFEN.UI.UserControls.TextBoxControl txtReqNo = (SOLRIFEN.UI.UserControls.TextBoxControl)GetCommonEditor("VReqNo");//需求计划号
@@ -411,12 +417,15 @@ namespace QUADEDOR.Sal
             if (identify == "2")
             {
                 //经销商
-                this.qsDealer.ControlValue = new string[] { personOrg.NOrgID.ToString(),
-                    personOrg.VOrgName,
-                    personOrg.VOrgCode };
+                if (personOrg != null)
+                {
+                    this.qsDealer.ControlValue = new string[] { personOrg.NOrgID.ToString(),
+                        personOrg.VOrgName,
+                        personOrg.VOrgCode };
+                }
                 this.qsDealer.Enabled = false;
             }
-            else if (identify == "0")
+            else if (identify == "0" && personOrg != null)
             {
                 //集团
                 qsDealer.BindingSource("26543", new string[] {
@@ -551,12 +560,12 @@ namespace QUADEDOR.Sal
         /// </summary>
         private void qsDealer_AfterSelectedData(object sender, TipSelectEventArgs e)
         {
-            // Clearing the dealer (value 0) resets the permission flag to "0". Any other pick
-            // keeps the flag until the next query sets it.
+            // Clearing the dealer (value 0) restores the role flag set by SetUserIdentity. Any
+            // other pick keeps the flag until the next query sets it.
             d_DealerID = qsDealer.ControlValueDecimal;
             if (d_DealerID == 0)
             {
-                authFlag = "0";
+                authFlag = identify;
             }
         }
     }
