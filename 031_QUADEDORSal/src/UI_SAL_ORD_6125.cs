@@ -193,6 +193,7 @@ namespace QUADEDOR.Sal
                 {
                     // An empty region and office value would make Convert.ToDecimal throw here and
                     // below.
+                    Flag = "2";
                     norgid = Convert.ToDecimal(qs_org.ControlValue.ToString());
                 }
                 else
