@@ -253,6 +253,7 @@ namespace QUADEDOR.Sal
             ck_cb.BindingSource("10561", new String[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language }, "VITEMNAME", "VITEMCODE");
 
             Show_cb.ComboxSelectChange += new ComboxSelectChangeHanlder(Show_cb_ComboxSelectChange);
+            dgvMaintain.CellMouseClick += new DataGridViewCellMouseEventHandler(dgvMaintain_CellMouseClick);
         }
 
         private bool Show_cb_ComboxSelectChange(object sender, EventArgs e)
