@@ -558,9 +558,9 @@ namespace QUADEDOR.Sal
                 {
                     // Closing in finally releases the channel even when the query throws; the
                     // waiting box is closed there too so a failure never leaves it open.
-                    client.Close();
                     SOLRIFEN.UI.Global.WaitingHelper.Close();
                     this.Activate();
+                    if (client.State == CommunicationState.Faulted) client.Abort(); else client.Close();
                 }
             }
             // Returning false hands the click on without further handling by the base form.
