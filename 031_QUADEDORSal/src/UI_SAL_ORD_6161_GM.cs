@@ -279,7 +279,14 @@ namespace QUADEDOR.Sal
                     WaitingHelper.Close();
                     // The client is closed in finally so the connection is released on both
                     // success and failure, before the using block disposes it.
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
         }
