@@ -217,16 +217,8 @@ namespace QUADEDOR.Sal
                 SetGridView();//控制列显示的格式
             }
             #region 处理当前月份是否休息，为休息时给出特殊颜色显示。
-            // When the year in vYM matches the current year, the highlighted month is the current
-            // month; for any other year it is December. The month part of vYM is never read here.
-            if (vYM.Substring(0, 4) == RunTimeInformation.CurrentYear)
-            {
-                month = Convert.ToInt32(RunTimeInformation.CurrentMonth);
-            }
-            else
-            {
-                month = 12;
-            }
+            // The highlighted month is the month part of vYM, taken from its last two characters.
+            month = Convert.ToInt32(vYM.Substring(vYM.Length - 2));
             System.Globalization.GregorianCalendar g = new System.Globalization.GregorianCalendar();
 
             int month_day_count = g.GetDaysInMonth(Convert.ToInt32(vYM.Substring(0, 4)), month); //获取当前月的天数
