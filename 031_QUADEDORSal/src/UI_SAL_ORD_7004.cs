@@ -195,6 +195,7 @@ namespace QUADEDOR.Sal
                 this.dgvTop.FreezeColumns("VITEMTEXT");
 
                 SetGridView();
+                this.SetGridRowColor();
             }
             ShowOrHideRows();
             SetSatSunDayRedAndOther();
