@@ -123,9 +123,9 @@ namespace QUADEDOR.Sal
                 }
             }
 
-            // nUnitId scopes the brand, vehicle type and sale type lookups. Role "2" uses the sale
+            // nUnitId scopes the brand, vehicle type and sale type lookups. Role "1" uses the sale
             // office ID, and all other roles use the company ID.
-            if (vAuthorFlag == "2")
+            if (vAuthorFlag == "1")
             {
                 this.nUnitId = saleOfficeID;
             }
@@ -169,9 +169,12 @@ namespace QUADEDOR.Sal
                     }
                     finally
                     {
-                        // Close runs even after a failure. The using block disposes the client as
-                        // well.
-                        dealerSvcClient.Close();
+                        // The client is closed, or aborted if faulted, even after a failure. The
+                        // using block disposes the client as well.
+                        if (dealerSvcClient.State == System.ServiceModel.CommunicationState.Faulted)
+                            dealerSvcClient.Abort();
+                        else
+                            dealerSvcClient.Close();
                     }
                 }
             }
