@@ -195,6 +195,7 @@ namespace QUADEDOR.Sal
             CarView.Location = new System.Drawing.Point(376, 153);
 
             this.SetUserDestiny();
+            this.IdentifyJudge();
 
             qsUnit.UserAfterDoubleClick += new TipControlEventHanlder1(qsUnit_UserAfterDoubleClick);
 
