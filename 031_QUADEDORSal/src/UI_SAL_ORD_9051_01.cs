@@ -132,8 +132,8 @@ namespace QUADEDOR.Sal
 
         #region Event
         /// <summary>
-        /// Pushes a check or uncheck down one level. Checking stops when a child is already
-        /// checked, so a partly checked branch is left as it is. Setting child.Checked raises
+        /// Pushes a check or uncheck down one level. Children that are already checked are
+        /// left as they are. Setting child.Checked raises
         /// AfterCheck again, which carries the change deeper.
         /// </summary>
         private void tvc_Product_AfterCheck(object sender, TreeViewEventArgs e)
@@ -144,7 +144,7 @@ namespace QUADEDOR.Sal
             {
                 if (subnode.Checked && Checked)
                 {
-                    return;
+                    continue;
                 }
             }
             foreach (TreeNode subnode in checkedNode.Nodes)
