@@ -110,6 +110,7 @@ namespace QUADEDOR.Sal
         /// <returns></returns>
         private bool cb_salinst_ComboxSelectChange(object sender, EventArgs e)
         {           
+            decimal.TryParse(cb_salinst.ControlValue.ToString(), out _salofficeID);
             BindingList("SalOffice");
             return false;
         }
@@ -147,6 +148,7 @@ namespace QUADEDOR.Sal
         /// <returns></returns>
         private bool cb_vsalearea_ComboxSelectChange(object sender, EventArgs e)
         {
+            BindingList("salearea");
             this.SetOrgan(this.qsSaleInst);
             return false;
         }
@@ -174,8 +176,8 @@ namespace QUADEDOR.Sal
 
             QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC salesOrg = GlobalClassTDS.GetSaleOfficeByPerson(QUADEDOR.Global.RunTimeInformation.Userid);
             // This seeds _salofficeID with the user's own sales office. BindingList and
-            // GetNFillBeginMonthQty use it until SetParameters2 overwrites it with the cb_salinst
-            // value on refresh.
+            // GetNFillBeginMonthQty use it until a cb_salinst change or SetParameters2 overwrites
+            // it with the cb_salinst value.
             this._salofficeID = salesOrg.ID;
 
             cb_type = (ComboBoxControl)this.GetCommonEditor("type");
