@@ -141,7 +141,7 @@ namespace QUADEDOR.Sal
                 }
                 finally { client.Close(); }
                 dgvMaster.SetDataSource<PriceStrategyDC>("DO_STRATEGY", list);
-                dgvMaster.Columns["DSTOP"].DefaultCellStyle.Format = "yyyy-mm-dd";
+                dgvMaster.Columns["DSTOP"].DefaultCellStyle.Format = "yyyy-MM-dd";
             }
         }
         /// <summary>
@@ -412,7 +412,7 @@ namespace QUADEDOR.Sal
                 else
                 {
                     MessageBoxHelper.MessageBoxWarning("3002");
-                    return true;
+                    return false;
                 }
             }
         }
