@@ -312,7 +312,7 @@ namespace QUADEDOR.Sal
             string priceElement = "";
 
             // The lookup uses the current row, not the rowIndex argument.
-            priceElement = dgvChildMaintain.CurrentRow.Cells["VPriceElement"].Value.ToString();
+            priceElement = Convert.ToString(dgvChildMaintain.CurrentRow.Cells["VPriceElement"].Value);
 
             return RetuPara(priceElement);
         }
