@@ -146,6 +146,7 @@ namespace QUADEDOR.Sal
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton item = (ToolButton)itemIndex;
+            Issave = false;
 
             switch (item)
             {
@@ -263,11 +264,10 @@ namespace QUADEDOR.Sal
             if (realBlistNew != null)
                 for (int i = 0; i < realBlistNew.Count; i++)
                 {
-                    // This inner check can never be true, because NStep is already 0 at this
-                    // point, so a step of 0 passes on without a warning.
+                    // A step of 0 shows a warning and stops the save.
                     if (realBlistNew[i].NStep == 0)
                     {
-                        if (decimal.Parse(realBlistNew[i].NStep.ToString()) < 0)
+                        if (decimal.Parse(realBlistNew[i].NStep.ToString()) <= 0)
                         {
                             MessageBoxHelper.MessageBoxWarning("10066");
                             return Issave;
@@ -455,8 +455,8 @@ namespace QUADEDOR.Sal
         protected override SOLRIFEN.UI.Common.TipPara GetTipPara(string columnName, int rowIndex)
         {
             string Richied = "";
-            // This throws if the cell value is null, even though the code read here is never used.
-            Richied = dgvChildMaintain.CurrentRow.Cells["VPriceTableCode"].Value.ToString();
+            // A null cell value is read as an empty string. The code read here is never used.
+            Richied = Convert.ToString(dgvChildMaintain.CurrentRow.Cells["VPriceTableCode"].Value);
 
             return RetuPara(Richied);
         }
