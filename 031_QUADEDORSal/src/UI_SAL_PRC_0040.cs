@@ -240,10 +240,13 @@ namespace QUADEDOR.Sal
 
                     break;
                 case (int)ToolButton.Save:
-                    // The fields are locked again even when the save fails, because the result is
-                    // not checked.
-                    SavePriceTypeList();
-                    SetNormalState();
+                    // The fields are locked again only when the save succeeds; a failed save
+                    // returns false to the template and leaves them editable.
+                    if (this.SavePriceTypeList() == true)
+                    {
+                        SetNormalState();
+                    }
+                    else return false;
                     break;
                 case (int)ToolButton.Add:
                     SetAddState();
