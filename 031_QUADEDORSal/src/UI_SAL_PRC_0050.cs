@@ -896,7 +896,7 @@ namespace QUADEDOR.Sal
             foreach (PriceTableCDC dc in listNew)
             {
                 dc.NPriceTableId = currPriceDefineC.Id;
-                if (currPriceDefineC.VPriceTableCode == "WGSTO" || currPriceDefineC.VPriceTableCode == "QD-W-01" || currPriceDefineC.VPriceTableCode == "QK-W-01")
+                if ((currPriceDefineC.VPriceTableCode == "WGSTO" || currPriceDefineC.VPriceTableCode == "QD-W-01" || currPriceDefineC.VPriceTableCode == "QK-W-01") && !listModify.Contains(dc))
                 {
                     dc.NValue = Decimal.Round(dc.NValue / (1 + purRate / 100));
                 }
@@ -1179,7 +1179,7 @@ namespace QUADEDOR.Sal
             {
                 case "VDealer":
                 case "VDealerName":
-                    string inst = row.Cells["VOrg"].Value.ToString();
+                    string inst = Convert.ToString(row.Cells["VOrg"].Value);
                     returnValue = GetTipDealer(inst);
                     if (returnValue == null) break;
                     row.Cells["NDealId"].Value = returnValue[0];
@@ -1421,7 +1421,12 @@ namespace QUADEDOR.Sal
                     }
                     if (colName != "")
                     {
-                        strBuilder2.Append(" and " + colName + " = " + row.Cells[colName].Value.ToString());
+                        string cellValue = Convert.ToString(row.Cells[colName].Value);
+                        if (colName == "VORDERTYPE" || colName == "VVehicleAttr")
+                        {
+                            cellValue = "'" + cellValue.Replace("'", "''") + "'";
+                        }
+                        strBuilder2.Append(" and " + colName + " = " + cellValue);
                     }
                 }
             }
