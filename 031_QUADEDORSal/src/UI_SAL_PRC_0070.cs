@@ -140,6 +140,11 @@ namespace QUADEDOR.Sal
             // count is checked. The price and quantity checks below run only on the maintain tab.
             if (this.tabControl1.SelectedIndex == 0)
             {
+                if (this.dgvMaster.CurrentRow == null)
+                {
+                    this.workFlowBar.NeedContinue = false;
+                    return;
+                }
                 dc = GetSingleDCFromGrid<QUADEDOR.Proxy.SalPriceSVCProxy.PriceFileCDC>(this.dgvMaster, this.dgvMaster.CurrentRow.Index);
                 if (this.dgvChildBrowse.Rows.Count == 0)
                 {
@@ -402,6 +407,7 @@ namespace QUADEDOR.Sal
                         catch (Exception ex)
                         {
                             MessageBoxHelper.MessageBoxWarning(ex.Message);
+                            return false;
                         }
                         finally
                         {
@@ -679,6 +685,7 @@ namespace QUADEDOR.Sal
                         catch (Exception ex)
                         {
                             MessageBoxHelper.MessageBoxWarning(ex.Message);
+                            return false;
                         }
                     }
                     if (this.SlaveryRowState != ContainerState.NotModify)
