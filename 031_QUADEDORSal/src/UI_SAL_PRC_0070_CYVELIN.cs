@@ -138,6 +138,11 @@ namespace QUADEDOR.Sal
             PriceFileCDC singlePriceFIle = null;
             if (this.tabControl1.SelectedIndex == 0)
             {
+                if (this.dgvMaster.CurrentRow == null)
+                {
+                    this.workFlowBar.NeedContinue = false;
+                    return;
+                }
                 singlePriceFIle = this.GetSingleDCFromGrid<PriceFileCDC>(this.dgvMaster, this.dgvMaster.CurrentRow.Index);
             }
             else
@@ -249,8 +254,8 @@ namespace QUADEDOR.Sal
             if (e.RowIndex < 0) return;
             // Setting Vvin on a row forces that row's NQty to 1. The handler is detached while
             // NQty is written so that this write does not fire the same handler again. A null Vvin
-            // cell makes ToString throw here.
-            if (this.dgvChildMaintain.Rows[e.RowIndex].Cells["Vvin"].Value.ToString() != "")
+            // cell is treated as empty.
+            if (Convert.ToString(this.dgvChildMaintain.Rows[e.RowIndex].Cells["Vvin"].Value) != "")
             {
                 // Detach and reattach must stay paired. If the NQty assignment throws, the handler
                 // is never reattached, and later edits on the grid stop forcing the quantity.
@@ -369,8 +374,8 @@ namespace QUADEDOR.Sal
                         PriceFileCDC confirmedSinglePriceFIle = this.GetSingleDCFromGrid<PriceFileCDC>(this.dgvMaster, this.dgvMaster.CurrentRow.Index);
                         // Deleting is done by saving the header with UpdStatus "del". The service
                         // is expected to remove it, and only entry-state ("00") documents may be
-                        // deleted. The service exception message is shown and successflag stays
-                        // true.
+                        // deleted. The service exception message is shown and successflag is set
+                        // to false.
                         using (SalPriceSVCClient client = ProxyInstance.SalPriceClient())
                         {
                             try
@@ -390,6 +395,7 @@ namespace QUADEDOR.Sal
                             catch (Exception err)
                             {
                                 MessageBoxHelper.MessageBoxWarning(err.Message);
+                                successflag = false;
                             }
                             finally
                             {
@@ -576,8 +582,8 @@ namespace QUADEDOR.Sal
         {
 
             // flag is a field, reset here, and set true by either the header save or the detail
-            // save. The method returns true if at least one part was saved, even when the other
-            // part showed an error.
+            // save. The method returns false if the header save fails; otherwise it returns true
+            // if at least one part was saved, even when the detail part showed an error.
             flag = false;
             // Save checks fewer rules than the workflow path. Negative prices and a quantity of
             // zero or below are rejected, but a row with all prices at zero still saves. The sum
@@ -697,12 +703,13 @@ namespace QUADEDOR.Sal
                         catch (Exception err)
                         {
                             MessageBoxHelper.MessageBoxWarning(err.Message);
+                            return false;
                         }
                     }
                     #endregion
                     #region 保存发货明细
                     // Detail rows are saved only when the detail grid has been edited. If the
-                    // header save failed, this still runs with the old header object.
+                    // header save failed, the method has already returned.
                     if (this.SlaveryRowState != ContainerState.NotModify)
                     {
                         bool isExistNew = false;
