@@ -517,7 +517,10 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
 
@@ -556,7 +559,10 @@ namespace QUADEDOR.Sal
                     }
                     finally
                     {
-                        client.Close();
+                        if (client.State == CommunicationState.Faulted)
+                            client.Abort();
+                        else
+                            client.Close();
                     }
                 }
             }
