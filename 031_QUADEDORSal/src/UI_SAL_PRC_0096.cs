@@ -452,7 +452,7 @@ namespace QUADEDOR.Sal
                         BindingList<PriceREQBillSVCProxy.PriceReqBillS> dcSList = new BindingList<PriceREQBillSVCProxy.PriceReqBillS>();
                         // Detail lines are loaded only when the bill's price table has at least
                         // one price element. Without elements, no column beyond NValue could be
-                        // shown, and dgvChildBrowse1 keeps its earlier binding.
+                        // shown, and dgvChildBrowse1 is bound to an empty list.
                         if (priceElementDCList.Count > 0)
                         {
                             decimal id = 0;
@@ -464,6 +464,10 @@ namespace QUADEDOR.Sal
 
                             dgvChildBrowse1.SetDataSource(ChildGridDOCode, dcSList);
                             SetColumnsVisibilityByPriceElement(1);
+                        }
+                        else
+                        {
+                            dgvChildBrowse1.SetDataSource(ChildGridDOCode, dcSList);
                         }
                     }
 
