@@ -300,7 +300,11 @@ namespace QUADEDOR.Sal
             // Only the rows changed in the right grid are sent, not the whole list.
             ds = dgvRight.GetModifiedRows2<PersonRelatingPrice>();
             // The person is read from the left grid's current row; if no row is current,
-            // CurrentRow is null and this throws before any service call.
+            // nothing is saved.
+            if (this.dgvLeft.CurrentRow == null)
+            {
+                return false;
+            }
             decimal PersonId = System.Convert.ToDecimal(this.dgvLeft.CurrentRow.Cells["id"].Value);
             using (QUADEDOR.Proxy.SystemSvcProxy.SystemClient client = ProxyInstance.GetSystemSvcClient())
             {
@@ -322,9 +326,12 @@ namespace QUADEDOR.Sal
                     WaitingHelper.Close();
                 }
             }
-            // The grid state is reset even when the save failed or threw, so the changed-row marks
-            // are cleared in both cases.
-            dgvRight.ResetGridState();
+            // The grid state is reset only when the save succeeded, so the changed-row marks
+            // are kept for a retry otherwise.
+            if (fagFinish)
+            {
+                dgvRight.ResetGridState();
+            }
             // Returns true only when the service reports success; a thrown error returns false
             // after the warning.
             return fagFinish;
