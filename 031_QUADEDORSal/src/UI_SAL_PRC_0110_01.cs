@@ -120,7 +120,14 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    proxy.Close();
+                    try
+                    {
+                        proxy.Close();
+                    }
+                    catch (Exception)
+                    {
+                        proxy.Abort();
+                    }
                     WaitingHelper.Close();
                     // The window is activated again after the waiting popup closes, so the dialog
                     // keeps focus.
