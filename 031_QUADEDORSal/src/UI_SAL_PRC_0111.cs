@@ -434,8 +434,8 @@ namespace QUADEDOR.Sal
                     DialogResult sRet = MessageBoxHelper.MessageBoxYesNo("12091");
                     if (sRet == DialogResult.No)
                     {
-                        // Answering No returns before DocId is set. NeedContinue is not changed on
-                        // this path.
+                        // Answering No returns before DocId is set and stops the workflow action.
+                        this.workFlowBar.NeedContinue = false;
                         return;
                     }
                     break;
