@@ -689,6 +689,7 @@ namespace QUADEDOR.Sal
                 }
                 catch (Exception er)
                 {
+                    rtn = false;
                     MessageBoxHelper.MessageBoxError(this, er);
                 }
                 finally
