@@ -127,11 +127,11 @@ namespace QUADEDOR.Sal
             string[] returnValues = tipParaSingle.ReturnValue;
             if (returnValues != null)
             {
-                // The check reads returnValues[9], the tenth entry of ReturnCol, which is
-                // "naakproportion"; "vspcuslevel" is index 10. A return of "04" there clears the
+                // The check reads returnValues[10], the eleventh entry of ReturnCol, which is
+                // "vspcuslevel". A return of "04" there clears the
                 // policy id and number and keeps the bill from taking the policy. The message text
                 // uses indexes 1 and 2, the policy bill number and the customer code.
-                if (returnValues[9] == "04")
+                if (returnValues[10] == "04")
                 {
                     MessageBoxHelper.MessageBoxError("政策审批单号(" + returnValues[1] + ")客户联系人(" + returnValues[2] + ")信息为空，无法同步!");
                     this.numNPolicyid.Clear();
