@@ -281,9 +281,9 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    // The client is closed here and again by the using block. Both run whether or
-                    // not the call succeeded.
-                    client.Close();
+                    // The client is closed here (aborted if faulted) and again by the using block.
+                    // Both run whether or not the call succeeded.
+                    if (client.State == CommunicationState.Faulted) client.Abort(); else client.Close();
                 }
                 #endregion
             }
@@ -337,7 +337,7 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted) client.Abort(); else client.Close();
                 }
             }
             return args;
@@ -441,7 +441,7 @@ namespace QUADEDOR.Sal
                     }
                     finally
                     {
-                        client.Close();
+                        if (client.State == CommunicationState.Faulted) client.Abort(); else client.Close();
                     }
                 }
 
