@@ -361,13 +361,13 @@ namespace QUADEDOR.Sal
         }
         /// <summary>
         /// Binds the dealer pick list from the selected sales organization, or from the user's own
-        /// organization when none is chosen. personOrgDCforDealer must be set before this is
-        /// called.
+        /// organization when none is chosen. An empty code is used when no organization link is
+        /// set.
         /// </summary>
         private void SetDealer1ValueXY()
         {
         
-            string code = personOrgDCforDealer.NOrgID.ToString();
+            string code = personOrgDCforDealer == null ? string.Empty : personOrgDCforDealer.NOrgID.ToString();
             if (!string.IsNullOrEmpty(saleOrganization.ControlValueString)) { code = saleOrganization.ControlValueString; }
 
             string[] args;
@@ -794,9 +794,16 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    // Close runs in finally so the proxy is closed whether or not the query fails,
-                    // before the using block disposes it.
-                    Proxy.Close();
+                    // Close (or Abort, when the channel is faulted) runs in finally so the proxy is
+                    // closed whether or not the query fails, before the using block disposes it.
+                    if (Proxy.State == CommunicationState.Faulted)
+                    {
+                        Proxy.Abort();
+                    }
+                    else
+                    {
+                        Proxy.Close();
+                    }
                 }
             }
             return result;
