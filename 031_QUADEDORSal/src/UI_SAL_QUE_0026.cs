@@ -117,13 +117,14 @@ namespace QUADEDOR.Sal
                     }                  
                 }
                
-                // If the query throws, this line is skipped, so WaitingHelper.Close never runs on
+                // If the query throws, this line is skipped, so the catch closes the indicator on
                 // the error path.
                 WaitingHelper.Close();
                 blnResult = true;
             }
             catch (Exception ex)
             {
+                WaitingHelper.Close();
                 MessageBoxHelper.MessageBoxError(this, ex);
                 blnResult = false;
             }
