@@ -142,7 +142,7 @@ namespace QUADEDOR.Sal
                 nOrderType = "20";
             }
             //打开ordertype为10或者20的POP
-            UI_SAL_REP_0001_01 frm = new UI_SAL_REP_0001_01(nOrderType, this._vBeginDate, this._vEndDate, this._nDealerID, this._vPdtseries, this._vSaleType, this._vColor,
+            UI_SAL_REP_0001_01 frm = new UI_SAL_REP_0001_01(nOrderType, this._vBeginDate, this._vEndDate, tOrgID ? nOrgID : this._nDealerID, this._vPdtseries, this._vSaleType, this._vColor,
                            this._vProductCode);
             this.PopUpForm(frm);
         }
