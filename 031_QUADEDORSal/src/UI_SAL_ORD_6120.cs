@@ -158,16 +158,14 @@ namespace QUADEDOR.Sal
         protected override void SetParameters2()
         {
             base.SetParameters2();
-            // auth is copied before the dealer check below, so a dealer picked on this refresh
-            // does not affect the flag sent now; the new "3" only applies to the next query.
+            // auth is taken again after the dealer check below, so a dealer picked on this refresh
+            // sends the "3" flag with this query.
             string auth = authFlag;
             string UserId = "0";
             // Only branch users (identify "0") send their own organisation ID. Everyone else sends
             // "0".
-            if (identify == "0")
+            if (identify == "0" && personOrg != null)
             {
-                // personOrg is null when the branch user has no related organisation, and this
-                // line then throws.
                 UserId = this.personOrg.NOrgID.ToString();
             }
             string vCompany;
@@ -178,8 +176,8 @@ namespace QUADEDOR.Sal
             qsDealer = this.GetCommonEditor("VDealer") as QuickSelect;//客户
             string VDEALER = this.d_DealerID.ToString();
             decimal result;
-            // TryParse leaves result at 0 when the selection is empty or not numeric, so
-            // d_DealerID keeps the value set by SetUserIdentity or by the last dealer selection.
+            // TryParse leaves result at 0 when the selection is empty or not numeric; then roles
+            // other than dealer are reset to no dealer and their role flag.
             decimal.TryParse(qsDealer.ControlValue.ToString(), out result);
             if (result != 0)
             {
@@ -188,6 +186,13 @@ namespace QUADEDOR.Sal
                 //配送中心客户权限限制
                 authFlag = "3";
             }
+            else if (this.identify != "2")
+            {
+                this.d_DealerID = 0;
+                VDEALER = "0";
+                authFlag = identify;
+            }
+            auth = authFlag;
             this.txtApply = this.GetCommonEditor("VApplyNo") as TextBoxControl;//请求编号
             string VAPPLYNO = this.txtApply.ControlValue.ToString();
 
@@ -256,7 +261,6 @@ namespace QUADEDOR.Sal
 
 
                     // If no organisation is returned, personOrg stays null and d_DealerID stays 0.
-                    // SetDealer would then throw for dealer users.
                     if (personRelatingOrgList.Count > 0)
                     {
                         personOrg = personRelatingOrgList[0];
@@ -408,10 +412,13 @@ namespace QUADEDOR.Sal
             {
                 // A dealer user's own dealer is fixed in the selector and locked. The value order
                 // is ID, name, code.
-                this.qsDealer.ControlValue = new string[] { personOrg.NOrgID.ToString(), personOrg.VBranchName ,personOrg.VOrgCode };
+                if (personOrg != null)
+                {
+                    this.qsDealer.ControlValue = new string[] { personOrg.NOrgID.ToString(), personOrg.VBranchName ,personOrg.VOrgCode };
+                }
                 this.qsDealer.Enabled = false;
             }
-            else if (this.identify == "0")
+            else if (this.identify == "0" && personOrg != null)
             {
                 string id = "26543";
                 
@@ -536,12 +543,11 @@ namespace QUADEDOR.Sal
         private void qsDealer_AfterSelectedData(object sender, TipSelectEventArgs e)
         {
             d_DealerID = qsDealer.ControlValueDecimal;
-            // Clearing the dealer sets the flag to "0" for any role, which replaces the role flag
-            // set by SetUserIdentity.
+            // Clearing the dealer restores the role flag set by SetUserIdentity.
             if (d_DealerID == 0)
             {
                 //经销商的话不给他选择控制是否有权限
-                authFlag = "0";
+                authFlag = identify;
             }
         }
 
