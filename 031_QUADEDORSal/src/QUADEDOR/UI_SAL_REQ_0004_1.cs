@@ -46,10 +46,9 @@ namespace QUADEDOR
         }
         private void UI_SAL_REQ_0004_1_Load(object sender, EventArgs e)
         {
-            // ReportPath is resolved against the current directory at load time, not the
-            // executable folder, and it takes the place of the embedded resource set in the
-            // designer.
-            rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\" + ReportName;
+            // ReportPath is resolved against the executable folder at load time, and it takes
+            // the place of the embedded resource set in the designer.
+            rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\" + ReportName;
             rptViewer.RefreshReport();
         }
     }
