@@ -32,10 +32,9 @@ namespace QUADEDOR
 
         private void UI_SAL_REQ_0004_2_Load(object sender, EventArgs e)
         {
-            // The report definition is read from the Report folder under the current working
-            // directory at load time, replacing the embedded resource set in the designer; if the
-            // working directory changes, the file is not found.
-            rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\" + this.ReportName;
+            // The report definition is read from the Report folder under the executable's folder
+            // at load time, replacing the embedded resource set in the designer.
+            rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\" + this.ReportName;
             rptViewer.RefreshReport();
         }
 
