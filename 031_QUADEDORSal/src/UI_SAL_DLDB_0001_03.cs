@@ -38,10 +38,9 @@ namespace QUADEDOR.Sal
 
         private void UI_SAL_DLDB_0001_03_Load(object sender, EventArgs e)
         {
-            // ReportPath is built from the current working directory, not the executable's folder,
-            // so the Report folder must sit under whatever directory the process was started in;
-            // this path replaces the embedded report set in the designer.
-            this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\" + ReportName;
+            // ReportPath is built from the executable's folder, so the Report folder must sit
+            // under it; this path replaces the embedded report set in the designer.
+            this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\" + ReportName;
             this.rptViewer.RefreshReport();
         }
     }
