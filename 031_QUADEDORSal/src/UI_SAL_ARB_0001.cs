@@ -1153,6 +1153,7 @@ namespace QUADEDOR.Sal
                                 // NQTY 3 gives NAmt 300 on a row that shows quantity 1.
                                 dr.Cells["NAmt"].Value = detail.NPrice * detail.NQTY;
                                 detail.VChoose = true;
+                                break;
                             }
                             else
                             {
