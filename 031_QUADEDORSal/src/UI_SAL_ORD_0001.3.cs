@@ -409,6 +409,7 @@ namespace QUADEDOR.Sal
                                 // give NAmt 200 on a row showing quantity 1.
                                 Row.Cells["NAmt"].Value = detail.NPrice * detail.NQty;
                                 detail.VChoose = true;
+                                break;
                             }
                             else
                             {
