@@ -79,6 +79,7 @@ namespace QUADEDOR.Sal
                                 // example, basic 100000 plus pick 500 gives 100500.
                                 d.NPrice = d.NBasicPrice + d.NPickPrice;
                                 d.VChoose = true;
+                                break;
                             }
                             else
                             {
