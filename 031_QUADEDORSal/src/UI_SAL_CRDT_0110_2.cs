@@ -267,6 +267,8 @@ namespace QUADEDOR.Sal
             #region "給下拉框賦數"
             //公司
             this.BindingCompany();
+            if (nCompanyid != 0)
+                this.cmbCompany.ControlValue = nCompanyid;
             //銷售服務處
             this.BindingSaleOffice();
             //綁定銷區
