@@ -117,6 +117,8 @@ namespace QUADEDOR.Sal {
               
             //业务实体下拉框赋值
             this.BindingCompany();
+            if (this.nCompanyid != 0)
+                this.cmbCompany.ControlValue = this.nCompanyid;
             //销售机构下拉框
             this.BindingSaleOffice();
             //销售区域
