@@ -211,6 +211,8 @@ namespace QUADEDOR.Sal
 
             //品牌数据源
             this.BindingCompany();
+            if (nCompanyid != 0)
+                this.cmbCompany.ControlValue = nCompanyid;
             this.BindingSaleOffice();
             this.BindingSaleArea();
             this.BindingBrand();
