@@ -299,7 +299,6 @@ namespace QUADEDOR.Sal
             tempdc = new SysTipParaDC();
             tempdc.TipId = 20557;
 
-            this.vsalearea.ControlValue.ToString();
             decimal ndealerid = 0;
             switch (flage)
             {
@@ -408,7 +407,7 @@ namespace QUADEDOR.Sal
 
                         this.ndealid1.BindingSource("26579", new string[] { 
                         (this.cbc_NSaleOffice.ControlValueDecimal).ToString(), 
-                        (this.vsalearea1.ControlValue).ToString(),
+                        Convert.ToString(this.vsalearea1.ControlValue),
                         loginKey.LanguageCode
                     }, "id", "VDealerShortName", "VDEALER", true);
                         tempdc.Paras = new string[] { loginKey.LanguageCode, this.cbc_NSaleOffice.ControlValueDecimal.ToString(), "2" };
@@ -471,7 +470,7 @@ namespace QUADEDOR.Sal
                         //主管辖:根据公司代码取, 发票单位不管是不是下属的二类服务站,列出来的单位都一样. 分支机构必须在公司模块中把管理的单位全部设置登记好
                         this.ndealid.BindingSource("26579", new string[] { 
                         (this.cbc_NSaleOffice2.ControlValueDecimal).ToString(), 
-                        (this.vsalearea.ControlValue).ToString(),
+                        Convert.ToString(this.vsalearea.ControlValue),
                         loginKey.LanguageCode
                     }, "id", "VDealerShortName", "VDEALER", true);
                         tempdc.Paras = new string[] { loginKey.LanguageCode, this.cbc_NSaleOffice2.ControlValueDecimal.ToString(), "2" };
