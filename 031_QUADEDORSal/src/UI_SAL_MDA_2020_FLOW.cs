@@ -761,7 +761,7 @@ namespace QUADEDOR.Sal
 			this.cobGatheringMode1.CharacterCase = CharacterCasing.Normal;
 			this.cobGatheringMode1.ChildControlName = "none";
 			this.cobGatheringMode1.ComboBoxBackColor = Color.White;
-			this.cobGatheringMode1.ControlDataCol = "VAcctType";
+			this.cobGatheringMode1.ControlDataCol = "VGatheringMode";
 			this.cobGatheringMode1.ControlLabel = "VGatheringMode";
 			this.cobGatheringMode1.DisplayOnly = false;
 			this.cobGatheringMode1.DropDwonStyle = ComboBoxStyle.DropDownList;
