@@ -493,9 +493,8 @@ namespace QUADEDOR.Sal
                     }
                     catch (Exception ex)
                     {
-                        // If the call fails, ds stays the empty DataSet created above. The
-                        // Tables[0] lookup below would then throw, after the error message has
-                        // already been shown.
+                        // If the call fails, ds stays the empty DataSet created above, and the
+                        // check below leaves the result an empty string.
                         MessageBoxHelper.MessageBoxError(this, ex);
                     }
                     finally
@@ -508,7 +507,7 @@ namespace QUADEDOR.Sal
                 }
                 // Only the first column of the first row is used. If the query returns no rows,
                 // the result stays an empty string.
-                if (ds.Tables[0].Rows.Count > 0)
+                if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                     result = ds.Tables[0].Rows[0][0].ToString();
             }
             return result;
