@@ -295,8 +295,8 @@ namespace QUADEDOR.Sal
                     bResult = this.RetrieveData();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Save:
-                    // Header and lines are saved in turn. When both are dirty, the returned result
-                    // is that of the line save alone.
+                    // Header and lines are saved in turn. When both are dirty, the result is true
+                    // only if both saves succeed.
                     if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
                     {
                         bResult = Do_SaveMaster();
@@ -304,7 +304,7 @@ namespace QUADEDOR.Sal
 
                     if (this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Modify)
                     {
-                        bResult = Do_SaveDetail();
+                        bResult = Do_SaveDetail() && bResult;
                     }
                     break;
                 default:
@@ -1618,7 +1618,7 @@ namespace QUADEDOR.Sal
                         proxyE.Close();
                     }
                 }
-                if (dsE.Tables[0].Rows.Count != 0)
+                if (dsE.Tables.Count > 0 && dsE.Tables[0].Rows.Count != 0)
                 {
                     snProfitPercentE = dsE.Tables[0].Rows[0][0].ToString();
                 }
