@@ -504,15 +504,15 @@ namespace QUADEDOR.Sal
                     IsSuccess = RetrieveData();
                     break;
                 case ToolButton.Save:
-                    // Header and detail saves run one after another; when both apply, the returned
-                    // result is that of the detail save.
+                    // Header and detail saves run one after another; when both apply, the result
+                    // is true only if both saves succeed.
                     if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                     {
                         IsSuccess = Do_SaveMaster();   //保存表头
                     }
                     if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
                     {
-                        IsSuccess = Do_SaveDetail(); //保存详细，并重新绑定表头
+                        IsSuccess = Do_SaveDetail() && IsSuccess; //保存详细，并重新绑定表头
                     }
                     break;
                 default:
