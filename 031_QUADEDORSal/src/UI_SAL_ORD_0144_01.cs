@@ -788,9 +788,7 @@ namespace QUADEDOR.Sal
             }
             if (!Convert.IsDBNull(dr.Cells["vVehicleStatusText"].Value))
             {
-                // VBalanceVehicleStatus is filled from the status code column, not the text
-                // column. The text column is only used for the null check.
-                v.VBalanceVehicleStatus = dr.Cells["vvehiclestatus"].Value.ToString();
+                v.VBalanceVehicleStatus = dr.Cells["vVehicleStatusText"].Value.ToString();
             }
             if (!Convert.IsDBNull(dr.Cells["VVehicleInDlrWHDate"].Value))
             {
