@@ -30,8 +30,8 @@ namespace QUADEDOR.Sal
             //检索条件设置
             this.numBalance.ControlValue = 0;
             // Start of the query range is the first day of the current month: on the 17th,
-            // AddDays(-16) gives the 1st, keeping the time of day.
-            dtBeginTimeQ.ControlValue = GlobalClass.GetSysDate().AddDays(-GlobalClass.GetSysDate().Day + 1);
+            // AddDays(-16) gives the 1st, with the time of day set to midnight.
+            dtBeginTimeQ.ControlValue = GlobalClass.GetSysDate().Date.AddDays(-GlobalClass.GetSysDate().Day + 1);
             dtEndTimeQ.ControlValue = GlobalClass.GetSysDate();
             //维护界面设置
             dtOperatorDate.ControlValue = GlobalClass.GetSysDate();
