@@ -784,24 +784,25 @@ namespace QUADEDOR.Sal
             // month.
             if (!monthColList1.Contains(columnName))
             {
-                // The clicked row's group flag sets authFlag: "01" gives "3", "02" to "04" give
-                // "0", and any other value gives "1". authFlag and saleOrgID are fields, so these
-                // values are also what SetParameters2 sends on the next query.
+                // The clicked row's group flag sets rowAuthFlag: "01" gives "3", "02" to "04" give
+                // "0", and any other value gives "1". The flag and org id are kept local, so the
+                // next query still sends the authFlag and saleOrgID set up in Initialization.
+                string rowAuthFlag;
                 if (vgroupflag == "01")
                 {
-                    authFlag = "3";
+                    rowAuthFlag = "3";
                 }
                 else if (vgroupflag == "02" || vgroupflag == "03" || vgroupflag == "04")
                 {
-                    authFlag = "0";
+                    rowAuthFlag = "0";
                 }
                 else
                 {
-                    authFlag = "1";
+                    rowAuthFlag = "1";
                 }
-                saleOrgID = Convert.ToDecimal(dgvTop.Rows[e.RowIndex].Cells["NORGID"].Value);
+                decimal rowOrgID = Convert.ToDecimal(dgvTop.Rows[e.RowIndex].Cells["NORGID"].Value);
                 string text = dgvTop.Rows[e.RowIndex].Cells["VTEXT1"].Value.ToString();
-                UI_SAL_ORD_7002 UI_SAL_ORD_7002 = new UI_SAL_ORD_7002(authFlag, saleOrgID.ToString(), amountOrmoney, vyear, text, vGroupFlag, vProductCode, vBranchLevel, nbranchID);
+                UI_SAL_ORD_7002 UI_SAL_ORD_7002 = new UI_SAL_ORD_7002(rowAuthFlag, rowOrgID.ToString(), amountOrmoney, vyear, text, vGroupFlag, vProductCode, vBranchLevel, nbranchID);
                 UI_SAL_ORD_7002.WindowState = FormWindowState.Maximized;
                 UI_SAL_ORD_7002.Show(this);
 
