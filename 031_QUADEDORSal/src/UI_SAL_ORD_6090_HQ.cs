@@ -1636,6 +1636,7 @@ namespace QUADEDOR.Sal
                 // Emptiness in the dealer-product view is judged on NSUM.
                 decimal.TryParse(row.Cells["NSUM"].Value.ToString(), out theSUM);
 
+                row.Visible = true;
                 //不满足整体的，直接隐藏
                 if (!cbOrderDistribute.Checked)
                 {
