@@ -886,8 +886,8 @@ namespace QUADEDOR.Sal
         /// </summary>
         private void PrintSettlementBill()
         {
-            // Both calls read the current row. Each failure is shown on its own, and the list then
-            // keeps its previous value. The slip form opens even after a failure.
+            // Both calls read the current row. On a failure the error is shown and the slip form
+            // is not opened.
             loginkey1 = GetLoginKey<QUADEDOR.Proxy.OrderSVC.LoginKey>();
             if (dgvTop1.Rows.Count <= 0)
             {
@@ -904,6 +904,7 @@ namespace QUADEDOR.Sal
                 catch (Exception exception)
                 {
                     MessageBoxHelper.MessageBoxError(this, exception);
+                    return;
                 }
                 finally
                 {
@@ -921,6 +922,7 @@ namespace QUADEDOR.Sal
                 catch (Exception exception)
                 {
                     MessageBoxHelper.MessageBoxError(this, exception);
+                    return;
                 }
                 finally
                 {
@@ -953,6 +955,7 @@ namespace QUADEDOR.Sal
                 catch (Exception e)
                 {
                     MessageBoxHelper.MessageBoxError(this, e);
+                    return;
                 }
                 finally
                 {
@@ -972,6 +975,7 @@ namespace QUADEDOR.Sal
                 catch (Exception e)
                 {
                     MessageBoxHelper.MessageBoxError(this, e);
+                    return;
                 }
                 finally
                 {
