@@ -194,16 +194,8 @@ namespace QUADEDOR.Sal
                 }
                 SetGridView();
             }
-            // For the current year, the last shown month is the current month; for any other year
-            // it is December.
-            if (vyear == QUADEDOR.Global.RunTimeInformation.CurrentYear)
-            {
-                month = Convert.ToInt32(QUADEDOR.Global.RunTimeInformation.CurrentMonth);
-            }
-            else
-            {
-                month = 12;
-            }
+            // The highlighted month is the month part of vyear, taken from its last two characters.
+            month = Convert.ToInt32(vyear.Substring(vyear.Length - 2));
 
             GregorianCalendar gc = new GregorianCalendar();
             // vyear is expected to start with a four-digit year. For example, "2024" with month 2
