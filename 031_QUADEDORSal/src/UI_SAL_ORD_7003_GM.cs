@@ -302,18 +302,8 @@ namespace QUADEDOR.Sal
 
         private void SetSatSunDayRedAndOther()
         {
-            // For the current year, weekends are marked only in the current month. For any other
-            // year, month is 12 and December is used. Example: 2023 is not the current year, so
-            // month = 12, December has 31 days, and D2, D3, D9, D10 and so on are the weekend
-            // columns marked.
-            if (vyear == RunTimeInformation.CurrentYear)
-            {
-                month = Convert.ToInt32(RunTimeInformation.CurrentMonth);
-            }
-            else
-            {
-                month = 12;
-            }
+            // The highlighted month is the month part of vyear, taken from its last two characters.
+            month = Convert.ToInt32(vyear.Substring(vyear.Length - 2));
 
             GregorianCalendar gc = new GregorianCalendar();
             //获取当月天数
