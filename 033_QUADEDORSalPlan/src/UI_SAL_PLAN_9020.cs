@@ -925,6 +925,7 @@ namespace QUADEDOR.SalPlan
         //销售区域
         private bool cb_vsalearea_ComboxSelectChange(object sender, EventArgs e)
         {
+            BindingList("salearea");
             SetOrgan();
             return false;
         }
