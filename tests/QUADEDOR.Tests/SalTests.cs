@@ -353,6 +353,119 @@ namespace QUADEDOR.Tests
             }
         }
 
+        /// <summary>
+        /// The dealer-order confirmation screen (UI_SAL_ORD_0024) opens from the menu: its workflow bar is
+        /// set up in its constructor through the field that holds the screen's own bar.
+        /// </summary>
+        [Fact]
+        public void DealerOrderConfirmationOpensWithItsWorkflowBar()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.Sal", "UI_SAL_ORD_0024");
+                Assert.Same(Field<object>(screen, "workFlowBar"), Field<object>(screen, "workflowtoolbar"));
+            }
+        }
+
+        /// <summary>
+        /// The settlement bill's price popup (UI_SAL_FIN_0002_01): a group of quantity 0 takes a new
+        /// amount, which sets its tax from the rate and keeps its price, and Close hands the groups back
+        /// with the tax of that group left as it was.
+        /// </summary>
+        [Fact]
+        public void SettlementPricePopupTakesAGroupOfNoQuantity()
+        {
+            DataObject("DO_UI_SAL_FIN_0002_01", "VProductCode", "NInitNamt", "NPrice", "NQty", "NContainTax", "NTaxNum", "Namtandtax");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            var group = new QUADEDOR.Proxy.SalInvoiceSVCProxy.SettlementBillVDC { VProductCode = "P1", NInitNamt = 100m, NPrice = 100m, NQty = 0m, NTaxNum = 26m };
+            var groups = new Dictionary<string, QUADEDOR.Proxy.SalInvoiceSVCProxy.SettlementBillVDC> { { "P1^100", group } };
+            using (QUADEDOR.Sal.UI_SAL_FIN_0002_01 popup = new QUADEDOR.Sal.UI_SAL_FIN_0002_01(groups, 13m))
+            {
+                popup.Show();
+                StartTests.Pump(() => true);
+                GeneralGrid grid = Field<GeneralGrid>(popup, "dgvMaintain");
+                grid.Rows[0].Cells["NContainTax"].Value = 200m;
+                Assert.Equal(26m, Convert.ToDecimal(grid.Rows[0].Cells["NTaxNum"].Value));
+                Assert.Equal(100m, Convert.ToDecimal(grid.Rows[0].Cells["NPrice"].Value));
+                popup.GetType().GetMethod("ToolStripItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(popup, new object[] { (int)ToolButton.Close });
+                Assert.Equal(DialogResult.OK, popup.DialogResult);
+                Assert.Equal(26m, popup.DicSumDC["P1^100"].NTaxNum);
+            }
+        }
+
+        /// <summary>
+        /// The dealer sales query (UI_SAL_QUE_0012) for a user of the XY customer group at a product
+        /// company, who has no organisation link: the form loads and binds its dealer list from the sales
+        /// organisation box.
+        /// </summary>
+        [Fact]
+        public void DealerSalesQueryLoadsForAnXyProductCompanyUser()
+        {
+            DataObject("DO_UI_SAL_QUE_0012", "ID");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            decimal oldGroup = QUADEDOR.Global.RunTimeInformation.CustomerGroupID;
+            decimal oldOrganisation = QUADEDOR.Global.RunTimeInformation.BusinessOrganizationID;
+            QUADEDOR.Global.RunTimeInformation.CustomerGroupID = (int)QUADEDOR.Global.CustGroup.XY标准;
+            QUADEDOR.Global.RunTimeInformation.BusinessOrganizationID = (int)QUADEDOR.Global.BusinessOrganization.产品公司;
+            try
+            {
+                using (QUADEDOR.Sal.UI_SAL_QUE_0012 screen = new QUADEDOR.Sal.UI_SAL_QUE_0012())
+                {
+                    List<string> boxes = StartTests.CloseMessageBoxes(() => screen.Show());
+                    Assert.True(boxes.Count == 0 && threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                }
+            }
+            finally
+            {
+                QUADEDOR.Global.RunTimeInformation.CustomerGroupID = oldGroup;
+                QUADEDOR.Global.RunTimeInformation.BusinessOrganizationID = oldOrganisation;
+            }
+        }
+
+        /// <summary>
+        /// The price tables (UI_SAL_PRC_0050): a stored price of a table entered with tax (WGSTO), changed
+        /// only in its end date and saved, keeps its net value; only new prices are reduced by the
+        /// purchase tax rate.
+        /// </summary>
+        [Fact]
+        public void StoredNetPriceKeepsItsValueWhenItsEndDateIsSaved()
+        {
+            DataObject("DO_PRICETABLEDEFINECLISTYP", "Id", "VPriceTableCode");
+            DataObject("DO_PRICEELEMENTDCLISTYP", "VPriceElementCode");
+            DataObject("PriceTableCDC", "Id", "NPriceTableId", "NValue", "DBegin", "DEnd");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            var table = new QUADEDOR.Proxy.SalPriceSVCProxy.PriceTableDefineCDC { Id = 7705m, VPriceTableCode = "WGSTO" };
+            using (var client = QUADEDOR.Proxy.ProxyInstance.SalPriceClient())
+                client.SavePriceTableC(new QUADEDOR.Proxy.SalPriceSVCProxy.PriceTableCDC { NPriceTableId = table.Id, NValue = 100.75m, DBegin = DateTime.Today, DEnd = DateTime.Today.AddDays(30) },
+                    new QUADEDOR.Proxy.SalPriceSVCProxy.LoginKey());
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.Sal", "UI_SAL_PRC_0050");
+                screen.GetType().GetField("currPriceDefineC", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(screen, table);
+                MethodInfo refresh = screen.GetType().GetMethod("RefreshClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                GeneralGrid prices = Field<GeneralGrid>(screen, "dgvDown");
+                Func<List<DataGridViewRow>> ours = () => prices.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToDecimal(r.Cells["NPriceTableId"].Value) == table.Id).ToList();
+                StartTests.CloseMessageBoxes(() =>
+                {
+                    screen.GetType().GetMethod("BindingQueryRegion", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, null);
+                    refresh.Invoke(screen, null);
+                });
+                DataRow stored = Items(prices).Single(r => Convert.ToDecimal(r["NPriceTableId"]) == table.Id);
+                stored["DEnd"] = DateTime.Today.AddDays(60);
+                stored.EndEdit();
+                StartTests.CloseMessageBoxes(() => screen.GetType().GetMethod("ToolStripItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { (int)ToolButton.Save }));
+                Assert.Equal(new[] { 100.75m }, ours().Select(r => Convert.ToDecimal(r.Cells["NValue"].Value)).Distinct());
+                Assert.Contains(ours(), r => Convert.ToDateTime(r.Cells["DEnd"].Value) == DateTime.Today.AddDays(60));
+            }
+        }
+
         /// <summary>The screen's CheckDetail on one line; a refusal must come with its warning box.</summary>
         private bool CheckLine(object screen, object line)
         {
