@@ -105,8 +105,11 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    // Close is called explicitly before the using block disposes the client.
-                    _client.Close();
+                    // A faulted client is aborted, otherwise closed, before the using block disposes it.
+                    if (_client.State == System.ServiceModel.CommunicationState.Faulted)
+                        _client.Abort();
+                    else
+                        _client.Close();
                 }
             }
         }
