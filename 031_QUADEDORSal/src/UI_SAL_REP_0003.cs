@@ -12,6 +12,7 @@ namespace QUADEDOR.Sal
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Data;
+    using System.ServiceModel;
     using System.Windows.Forms;
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.QueryTemplate;
@@ -86,9 +87,16 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    // Close runs before the using block disposes the client, so both happen on
-                    // success and on failure.
-                    client.Close();
+                    // Close, or Abort when the channel is faulted, runs before the using block
+                    // disposes the client, on success and on failure.
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
         }
