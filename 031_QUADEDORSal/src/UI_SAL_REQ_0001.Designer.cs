@@ -327,8 +327,11 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    client.Close();
                     WaitingHelper.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
             return false;
@@ -373,7 +376,10 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
             return requisitionDetailList;
@@ -566,7 +572,10 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
         }
