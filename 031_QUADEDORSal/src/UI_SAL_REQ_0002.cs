@@ -212,7 +212,10 @@ namespace QUADEDOR.Sal
                             }
                             finally
                             {
-                                client.Close();
+                                if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                                    client.Abort();
+                                else
+                                    client.Close();
                             }
                         }
                         break;
@@ -271,7 +274,10 @@ namespace QUADEDOR.Sal
                         }
                         break;
                 }
-                client.Close();
+                if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                    client.Abort();
+                else
+                    client.Close();
             }
         }
         /// <summary>
@@ -311,7 +317,10 @@ namespace QUADEDOR.Sal
                         }
                         finally
                         {
-                            OrderClient.Close();
+                            if (OrderClient.State == System.ServiceModel.CommunicationState.Faulted)
+                                OrderClient.Abort();
+                            else
+                                OrderClient.Close();
                         }
                     }
                     break;
@@ -334,7 +343,10 @@ namespace QUADEDOR.Sal
                             }
                             finally
                             {
-                                client.Close();
+                                if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                                    client.Abort();
+                                else
+                                    client.Close();
                             }
                         }
                     }
@@ -367,7 +379,10 @@ namespace QUADEDOR.Sal
                             }
                             finally
                             {
-                                client.Close();
+                                if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                                    client.Abort();
+                                else
+                                    client.Close();
                             }
                         }
                     }
@@ -394,7 +409,10 @@ namespace QUADEDOR.Sal
                             }
                             finally
                             {
-                                client.Close();
+                                if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                                    client.Abort();
+                                else
+                                    client.Close();
                             }
                         }
                     }
@@ -661,7 +679,7 @@ namespace QUADEDOR.Sal
 
                         // Inbound movements use the department as the warehouse. ALLOCATEIN is
                         // listed here but is normally routed through v_Item "06".
-                        if (v_MoveType == "RETURNIN" || v_MoveType == "ALLOCATEIN" || v_MoveType == "DRAWIN") 
+                        if (v_MoveType == "RETURNIN" || v_MoveType == "ALLOCATEIN" || v_MoveType == "DRAWIN" || v_MoveType == "RETURNINWITHT") 
                         {
                             parent.nWHID = Convert.ToDecimal(dgvMaster.CurrentRow.Cells["NDeptID"].Value);
                             parent.vWHCode = dgvMaster.CurrentRow.Cells["VDeptCode"].Value.ToString();
