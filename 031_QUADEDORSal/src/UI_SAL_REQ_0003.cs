@@ -304,7 +304,10 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
             }
         }
