@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.ServiceModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
@@ -296,9 +297,12 @@ namespace QUADEDOR.Sal
             OpenTipForm(tipPara);
             if (tipPara.ReturnValue != null)
             {
-                // Shown as ID, name, code: indexes 0, 2, 1. In both lookups this maps to the id,
-                // description and code columns.
-                this.qs_dealer1.ControlValue = new string[] { tipPara.ReturnValue[0], tipPara.ReturnValue[2], tipPara.ReturnValue[1] };
+                // Shown as ID, name, code: indexes 0, 1, 2 for the warehouse lookup and 0, 2, 1
+                // for the dealer lookup. Both map to the id, description and code columns.
+                if (((ComboBoxCommonControl)cbc_MoveType).ControlValue.ToString() == "RETURNINWITHT")
+                    this.qs_dealer1.ControlValue = new string[] { tipPara.ReturnValue[0], tipPara.ReturnValue[1], tipPara.ReturnValue[2] };
+                else
+                    this.qs_dealer1.ControlValue = new string[] { tipPara.ReturnValue[0], tipPara.ReturnValue[2], tipPara.ReturnValue[1] };
                 if (((ComboBoxCommonControl)cbc_MoveType).ControlValue.ToString() != "RETURNINWITHT")
                 {
                     this.tbc_BranchID.ControlValue = tipPara.ReturnValue[3];
@@ -366,9 +370,12 @@ namespace QUADEDOR.Sal
                     }
                     finally
                     {
-                        // Close is called in finally, and Dispose at the end of the using block
-                        // also applies.
-                        wrsvc.Close();
+                        // Close (or Abort for a faulted channel) is called in finally, and Dispose
+                        // at the end of the using block also applies.
+                        if (wrsvc.State == CommunicationState.Faulted)
+                            wrsvc.Abort();
+                        else
+                            wrsvc.Close();
                     }
                 }
             }
