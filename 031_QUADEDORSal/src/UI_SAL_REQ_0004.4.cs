@@ -486,10 +486,10 @@ namespace QUADEDOR.Sal
                     catch (Exception ex)
                     {
                         MessageBoxHelper.MessageBoxError(this, ex);
+                        return;
                     }
                 }
-                // If the query above fails, mydbsal is still an empty DataSet, and Tables[0] is
-                // read here.
+                // If the query above fails, printing stops before Tables[0] is read here.
                 if (mydbsal.Tables[0].Rows.Count > 0)
                 {
                     if (mydbsal.Tables[0].Rows[0][0].ToString() == "03")
