@@ -109,6 +109,7 @@ namespace QUADEDOR.Sal
                                     catch (System.Exception ex)
                                     {
                                         MessageBoxHelper.MessageBoxError(this, ex);
+                                        return;
                                     }
 
                                 }
@@ -170,9 +171,9 @@ namespace QUADEDOR.Sal
                                             }
                                             catch (System.Exception ex)
                                             {
-                                                // After a query error processing goes on, and nPwhId
-                                                // keeps its last value, 0 unless it was set.
+                                                // After a query error processing stops.
                                                 MessageBoxHelper.MessageBoxError(this, ex);
+                                                return;
                                             }
                                         }
                                         #endregion
@@ -285,6 +286,7 @@ namespace QUADEDOR.Sal
                                 catch (Exception ex)
                                 {
                                     MessageBoxHelper.MessageBoxError(this, ex);
+                                    return;
                                 }
                             }
 
@@ -334,6 +336,7 @@ namespace QUADEDOR.Sal
                                     catch (System.Exception ex)
                                     {
                                         MessageBoxHelper.MessageBoxWarning(ex.Message);
+                                        return;
                                     }
                                 }
                             }
