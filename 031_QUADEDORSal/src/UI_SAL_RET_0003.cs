@@ -481,7 +481,11 @@ namespace QUADEDOR.Sal
 		{
 			// A row whose id is zero is skipped, so it opens no detail window. A null cell value
 			// here throws rather than returning.
-			decimal dID = Convert.ToDecimal(dgvSTSPBrowse.CurrentRow.Cells["id"].Value.ToString());
+			if (e.RowIndex < 0)
+			{
+				return;
+			}
+			decimal dID = Convert.ToDecimal(dgvSTSPBrowse.Rows[e.RowIndex].Cells["id"].Value.ToString());
 			if (dID == 0)
 			{
 				return;
