@@ -155,7 +155,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         private void qsArea_AfterSelectedData(object sender, TipSelectEventArgs e)
         {
-            qsDealer.Clear();
+            qsDealerQ.Clear();
             SetDealer();
         }
 
@@ -394,13 +394,13 @@ namespace QUADEDOR.Sal
                     {
                         if (strdepots[i].Trim() != "'10'")
                         {
-                            if (i == strdepots.Length - 1)
+                            if (stats.Length == 0)
                             {
                                 stats = stats + strdepots[i].Trim();
                             }
                             else
                             {
-                                stats = stats + strdepots[i].Trim() + ",";
+                                stats = stats + "," + strdepots[i].Trim();
                             }
                         }
                     }
@@ -560,7 +560,7 @@ namespace QUADEDOR.Sal
         {
                 // The dealer field is cleared before the filter is rebound, so a value chosen
                 // under an earlier area does not remain.
-                this.qsDealer.ControlValue = new string[] { "", "", "" };
+                this.qsDealerQ.ControlValue = new string[] { "", "", "" };
                 if ((identify.Equals("0")) || (identify.Equals("2")))
                 {
                     // With no area chosen, the office code from GetOrganCode is used instead.
