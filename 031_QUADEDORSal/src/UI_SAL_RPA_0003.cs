@@ -1636,6 +1636,10 @@ namespace QUADEDOR.Sal
             if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add || this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
             {
                 result = DoSaveMaster();
+                if (!result)
+                {
+                    return false;
+                }
                 // Reset clears the container states. The detail ADD state is restored so the
                 // detail save below still runs for rows inserted with the master.
                 if (SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Add) 
