@@ -88,6 +88,7 @@ namespace QUADEDOR.Sal {
                     WaitingHelper.Close();
                     isSuccessfully = true;
                 } catch (Exception ex) {
+                    WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxError(this,ex);
                     isSuccessfully = false;
                 } finally {
