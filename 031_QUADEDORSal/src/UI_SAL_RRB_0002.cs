@@ -2286,7 +2286,10 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
             return retReqOutput;
@@ -2323,7 +2326,10 @@ namespace QUADEDOR.Sal
                 finally
                 {
                     WaitingHelper.Close();
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
         }
@@ -2351,7 +2357,10 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
             return bReturn;
