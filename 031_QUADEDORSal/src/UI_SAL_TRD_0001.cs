@@ -758,24 +758,39 @@ namespace QUADEDOR.Sal
 			string year = SOLRIFEN.UI.Global.GlobalClass.GetSysDate().Year.ToString();
 			string month = SOLRIFEN.UI.Global.GlobalClass.GetSysDate().Month.ToString();
 			string beginPara = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPara(saleOfficeId, vSaleArea, "DLRINVTRANBTIME");
+			if (string.IsNullOrEmpty(beginPara) || beginPara.IndexOf('/') < 0)
+			{
+				SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("12051", "经销商库存交易时间参数设置不正确，不允许增加交易申请！");
+				return false;
+			}
 			// Each time parameter is expected as "day/time"; the part before the first '/' becomes
 			// the day and the part after it the time of day. For a value such as "5/08:00" in
-			// March 2024 this builds "2024/3/5 08:00". A value without '/' makes Split return one
-			// element, and [1] throws IndexOutOfRangeException before any message is shown.
+			// March 2024 this builds "2024/3/5 08:00". A value that is empty or has no '/' is
+			// rejected with a message before the window is built.
 			string beginTime = year
 				+ "/" + month
 				+ "/" + beginPara.Split('/')[0]
 				+ " " + beginPara.Split('/')[1];
 			string endPara = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPara(saleOfficeId, vSaleArea, "DLRINVTRANETIME");
+			if (string.IsNullOrEmpty(endPara) || endPara.IndexOf('/') < 0)
+			{
+				SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("12051", "经销商库存交易时间参数设置不正确，不允许增加交易申请！");
+				return false;
+			}
 			string endTime = year
 				+ "/" + month
 				+ "/" + endPara.Split('/')[0]
 				+ " " + endPara.Split('/')[1];
 			DateTime SysDate = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
-			// Convert.ToDateTime parses with the current culture; a day that does not exist in the
-			// current month (such as 31 in a 30-day month) throws FormatException here.
-			DateTime transactionTimeBegin = Convert.ToDateTime(beginTime);
-			DateTime transactionTimeEnd = Convert.ToDateTime(endTime);
+			// DateTime.TryParse parses with the current culture; a day that does not exist in the
+			// current month (such as 31 in a 30-day month) is rejected with a message here.
+			DateTime transactionTimeBegin;
+			DateTime transactionTimeEnd;
+			if (!DateTime.TryParse(beginTime, out transactionTimeBegin) || !DateTime.TryParse(endTime, out transactionTimeEnd))
+			{
+				SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("12051", "经销商库存交易时间参数设置不正确，不允许增加交易申请！");
+				return false;
+			}
 			// Both ends are inclusive: a request made exactly at the begin or end time passes.
 			if (transactionTimeBegin > SysDate || transactionTimeEnd < SysDate)
 			{
