@@ -337,15 +337,15 @@ namespace QUADEDOR.Sal
 
         private void dgvMaintain_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
-            // The grid can raise RowEnter while it has no current row, for example while it is
+            // The grid can raise RowEnter with no valid row index, for example while it is
             // rebinding.
-            if (dgvMaintain.CurrentRow == null || dgvMaintain.CurrentRow.Index < 0)
+            if (e.RowIndex < 0)
             {
                 return;
             }
             // The status column is assumed to hold a value on every row, and its text drives the
             // toolbar state.
-            string vFinishState = dgvMaintain.CurrentRow.Cells["Vfinishstate"].Value.ToString();
+            string vFinishState = dgvMaintain.Rows[e.RowIndex].Cells["Vfinishstate"].Value.ToString();
             SetToolStripButtonEnabled(vFinishState);
         }
 
@@ -1144,10 +1144,10 @@ namespace QUADEDOR.Sal
                 if (vFlag == "7")
                 {
                     flag = DmsOutWh();
-                }
-                if (!flag)
-                {
-                    return false;
+                    if (!flag)
+                    {
+                        return false;
+                    }
                 }
 
 
