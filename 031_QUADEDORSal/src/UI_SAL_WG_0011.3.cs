@@ -265,6 +265,7 @@ namespace QUADEDOR.Sal
                 {
                     //其它，new，null
                     if (dc.Visabolish == "0" ||
+                        dc.Visabolish == null ||
                         dc.Visabolish.Trim() == string.Empty ||
                         dc.Visabolish == "4")
                     {
@@ -423,9 +424,9 @@ namespace QUADEDOR.Sal
             decimal loadedid = 0;
             BindingList<SaleInvoiceDDC> list = null;
             // The first row must begin with SJJK0102 or SJJK0201, otherwise the file is rejected.
-            // Substring(0, 8) throws if the first row is shorter than 8 characters, and file[0]
-            // throws on an empty file.
-            if (!(file[0].ToString().Substring(0, 8).IndexOf("SJJK0102") != -1 ||
+            // An empty file or a first row shorter than 8 characters is rejected the same way.
+            if (file.Count == 0 || file[0].ToString().Length < 8 ||
+                !(file[0].ToString().Substring(0, 8).IndexOf("SJJK0102") != -1 ||
                 file[0].ToString().Substring(0, 8).IndexOf("SJJK0201") != -1))
             {
                 MessageBoxHelper.MessageBoxWarning("10463");
