@@ -63,7 +63,7 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    svcClient.Close();
+                    if (svcClient.State == CommunicationState.Faulted) svcClient.Abort(); else svcClient.Close();
                 }
             }
 
@@ -94,7 +94,7 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    dealerClient.Close();
+                    if (dealerClient.State == CommunicationState.Faulted) dealerClient.Abort(); else dealerClient.Close();
                 }
             }
 
@@ -124,7 +124,7 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    cavClient.Close();
+                    if (cavClient.State == CommunicationState.Faulted) cavClient.Abort(); else cavClient.Close();
                 }
             }
 
