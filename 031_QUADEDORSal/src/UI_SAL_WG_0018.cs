@@ -302,15 +302,17 @@ namespace QUADEDOR.Sal
         private void Affirm()
         {
             // Details are rebuilt from the ticked rows before validation. The dialog closes with
-            // OK only if the limit check passes; otherwise the list still holds the rejected
-            // selection.
+            // OK only if the quantity and limit checks pass; otherwise the list still holds the
+            // rejected selection.
             GetInvoiceList();
-            if (IsCountValid())
+            if (detailsValid && IsCountValid())
             {
                 this.DialogResult = DialogResult.OK;
                 Close();
             }
         }
+
+        private bool detailsValid = true;
 
         /// <summary>
         /// 根据选择的银签明细创建待开票的账单明细集合。
@@ -321,17 +323,20 @@ namespace QUADEDOR.Sal
             // edit before the VCHOOSE values are read.
             this.tapBM.Select();
             invoicedetails.Clear();
+            detailsValid = true;
             SaleInvoiceDDC invoicedetail = null;
 
             for (int j = 0; j < dgvMaintain.Rows.Count; j++)
             {
                 if (Convert.ToBoolean(dgvMaintain.Rows[j].Cells["VCHOOSE"].Value))
                 {
-                    // When the quantity check fails, only a warning is shown. The detail is still
+                    // When the quantity check fails, a warning is shown and the detail is not
                     // added.
                     if (!Getproductrow(dgvMaintain.Rows[j], out invoicedetail))
                     {
                         SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("10450");
+                        detailsValid = false;
+                        continue;
                     }
                     invoicedetails.Add(invoicedetail);
                 }
@@ -345,15 +350,14 @@ namespace QUADEDOR.Sal
         {
             DataSet ds = new DataSet();
             int nctl = 24210;
-            // Looked up by company ID and invoice type code. If no table comes back, nLimitNum
-            // keeps its previous value, which starts at 0.
+            // Looked up by company ID and invoice type code. If no table or row comes back,
+            // nLimitNum keeps its previous value, which starts at 0.
             string[] parameters = new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), invoice.VInvoiceTypeCode };
             ds = SOLRIFEN.UI.Global.CommonControlSource.GetDataSourceByTipId(nctl.ToString(), parameters);
-            if (ds != null && ds.Tables.Count > 0)
+            if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
                 DataTable dt = ds.Tables[0];
-                // This reads row 0 without checking the row count. If parsing fails, TryParse sets
-                // nLimitNum to 0.
+                // This reads row 0. If parsing fails, TryParse sets nLimitNum to 0.
                 decimal.TryParse(dt.Rows[0]["nlimitnum"].ToString(), out nLimitNum);
             }
         }
