@@ -136,7 +136,10 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
 
             }
@@ -178,7 +181,10 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
 
             }
@@ -227,7 +233,10 @@ namespace QUADEDOR.Sal
                         }
                         finally
                         {
-                            client.Close();
+                            if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                                client.Abort();
+                            else
+                                client.Close();
                         }
                     }
                 }
