@@ -6,6 +6,7 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using System.ComponentModel;
+using System.ServiceModel;
 using SMPersonSetupSVCProxy = QUADEDOR.Proxy.SMPersonSetupSVCProxy;
 
 namespace QUADEDOR.Sal
@@ -83,7 +84,14 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }  
         }
