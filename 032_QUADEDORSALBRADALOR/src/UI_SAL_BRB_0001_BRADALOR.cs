@@ -68,10 +68,13 @@ namespace QUADEDOR.SAL.BRADALOR
                     // by id, so the grid shows what the server stored rather than what was
                     // entered.
                     result = client.SaveBorrowRequisition(out id, out date, out code, dc, loginKey);
-                    GetBorrowRequisitionByid(id, out cdc);
+                    if (result)
+                    {
+                        GetBorrowRequisitionByid(id, out cdc);
          
-                    SetValueToGrid<BorrowRequisitionDC>(cdc);
-                    MessageBoxHelper.MessageBoxOKTime("43", 5);
+                        SetValueToGrid<BorrowRequisitionDC>(cdc);
+                        MessageBoxHelper.MessageBoxOKTime("43", 5);
+                    }
                 }
                 catch (Exception error)
                 {
