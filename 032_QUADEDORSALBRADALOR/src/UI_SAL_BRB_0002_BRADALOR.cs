@@ -254,10 +254,13 @@ namespace QUADEDOR.SAL.BRADALOR
                     // The header is re-read by the id the service hands back, not by the id on
                     // screen, so a newly inserted document shows its assigned id, date and code.
                     result = client.SaveBorrowRequisition(out bID, out dDate, out dCode, dc, loginKey);
-                    BorrowRequisitionDC returnDC;
-                    GetBorrowRequisitionByid(bID, out returnDC);
-                    SetValueToGrid(returnDC);
-                    MessageBoxHelper.MessageBoxOKTime("43", 5);
+                    if (result)
+                    {
+                        BorrowRequisitionDC returnDC;
+                        GetBorrowRequisitionByid(bID, out returnDC);
+                        SetValueToGrid(returnDC);
+                        MessageBoxHelper.MessageBoxOKTime("43", 5);
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -288,6 +291,7 @@ namespace QUADEDOR.SAL.BRADALOR
             if(dc.VFinishState != "00") return false;
             
             // Detail
+            if (dgvChildMaintain.CurrentRow == null) return false;
             var currentDetailDC = GetSingleDCFromGrid<BorrowRequisitionDetailDC>(dgvChildMaintain, dgvChildMaintain.CurrentRow.Index);
             // Answering No leaves the line untouched and returns false.
             if (MessageBoxHelper.MessageBoxYesNo("36", currentDetailDC.VProductCode) == DialogResult.No) return false;
