@@ -1582,6 +1582,10 @@ namespace QUADEDOR.SAL.BRADALOR
             //如果是在Tab1 只操作当前选中的   如果在Tab2 则删除当前正在修改的对象
             if (this.tabSTDP.SelectedIndex == 0)
             {
+                if (this.dgvSTDPBrowse.CurrentRow == null)
+                {
+                    return false;
+                }
                 be = base.GetSingleDCFromGrid<SalEmergencyException>(this.dgvSTDPBrowse, this.dgvSTDPBrowse.CurrentRow.Index);
             }
             else
