@@ -134,7 +134,10 @@ namespace QUADEDOR.SAL.BRADALOR
                     }
                     finally
                     {
-                        myProxy.Close();
+                        if (myProxy.State == System.ServiceModel.CommunicationState.Faulted)
+                            myProxy.Abort();
+                        else
+                            myProxy.Close();
                     }
                 }
             }
@@ -287,7 +290,10 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 finally
                 {
-                    preOrderSVC_CPClient.Close();
+                    if (preOrderSVC_CPClient.State == System.ServiceModel.CommunicationState.Faulted)
+                        preOrderSVC_CPClient.Abort();
+                    else
+                        preOrderSVC_CPClient.Close();
                 }
             }
             return result;
@@ -332,7 +338,10 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 finally
                 {
-                    myProxy.Close();
+                    if (myProxy.State == System.ServiceModel.CommunicationState.Faulted)
+                        myProxy.Abort();
+                    else
+                        myProxy.Close();
                 }
             }
             return result;
@@ -361,7 +370,10 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 finally
                 {
-                    preOrderSVC_CPProxy.Close();
+                    if (preOrderSVC_CPProxy.State == System.ServiceModel.CommunicationState.Faulted)
+                        preOrderSVC_CPProxy.Abort();
+                    else
+                        preOrderSVC_CPProxy.Close();
                 }
             }
             this.SetDataSourceToChildBrowse<SalModOrderE>(ChildGridDOCode, l);
