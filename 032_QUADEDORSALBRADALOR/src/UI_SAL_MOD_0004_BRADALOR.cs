@@ -410,7 +410,14 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
             return retVal;
@@ -452,7 +459,14 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
             return retVal;
@@ -486,7 +500,14 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
             SetDataSourceToChildBrowse(ChildGridDOCode, result);
