@@ -454,10 +454,13 @@ namespace QUADEDOR.SAL.BRADALOR
                 bolRet = false;
                 MessageBoxHelper.MessageBoxError(this, ex);
             }
-            // The grid is reloaded and the success message is shown even when the delete threw or
-            // the service returned false, so after a failure both the error and the OK box appear.
+            // The grid is reloaded even when the delete threw or the service returned false; the
+            // success message is shown only when the delete succeeded.
             AfterSubDelete();
-            MessageBoxHelper.MessageBoxOK("60169");
+            if (bolRet)
+            {
+                MessageBoxHelper.MessageBoxOK("60169");
+            }
             return bolRet;
         }
         protected void AfterSubDelete()
