@@ -305,8 +305,8 @@ namespace QUADEDOR.SAL.BRADALOR
             decimal _countChoose = 0;
             decimal _countErr = 0;
 
-            // Details is never cleared here, so a second confirm on the same dialog appends the
-            // chosen rows again after those already added.
+            // Details is never cleared here; rows added by a confirm that fails are removed again
+            // before it returns.
             for (int i = 0; i < dgvMaintain.Rows.Count; i++)
             {
                 DataGridViewRow _productRow = dgvMaintain.Rows[i];
@@ -323,22 +323,22 @@ namespace QUADEDOR.SAL.BRADALOR
                         _noSellReturnAppD.VPRODUCTCODE = _productRow.Cells["VPRODUCTCODE"].Value.ToString();
                         _noSellReturnAppD.VSALTYPE = Convert.ToString(_productRow.Cells["VSALTYPE"].Value);
                     }
-                    // A DBNull quantity skips the check entirely, so a ticked row with no quantity
-                    // is still added with NRETURN left at its default.
+                    // A DBNull or empty quantity is read as 0 and rejected by the check below.
+                    Decimal _numberReturn = 0;
                     if (!Convert.IsDBNull(_productRow.Cells["nreturn"].Value))
                     {
-                        Decimal _numberReturn = 0;
-                        Decimal.TryParse(_productRow.Cells["nreturn"].Value.ToString(), out _numberReturn);
-                        _noSellReturnAppD.NRETURN = _numberReturn;
-                        // Stopping at the first row with a zero or negative quantity leaves the
-                        // rows before it already in Details, so a failed confirm can still leave
-                        // lines behind. A value TryParse cannot read becomes 0 and is rejected the
-                        // same way.
-                        if (_noSellReturnAppD.NRETURN <= 0)
-                        {
-                            MessageBoxHelper.MessageBoxWarning("12051", "退库数量必须大于0！");
-                            return false;
-                        }
+                        Decimal.TryParse(Convert.ToString(_productRow.Cells["nreturn"].Value), out _numberReturn);
+                    }
+                    _noSellReturnAppD.NRETURN = _numberReturn;
+                    // Stopping at the first row with a zero or negative quantity removes the
+                    // rows this confirm already added to Details. A value TryParse cannot read
+                    // becomes 0 and is rejected the same way.
+                    if (_noSellReturnAppD.NRETURN <= 0)
+                    {
+                        for (; _countChoose > 0; _countChoose--)
+                            Details.RemoveAt(Details.Count - 1);
+                        MessageBoxHelper.MessageBoxWarning("12051", "退库数量必须大于0！");
+                        return false;
                     }
 
                     _noSellReturnAppD.NMAINID = _id;
