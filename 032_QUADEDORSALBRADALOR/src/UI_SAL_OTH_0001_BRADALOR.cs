@@ -220,9 +220,9 @@ namespace QUADEDOR.SAL.BRADALOR
                     }
                     else
                     {
-                        this.ChildGridDOCode = "DO_NoSellReturnApplyD";
+                        this.ChildGridDOCode = "DO_NoSellReturnApplyD_RO";
                     }
-                    this.dgvChildMaintain.SetDataSource("DO_NoSellReturnApplyD", rtP4);
+                    this.dgvChildMaintain.SetDataSource(this.ChildGridDOCode, rtP4);
                 }
 
             }
@@ -468,6 +468,8 @@ namespace QUADEDOR.SAL.BRADALOR
                         catch (Exception ex)
                         {
                             MessageBoxHelper.MessageBoxError(this, ex);
+                            this.workFlowBar.NeedContinue = false;
+                            return;
                         }
                         finally
                         {
