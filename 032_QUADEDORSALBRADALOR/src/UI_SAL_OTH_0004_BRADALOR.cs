@@ -278,8 +278,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 return;
             }
             // The header is saved first so the workflow step runs against the stored ID and
-            // DTSTAMP; if the save throws, the error is shown and the step still continues with
-            // the values already in dc.
+            // DTSTAMP; if the save throws, the error is shown and the step does not continue.
             using (OtherSVC_BRADALORClient client = ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
@@ -291,6 +290,8 @@ namespace QUADEDOR.SAL.BRADALOR
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxError(this, ex);
+                    workFlowBar.NeedContinue = false;
+                    return;
                 }
                 finally
                 {
