@@ -123,6 +123,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // Every new detail line is tied to the parent request passed to the constructor, so Be
             // must not be null here.
             decimal nmainId = Be.ID;
+            int startCount = this.details.Count;
             decimal i = 0;
             decimal iSelect = 0;
 
@@ -142,21 +143,24 @@ namespace QUADEDOR.SAL.BRADALOR
                         obj.VPRODUCTCODE = row.Cells["VPRODUCTCODE"].Value.ToString();
                         obj.VSALTYPE = Convert.ToString(row.Cells["VSALTYPE"].Value);
                     }
-                    // A DBNull quantity skips the check and leaves NRETURN at its default, so such
-                    // a row is still added.
+                    // A DBNull quantity is read as 0 and fails the check below.
+                    decimal nreturn = 0;
                     if (!Convert.IsDBNull(row.Cells["nreturn"].Value))
                     {
-                        decimal nreturn = 0;
                         decimal.TryParse(row.Cells["nreturn"].Value.ToString(), out nreturn);
-                        obj.NRETURN = nreturn;
-                        // A ticked row whose quantity is zero, negative or not a number fails
-                        // here. TryParse leaves 0 on bad text, so that also fails. Rows already
-                        // added to details stay in the list, so a second confirm adds them again.
-                        if (obj.NRETURN <= 0)
+                    }
+                    obj.NRETURN = nreturn;
+                    // A ticked row whose quantity is zero, negative or not a number fails
+                    // here. TryParse leaves 0 on bad text, so that also fails. Rows added to
+                    // details by this confirm are taken out again before returning.
+                    if (obj.NRETURN <= 0)
+                    {
+                        MessageBoxHelper.MessageBoxWarning("12051", "退库数量必须大于0！");
+                        while (this.details.Count > startCount)
                         {
-                            MessageBoxHelper.MessageBoxWarning("12051", "退库数量必须大于0！");
-                            return false;
+                            this.details.RemoveAt(this.details.Count - 1);
                         }
+                        return false;
                     }
                     obj.NMAINID = nmainId;
                     this.details.Add(obj);
