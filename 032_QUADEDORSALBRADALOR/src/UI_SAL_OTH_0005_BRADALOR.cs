@@ -421,12 +421,18 @@ namespace QUADEDOR.SAL.BRADALOR
                             // The save sends be by ref, so the ID and DTSTAMP the service returns
                             // are what the workflow bar receives just below; reading them before
                             // this call would hand over stale values.
-                            client.SaveSelledReturnApp(ref be, loginKey);
+                            if (!client.SaveSelledReturnApp(ref be, loginKey))
+                            {
+                                workFlowBar.NeedContinue = false;
+                                return;
+                            }
                             this.SetValueToGrid<SelledReturnApp>(be);
                         }
                         catch (Exception ex)
                         {
                             MessageBoxHelper.MessageBoxError(this, ex);
+                            workFlowBar.NeedContinue = false;
+                            return;
                         }
                     }
                     workFlowBar.DocId = be.ID;
