@@ -274,13 +274,19 @@ namespace QUADEDOR.SAL.BRADALOR
                         { 
                             // The record is passed by ref, so cur holds the service's returned
                             // values. The grid and the edit controls are then refreshed from it.
-                            client.SaveSelledReturnApp(ref cur, loginKey);
+                            if (!client.SaveSelledReturnApp(ref cur, loginKey))
+                            {
+                                this.workFlowBar.NeedContinue = false;
+                                return;
+                            }
                             this.SetValueToGrid(cur);
                             this.SetValueToUserControl(cur);
                         }
                         catch (Exception exp)
                         {
                             SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError(this, exp);
+                            this.workFlowBar.NeedContinue = false;
+                            return;
                         }
                     }
                     // The workflow bar takes the ID and timestamp from cur after the save. The
