@@ -234,13 +234,18 @@ namespace QUADEDOR.SAL.BRADALOR
                     {
                         try
                         {
-                            client.SaveSelledReturnApp(ref be, loginKey);
+                            if (!client.SaveSelledReturnApp(ref be, loginKey))
+                            {
+                                workFlowBar.NeedContinue = false;
+                                return;
+                            }
                             SetValueToGrid(be);
                             SetValueToUserControl<SelledReturnApp>(be);
                         }
                         catch (Exception ex)
                         {
                             MessageBoxHelper.MessageBoxError(this, ex);
+                            workFlowBar.NeedContinue = false;
                         }
                         finally
                         {
