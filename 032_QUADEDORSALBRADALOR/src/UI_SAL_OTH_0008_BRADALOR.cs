@@ -248,14 +248,17 @@ namespace QUADEDOR.SAL.BRADALOR
                 return;
             }
             // The record is saved before the workflow runs so that the step acts on the opinion
-            // just entered. A failed save is only shown to the user; NeedContinue is not cleared,
-            // so the workflow still proceeds with the values below.
+            // just entered. A failed save is shown to the user and stops the workflow step.
             using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {
                     ////保存到数据库
-                    client.SaveSelledReturnApp(ref be, loginKey);
+                    if (!client.SaveSelledReturnApp(ref be, loginKey))
+                    {
+                        workFlowBar.NeedContinue = false;
+                        return;
+                    }
                     SetValueToGrid(be);
 
                     SetValueToUserControl(be);
@@ -263,6 +266,8 @@ namespace QUADEDOR.SAL.BRADALOR
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxError(this, ex);
+                    workFlowBar.NeedContinue = false;
+                    return;
                 }
                 finally
                 {
