@@ -261,9 +261,12 @@ namespace QUADEDOR.SAL.BRADALOR
                     {
                         // Saving first lets the ref parameter bring back the server's ID and
                         // DTSTAMP. The workflow bar is then given those values. If the save
-                        // throws, the error is shown, but DocId and Dtstamp are still taken from
-                        // the local object and the action continues.
-                        proxy.SaveSelledReturnApp(ref wb, loginKey);
+                        // throws, the error is shown and the workflow action is cancelled.
+                        if (!proxy.SaveSelledReturnApp(ref wb, loginKey))
+                        {
+                            workFlowBar.NeedContinue = false;
+                            return;
+                        }
                         this.SetValueToGrid<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp>(wb);
 
                         this.SetValueToUserControl<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp>(wb);
@@ -271,6 +274,8 @@ namespace QUADEDOR.SAL.BRADALOR
                     catch (Exception ex)
                     {
                         MessageBoxHelper.MessageBoxError(this, ex);
+                        workFlowBar.NeedContinue = false;
+                        return;
                     }
                 }
                 workFlowBar.DocId = wb.ID;
