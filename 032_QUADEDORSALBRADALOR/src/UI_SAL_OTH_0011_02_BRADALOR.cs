@@ -132,6 +132,7 @@ namespace QUADEDOR.SAL.BRADALOR
             decimal NMainID = Be.ID;
             decimal Qty = 0;
             decimal ItemQty = 0;
+            BindingList<UsedReturnAppD> pending = new BindingList<UsedReturnAppD>();
 
             for (int rowIndex = 0; rowIndex < dgvMaintain.Rows.Count; rowIndex++)
             {
@@ -150,8 +151,7 @@ namespace QUADEDOR.SAL.BRADALOR
                         detail.VSALTYPE = Convert.ToString(row.Cells["VSALTYPE"].Value);
                     }
 
-                    // A blank quantity cell skips this check, so the line is added with NRETURN
-                    // left at its default.
+                    // A blank quantity cell is rejected like a zero entry.
                     if (Convert.IsDBNull(row.Cells["nreturn"].Value) == false)
                     {
                         // A return quantity that is not a number leaves nreturn at 0, so it fails
@@ -163,17 +163,21 @@ namespace QUADEDOR.SAL.BRADALOR
                         if (detail.NRETURN <= 0)
                         {
                             MessageBoxHelper.MessageBoxWarning("12051", "退库数量必须大于0！");
-                            // One bad row stops the loop, but lines from earlier ticked rows stay
-                            // in details.
+                            // One bad row stops the loop; no lines are added to details.
                             return false;
                         }
+                    }
+                    else
+                    {
+                        MessageBoxHelper.MessageBoxWarning("12051", "退库数量必须大于0！");
+                        return false;
                     }
 
 
 
                     detail.NMAINID = NMainID;
-                    // The caller reads these lines through Details once the dialog closes with OK.
-                    details.Add(detail);
+                    // Lines are held here and moved to details only when every ticked row passes.
+                    pending.Add(detail);
                     Qty++;
                 }
             }
@@ -184,6 +188,11 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 MessageBoxHelper.MessageBoxWarning("12301");
                 return false;
+            }
+            // The caller reads these lines through Details once the dialog closes with OK.
+            foreach (UsedReturnAppD item in pending)
+            {
+                details.Add(item);
             }
             return true;
         }
