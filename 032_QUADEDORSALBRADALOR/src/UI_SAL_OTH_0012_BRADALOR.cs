@@ -302,14 +302,16 @@ namespace QUADEDOR.SAL.BRADALOR
                         catch (Exception error)
                         {
                             SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError(this, error);
+                            this.workFlowBar.NeedContinue = false;
+                            return;
                         }
                         finally
                         {
                             otherClient.Close();
                         }
                     }
-                    // These two lines run even when the save above threw, so the workflow bar may
-                    // keep the timestamp from before the failed save.
+                    // These two lines run only when the save above succeeded, so the workflow bar
+                    // receives the timestamp returned by the save.
                     this.workFlowBar.DocId = be.ID;
                     this.workFlowBar.Dtstamp = be.DTSTAMP;
                 }
