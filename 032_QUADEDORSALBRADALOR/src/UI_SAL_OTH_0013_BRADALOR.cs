@@ -231,18 +231,24 @@ namespace QUADEDOR.SAL.BRADALOR
                     {
                         // The service fills the entity by ref. The grid and the bound controls are
                         // then refreshed from the returned copy.
-                        bizLogic.SaveUsedReturnApp(ref be, loginKey);
+                        if (!bizLogic.SaveUsedReturnApp(ref be, loginKey))
+                        {
+                            this.workFlowBar.NeedContinue = false;
+                            return;
+                        }
                         this.SetValueToGrid<UsedReturnApp>(be);
                         this.SetValueToUserControl<UsedReturnApp>(be);
                     }
                     catch (Exception ex)
                     {
                         SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError(this, ex);
+                        this.workFlowBar.NeedContinue = false;
+                        return;
                     }
                 }
 
-                // DocId and Dtstamp are passed to the workflow bar even when the save threw, so
-                // they then carry the values the entity held before the call.
+                // DocId and Dtstamp are passed to the workflow bar only after a successful save,
+                // so they carry the values the service returned.
                 this.workFlowBar.DocId = be.ID;
                 this.workFlowBar.Dtstamp = be.DTSTAMP;
                 return;
