@@ -275,6 +275,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 return false;
 
             decimal nmainid = Be.ID;
+            System.Collections.Generic.List<GuaranteeReturnAppD> added = new System.Collections.Generic.List<GuaranteeReturnAppD>();
             decimal checkedRows = 0;
             decimal notEmptyData = 0;
             for (int i = 0; i < dgvMaintain.Rows.Count; i++)
@@ -294,8 +295,7 @@ namespace QUADEDOR.SAL.BRADALOR
                         d.VPRODUCTCODE = dr.Cells["VPRODUCTCODE"].Value.ToString();
                         d.VSALTYPE = System.Convert.ToString(dr.Cells["VSALTYPE"].Value);
                     }
-                    // A DBNull return quantity skips the check, so a ticked row with no quantity
-                    // is added without the above-zero rule being applied.
+                    // A DBNull return quantity is rejected like a zero quantity.
                     if (!System.Convert.IsDBNull(dr.Cells["nreturn"].Value))
                     {
                         decimal nreturn = 0;
@@ -303,18 +303,23 @@ namespace QUADEDOR.SAL.BRADALOR
                         // rejects.
                         decimal.TryParse(dr.Cells["nreturn"].Value.ToString(), out nreturn);
                         d.NRETURN = nreturn;
-                        // Zero or negative quantities abort the whole confirm, but lines added
-                        // earlier in this loop stay in details.
+                        // Zero or negative quantities abort the whole confirm; no lines from this
+                        // loop reach details.
                         if (d.NRETURN <= 0)
                         {
                             SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("12051", new string[] { "退库数量必须大于0！" });
                             return false;
                         }
                     }
+                    else
+                    {
+                        SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("12051", new string[] { "退库数量必须大于0！" });
+                        return false;
+                    }
                     d.NMAINID = nmainid;
-                    // Details accumulates across calls; a failed confirm followed by a retry adds
-                    // the earlier rows again.
-                    details.Add(d);
+                    // Lines are collected first and reach details only when the whole confirm
+                    // succeeds.
+                    added.Add(d);
                     checkedRows++;
                 }
             }
@@ -324,6 +329,10 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("12301");
                 return false;
+            }
+            foreach (GuaranteeReturnAppD item in added)
+            {
+                details.Add(item);
             }
             return true;
         }
