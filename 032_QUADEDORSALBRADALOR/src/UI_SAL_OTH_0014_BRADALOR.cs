@@ -441,6 +441,8 @@ namespace QUADEDOR.SAL.BRADALOR
                     catch (Exception ex)
                     {
                         MessageBoxHelper.MessageBoxError(this, ex);
+                        this.workFlowBar.NeedContinue = false;
+                        return;
                     }
                     finally
                     {
