@@ -234,8 +234,8 @@ namespace QUADEDOR.SAL.BRADALOR {
                         return;
                     }
                     // The record is saved before the workflow moves on, so the workflow sees the
-                    // stored ID and timestamp. If the save throws, the error is shown and DocId
-                    // and Dtstamp are still set from the unsaved entity.
+                    // stored ID and timestamp. If the save throws, the error is shown and the
+                    // workflow step is stopped.
                     using (var proxy = Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient()) {
                         try {
                             proxy.SaveGuaranteeReturnApp(ref BE, this.loginKey);
@@ -243,6 +243,8 @@ namespace QUADEDOR.SAL.BRADALOR {
                             base.SetValueToUserControl<GuaranteeReturnApp>(BE);
                         } catch (Exception ex) {
                             MessageBoxHelper.MessageBoxError(this, ex);
+                            this.workFlowBar.NeedContinue = false;
+                            return;
                         } finally {
                             proxy.Close();
                         }
