@@ -1008,8 +1008,8 @@ namespace QUADEDOR.SAL.BRADALOR
                             {
                                 // The save refreshes the document by reference, so the grid and
                                 // the edit area are filled from the server's copy. If the save
-                                // throws, the error is shown and the code still goes on to pass
-                                // the ID and timestamp to the workflow bar.
+                                // throws, the error is shown and the workflow step is cancelled
+                                // through NeedContinue.
                                 wsClient.SaveGuaranteeReturnApp(ref doc, loginKey);
                                 SetValueToGrid<GuaranteeReturnApp>(doc);
                                 SetValueToUserControl<GuaranteeReturnApp>(doc);
@@ -1017,6 +1017,8 @@ namespace QUADEDOR.SAL.BRADALOR
                             catch (Exception ex)
                             {
                                 MessageBoxHelper.MessageBoxError(this,ex);
+                                workFlowBar.NeedContinue = false;
+                                return;
                             }
                             finally
                             {
