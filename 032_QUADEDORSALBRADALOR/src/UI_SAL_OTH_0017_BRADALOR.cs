@@ -223,9 +223,9 @@ namespace QUADEDOR.SAL.BRADALOR
         }
         private void workFlowBar_BeforeToolBarButtonClick(object sender, ToolStripItemClickedEventArgs e)
         {
-            // The workflow step goes ahead only while the current row state is Add; any other
-            // state shows warning 70739 and clears NeedContinue, so the bar does not run the step.
-            if (this.CurrentRowState != ContainerState.Add)
+            // The workflow step is blocked while the current row state is Add; that state shows
+            // warning 70739 and clears NeedContinue, so the bar does not run the step.
+            if (this.CurrentRowState == ContainerState.Add)
             {
                 MessageBoxHelper.MessageBoxWarning("70739");
                 workFlowBar.NeedContinue = false;
@@ -268,9 +268,11 @@ namespace QUADEDOR.SAL.BRADALOR
                         }
                         catch (Exception ex)
                         {
-                            // A failed save only shows the error. NeedContinue stays as it was,
-                            // and DocId and Dtstamp are still handed to the bar below.
+                            // A failed save shows the error and clears NeedContinue, so the bar
+                            // does not run the step.
                             SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError(this, ex);
+                            workFlowBar.NeedContinue = false;
+                            return;
                         }
                         finally
                         {
