@@ -305,6 +305,7 @@ namespace QUADEDOR.SAL.BRADALOR
             }
 
             List<string> _numlist = new List<string>();
+            List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnAppD> _pending = new List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnAppD>();
 
             decimal nmainId = Be.ID;
             decimal nSumCol = 0;
@@ -325,8 +326,7 @@ namespace QUADEDOR.SAL.BRADALOR
                         _report.VPRODUCTCODE = _row.Cells["VPRODUCTCODE"].Value.ToString();
                         _report.VSALTYPE = Convert.ToString(_row.Cells["VSALTYPE"].Value);
                     }
-                    // A DBNull quantity skips the positive check, and NRETURN keeps whatever the
-                    // new object starts with.
+                    // A DBNull quantity is rejected just like zero or a negative.
                     if (!Convert.IsDBNull(_row.Cells["nreturn"].Value))
                     {
                         decimal nreturn = 0;
@@ -342,9 +342,14 @@ namespace QUADEDOR.SAL.BRADALOR
                             return false;
                         }
                     }
+                    else
+                    {
+                        MessageBoxHelper.MessageBoxWarning("12051", new string[] { "退库数量必须大于0！" });
+                        return false;
+                    }
                     _report.NMAINID = nmainId;
 
-                    this.details.Add(_report);
+                    _pending.Add(_report);
 
                     nSumCol++;
                 }
@@ -357,6 +362,11 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 MessageBoxHelper.MessageBoxWarning("12301");
                 return false;
+            }
+
+            foreach (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnAppD _item in _pending)
+            {
+                this.details.Add(_item);
             }
 
             return true;
