@@ -368,11 +368,13 @@ namespace QUADEDOR.SAL.BRADALOR
                 catch (Exception ax)
                 {
                     MessageBoxHelper.MessageBoxError(this, ax);
+                    workFlowBar.NeedContinue = false;
+                    return;
                 }
             }
 
-            // DocId and Dtstamp are set even if the save threw, so the workflow then uses the
-            // values be held before the call.
+            // DocId and Dtstamp are set only after a successful save, so the workflow uses the
+            // values returned by the call.
             workFlowBar.DocId = be.ID;
             workFlowBar.Dtstamp = be.DTSTAMP;
         }
