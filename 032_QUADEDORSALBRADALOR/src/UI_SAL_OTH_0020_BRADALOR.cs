@@ -299,6 +299,8 @@ namespace QUADEDOR.SAL.BRADALOR
                         catch (Exception ex)
                         {
                             SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError(this, ex);
+                            this.workFlowBar.NeedContinue = false;
+                            return;
                         }
                     }
 
