@@ -262,10 +262,11 @@ namespace QUADEDOR.SAL.BRADALOR
                             }
                             catch (Exception sysException)
                             {
-                                // A failed save only shows the error. NeedContinue is left as it
-                                // was, and DocId and Dtstamp are still set from the unsaved
-                                // record.
+                                // A failed save shows the error and stops the step, so DocId and
+                                // Dtstamp are not set from the unsaved record.
                                 MessageBoxHelper.MessageBoxError(this, sysException);
+                                workFlowBar.NeedContinue = false;
+                                return;
                             }
                         }
                         #endregion
