@@ -249,7 +249,14 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 finally
                 {
-                    _Client.Close();
+                    if (_Client.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        _Client.Abort();
+                    }
+                    else
+                    {
+                        _Client.Close();
+                    }
                 }
             }
         }
@@ -413,7 +420,14 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 finally
                 {
-                    _Client.Close();
+                    if (_Client.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        _Client.Abort();
+                    }
+                    else
+                    {
+                        _Client.Close();
+                    }
                 }
             }
 
@@ -487,7 +501,14 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 finally
                 {
-                    _Client.Close();
+                    if (_Client.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        _Client.Abort();
+                    }
+                    else
+                    {
+                        _Client.Close();
+                    }
                 }
             }
             return result;
@@ -594,10 +615,13 @@ namespace QUADEDOR.SAL.BRADALOR
                 MessageBoxHelper.MessageBoxError(this, ex);
             }
 
-            // The list is refreshed and the OK message shown even when the call above failed and
-            // result is false.
+            // The list is refreshed in every case; the OK message is shown only when the call
+            // above succeeded.
             AfterSubDelete();
-            MessageBoxHelper.MessageBoxOK("60169");
+            if (result)
+            {
+                MessageBoxHelper.MessageBoxOK("60169");
+            }
             return result;
         }
 
