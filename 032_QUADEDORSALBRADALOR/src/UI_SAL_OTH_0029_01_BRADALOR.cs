@@ -145,7 +145,14 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
         }
@@ -294,7 +301,14 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
             return isExist;
@@ -365,7 +379,14 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
             return bResult;
@@ -428,7 +449,14 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
         }
@@ -468,10 +496,13 @@ namespace QUADEDOR.SAL.BRADALOR
                 MessageBoxHelper.MessageBoxError(this, ex);
             }
 
-            // The grid is refreshed and the OK message is shown even when the delete failed or
-            // threw, so the list reflects the server state either way.
+            // The grid is refreshed even when the delete failed or threw, so the list reflects
+            // the server state either way. The OK message is shown only when the delete succeeded.
             this.AfterSubDelete();
-            MessageBoxHelper.MessageBoxOK("60169");
+            if (bFlag)
+            {
+                MessageBoxHelper.MessageBoxOK("60169");
+            }
             return bFlag;
         }
 
