@@ -571,6 +571,8 @@ namespace QUADEDOR.SAL.BRADALOR
                         catch (Exception ex)
                         {
                             SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError(this, ex);
+                            workFlowBar.NeedContinue = false;
+                            return;
                         }
                         finally
                         {
@@ -1081,6 +1083,10 @@ namespace QUADEDOR.SAL.BRADALOR
             }
 
 
+            if (dgvChildMaintain.CurrentRow == null)
+            {
+                return false;
+            }
             CashRebateAppD bbe = base.GetSingleDCFromGrid<CashRebateAppD>(this.dgvChildMaintain, dgvChildMaintain.CurrentRow.Index);
             // A line that was never saved (ID not above 0) is not sent to the service.
             if (bbe.ID <= 0)
