@@ -1108,6 +1108,8 @@ namespace QUADEDOR.SAL.BRADALOR
                             catch (Exception exception)
                             {
                                 MessageBoxHelper.MessageBoxError(this, exception);
+                                this.workFlowBar.NeedContinue = false;
+                                return;
                             }
                             finally
                             {
