@@ -371,6 +371,8 @@ namespace QUADEDOR.SAL.BRADALOR
                     catch (Exception ex)
                     {
                         MessageBoxHelper.MessageBoxError(this, ex);
+                        workFlowBar.NeedContinue = false;
+                        return;
                     }
                     finally
                     {
