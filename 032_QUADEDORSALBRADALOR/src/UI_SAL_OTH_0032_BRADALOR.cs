@@ -263,11 +263,13 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 finally
                 {
-                    proxyquery.Close();
-                    // Close is called before this null check, so the check never protects it, and
-                    // Close can throw on a faulted channel.
+                    // A faulted channel is aborted instead of closed, since Close would throw on it.
                     if (proxyquery != null)
                     {
+                        if (proxyquery.State == CommunicationState.Faulted)
+                            proxyquery.Abort();
+                        else
+                            proxyquery.Close();
                         ((IDisposable)proxyquery).Dispose();
                     }
                 }
@@ -419,6 +421,8 @@ namespace QUADEDOR.SAL.BRADALOR
                             catch (Exception ex)
                             {
                                 MessageBoxHelper.MessageBoxError(this, ex);
+                                workFlowBar.NeedContinue = false;
+                                return;
                             }
                         }
                         //赋值给工作流
@@ -647,7 +651,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 {
                     // Close runs inside the using block, so the client is closed and then
                     // disposed.
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted) proxy.Abort(); else proxy.Close();
                 }
             }
             // On failure an empty list is shown, which clears the child browse grid.
