@@ -439,6 +439,8 @@ namespace QUADEDOR.SAL.BRADALOR
                         catch (Exception ex)
                         {
                             SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError(this, ex);
+                            workFlowBar.NeedContinue = false;
+                            return;
                         }
                     }
 
