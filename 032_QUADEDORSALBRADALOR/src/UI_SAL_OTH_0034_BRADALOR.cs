@@ -462,8 +462,8 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
 
                 // The application is saved before the workflow step so that the workflow bar gets
-                // the new DTSTAMP. If the save fails, the error is shown but DocId and Dtstamp are
-                // still set from the unsaved be, and NeedContinue stays true.
+                // the new DTSTAMP. If the save fails, the error is shown and the workflow step is
+                // cancelled.
                 if (be.ID > 0)
                 {
                     this.SetBeInfoByTransCode(be, e);
@@ -477,6 +477,8 @@ namespace QUADEDOR.SAL.BRADALOR
                         catch (Exception ex)
                         {
                             MessageBoxHelper.MessageBoxError(this, ex);
+                            this.workFlowBar.NeedContinue = false;
+                            return;
                         }
                         finally
                         {
