@@ -72,7 +72,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 case ToolButton.Add:
                     this.RetrieveMasterList();
                     break;
-                case ToolButton.Save:
+                case ToolButton.ExportToExcel:
                     if (dgvMaster.Rows.Count > 0)
                     {
                         try
@@ -329,14 +329,15 @@ namespace QUADEDOR.SAL.BRADALOR
                         {
                             // The save runs before the workflow step goes on, so the step gets the
                             // ID and timestamp of the saved record. If the save throws, the error
-                            // is shown but DocId and Dtstamp are still set from the unsaved
-                            // record.
+                            // is shown and the workflow step is stopped.
                             proxy.SaveCashRebateApp(ref be, loginKey);
                             SetValueToGrid<CashRebateApp>(be);
                         }
                         catch (Exception ex)
                         {
                             MessageBoxHelper.MessageBoxError(this, ex);
+                            this.workFlowBar.NeedContinue = false;
+                            return;
                         }
                         finally
                         {
