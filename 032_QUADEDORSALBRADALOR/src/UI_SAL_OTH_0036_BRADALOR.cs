@@ -397,14 +397,16 @@ namespace QUADEDOR.SAL.BRADALOR
                         {
                             // The document is saved before the workflow step, and the DocId and
                             // Dtstamp are taken from the returned record, so the bar carries the
-                            // fresh timestamp. If the save throws, the error is shown but DocId
-                            // and Dtstamp are still set from the unsaved copy.
+                            // fresh timestamp. If the save throws, the error is shown and the
+                            // workflow step is stopped.
                             client.SaveCashRebateApp(ref be, loginKey);
                             SetValueToGrid<Proxy.BRADALOR.OtherSVC_BRADALORProxy.CashRebateApp>(be);
                         }
                         catch (Exception err)
                         {
                             MessageBoxHelper.MessageBoxError(this, err);
+                            workFlowBar.NeedContinue = false;
+                            return;
                         }
                         finally
                         {
