@@ -393,6 +393,8 @@ namespace QUADEDOR.SAL.BRADALOR
                     catch (Exception ex)
                     {
                         MessageBoxHelper.MessageBoxError(this, ex);
+                        this.workFlowBar.NeedContinue = false;
+                        return;
                     }
                 }
                 // The workflow takes the document ID and timestamp from the entity returned by the
