@@ -1191,6 +1191,8 @@ namespace QUADEDOR.SAL.BRADALOR
                     catch (Exception ex)
                     {
                         MessageBoxHelper.MessageBoxError(this, ex);
+                        this.workFlowBar.NeedContinue = false;
+                        return;
                     }
                 }
 
