@@ -29,6 +29,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.LoginKey loginKey;
         private BindingList<PersonsRelatingOrganizationDC> personorgList;
         private PersonsRelatingOrganizationDC personorgdcforsale;
+        private bool inQtyChange = false;//需求数量取整时避免重复触发
         #endregion
 
         #region 构造方法
@@ -114,7 +115,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 finally
                 {
-                    c.Close();
+                    if (c.State == CommunicationState.Faulted) c.Abort(); else c.Close();
                 }
             }
         }
@@ -279,7 +280,7 @@ namespace QUADEDOR.SAL.BRADALOR
         //需求数量不允许录入小数 
         void dgvChildMaintain_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            if (e.RowIndex < 0 || e.ColumnIndex < 0 || inQtyChange) return;
             DataGridViewRow row=dgvChildMaintain.Rows[e.RowIndex];
             if (dgvChildMaintain.Columns[e.ColumnIndex].Name.ToUpper()
                 == "NPlanQty".ToUpper())
@@ -294,7 +295,15 @@ namespace QUADEDOR.SAL.BRADALOR
                 decimal result;
                 decimal.TryParse(locationTemp, out result);
                 result = Math.Truncate(result);
-                row.Cells["NPlanQty"].Value = result;
+                inQtyChange = true;
+                try
+                {
+                    row.Cells["NPlanQty"].Value = result;
+                }
+                finally
+                {
+                    inQtyChange = false;
+                }
             }
         }
 
@@ -535,7 +544,14 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 finally
                 {
-                    c.Close();
+                    if (c.State == CommunicationState.Faulted)
+                    {
+                        c.Abort();
+                    }
+                    else
+                    {
+                        c.Close();
+                    }
                 }
             }
             return flag;
@@ -566,7 +582,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 finally
                 {
-                    c.Close();
+                    if (c.State == CommunicationState.Faulted) c.Abort(); else c.Close();
                 }
             }
             SetDataSourceToChildBrowse<SalPreOrderD>(this.ChildGridDOCode, df);
@@ -647,7 +663,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 finally
                 {
-                    c.Close();
+                    if (c.State == CommunicationState.Faulted) c.Abort(); else c.Close();
                 }
             }
 
@@ -681,7 +697,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 finally
                 {
-                    c.Close();
+                    if (c.State == CommunicationState.Faulted) c.Abort(); else c.Close();
                 }
             }
             if (flag)
@@ -723,7 +739,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     }
                     finally
                     {
-                        c.Close();
+                        if (c.State == CommunicationState.Faulted) c.Abort(); else c.Close();
                     }
                 }
             }
@@ -778,7 +794,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 finally
                 {
-                    c.Close();
+                    if (c.State == CommunicationState.Faulted) c.Abort(); else c.Close();
                 }
             }
 
@@ -819,7 +835,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     }
                     finally
                     {
-                        c.Close();
+                        if (c.State == CommunicationState.Faulted) c.Abort(); else c.Close();
                     }
                 }
             }
