@@ -128,7 +128,10 @@ namespace QUADEDOR.SAL.BRADALOR
                 finally
                 {
                     WaitingHelper.Close();
-                    eClient.Close();
+                    if (eClient.State == CommunicationState.Faulted)
+                        eClient.Abort();
+                    else
+                        eClient.Close();
                 }
             }
 
@@ -206,7 +209,10 @@ namespace QUADEDOR.SAL.BRADALOR
                     }
                     finally
                     {
-                        client.Close();
+                        if (client.State == CommunicationState.Faulted)
+                            client.Abort();
+                        else
+                            client.Close();
                     }
                 }
                 // The grid is queried again only after the service reports success, so the marked
