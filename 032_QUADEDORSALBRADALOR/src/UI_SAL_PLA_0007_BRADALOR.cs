@@ -226,7 +226,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 finally
                 {
                     WaitingHelper.Close();
-                    qtClient.Close();
+                    if (qtClient.State == CommunicationState.Faulted) qtClient.Abort(); else qtClient.Close();
                 }
             }
             return result;
@@ -292,7 +292,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     }
                     finally
                     {
-                        proClient.Close();
+                        if (proClient.State == CommunicationState.Faulted) proClient.Abort(); else proClient.Close();
                     }
                 }
             }
