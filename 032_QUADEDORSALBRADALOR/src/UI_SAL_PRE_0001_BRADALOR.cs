@@ -144,8 +144,9 @@ namespace QUADEDOR.SAL.BRADALOR
                             string.IsNullOrEmpty(excelData.Rows[r][1].ToString()))
                         {
                             MessageBoxHelper.MessageBoxWarning("12051", "第" + (r + 1).ToString() + "行导入数据有空白");
-                            // A blank cell only ends the loop, and retVal stays true, so the rows
-                            // read before it are still sent to the service.
+                            // A blank cell ends the loop and sets retVal to false, so nothing is
+                            // sent to the service.
+                            retVal = false;
                             break;
                         }
 
