@@ -147,7 +147,14 @@ namespace QUADEDOR.SAL.BRADALOR
                 finally
                 {
                     WaitingHelper.Close();
-                    proxy.Close();
+                    try
+                    {
+                        proxy.Close();
+                    }
+                    catch (Exception)
+                    {
+                        proxy.Abort();
+                    }
                 }
             }
             return result;
@@ -214,7 +221,14 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 finally
                 {
-                    proxy.Close();
+                    try
+                    {
+                        proxy.Close();
+                    }
+                    catch (Exception)
+                    {
+                        proxy.Abort();
+                    }
                 }
             }
             return result;
