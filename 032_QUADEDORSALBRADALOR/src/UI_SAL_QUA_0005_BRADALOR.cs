@@ -102,19 +102,22 @@ namespace QUADEDOR.SAL.BRADALOR
                     {
                         foreach (SalNewProductTrack q in listUpdate)
                         {
-                            // Each row is updated by its own call. blRet keeps only the last
-                            // call's result, and that result alone decides whether the success
-                            // message and reload happen.
-                            blRet = client.UpdSalNewProductTrackStatus(q.Id, vType, loginKey);
+                            // Each row is updated by its own call. blRet stays true only if
+                            // every call succeeds, and decides which message is shown.
+                            blRet &= client.UpdSalNewProductTrackStatus(q.Id, vType, loginKey);
                         }
+                        string strInformation = e.ClickedItem.Text.Replace("*", "");
                         if (blRet)
                         {
-                            string strInformation = e.ClickedItem.Text.Replace("*", "");
                             MessageBoxHelper.MessageBoxOK("12051", strInformation + "成功！");
-                            // The list reloads only after the update reports success, so the
-                            // message shows before the grid refreshes.
-                            DoQuery();
                         }
+                        else
+                        {
+                            MessageBoxHelper.MessageBoxWarning("12051", strInformation + "失败！");
+                        }
+                        // The list reloads after the message shows, so the grid reflects
+                        // whichever rows were updated.
+                        DoQuery();
                     }
                     catch (Exception ex)
                     {
