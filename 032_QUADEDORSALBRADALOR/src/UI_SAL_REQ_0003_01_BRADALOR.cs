@@ -170,7 +170,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     detail.NNum = tempNums;
                     // TryParse leaves 0 on unparsable text, so non-numeric input is rejected here
                     // the same as zero.
-                    if (detail.NNum == 0)
+                    if (detail.NNum <= 0)
                     {
                         SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("12051", new string[] { "填报数量必须大于0！" });
                         return false;
