@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.ServiceModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Excel;
@@ -116,10 +117,11 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 dtExcel = xlsHelper.GetSheetByIndex(0);
             }
-            // Exactly three columns are required. On a mismatch the path is not shown, but dtExcel
-            // already holds the rejected sheet.
+            // Exactly three columns are required. On a mismatch the path is not shown, and the
+            // rejected sheet is discarded.
             if (dtExcel.Columns.Count != 3)
             {
+                dtExcel = null;
                 MessageBoxHelper.MessageBoxWarning("20017");
                 return;
             }
@@ -170,7 +172,14 @@ namespace QUADEDOR.SAL.BRADALOR
                 finally
                 {
                     WaitingHelper.Close();
-                    winClient.Close();
+                    if (winClient.State == CommunicationState.Faulted)
+                    {
+                        winClient.Abort();
+                    }
+                    else
+                    {
+                        winClient.Close();
+                    }
                 }
             }
 
