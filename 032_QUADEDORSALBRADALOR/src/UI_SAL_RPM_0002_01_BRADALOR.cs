@@ -151,12 +151,15 @@ namespace QUADEDOR.SAL.BRADALOR
         protected override void AfterRowSwitch(int rowindex)
         {
             SALB561D2 singleDC = this.GetSingleDC<SALB561D2>();
-            // Editing is locked whenever the current row's status is not "00". This code only
-            // locks the group here. Only a successful withdrawal in DoCancelCommit unlocks it
-            // again.
+            // Editing is locked whenever the current row's status is not "00". Switching to a row
+            // with status "00" unlocks the group again.
             if (singleDC.VFinishState != "00")
             {
                 this.gpbSTSPMaintain.Enabled = false;
+            }
+            else
+            {
+                this.gpbSTSPMaintain.Enabled = true;
             }
         }
 
@@ -314,8 +317,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     if (flag)
                     {
                         SetValueToGrid<SALB561D2>(dcList[0]);
-                        // This is the only place where editing is turned back on after a status
-                        // lock.
+                        // Editing is turned back on here after a status lock.
                         this.gpbSTSPMaintain.Enabled = true;
                         MessageBoxHelper.MessageBoxOK("11277");
                     }
