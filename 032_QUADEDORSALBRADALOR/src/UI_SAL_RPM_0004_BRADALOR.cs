@@ -195,9 +195,16 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 finally
                 {
-                    // Close is called in finally, and Dispose from the using block then runs on
-                    // the closed proxy.
-                    proxy.Close();
+                    // Close, or Abort for a faulted channel, is called in finally, and Dispose
+                    // from the using block then runs on the closed proxy.
+                    if (proxy.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        proxy.Abort();
+                    }
+                    else
+                    {
+                        proxy.Close();
+                    }
                 }
         }
 
@@ -407,7 +414,14 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        proxy.Abort();
+                    }
+                    else
+                    {
+                        proxy.Close();
+                    }
                 }
             }
         }
