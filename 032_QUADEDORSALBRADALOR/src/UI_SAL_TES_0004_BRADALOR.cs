@@ -169,9 +169,12 @@ namespace QUADEDOR.SAL.BRADALOR
                     }
                     finally
                     {
-                        // Runs after a failed call as well, so the channel is closed before the
-                        // using block disposes it.
-                        proxy.Close();
+                        // Runs after a failed call as well, so the channel is closed (or aborted
+                        // when faulted) before the using block disposes it.
+                        if (proxy.State == CommunicationState.Faulted)
+                            proxy.Abort();
+                        else
+                            proxy.Close();
                     }
                 }
             }
@@ -248,7 +251,10 @@ namespace QUADEDOR.SAL.BRADALOR
                 finally
                 {
                     WaitingHelper.Close();
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
             }
             return result;
