@@ -64,11 +64,15 @@ namespace QUADEDOR.SalPlan.SalPlan
                 }
                 finally
                 {
-                    // Closes the proxy only when it is open; a faulted channel is left to the
-                    // using block's dispose.
+                    // Closes the proxy only when it is open; a faulted channel is aborted so the
+                    // using block's dispose does not throw.
                     if (qryProxy.State == System.ServiceModel.CommunicationState.Opened)
                     {
                         qryProxy.Close();
+                    }
+                    else
+                    {
+                        qryProxy.Abort();
                     }
 
                     // Runs on success and on failure, so any waiting indicator is closed either
