@@ -652,7 +652,7 @@ namespace QUADEDOR.SalPlan
             // This local hides the field of the same name. The field only follows the grid on
             // screen through the CommonGenneralGrid getter or a tab change.
             GeneralGrid _CommonGenneralGrid = new GeneralGrid();
-            if (tabControl1.Controls.Count > 0)
+            if (_TablePos == 0 && tabControl1.Controls.Count > 0)
             {
                 tabControl1.Controls.Clear();
             }
@@ -697,11 +697,14 @@ namespace QUADEDOR.SalPlan
                 _tempRow.VSalTypeText = _dr["VSalTypeText"].ToString();
                 _tempRow.VColor = _dr["VColor"].ToString();
                 _tempRow.VColorText = _dr["VColorText"].ToString();
-                _tempRow.VFlatOrder = _dr["VFlatOrder"].ToString();
-                _tempRow.VBrandOrder = _dr["VBrandOrder"].ToString();
-                _tempRow.VEmissionOrder = _dr["VEmissionOrder"].ToString();
-                _tempRow.VVehicleTypeOrder = _dr["VVehicleTypeOrder"].ToString();
-                _tempRow.VSalTypeOrder = _dr["VSalTypeOrder"].ToString();
+                if (_PlanShowDataTable[_TablePos].Columns.Contains("VFlatOrder"))
+                {
+                    _tempRow.VFlatOrder = _dr["VFlatOrder"].ToString();
+                    _tempRow.VBrandOrder = _dr["VBrandOrder"].ToString();
+                    _tempRow.VEmissionOrder = _dr["VEmissionOrder"].ToString();
+                    _tempRow.VVehicleTypeOrder = _dr["VVehicleTypeOrder"].ToString();
+                    _tempRow.VSalTypeOrder = _dr["VSalTypeOrder"].ToString();
+                }
                 _tempRow.VCertColor = _dr["VCertColor"].ToString();
                 _tempRow.VCertColorText = _dr["VCertColorText"].ToString();
                 _tempRow.VInnerpdtCode = _dr["VInnerpdtCode"].ToString();
@@ -730,7 +733,10 @@ namespace QUADEDOR.SalPlan
                 _tempRow.VPdtSeriesText = _dr["VPdtSeriesText"].ToString();
                 // Convert.ToBoolean needs the stored True or False. Rows built by InitData always
                 // have it, because a product's first source row always opens an empty cell.
-                _tempRow.VSPEPRODUCTFLAG = Convert.ToBoolean(_dr["VSPEPRODUCTFLAG"].ToString());
+                if (_PlanShowDataTable[_TablePos].Columns.Contains("VSPEPRODUCTFLAG"))
+                {
+                    _tempRow.VSPEPRODUCTFLAG = Convert.ToBoolean(_dr["VSPEPRODUCTFLAG"].ToString());
+                }
                 // The DC's NConfigureItemValueId is reused here as the row total, not the product
                 // id, which travels in NProductID. It starts at 0 and each non-empty month column
                 // below adds to it, e.g. M1 = 5 and M2 = 3 with the others empty gives 8.
@@ -797,6 +803,7 @@ namespace QUADEDOR.SalPlan
                 else
                 {
                     _tempRow.M7 = Convert.ToDecimal(_dr["M7"]);
+                    _tempRow.NConfigureItemValueId += _tempRow.M7;
                 }
                 if (_dr["M8"] == null || _dr["M8"].ToString() == string.Empty)
                 {
@@ -814,6 +821,7 @@ namespace QUADEDOR.SalPlan
                 else
                 {
                     _tempRow.M9 = Convert.ToDecimal(_dr["M9"]);
+                    _tempRow.NConfigureItemValueId += _tempRow.M9;
                 }
                 if (_dr["M10"] == null || _dr["M10"].ToString() == string.Empty)
                 {
@@ -822,6 +830,7 @@ namespace QUADEDOR.SalPlan
                 else
                 {
                     _tempRow.M10 = Convert.ToDecimal(_dr["M10"]);
+                    _tempRow.NConfigureItemValueId += _tempRow.M10;
                 }
                 if (_dr["M11"] == null || _dr["M11"].ToString() == string.Empty)
                 {
@@ -830,6 +839,7 @@ namespace QUADEDOR.SalPlan
                 else
                 {
                     _tempRow.M11 = Convert.ToDecimal(_dr["M11"]);
+                    _tempRow.NConfigureItemValueId += _tempRow.M11;
                 }
                 if (_dr["M12"] == null || _dr["M12"].ToString() == string.Empty)
                 {
@@ -838,6 +848,7 @@ namespace QUADEDOR.SalPlan
                 else
                 {
                     _tempRow.M12 = Convert.ToDecimal(_dr["M12"]);
+                    _tempRow.NConfigureItemValueId += _tempRow.M12;
                 }
                 // Guarded because tables from InitStr1 have no K columns; in that case the DC
                 // fields keep their defaults.
@@ -1053,7 +1064,10 @@ namespace QUADEDOR.SalPlan
                     }
                 }
                 _CommonGenneralGrid.InnerGrid.AutoResizeColumnHeadersHeight();
-                this._PlanShowDataTable.Clear();
+                if (_TablePos == _PlanShowDataTable.Count - 1)
+                {
+                    this._PlanShowDataTable.Clear();
+                }
 
                 if (_TransGroup == "SAL51")
                 {
