@@ -794,10 +794,10 @@ namespace QUADEDOR.SalPlan
             int StartMonth = GetNumMonth(vfillym, nbeginmonth);
             int planMonthOne = GetFillYear(vfillym);
             int fillmonth = GetFillMonth(vfillym);
-            // A start month lower than the fill month means the begin offset has wrapped past
+            // A fill month plus begin offset above 12 means the begin offset has wrapped past
             // December. For example, fill "202411" with begin 2 gives month 1, so the year becomes
             // 2025.
-            if (StartMonth < fillmonth)
+            if (fillmonth + nbeginmonth > 12)
             {
                 planMonthOne++;
             }
