@@ -54,8 +54,8 @@ namespace QUADEDOR.SalPlan
             // Reads the Id cell with decimal.Parse. An empty or null cell, such as on a freshly
             // added row, throws here.
             selectID = decimal.Parse(CurrentRow.Cells["Id"].Value.ToString());
-            selectPlanChangeRateType = CurrentRow.Cells["VPlanChangeRateType"].Value.ToString();
-            selectPlanChangeRateCode = CurrentRow.Cells["VPlanChangeRateCode"].Value.ToString();
+            selectPlanChangeRateType = Convert.ToString(CurrentRow.Cells["VPlanChangeRateType"].Value);
+            selectPlanChangeRateCode = Convert.ToString(CurrentRow.Cells["VPlanChangeRateCode"].Value);
         }
         public void dgvMaintain_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -310,6 +310,7 @@ namespace QUADEDOR.SalPlan
                     // selected now.
                     if (DeleteChangeRate(selectRowIndex))
                     {
+                        selectRowIndex = -1;
                         GetChangeRate();
                         return true;
                     }
