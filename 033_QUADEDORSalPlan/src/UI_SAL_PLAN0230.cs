@@ -159,6 +159,10 @@ namespace QUADEDOR.SalPlan
                 {
                     def = pv.GetSaleAreaAuditPlanList(txtFormCounts.ControlValueDecimal, "A0020", txtVYM.ControlValueString, qsSaleDept.ControlValueDecimal, loginKey.OperatorId, loginKey.CompanyId, loginKey);
                     this.dgvMaintain.SetDataSource<Proxy.ReqPlanSvcProxy.AuditSaleAreaReqPlanBE>("DO_UI_SAL_PLAN0230", def);
+                    if (qsSaleDept.ControlValueDecimal != 0)
+                    {
+                        this.nOrgID = qsSaleDept.ControlValueDecimal;
+                    }
                     //验收标志
                     this.dgvMaintain.ChangeToComboBoxCell("VAUDITCHECK", "PLANAUDITSTATUS");
                     // Formatting must run after the combo-box conversion and the data binding,
@@ -362,14 +366,18 @@ namespace QUADEDOR.SalPlan
         protected void dgvMaintain_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             int Index = e.RowIndex;
-            // A header double-click reports row -1 and is mapped to the first row. With an empty
-            // grid, Rows[0] would still fail.
+            // A header double-click reports row -1 and is mapped to the first row. An empty grid
+            // has no row to open.
+            if (dgvMaintain.Rows.Count < 1)
+            {
+                return;
+            }
             if (Index == -1)
             {
                 Index = 0;
             }
             string saleAreaCode = dgvMaintain.Rows[Index].Cells["vsaleareacode"].Value.ToString();
-             // The detail form gets the department from nOrgID, set at load, not from the
+             // The detail form gets the department from nOrgID, set at load and on retrieve, not from the
              // selector's current value. The month and form count come from the text boxes as they
              // are now.
              UI_SAL_PLAN_0003 form = new UI_SAL_PLAN_0003("03",0,nOrgID, saleAreaCode, txtVYM.ControlValueString, txtFormCounts.ControlValueDecimal);
