@@ -123,9 +123,9 @@ namespace QUADEDOR.SalPlan
             rdobKindReachedRate.ItemLanguagecode1 = "MonthReachedRate";
             rdobKindReachedRate.ItemLanguagecode2 = "QuarteReachedRate";
             rdobKindReachedRate.ItemLanguageTablecode = "UI_SAL_PLAN0308";
-            // ControlValue "1" selects the quarter mode in the radio and SetParameters2 checks, so
-            // the month box stays visible only while the other item is chosen.
-            rdobKindReachedRate.ControlValue = "1";
+            // ControlValue "0" selects the month mode; "1" selects the quarter mode in the radio and
+            // SetParameters2 checks, so the month box stays visible only while the other item is chosen.
+            rdobKindReachedRate.ControlValue = "0";
             rdobKindReachedRate.SetZeroToFirstRadioButton();
             rdobKindReachedRate.LabelWidth = 60;
 
@@ -374,15 +374,14 @@ namespace QUADEDOR.SalPlan
             var lstMarketDeptId = new List<string>();
             var dv = dgvBrowse.DataSource as DataView;
 
-            // Collects the distinct VINST2 and VINST3 ids from the underlying table. The loop
-            // stops at the first row with an empty id, so ids after that row are not collected,
-            // and their sum rows keep their current visibility.
+            // Collects the distinct VINST2 and VINST3 ids from the underlying table. A row with an
+            // empty id is skipped, and ids from later rows are still collected.
             foreach (DataRow dr in dv.Table.Rows)
             {
                 var dealerId = dr["VINST2"].ToString();
                 if (string.IsNullOrEmpty(dealerId))
                 {
-                    break;
+                    continue;
                 }
                 if (!lstDealerId.Contains(dealerId))
                 {
@@ -391,7 +390,7 @@ namespace QUADEDOR.SalPlan
                 var dealerdeptId = dr["VINST3"].ToString();
                 if (string.IsNullOrEmpty(dealerdeptId))
                 {
-                    break;
+                    continue;
                 }
                 if (!lstMarketDeptId.Contains(dealerdeptId))
                 {
@@ -423,6 +422,7 @@ namespace QUADEDOR.SalPlan
                     }
                 }
             }
+            currencyManager1.ResumeBinding();
         }
 
         /// <summary>
@@ -936,8 +936,8 @@ namespace QUADEDOR.SalPlan
         protected override void AfterRefresh_Click()
         {
             base.AfterRefresh_Click();
-            SetGridStyle();
             SetRate();
+            SetGridStyle();
             chkPlanCompleteRate_CheckedChanged(chkPlanCompleteRate.Name.ToString());
             chkTaskCompleteRate_CheckedChanged(chkTaskCompleteRate.Name.ToString());
             chkRetailTaskCompleteRate_CheckedChanged(chkRetailTaskCompleteRate.Name.ToString());
