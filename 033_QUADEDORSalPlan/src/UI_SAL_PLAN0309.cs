@@ -360,13 +360,13 @@ namespace QUADEDOR.SalPlan
             List<string> myList1 = new List<string>();
             List<string> myList2 = new List<string>();
             DataView dv = (DataView)dgvBrowse.DataSource;
-            // Collects the distinct region and market values from the underlying table. Collection
-            // stops entirely at the first row with an empty VINST2 or VINST3, so values from later
-            // rows are not collected.
+            // Collects the distinct region and market values from the underlying table. A row with
+            // an empty VINST2 is skipped, and an empty VINST3 is not collected; later rows are still
+            // collected.
             foreach (DataRow dr in dv.Table.Rows)
             {
                 string sRegionValue = dr["VINST2"].ToString();
-                if (string.IsNullOrEmpty(sRegionValue)) { break; }
+                if (string.IsNullOrEmpty(sRegionValue)) { continue; }
 
                 if (!myList1.Contains(sRegionValue))
                 {
@@ -374,7 +374,7 @@ namespace QUADEDOR.SalPlan
                 }
 
                 string sMarketValue = dr["VINST3"].ToString();
-                if (string.IsNullOrEmpty(sMarketValue)) { break; }
+                if (string.IsNullOrEmpty(sMarketValue)) { continue; }
 
                 if (!myList2.Contains(sMarketValue))
                 {
@@ -407,6 +407,7 @@ namespace QUADEDOR.SalPlan
                     }
                 }
             }            
+            cm.ResumeBinding();
         }
 
         /// <summary>
@@ -818,7 +819,7 @@ namespace QUADEDOR.SalPlan
         }  
 
         /// <summary>
-        /// Order after a refresh: apply row visibility and colours, compute the rates, sync the
+        /// Order after a refresh: apply row visibility, compute the rates, apply colours, sync the
         /// rate columns with their check boxes, and then format C1 to C6 as percentages. The
         /// percentage format expects fractions such as 0.9, not 90.
         /// </summary>
@@ -827,11 +828,11 @@ namespace QUADEDOR.SalPlan
             base.AfterRefresh_Click();
 
             SetGroupColumnsVisble();
-            SetGridStyle();
-
-            // SetRate runs after SetGridStyle here, so these colours come from the C values as
-            // they stood before SetRate. Later sorting or filtering calls SetGridStyle again.
             SetRate();
+
+            // SetGridStyle runs after SetRate here, so these colours come from the computed C
+            // values. Later sorting or filtering calls SetGridStyle again.
+            SetGridStyle();
             chkPlanCompleteRate_CheckedChanged(this.chkPlanCompleteRate.Name.ToString());
             chkTaskCompleteRate_CheckedChanged(this.chkTaskCompleteRate.Name.ToString());
             chkRetailTaskCompleteRate_CheckedChanged(this.chkRetailTaskCompleteRate.Name.ToString());
