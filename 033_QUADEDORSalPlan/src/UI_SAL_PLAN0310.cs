@@ -498,6 +498,7 @@ namespace QUADEDOR.SalPlan
                     }
                     catch (Exception ex)
                     {
+                        result = false;
                         MessageBoxHelper.MessageBoxWarning(ex.Message);
                      }
                     finally
@@ -505,8 +506,8 @@ namespace QUADEDOR.SalPlan
                         proxy.Close();
                     }
                 }
-                // If the service call throws, result stays as returned by validation (true), so
-                // the grid is reloaded after the warning instead of showing message 3002.
+                // If the service call throws, result is set to false, so message 3002 is shown
+                // after the warning and the grid is not reloaded.
                 if (result)
                 {
                     this.btnRetrieve_ButtonClick(null, null);
