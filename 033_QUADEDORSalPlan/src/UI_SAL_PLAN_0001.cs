@@ -68,10 +68,9 @@ namespace QUADEDOR.SalPlan
 
         void gGS_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (gGS.CurrentRow!=null)
+            if (gGS.CurrentRow!=null && gGS.CurrentRow.Cells["nproductid"].Value != null)
             {
-                // The clicked row must have an nproductid cell holding a value, because
-                // .ToString() is called on it directly.
+                // Rows whose nproductid cell holds no value, such as sum rows, are skipped.
                 RetrieveOtherInfo(gGS.CurrentRow.Cells["nproductid"].Value.ToString());
             }
             
@@ -79,7 +78,7 @@ namespace QUADEDOR.SalPlan
 
         void gGM_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (gGM.CurrentRow != null)
+            if (gGM.CurrentRow != null && gGM.CurrentRow.Cells["nproductid"].Value != null)
             {
                 RetrieveOtherInfo(gGM.CurrentRow.Cells["nproductid"].Value.ToString());
             }
@@ -284,8 +283,13 @@ namespace QUADEDOR.SalPlan
             // Only decimal columns are checked. An empty value passes and is not treated as zero.
             if (dgv.Columns[e.ColumnIndex].ValueType == typeof(decimal) && e.FormattedValue.ToString() != string.Empty)
             {
-                // Negative quantities are rejected and the cell stays in edit mode.
-                if (Convert.ToDecimal(e.FormattedValue) < 0)
+                // Non-numeric text and negative quantities are rejected and the cell stays in edit mode.
+                decimal value;
+                if (!decimal.TryParse(e.FormattedValue.ToString(), out value))
+                {
+                    e.Cancel = true;
+                }
+                else if (value < 0)
                 {
                     MessageBoxHelper.MessageBoxWarning("70344");
                     e.Cancel = true;
