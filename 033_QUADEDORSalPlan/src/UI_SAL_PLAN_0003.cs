@@ -280,9 +280,10 @@ namespace QUADEDOR.SalPlan
             else if (PlanType == "04")
             {
                 // The locked-period grid needs maxPeriod and ds, which InitPara fills only for
-                // type "04". It also reads _AssignPlanType[0], so an InitPara failure that left
-                // the list empty will throw here.
-                this.salPlanShowControl1.InitControlLockPlan(maxPeriod, nConfigItemID, FillYM, _AssignPlanType[0], _PlanModePeriodCDC[0], _ReqPlanDDCList, "SAL54", ds);
+                // type "04". It also reads _AssignPlanType[0], so it is skipped when an InitPara
+                // failure left the lists empty.
+                if (_AssignPlanType.Count > 0 && _PlanModePeriodCDC.Count > 0)
+                    this.salPlanShowControl1.InitControlLockPlan(maxPeriod, nConfigItemID, FillYM, _AssignPlanType[0], _PlanModePeriodCDC[0], _ReqPlanDDCList, "SAL54", ds);
             }
             // A separate if rather than else-if, because type "03" needs both tabs. Each tab is
             // made current before its control is initialised and the user's original tab is
@@ -292,14 +293,15 @@ namespace QUADEDOR.SalPlan
             {
                 int index = this.tabControl1.SelectedIndex;
                 this.tabControl1.SelectedIndex = 0;
-                if (_AssignPlanType.Count > 0)
+                if (_AssignPlanType.Count > 0 && _PlanModePeriodCDC.Count > 0)
                 {
                     salPlanShowControl1.InitControl(maxPeriod, nConfigItemID, FillYM, _AssignPlanType[0], _PlanModePeriodCDC[0], _ReqPlanDDCList, "SAL53");
                     this.tabControl1.SelectedIndex = 1;
                     // Index 1 holds the long-term ("02") plan type and calendar, which InitPara
                     // adds only for type "03". maxPeriod stays 0 here because GetMaxPeriod is
                     // called only for "04".
-                    salPlanShowControl2.InitControl(maxPeriod, nConfigItemID, FillYM, _AssignPlanType[1], _PlanModePeriodCDC[1], _ReqLongPlanDDCList, "SAL52");
+                    if (_AssignPlanType.Count > 1 && _PlanModePeriodCDC.Count > 1)
+                        salPlanShowControl2.InitControl(maxPeriod, nConfigItemID, FillYM, _AssignPlanType[1], _PlanModePeriodCDC[1], _ReqLongPlanDDCList, "SAL52");
                 }
                 this.tabControl1.SelectedIndex = index;
             }
