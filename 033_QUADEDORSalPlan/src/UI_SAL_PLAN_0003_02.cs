@@ -273,11 +273,11 @@ namespace QUADEDOR.SalPlan
             switch ((ToolButton)itemIndex)
             {
                case ToolButton.ExportToExcel:
-                        // Export, preview and print act on the show control of the selected tab,
-                        // not on dgvView1.
+                        // Export, preview and print act on dgvView1 on the first tab and on the
+                        // show control of the second tab.
                         if (tabControl1.SelectedTab == tabPage1)
                         {
-                            salPlanShowControl1.CommonGenneralGrid.ExportToExcel();
+                            dgvView1.ExportToExcel();
                         }
                         else
                         {
@@ -287,7 +287,7 @@ namespace QUADEDOR.SalPlan
                     case ToolButton.Preview:
                         if (tabControl1.SelectedTab == tabPage1)
                         {
-                            salPlanShowControl1.CommonGenneralGrid.PrintPreview();
+                            dgvView1.PrintPreview();
                         }
                         else
                         {
@@ -297,7 +297,7 @@ namespace QUADEDOR.SalPlan
                     case ToolButton.Print:
                         if (tabControl1.SelectedTab == tabPage1)
                         {
-                            salPlanShowControl1.CommonGenneralGrid.Print();
+                            dgvView1.Print();
                         }
                         else
                         {
