@@ -208,9 +208,8 @@ namespace QUADEDOR.SalPlan
                 foreach (QUADEDOR.Proxy.ReqPlanSvcProxy.ReqPlanDWDC dc in planGrid)
                 {
                     count = this.dgvMaintain.RowCount;
-                    // The loop stops one row short of RowCount, so the last grid row is never
-                    // checked in weekly mode; monthly mode below scans every row.
-                    for (j = 0; j < count - 1; j++)
+                    // The loop scans every grid row, as monthly mode below does.
+                    for (j = 0; j < count; j++)
                     {
                         dgvrow = dgvMaintain.Rows[j];
                         // A row is ticked when its Id equals an item's NConfigureItemValueId.
