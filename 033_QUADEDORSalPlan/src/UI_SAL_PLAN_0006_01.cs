@@ -277,7 +277,8 @@ namespace QUADEDOR.SalPlan
             {
                 // The lock plan view takes the first plan type and its calendar, the request plan
                 // list, and the sub-fill items loaded for "04".
-                salPlanShowControl1.InitControlLockPlan(maxPeriod, nConfigItemID, FillYM, _AssignPlanType[0],_PlanModePeriodCDC[0], _ReqPlanDDCList, "SAL54", ds);
+                if (_AssignPlanType.Count > 0 && _PlanModePeriodCDC.Count > 0)
+                    salPlanShowControl1.InitControlLockPlan(maxPeriod, nConfigItemID, FillYM, _AssignPlanType[0],_PlanModePeriodCDC[0], _ReqPlanDDCList, "SAL54", ds);
                 return;
             }
         }
