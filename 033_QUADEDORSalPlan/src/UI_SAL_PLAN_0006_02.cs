@@ -185,9 +185,12 @@ namespace QUADEDOR.SalPlan
                 }
                 finally
                 {
-                    // The client is closed in finally on both success and failure, and the using
-                    // block disposes it afterwards.
-                    client.Close();
+                    // The client is closed in finally, or aborted if its channel is faulted, and the
+                    // using block disposes it afterwards.
+                    if (client.State == CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
 
             }
