@@ -64,6 +64,10 @@ namespace QUADEDOR.SalPlan
         {
             // The product id of the clicked row drives the detail grid below. This assumes the row
             // has an "nproductid" cell.
+            if (dgvMaintain.CurrentRow == null || dgvMaintain.CurrentRow.Cells["nproductid"].Value == null)
+            {
+                return;
+            }
             RetrieveOtherInfo(dgvMaintain.CurrentRow.Cells["nproductid"].Value.ToString());
         }
 
@@ -190,7 +194,12 @@ namespace QUADEDOR.SalPlan
             // Negative quantities are rejected in decimal columns, while an empty cell is allowed.
             if (dgv.Columns[e.ColumnIndex].ValueType == typeof(decimal) && e.FormattedValue.ToString() != string.Empty)
             {
-                if (Convert.ToDecimal(e.FormattedValue) < 0)
+                decimal value;
+                if (!decimal.TryParse(e.FormattedValue.ToString(), out value))
+                {
+                    e.Cancel = true;
+                }
+                else if (value < 0)
                 {
                     MessageBoxHelper.MessageBoxWarning("70344");
                     e.Cancel = true;
@@ -694,7 +703,8 @@ namespace QUADEDOR.SalPlan
                 return false;
             }
 
-            if (SaveCommit(ref odcs))
+            isok = SaveCommit(ref odcs);
+            if (isok)
             {
                 // After a successful save the grid is reloaded so it shows the values the server
                 // now holds.
@@ -710,7 +720,7 @@ namespace QUADEDOR.SalPlan
             //2014-1-13 根据是否最小备货单位进行分色显示
             foreach (DataGridViewRow row in dgvMaintain.Rows)
             {
-                if (!dgvMaintain.IsGroupSumRow(row) && Boolean.Parse(row.Cells["VSPEPRODUCTFLAG"].Value.ToString()))
+                if (!dgvMaintain.IsGroupSumRow(row) && !dgvMaintain.IsTotalSumRow(row) && Boolean.Parse(row.Cells["VSPEPRODUCTFLAG"].Value.ToString()))
                 {
                     row.DefaultCellStyle.BackColor = Color.Yellow;
                 }
@@ -1251,7 +1261,7 @@ namespace QUADEDOR.SalPlan
             foreach (DataGridViewRow row in dgvMaintain.Rows)
             {
 
-                if (!dgvMaintain.IsGroupSumRow(row) && Boolean.Parse(row.Cells["VSPEPRODUCTFLAG"].Value.ToString()))
+                if (!dgvMaintain.IsGroupSumRow(row) && !dgvMaintain.IsTotalSumRow(row) && Boolean.Parse(row.Cells["VSPEPRODUCTFLAG"].Value.ToString()))
                 {                   
                     row.DefaultCellStyle.BackColor = Color.Yellow;
                 }
