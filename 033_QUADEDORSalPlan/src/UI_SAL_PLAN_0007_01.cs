@@ -82,7 +82,8 @@ namespace QUADEDOR.SalPlan
             {
                 if (e.FormattedValue.ToString() != string.Empty)
                 {
-                    if (Convert.ToDecimal(e.FormattedValue) < 0)
+                    decimal value;
+                    if (!decimal.TryParse(e.FormattedValue.ToString(), out value) || value < 0)
                     {
                         MessageBoxHelper.MessageBoxWarning("70344");
                         e.Cancel = true;
@@ -168,6 +169,8 @@ namespace QUADEDOR.SalPlan
                         // again and its sub-items reloaded. index starts at 0, so with no earlier
                         // click this is the first row.
                         dgvLeft.Rows[index].AccessibilityObject.Select(AccessibleSelection.TakeSelection);
+                        nProductID = Convert.ToDecimal(dgvLeft.Rows[index].Cells["NProductID"].Value);
+                        nFillQty = Convert.ToDecimal(dgvLeft.Rows[index].Cells["NPlanQty"].Value);
                         GetSubItem();
                     }
                     else
