@@ -82,9 +82,10 @@ namespace QUADEDOR.SalPlan
                    {
                        try
                        {
-                           // The grid is not reloaded after a delete, so the removed row stays
-                           // visible until Refresh is pressed.
+                           // The grid is reloaded after a successful delete, so the removed row
+                           // is no longer listed.
                            proxy.SaveFillSubEntry(ref entity, "Del", loginKey);
+                           this.GetFillSubEntryList();
                        }
                        catch (Exception error)
                        {
