@@ -246,7 +246,10 @@ namespace QUADEDOR.SalPlan
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == System.ServiceModel.CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
 
             }
@@ -272,7 +275,10 @@ namespace QUADEDOR.SalPlan
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == System.ServiceModel.CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
             }
         }
@@ -375,7 +381,10 @@ namespace QUADEDOR.SalPlan
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == System.ServiceModel.CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
             }
         }
@@ -414,7 +423,10 @@ namespace QUADEDOR.SalPlan
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == System.ServiceModel.CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
             }
 
@@ -447,7 +459,10 @@ namespace QUADEDOR.SalPlan
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == System.ServiceModel.CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
 
             }
@@ -477,8 +492,11 @@ namespace QUADEDOR.SalPlan
                 }
                 finally
                 {
-                    proxy.Close();
                     WaitingHelper.Close();
+                    if (proxy.State == System.ServiceModel.CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
             }
             dgvGridL.SetDataSource<FillSubentryRuleDC>("FillSunEntryRuleDC", lst);
