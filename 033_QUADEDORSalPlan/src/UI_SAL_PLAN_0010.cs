@@ -701,14 +701,14 @@ namespace QUADEDOR.SalPlan
                         {
 
                             // Creating a revision plan needs a loaded, saved plan. The service
-                            // call runs only when the version field reads "10", for the searched
+                            // call runs only when the plan status is "10", for the searched
                             // factory and month; the grids are then reloaded.
                             if (this.CurrentState == SOLRIFEN.UI.UserControls.ContainerState.Add)
                             {
                                 return false;
                             }
 
-                            if (tb_NVermaintain.ControlValue.ToString() == "00")
+                            if (this.prodcdc.Vstatus == "00")
                             {
                                 return false;
                             }
@@ -717,7 +717,7 @@ namespace QUADEDOR.SalPlan
                                 MessageBoxHelper.MessageBoxWarning("10109");
                                 return false;
                             }
-                            if (tb_NVermaintain.ControlValue.ToString() == "10")
+                            if (this.prodcdc.Vstatus == "10")
                             {
                                 using (ProdPlanSVCClient prodsrv = QUADEDOR.Proxy.ProxyInstance.GetProdPlanClient())
                                 {
@@ -915,6 +915,7 @@ namespace QUADEDOR.SalPlan
                         MessageBoxHelper.MessageBoxWarning(exp.Message);
                     }
                 }
+                return this.Issave;
             }
             // Moving focus to generalGrid3 and back to generalGrid1 makes the grids finish any
             // open cell edit before their changed rows are collected.
