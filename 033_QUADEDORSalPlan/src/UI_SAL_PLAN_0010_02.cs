@@ -10,6 +10,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.ProdPlanSVCProxy;
+using System.ServiceModel;
 
 namespace QUADEDOR.SalPlan
 {
@@ -110,7 +111,14 @@ namespace QUADEDOR.SalPlan
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
             if (impUnMatchList.Count == 0)
