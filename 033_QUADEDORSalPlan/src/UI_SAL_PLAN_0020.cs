@@ -382,6 +382,7 @@ namespace QUADEDOR.SalPlan
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxWarning(ex.Message);
+                    return;
                 }
                 finally
                 {
@@ -389,8 +390,7 @@ namespace QUADEDOR.SalPlan
                 }
             }
 
-            // Modified-row marks are cleared even when the save failed, so those edits are no
-            // longer sent by a later save.
+            // Modified-row marks are cleared only after a successful save.
             gg_totalPre.ClearAttributeOfModifiedDataRow();
         }
 
@@ -570,8 +570,8 @@ namespace QUADEDOR.SalPlan
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxWarning(ex.Message);
-                    // Returning from inside the using block skips WaitingHelper.Close, so the
-                    // waiting window stays open after an error.
+                    // The waiting window is closed before returning from inside the using block.
+                    WaitingHelper.Close();
                     return;
                 }
 
@@ -598,6 +598,7 @@ namespace QUADEDOR.SalPlan
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxWarning(ex.Message);
+                    WaitingHelper.Close();
                     return;
                 }
                 finally
