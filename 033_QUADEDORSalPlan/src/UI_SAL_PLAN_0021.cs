@@ -124,10 +124,12 @@ namespace QUADEDOR.SalPlan
             catch (Exception ex)
             {
                 MessageBoxHelper.MessageBoxWarning(ex.Message);
+                return;
             }
 
             //Set return DC value to control which contain with ControlDataCol property.
-            SetValueToGrid(list[0]);
+            if (list.Count > 0)
+                SetValueToGrid(list[0]);
         }
 
         /// <summary>
