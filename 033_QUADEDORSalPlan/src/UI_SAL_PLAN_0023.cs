@@ -160,6 +160,7 @@ namespace QUADEDOR.SalPlan
 
             // Each call appends to resultList without clearing it, so the calling screen reads the
             // accumulated ticked dealers after the dialog closes.
+            this.pnlLayout.Select();
             for (int i = 0; i < generalGrid1.Rows.Count; i++)
             {
                 // Rows whose VFlag value is null would throw here, so every row is expected to
