@@ -803,8 +803,8 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         void dgvMaster_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Row 0 and column 0 are ignored, as are header cells (index -1).
-            if (e.RowIndex > 0 && e.ColumnIndex > 0)
+            // Header cells (index -1) are ignored.
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
             {
                 string strProductID = dgvMaster.Rows[e.RowIndex].Cells["NProductID"].Value.ToString();
                 string st = LabelText.GetFormLayoutControlText("ProductCode");
@@ -838,7 +838,7 @@ namespace QUADEDOR.SalPlan
                     base.ChangeToolStripButtonEnabled("NewDealer", true);
                     base.ChangeToolStripButtonEnabled(ToolButton.Save, true);
                 }
-                // As with double-click, master row 0 is not reloaded here.
+                // Master row 0 is not reloaded here.
                 if (dgvMaster.Rows.Count > 0 && dgvMaster.CurrentRow.Index > 0)
                 {
                     d_ProductID = Convert.ToDecimal(dgvMaster.CurrentRow.Cells["NProductID"].Value);
