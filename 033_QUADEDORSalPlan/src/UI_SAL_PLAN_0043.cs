@@ -179,13 +179,15 @@ namespace QUADEDOR.SalPlan
                         }
 
                         // This return is reached only when the sales-office check succeeds. If the
-                        // service call throws, the warning is shown and control falls through, so
-                        // the user is classed as "2".
+                        // service call throws, the warning is shown and the user is classed as
+                        // "1", whose organisation is locked to the A10 relation.
                         return;
                     }
                     catch (Exception ex)
                     {
                         MessageBoxHelper.MessageBoxWarning(ex.Message);
+                        identify = "1";
+                        return;
                     }
                     finally
                     {
