@@ -366,12 +366,13 @@ namespace QUADEDOR.SalPlan
         protected override void SetParameters2()
         {
             base.SetParameters2();
-            // vUintFlag keeps its previous value when the combo box is cleared, so once a unit
-            // flag has been chosen it is not reset to "%".
+            // An empty unit flag becomes "%", which acts as a match-all value for the unit flag
+            // filter.
             if (cobUnitFlag.ControlValue != null && !string.IsNullOrEmpty(cobUnitFlag.ControlValue.ToString()))
             {
                 vUintFlag = cobUnitFlag.ControlValue.ToString();
             }
+            else vUintFlag = "%";
             // No dealer selected sends 0 as the dealer id.
             decimal vDealerId = new decimal(0);
             if (qsCustomer.ControlValue.ToString() != "")
