@@ -61,19 +61,23 @@ namespace QUADEDOR.SalPlan
                         {
                             strSQL = "delete salr060_02  where vcode = '" + SqlText(dr["经销商代码"].ToString().ToUpper())
                                      + "'  and vcreditacct = '" + SqlText(dr["授信类型"].ToString().ToUpper()) + "'";
-                            IsExeBySQL(strSQL);
+                            if (!IsExeBySQL(strSQL))
+                                return false;
 
                             strSQL = "insert into salr060_02  (ndealerid, vcode, vcreditacct, nfee)" +
                                      "   values   (0, '" + SqlText(dr["经销商代码"].ToString().ToUpper()) +
                                      "',  '" + SqlText(dr["授信类型"].ToString().ToUpper()) +
                                      "',  " + SqlNumber(dr["授信额度"]) + ")";
-                            IsExeBySQL(strSQL);
+                            if (!IsExeBySQL(strSQL))
+                                return false;
                         }
                         //更新经销商ID
-                        IsExeBySQL(
-                            "update salr060_02 t set t.ndealerid =(select max(m.id) from mdac100 m where m.vdealer=t.vcode)");
+                        if (!IsExeBySQL(
+                            "update salr060_02 t set t.ndealerid =(select max(m.id) from mdac100 m where m.vdealer=t.vcode)"))
+                            return false;
                         //更新授信代码
-                        IsExeBySQL("update salr060_02 t set t.vcreditcode=(select max(tt.vcreditacct) from salc062 tt,sysc000_m m where tt.id=m.nmainid and m.vlanguagecode='CN' and m.vtext=t.vcreditacct)");
+                        if (!IsExeBySQL("update salr060_02 t set t.vcreditcode=(select max(tt.vcreditacct) from salc062 tt,sysc000_m m where tt.id=m.nmainid and m.vlanguagecode='CN' and m.vtext=t.vcreditacct)"))
+                            return false;
                         MessageBoxHelper.MessageBoxOK("103042");
 
                     }
@@ -190,17 +194,20 @@ namespace QUADEDOR.SalPlan
                         {
                             strSQL = "delete salr164  where vdealercode = '" + SqlText(dr["经销商代码"].ToString().ToUpper())
                                      + "' ";
-                            IsExeBySQL(strSQL);
+                            if (!IsExeBySQL(strSQL))
+                                return false;
 
                             strSQL = "insert into salr164  (ndealerid, vdealercode, vdealername, ntarget)" +
                                      "values  (0, '" + SqlText(dr["经销商代码"].ToString().ToUpper()) +
                                      "',  '" + SqlText(dr["经销商名称"].ToString()) +
                                      "',  " + SqlNumber(dr["当月目标数"]) + ")";
-                            IsExeBySQL(strSQL);
+                            if (!IsExeBySQL(strSQL))
+                                return false;
                         }
                         //更新经销商ID
-                        IsExeBySQL(
-                            "update salr164 t set t.ndealerid =(select max(m.id) from mdac100 m where m.vdealer=t.vdealercode)");
+                        if (!IsExeBySQL(
+                            "update salr164 t set t.ndealerid =(select max(m.id) from mdac100 m where m.vdealer=t.vdealercode)"))
+                            return false;
                         MessageBoxHelper.MessageBoxOK("103042");
                     }
                     catch (Exception ex)
