@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.ServiceModel;
 using System.Windows.Forms;
 
 using SOLRIFEN.UI;
@@ -157,7 +158,14 @@ namespace QUADEDOR.SalPlan
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
             return success;
@@ -271,7 +279,14 @@ namespace QUADEDOR.SalPlan
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
 
@@ -351,9 +366,13 @@ namespace QUADEDOR.SalPlan
             {
                 try
                 {
-                    // The refresh below runs even if this call fails, so unsaved edits in the grid
-                    // are replaced by the stored list.
+                    // The refresh below runs only when this call succeeds, so unsaved edits in the
+                    // grid are kept otherwise.
                     success = client.SavePlanModePeriodCList(pmpcDCList, loginKey);
+                    if (!success)
+                    {
+                        MessageBoxHelper.MessageBoxWarning("3002");
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -362,11 +381,21 @@ namespace QUADEDOR.SalPlan
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
 
-            RefreshClick();
+            if (success)
+            {
+                RefreshClick();
+            }
             return success;
         }
 
@@ -430,6 +459,10 @@ namespace QUADEDOR.SalPlan
                 return;
             }
             DataGridViewRow row = dgvMaintain.Rows[e.RowIndex];
+            if (dgvMaintain.Columns[e.ColumnIndex].Name == "UpdateState")
+            {
+                return;
+            }
             // New and deleted rows keep their state so save and delete treat them by their first
             // mark.
             if (row.Cells["UpdateState"].Value.ToString() == "add" || row.Cells["UpdateState"].Value.ToString() == "del")
