@@ -509,9 +509,9 @@ namespace QUADEDOR.SalPlan
             {
                 planModePeriodDList.Sort(new SalePlanModePeriodDComparer());
                 planModePeriodList.Clear();
-                // yearStr still holds the last year from the date pass. With more than one year in
-                // the list, rows of the first year are compared against that last year when they
-                // are regrouped.
+                // yearStr is reset to the year of the first row, so the rows are regrouped by
+                // year from the start of the list.
+                yearStr = ddc.VPlanningYM.Substring(0, 4);
                 planModePeriodList.Add(ddc);
                 for (int i = 1; i < planModePeriodDList.Count; i++)
                 {
