@@ -208,7 +208,8 @@ namespace QUADEDOR.SalPlan
                 {
                     // Close runs on every path, including after a failed call. After that, the
                     // using block disposes the client.
-                    proxy.Close();
+                    if (proxy.State == System.ServiceModel.CommunicationState.Faulted) { proxy.Abort(); }
+                    else { proxy.Close(); }
                 }
             }
         }
@@ -231,6 +232,7 @@ namespace QUADEDOR.SalPlan
                 if (BusiInstquickSelect.Visible && DealerquickSelect.Visible && BusiInstquickSelect.ControlValue.ToString() == "" && DealerquickSelect.ControlValue.ToString() == "")
                 {
                     SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("6029");
+                    return false;
                 }
                 if (ConfigItemquickSelect.Visible && ProductCodecomboBoxControl.Visible && ConfigItemquickSelect.ControlValue.ToString() == "" && ProductCodecomboBoxControl.ControlValue.ToString() == "")
                 {
