@@ -279,13 +279,15 @@ namespace QUADEDOR.SalPlan
 		{
 			listDealer_select.Clear();
 			listProduct_select.Clear();
-			// Throws if the product query failed or returned no table, since dsResult is then null
-			// or lacks Tables[0].
-			foreach (DataRow dr in dsResult.Tables[0].Rows)
+			// If the product query failed or returned no table, no product is selected.
+			if (dsResult != null && dsResult.Tables.Count > 0)
 			{
-				if (Convert.ToBoolean(dr["vchoose"]))
+				foreach (DataRow dr in dsResult.Tables[0].Rows)
 				{
-					listProduct_select.Add(Convert.ToDecimal(dr["nproductid"]));
+					if (Convert.ToBoolean(dr["vchoose"]))
+					{
+						listProduct_select.Add(Convert.ToDecimal(dr["nproductid"]));
+					}
 				}
 			}
 			if (_Identity != 3)
