@@ -328,6 +328,7 @@ namespace QUADEDOR.SalPlan
             this.workFlowBar.AfterToolBarButtonClick += new SOLRIFEN.UI.WorkFLow.WorkFlowToolBar.AfterToolBarButtonClickEventHander(this.workFlowBar_AfterToolBarButtonClick);
 
             dstLoginKey = GetLoginKey<QUADEDOR.Proxy.DataSetSVCProxy.LoginKey>();
+            this.Load -= new EventHandler(UI_SAL_PLAN_0068_Load);
             this.Load += new EventHandler(UI_SAL_PLAN_0068_Load);
             this.btnRetrieveSTSP.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieveSTSP_ButtonClick);
             this.dgvSTSPBrowse.DoubleClick += new EventHandler(dgvSTSPBrowse_DoubleClick);
@@ -886,7 +887,14 @@ namespace QUADEDOR.SalPlan
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        proxy.Abort();
+                    }
+                    else
+                    {
+                        proxy.Close();
+                    }
                 }
             }
             return true;
