@@ -98,6 +98,7 @@ namespace QUADEDOR.SalPlan {
                 // is bound to an empty list to avoid showing the settings of a department that is
                 // no longer visible.
                 dgvRight.SetDataSource<FDCommunicateConfig>("UI_SAL_PLAN_0075_CommunicateItem", new BindingList<FDCommunicateConfig>());
+                dgvLeftLastID = -1;
             }
         }
         /// <summary>
