@@ -400,7 +400,7 @@ namespace QUADEDOR.SalPlan
             }
 
             FDCommunicateC records = new FDCommunicateC();
-            if (this.tabControl1.TabIndex == 0)
+            if (this.tabControl1.SelectedIndex == 0)
                 records = GetSingleDCFromGrid<FDCommunicateC>(this.dgvMaster, this.dgvMaster.CurrentRow.Index);//获取选中的主表记录
             else records = GetSingleDC<FDCommunicateC>();
             // An ID of 0 means the sheet has never been saved, so there is nothing to delete on
@@ -425,7 +425,7 @@ namespace QUADEDOR.SalPlan
             bool result = false;
 
             FDCommunicateC records = new FDCommunicateC();
-            if (this.tabControl1.TabIndex == 0)
+            if (this.tabControl1.SelectedIndex == 0)
                 records = GetSingleDCFromGrid<FDCommunicateC>(this.dgvMaster, this.ToBeDeletedRowIndex);
             else records = GetSingleDC<FDCommunicateC>();
             if (records.ID == 0)
@@ -498,9 +498,10 @@ namespace QUADEDOR.SalPlan
                 return;
             }
 
-            // A validation failure here returns without clearing NeedContinue.
+            // A validation failure here also stops the workflow action.
             if (!gpbMaintain.ValidateUserInput())
             {
+                this.workFlowBar.NeedContinue = false;
                 return;
             }
 
