@@ -1180,10 +1180,18 @@ private bool qsVehicle_UserAfterDoubleClick()
             // Visibility and the value of the product code box decide whether a product is saved,
             // but the number comes from the hidden txProductID, which only the product pick dialog
             // fills.
-            if (this.qsProductCode.Visible && (this.qsProductCode.ControlValue != null && this.qsProductCode.ControlValue.ToString() != ""))
-                dobj.NProductID = Convert.ToDecimal(this.txProductID.ControlValue.ToString());
-            else
-                dobj.NProductID = 0;
+            try
+            {
+                if (this.qsProductCode.Visible && (this.qsProductCode.ControlValue != null && this.qsProductCode.ControlValue.ToString() != ""))
+                    dobj.NProductID = Convert.ToDecimal(this.txProductID.ControlValue.ToString());
+                else
+                    dobj.NProductID = 0;
+            }
+            catch (Exception ex)
+            {
+                SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning(ex.Message);
+                return false;
+            }
 
 
             string dtBegin; //起始日期
@@ -1211,10 +1219,18 @@ private bool qsVehicle_UserAfterDoubleClick()
 
             // The delay days go into NPrice, the column the text box is bound to; an empty box
             // saves 0.
-            if (this.tb_delayDays.ControlValue != null && this.tb_delayDays.ControlValue.ToString() != "")
-                dobj.NPrice = Convert.ToDecimal(this.tb_delayDays.ControlValue.ToString());
-            else
-                dobj.NPrice = 0;
+            try
+            {
+                if (this.tb_delayDays.ControlValue != null && this.tb_delayDays.ControlValue.ToString() != "")
+                    dobj.NPrice = Convert.ToDecimal(this.tb_delayDays.ControlValue.ToString());
+                else
+                    dobj.NPrice = 0;
+            }
+            catch (Exception ex)
+            {
+                SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning(ex.Message);
+                return false;
+            }
             PlanCurrencySVCClient client = ProxyInstance.GetPlanCurrencyClient();
 
             try
