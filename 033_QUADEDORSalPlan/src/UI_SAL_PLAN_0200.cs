@@ -145,11 +145,12 @@ namespace QUADEDOR.SalPlan
                 {
                     foreach (DataGridViewRow r in dgvSTSPBrowse.Rows)
                     {
-                        // A save is refused when any row of the same area already has a state
+                        // A save is refused when any other row of the same area already has a state
                         // greater than or equal to the chosen one, so each area's states must rise
                         // with every new entry. State and grid values are compared as decimals, so
                         // both must parse as numbers.
                         if(r.Cells["VPlanState"].Value != null && r.Cells["VSaleArea"].Value.ToString() == cmbSaleArea.ControlValue.ToString() 
+                            && Convert.ToDecimal(r.Cells["ID"].Value) != setdc.ID
                             && Convert.ToDecimal(cmbState.ControlValue) <= Convert.ToDecimal(r.Cells["VPlanState"].Value))
                         {
                             MessageBoxHelper.MessageBoxWarning("因为已经存在大于此记录所选择的调整计划状态值的记录,请把保存动作取消掉,然后在浏览页面先呼叫要修改的记录后,在进行修改并保存;若此大于记录是不需要的记录,请在浏览页面选择此记录,然后删除,再进行新增此小于记录的动作");
