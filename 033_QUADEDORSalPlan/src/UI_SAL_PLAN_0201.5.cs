@@ -147,8 +147,9 @@ using LabelText = QUADEDOR.Global.LabelText;
             }
             else
             {
-                // This branch leaves NDepositPrice's read-only state as it was.
+                // This branch also makes NDepositPrice read-only.
                 this.qs_dealer.Enabled = false;
+                this.cbc_curr.Enabled = false;
                 this.cob_VSaleArea.Enabled = false;
                 this.tbc_VPriceFile.Enabled = false;
                 this.cbc_creditAcct.Enabled = false;
@@ -165,6 +166,7 @@ using LabelText = QUADEDOR.Global.LabelText;
                 this.dgvChildMaintain.Columns["NPlanQty"].ReadOnly = true;
                 this.dgvChildMaintain.Columns["DPlanDate"].ReadOnly = true;
                 this.dgvChildMaintain.Columns["VMemo"].ReadOnly = true;
+                this.dgvChildMaintain.Columns["NDepositPrice"].ReadOnly = true;
             }
         }
 
