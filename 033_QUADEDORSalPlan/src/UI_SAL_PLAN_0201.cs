@@ -159,10 +159,9 @@ namespace QUADEDOR.SalPlan
                     {
                         flag = SaveMaster();
                     }
-                    // When both header and lines are dirty, flag ends up with the result of the
-                    // detail save, so a failed header save can be hidden by a successful detail
-                    // save.
-                    if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
+                    // When both header and lines are dirty, the lines are saved only after the
+                    // header save succeeds, so flag keeps a failed header result.
+                    if (flag && (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify))
                     {
                         flag = SaveDetailList();
                         if (flag)
