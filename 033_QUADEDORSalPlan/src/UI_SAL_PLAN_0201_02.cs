@@ -82,9 +82,9 @@ namespace QUADEDOR.SalPlan
             if (this.dgvMaintain.Columns[e.ColumnIndex].Name != "FlagSelect")
                 return;
 
-            // This reads the current row rather than e.RowIndex, so an unchecked box never clears
+            // This reads the changed row at e.RowIndex, so an unchecked box never clears
             // the other rows; ticking one clears all others and keeps at most one selected.
-            if (Convert.ToBoolean(this.dgvMaintain.CurrentRow.Cells["FlagSelect"].Value))
+            if (Convert.ToBoolean(this.dgvMaintain.Rows[e.RowIndex].Cells["FlagSelect"].Value))
             {
                 foreach (DataGridViewRow row in this.dgvMaintain.Rows)
                 {
