@@ -121,7 +121,14 @@ namespace QUADEDOR.SalPlan
                     // The finally block closes the client and the waiting indicator on both
                     // success and failure, then brings this form back to the front after the
                     // waiting window.
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                     WaitingHelper.Close();
                     this.Activate();
                 }
