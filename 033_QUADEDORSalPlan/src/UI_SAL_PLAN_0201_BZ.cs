@@ -150,16 +150,15 @@ namespace QUADEDOR.SalPlan
                     successfulFinish = DoAdd();
                     break;
                 case (int)ToolButton.Save:
-                    // Both saves can run on one click, and the result reflects only the later one,
-                    // so a failed header save followed by a successful detail save still reports
-                    // success.
+                    // Both saves can run on one click, and the result reports success only when
+                    // every save that ran succeeded.
                     if (CurrentRowState == 0 || CurrentRowState == ContainerState.Modify)
                     {
                         successfulFinish = DoSaveMaster();
                     }
                     if (SlaveryRowState == 0 || SlaveryRowState == ContainerState.Modify)
                     {
-                        successfulFinish = DoSaveSub();
+                        successfulFinish = DoSaveSub() && successfulFinish;
                     }
                     break;
                 case (int)ToolButton.Refresh:
@@ -944,7 +943,7 @@ namespace QUADEDOR.SalPlan
 
         protected virtual bool cobVSALEAREA_ComboxSelectChange(object sender, EventArgs e)
         {
-            string[] vParameter = new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language, cobNSALEOFFICEQ.ControlValueDecimal.ToString(), cobVSALEAREAQ.ControlValue.ToString() };  //参数
+            string[] vParameter = new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language, cobNSALEOFFICE.ControlValueDecimal.ToString(), cobVSALEAREA.ControlValueString };  //参数
             cobVSALPLANTYPE.BindingSource("23251", vParameter, "VSalPlanTypeDesc", "VSalPlanType");
             string[] cParameter = new string[] { "%", cobVSALEAREA.ControlValueString, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language };//信用账户
             cobVCREDITACCT.BindingSource("23310", cParameter, "VCreditAcctName", "vcreditacct");
@@ -1194,13 +1193,13 @@ namespace QUADEDOR.SalPlan
             para.Conditions = new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), qsNORGID.ControlValueDecimal.ToString() };
             para.ReturnCol = new string[] { "NADAPTBILLID", "VADAPTBILLID" };
             OpenTipForm(para);
-            // The second and third return values are read after only the first is checked for
-            // null.
+            // The second return value is read after only the first is checked for null.
             if (para.ReturnValue != null && para.ReturnValue[0] != null)
             {
                 decimal d = 0;
-                Decimal.TryParse(para.ReturnValue[1].ToString(), out d);
-                txtVADAPTBILLNAME.ControlValue = para.ReturnValue[2].ToString();
+                Decimal.TryParse(para.ReturnValue[0].ToString(), out d);
+                numNADAPTBILLID.ControlValue = d;
+                txtVADAPTBILLNAME.ControlValue = para.ReturnValue[1].ToString();
             }
         }
 
