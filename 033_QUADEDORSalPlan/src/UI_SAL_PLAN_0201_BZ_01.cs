@@ -252,6 +252,10 @@ namespace QUADEDOR.SalPlan
          private void dgvTechnique_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
          {            
              //双击单元格  弹出相关dialog
+             if (e.ColumnIndex < 0 || e.RowIndex < 0)
+             {
+                 return;
+             }
              if (this.dgvTechnique.Columns[e.ColumnIndex].Name.ToLower() == "vproductitemvalue")
              {
                  ProductItemSelect nProductItemId = this.dgvTechnique.GetSingleDCFromGrid<ProductItemSelect>(e.RowIndex);
