@@ -1316,19 +1316,22 @@ namespace QUADEDOR.SalPlan
                     {
                         // The first 14 characters of the plan number group the rows of one order.
                         // Ticking one row ticks every row in that group. Unticking affects only
-                        // the clicked row. Plan numbers must have at least 14 characters, or
-                        // Substring throws.
-                        string planno = dgv_order.CurrentRow.Cells["VPlanNO"].Value.ToString().Substring(0, 14);
+                        // the clicked row. A shorter plan number is compared over its full length.
+                        string planno = dgv_order.CurrentRow.Cells["VPlanNO"].Value.ToString();
+                        if (planno.Length > 14)
+                        {
+                            planno = planno.Substring(0, 14);
+                        }
                         bool vchoose = System.Convert.ToBoolean(dgv_order.CurrentRow.Cells["VCHOOSE"].Value);
-                        if (vchoose == true)
+                        if (vchoose == true && planno != "")
                         {
 
                             foreach (DataGridViewRow row in dgv_order.Rows)
                             {
 
-                                // Rows with an empty plan number are skipped, because Substring(0,
-                                // 14) would throw on them.
-                                if (!string.IsNullOrEmpty(row.Cells["VPlanNO"].Value.ToString()) && row.Cells["VPlanNO"].Value.ToString().Substring(0, 14) == planno)
+                                // Rows with an empty plan number, or one shorter than the prefix,
+                                // are skipped, because Substring would throw on them.
+                                if (!string.IsNullOrEmpty(row.Cells["VPlanNO"].Value.ToString()) && row.Cells["VPlanNO"].Value.ToString().Length >= planno.Length && row.Cells["VPlanNO"].Value.ToString().Substring(0, planno.Length) == planno)
                                 {
                                     row.Cells["VCHOOSE"].Value = vchoose;
                                 }
@@ -1903,8 +1906,8 @@ namespace QUADEDOR.SalPlan
                                         MessageBoxHelper.MessageBoxWarning("10896", new string[] { row.Cells["vPLANNO"].Value.ToString() });
                                         return false;
                                     }
-                                    lstAudit.Add(il);
                                 }
+                                lstAudit.Add(il);
 
                             }
                         }
@@ -2314,29 +2317,28 @@ namespace QUADEDOR.SalPlan
                     MessageBoxHelper.MessageBoxWarning(e.Message);
                 }
             }
-            // After a successful load, the side grids are filled from the row at index 1, not from
-            // the first row.
+            // After a successful load, the side grids are filled from the first row.
             if (isSuccess && dgv_order.Rows.Count > 0)
             {
                 decimal ndealer = new decimal(0);
                 decimal nproduct = new decimal(0);
                 decimal nPeriod = new decimal(0);
                 string vSaleArea = ""; string vPlanYm = ""; string vPlanType = "";
-                if (dgv_order.Rows[1].Cells["NOrgId"].Value.ToString() != "")//经销商id
+                if (dgv_order.Rows[0].Cells["NOrgId"].Value.ToString() != "")//经销商id
                 {
-                    ndealer = System.Convert.ToDecimal(dgv_order.Rows[1].Cells["NOrgId"].Value.ToString());
+                    ndealer = System.Convert.ToDecimal(dgv_order.Rows[0].Cells["NOrgId"].Value.ToString());
                 }
-                if (dgv_order.Rows[1].Cells["NProductID"].Value.ToString() != "")//产品id
+                if (dgv_order.Rows[0].Cells["NProductID"].Value.ToString() != "")//产品id
                 {
-                    nproduct = System.Convert.ToDecimal(dgv_order.Rows[1].Cells["NProductID"].Value.ToString());
+                    nproduct = System.Convert.ToDecimal(dgv_order.Rows[0].Cells["NProductID"].Value.ToString());
                 }
-                if (dgv_order.Rows[1].Cells["NPeriod"].Value.ToString() != "")//期段
+                if (dgv_order.Rows[0].Cells["NPeriod"].Value.ToString() != "")//期段
                 {
-                    nPeriod = System.Convert.ToDecimal(dgv_order.Rows[1].Cells["NPeriod"].Value.ToString());
+                    nPeriod = System.Convert.ToDecimal(dgv_order.Rows[0].Cells["NPeriod"].Value.ToString());
                 }
-                vSaleArea = dgv_order.Rows[1].Cells["VSaleArea"].Value.ToString();//销售域
-                vPlanYm = dgv_order.Rows[1].Cells["VPlanYM"].Value.ToString();//计划年月
-                vPlanType = dgv_order.Rows[1].Cells["VPlanType"].Value.ToString();//计划类别
+                vSaleArea = dgv_order.Rows[0].Cells["VSaleArea"].Value.ToString();//销售域
+                vPlanYm = dgv_order.Rows[0].Cells["VPlanYM"].Value.ToString();//计划年月
+                vPlanType = dgv_order.Rows[0].Cells["VPlanType"].Value.ToString();//计划类别
                 DateTime date = GlobalClass.GetSysDate();
                 string vsysdate = date.ToString("yyyy\\/MM\\/dd");
                 // The resource query covers the three months before the current one. The start is
@@ -2506,7 +2508,7 @@ namespace QUADEDOR.SalPlan
                 loginKey = this.GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
                 try
                 {
-                    System.Data.DataSet DS = proxy.GetQueryResultsByQueryID(20574237, param, loginKey);
+                    System.Data.DataSet DS = proxy.GetQueryResultsByQueryID(QUADEDOR.Global.RunTimeInformation.CustomerGroupID == 15 ? 21678958 : 20574237, param, loginKey);
                     if (DS != null && DS.Tables.Count != 0)
                     {                    
                         //增加一个checkbox列 
@@ -2575,21 +2577,21 @@ namespace QUADEDOR.SalPlan
                 decimal nproduct = new decimal(0);
                 decimal nPeriod = new decimal(0);
                 string vSaleArea = ""; string vPlanYm = ""; string vPlanType = "";
-                if (dgv_order.Rows[1].Cells["NOrgId"].Value.ToString() != "")//经销商id
+                if (dgv_order.Rows[0].Cells["NOrgId"].Value.ToString() != "")//经销商id
                 {
-                    ndealer = System.Convert.ToDecimal(dgv_order.Rows[1].Cells["NOrgId"].Value.ToString());
+                    ndealer = System.Convert.ToDecimal(dgv_order.Rows[0].Cells["NOrgId"].Value.ToString());
                 }
-                if (dgv_order.Rows[1].Cells["NProductID"].Value.ToString() != "")//产品id
+                if (dgv_order.Rows[0].Cells["NProductID"].Value.ToString() != "")//产品id
                 {
-                    nproduct = System.Convert.ToDecimal(dgv_order.Rows[1].Cells["NProductID"].Value.ToString());
+                    nproduct = System.Convert.ToDecimal(dgv_order.Rows[0].Cells["NProductID"].Value.ToString());
                 }
-                if (dgv_order.Rows[1].Cells["NPeriod"].Value.ToString() != "")//期段
+                if (dgv_order.Rows[0].Cells["NPeriod"].Value.ToString() != "")//期段
                 {
-                    nPeriod = System.Convert.ToDecimal(dgv_order.Rows[1].Cells["NPeriod"].Value.ToString());
+                    nPeriod = System.Convert.ToDecimal(dgv_order.Rows[0].Cells["NPeriod"].Value.ToString());
                 }
-                vSaleArea = dgv_order.Rows[1].Cells["VSaleArea"].Value.ToString();//销售域
-                vPlanYm = dgv_order.Rows[1].Cells["VPlanYM"].Value.ToString();//计划年月
-                vPlanType = dgv_order.Rows[1].Cells["VPlanType"].Value.ToString();//计划类别
+                vSaleArea = dgv_order.Rows[0].Cells["VSaleArea"].Value.ToString();//销售域
+                vPlanYm = dgv_order.Rows[0].Cells["VPlanYM"].Value.ToString();//计划年月
+                vPlanType = dgv_order.Rows[0].Cells["VPlanType"].Value.ToString();//计划类别
                 DateTime date = GlobalClass.GetSysDate();
                 string vsysdate = date.ToString("yyyy\\/MM\\/dd");
                 string vdate = GlobalClass.TruncDateTime(date.AddMonths(-3), DateTimeType.MonthBegin).ToString("yyyy\\/MM\\/dd");//年月开始
