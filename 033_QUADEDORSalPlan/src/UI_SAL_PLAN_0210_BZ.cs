@@ -107,7 +107,7 @@ namespace QUADEDOR.SalPlan
         private bool btnCancelAll_ButtonClick()
         {
             // bCancel is raised before the rows are touched, so the VFlag writes below are skipped
-            // by the value-changed handler. It stays raised until a VFlag cell is clicked.
+            // by the value-changed handler. It is lowered again once the writes are done.
             bCancel = true; //全不选
             dgvMaintain.SelectAllRow(false);
             bCancel = true; //全不选
@@ -116,6 +116,7 @@ namespace QUADEDOR.SalPlan
             {
                 item.Cells["VFlag"].Value = false;
             }
+            bCancel = false;
 
             return true;
         }
@@ -136,6 +137,7 @@ namespace QUADEDOR.SalPlan
             {
                 item.Cells["VFlag"].Value = true;
             }
+            bCancel = false;
 
             return true;
         }
@@ -858,8 +860,8 @@ namespace QUADEDOR.SalPlan
                     List<decimal> documentIDs = new List<decimal>();
 
                     // Several rows can share a document ID, so each ID is passed once with the
-                    // timestamp of its first row. The arrays are sized to the full row count, so
-                    // slots after the last distinct ID keep their default values.
+                    // timestamp of its first row. The arrays are sized to the full row count and
+                    // trimmed to the distinct IDs after the loop.
                     foreach (AdvanceOrderAudit item in list)
                     {
                         decimal id = item.ID;
@@ -872,6 +874,8 @@ namespace QUADEDOR.SalPlan
                             i++;
                         }
                     }
+                    Array.Resize(ref docIdArr, i);
+                    Array.Resize(ref dtStampArr, i);
                     // DocId is cleared so the toolbar works on the DocIds and Dtstamps batch
                     // instead.
                     this.workFlowToolBar1.DocId = 0;
@@ -880,6 +884,7 @@ namespace QUADEDOR.SalPlan
                 }
                 catch (Exception e1)
                 {
+                    this.workFlowToolBar1.NeedContinue = false;
                     MessageBoxHelper.MessageBoxError(this, e1);
                 }
                 finally
@@ -938,7 +943,7 @@ namespace QUADEDOR.SalPlan
                     string vSaleArea = string.IsNullOrEmpty(this.cobVSaleArea.ControlValueString) ? "%" : cobVSaleArea.ControlValueString;
                     decimal nSaleOffice = this.cobNSaleOffice.ControlValueDecimal;
                     decimal nDealerId = this.qsNDealerId.ControlValueDecimal;
-                    decimal nPersonId = this.personOrgDealer.NOrgID;
+                    decimal nPersonId = this.personOrgDealer != null ? this.personOrgDealer.NOrgID : 0;
                     string expNumIsZero = this.rbVType.ControlValueString;
                     //生产基地参数
                     string facBase = this.comVFacBase.ControlValueString;
@@ -1435,17 +1440,22 @@ namespace QUADEDOR.SalPlan
                 if (e.ColumnIndex >= 0 && this.dgvMaintain.Columns[e.ColumnIndex].Name == "VFlag")
                 {
                     //获取当前行的计划号
-                    string vPlanNoOrder = this.dgvMaintain.CurrentRow.Cells["VPlanNO"].Value.ToString().Substring(0, 13);
+                    // A plan number shorter than 13 characters is compared over its full length.
+                    string vPlanNoOrder = this.dgvMaintain.CurrentRow.Cells["VPlanNO"].Value.ToString();
+                    if (vPlanNoOrder.Length > 13)
+                    {
+                        vPlanNoOrder = vPlanNoOrder.Substring(0, 13);
+                    }
 
                     //获取当前行的选择状态
                     bool checkValue = Convert.ToBoolean(this.dgvMaintain.CurrentRow.Cells["VFlag"].Value);
-                    if (checkValue == true)       
+                    if (checkValue == true && vPlanNoOrder != "")       
                     {
                         foreach (DataGridViewRow item in this.dgvMaintain.Rows)
                         {
-                            // Rows with an empty plan number are skipped so they never join a
-                            // group.
-                            if (!string.IsNullOrEmpty(item.Cells["VPlanNO"].Value.ToString()) && item.Cells["VPlanNO"].Value.ToString().Substring(0, 13) == vPlanNoOrder)
+                            // Rows with an empty plan number, or one shorter than the prefix,
+                            // are skipped so they never join a group.
+                            if (!string.IsNullOrEmpty(item.Cells["VPlanNO"].Value.ToString()) && item.Cells["VPlanNO"].Value.ToString().Length >= vPlanNoOrder.Length && item.Cells["VPlanNO"].Value.ToString().Substring(0, vPlanNoOrder.Length) == vPlanNoOrder)
                             {
                                 item.Cells["VFlag"].Value = checkValue;
                             }
