@@ -47,19 +47,33 @@ namespace QUADEDOR.SalPlan
             : this()
         {
             //从计划汇总表跳转过来
-            cbc_NSaleOffice.ControlValue = n_SaleOffice;
-            // NSaleOffice is kept separately because the sales-area and plan-type lookups read
-            // this field, not the combobox, so it must be set before MyInit binds them.
+            // NSaleOffice is kept separately because the initial sales-area lookup reads
+            // this field, not the combobox, so it must be set before MyInit binds it.
             NSaleOffice = n_SaleOffice;
-            // MyInit must run after NSaleOffice is set and before the status combobox is assigned,
-            // since it binds the status list; assigning a value to an unbound combobox would have
-            // no item to select.
+            // MyInit must run after NSaleOffice is set and before the office and status comboboxes
+            // are assigned, since it binds their lists; assigning a value to an unbound combobox
+            // would have no item to select.
             MyInit();
+            cbc_NSaleOffice.ControlValue = n_SaleOffice;
             cobOrderStatus.ControlValue = v_OrderStatus;
-            // Index 0 is chosen regardless of the passed v_SalArea and v_PlanType; only status,
-            // month, period and office come from the caller.
-            cobSalArea.SelectedIndex = 0;
-            cobPlanType.SelectedIndex = 0;
+            // The sales area is set before the plan type, since changing it rebinds the plan types.
+            // An empty value from the caller keeps the first entry, as before.
+            if (string.IsNullOrEmpty(v_SalArea))
+            {
+                cobSalArea.SelectedIndex = 0;
+            }
+            else
+            {
+                cobSalArea.ControlValue = v_SalArea;
+            }
+            if (string.IsNullOrEmpty(v_PlanType))
+            {
+                cobPlanType.SelectedIndex = 0;
+            }
+            else
+            {
+                cobPlanType.ControlValue = v_PlanType;
+            }
             txtPlanYM.ControlValue = v_PlanYM;
             txtPeriod.ControlValue = v_Period;
         }
@@ -278,10 +292,9 @@ namespace QUADEDOR.SalPlan
         //销售域发生变化时，动态改变计划类型
         private bool cobSalArea_ComboxSelectChange(object sender, EventArgs e)
         {
-            // Plan types are filtered by the NSaleOffice field, not by the office currently picked
-            // in the combobox, so changing the office does not affect this list. ControlValue is
-            // assumed non-null here.
-            string[] paras = { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language, NSaleOffice, cobSalArea.ControlValue.ToString() };
+            // Plan types are filtered by the office currently picked in the combobox.
+            // ControlValue is never null here (an empty selection reads as "").
+            string[] paras = { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language, cbc_NSaleOffice.ControlValueString, cobSalArea.ControlValue.ToString() };
             cobPlanType.BindingSource("23251", paras, "VSalPlanTypeDesc", "VSalPlanType");
             return true;
         }
