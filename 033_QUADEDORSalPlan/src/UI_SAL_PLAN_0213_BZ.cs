@@ -279,6 +279,10 @@ namespace QUADEDOR.SalPlan
             {
                 string strErr = string.Empty;
                 bool lineFormatResult = true;
+                if (line.VErr != null && line.VErr.Contains("【不排产数量】不是数字格式!"))
+                {
+                    result = false;
+                }
                 //可排产年月
                 string canproYM = line.VCanproYM;
                 string planYM = line.VPlanYM;
