@@ -20,6 +20,7 @@ namespace QUADEDOR.SalPlan
         public UI_SAL_PLAN_0213_HQ()
         {
             InitializeComponent();
+            loginKey = GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
         }
 
 
