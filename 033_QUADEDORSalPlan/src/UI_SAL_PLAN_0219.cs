@@ -487,6 +487,8 @@ namespace QUADEDOR.SalPlan
 
         protected override void AfterDelete()
         {
+            string rawVYM = null;
+            DataGridViewRow vymRow = null;
             if (this.tabControl1.SelectedIndex == 1 &&
                 this.dgvMaster.CurrentRow != null &&
                 this.dgvMaster.CurrentRow.Cells["VYM"].Value != null &&
@@ -494,16 +496,23 @@ namespace QUADEDOR.SalPlan
             {
                 // After a delete on the maintain tab the newly current master row is shown in the
                 // maintain controls, so its VYM gets the same "yyyy-MM-01" treatment before
-                // base.AfterDelete runs. Unlike the double-click path, nothing here restores the
-                // raw value.
+                // base.AfterDelete runs. The raw value is put back in the cell afterwards, as in
+                // the double-click path.
                 this.vYM = this.dgvMaster.CurrentRow.Cells["VYM"].Value.ToString();
                 string tmp = this.vYM.Substring(0, 4) + "-" +
                                   this.vYM.Substring(4, 2) + "-01";
 
                 this.dgvMaster.CurrentRow.Cells["VYM"].Value = tmp;
+                rawVYM = this.vYM;
+                vymRow = this.dgvMaster.CurrentRow;
             }
 
             base.AfterDelete();
+            if (vymRow != null && vymRow.DataGridView != null)
+            {
+                vymRow.Cells["VYM"].Value = rawVYM;
+                this.vYM = string.Empty;
+            }
         }
         /// <summary>
         /// 显示子信息后事件
@@ -855,14 +864,16 @@ namespace QUADEDOR.SalPlan
                     BindingList<QUADEDOR.Proxy.AdvanceOrderSVCProxy.BigAsmQuotaD> saveList = new BindingList<BigAsmQuotaD>();
 
                     // Only new and changed rows are sent. After success both grids are rebound to
-                    // the returned list, so unchanged rows are no longer shown until the data is
-                    // loaded again.
+                    // all lines of the plan as read back from the server.
                     saveList = this.dgvChildMaintain.GetNewAndModifyRows2<BigAsmQuotaD>();
                     isValid = proxy.SaveBigAsmQuotaD(ref saveList, loginKey);
                     if (isValid)
                     {
-                        this.dgvChildBrowse.SetDataSource<BigAsmQuotaD>(childDOName, saveList);
-                        this.dgvChildMaintain.SetDataSource<BigAsmQuotaD>(childDOName, saveList);
+                        BindingList<BigAsmQuotaD> allList = proxy.GetBigAsmQuotaDList(GetSingleDC<BigAsmQuotaC>().Id, loginKey);
+                        if (allList == null)
+                            allList = saveList;
+                        this.dgvChildBrowse.SetDataSource<BigAsmQuotaD>(childDOName, allList);
+                        this.dgvChildMaintain.SetDataSource<BigAsmQuotaD>(childDOName, allList);
                     }
                 }
                 catch (Exception e)
