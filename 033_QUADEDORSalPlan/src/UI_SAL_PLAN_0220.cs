@@ -186,9 +186,9 @@ namespace QUADEDOR.SalPlan
                 {
                     foreach (DataGridViewRow rowObj in dgv_order.Rows)
                     {
-                        // Empty plan numbers are skipped so that Substring is not called on a
-                        // string shorter than the prefix.
-                        if (((rowObj.Cells["VPlanNO"].Value.ToString()!="")&&(rowObj.Cells["VPlanNO"].Value.ToString().Substring(0, nPlanNoLength) == vPlanNo)))
+                        // Empty plan numbers and ones shorter than the prefix are skipped so that
+                        // Substring is not called on a string shorter than the prefix.
+                        if (((rowObj.Cells["VPlanNO"].Value.ToString()!="")&&(rowObj.Cells["VPlanNO"].Value.ToString().Length >= nPlanNoLength)&&(rowObj.Cells["VPlanNO"].Value.ToString().Substring(0, nPlanNoLength) == vPlanNo)))
                         {
                             rowObj.Cells["VCHOOSE"].Value = vCHOOSE;
                         }
