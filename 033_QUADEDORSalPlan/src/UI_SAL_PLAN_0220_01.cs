@@ -96,8 +96,8 @@ namespace QUADEDOR.SalPlan
             foreach (DataGridViewRow dr in dgvMaintain.Rows)
             {
                 // Row is red only when the VTYPE cell text is exactly "1". A null VTYPE value
-                // throws here, because ToString is called on the raw cell value.
-                if ("1".Equals(dr.Cells["VTYPE"].Value.ToString()))
+                // is read as empty text and leaves the row uncoloured.
+                if ("1".Equals(Convert.ToString(dr.Cells["VTYPE"].Value)))
                 {
                     dr.Cells["VERR"].Style.ForeColor = Color.Red;
                 }
