@@ -457,7 +457,7 @@ namespace QUADEDOR.SalPlan
             string status = this.cbc_status.ControlValueString;
             // The headquarters filter is taken from the combo here; saleofficeid, from the
             // operator, is sent alongside it.
-            dOrgId = Convert.ToDecimal(cob_NSaleOffice.ControlValue);
+            dOrgId = cob_NSaleOffice.ControlValue.ToString() != "" ? Convert.ToDecimal(cob_NSaleOffice.ControlValue) : 0;
             using (QUADEDOR.Proxy.ChargeRequisitionSVCProxy.ChargeRequisitionSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetChargeRequisitionSVCClient())
             {
                 try
