@@ -154,9 +154,11 @@ namespace QUADEDOR.SalPlan
                 if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Province)
                 {
 
-                    // personorgdcfordealer is set only when the list has rows, but it is
-                    // dereferenced on the next line and on later lines either way.
+                    // personorgdcfordealer is set only when the list has rows; with no rows the
+                    // office and dealer setup is skipped.
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
+                    if (personorgList.Count == 0)
+                        return;
                     if (personorgList.Count > 0)
                     {
                         personorgdcfordealer = personorgList[0];
@@ -171,6 +173,8 @@ namespace QUADEDOR.SalPlan
                 else
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
+                    if (personorgList.Count == 0)
+                        return;
                     if (personorgList.Count > 0)
                     {
                         personorgdcfordealer = personorgList[0];
@@ -188,6 +192,8 @@ namespace QUADEDOR.SalPlan
             else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleCompany)//销售公司
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
+                if (personorgList.Count == 0)
+                    return;
                 if (personorgList.Count > 0)
                 {
                     personorgdcforsale = personorgList[0];
@@ -209,7 +215,7 @@ namespace QUADEDOR.SalPlan
             {
                 cobNSALEOFFICEQ.BindingSource("26510", new string[] { QUADEDOR.Global.RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid", true);
                 SetDealerValue_SAL0128();
-                n_organ = personorgdcforsale.NOrgID;
+                n_organ = personorgdcforsale != null ? personorgdcforsale.NOrgID : n_organ;
             }
         }
         protected override void GetButtons()
@@ -438,8 +444,8 @@ namespace QUADEDOR.SalPlan
                 List<DataRow> dataRows = this.dgvSTSPBrowse.GetAllDataRows();
                 if (dataRows.Count > 0)
                 {
-                    // Both arrays are sized to all rows, not to the checked ones. With 5 rows and
-                    // 2 checked, slots 2 to 4 keep id 0 and DateTime.MinValue.
+                    // Both arrays are sized to all rows and trimmed to the checked ones after the
+                    // loop.
                     Decimal[] docids = new Decimal[dataRows.Count];
                     DateTime[] dtstamps = new DateTime[dataRows.Count];
                     int idx = 0;
@@ -458,6 +464,8 @@ namespace QUADEDOR.SalPlan
                         }
 
                     }
+                    Array.Resize(ref docids, idx);
+                    Array.Resize(ref dtstamps, idx);
                     // DocId is cleared so that only the DocIds and Dtstamps lists describe the
                     // target documents.
                     this.workFlowBar.DocId = 0;
