@@ -202,9 +202,10 @@ using LabelText = QUADEDOR.Global.LabelText;
             }
             this.dgvChildMaintain.SetDataSource<ReqPlanD1>(this.ChildGridDOCode, this.dgvChildBrowse1.GetAllRows2<ReqPlanD1>());
             // vUseType is set by GetCYVELINAccount while browsing. "1" means the credit grid was
-            // filled with CreditRiskAmtDC rows, and any other value means the bill-based DataSet
-            // in ds. The maintain grid must be filled from the same source the browse step chose.
-            if (this.vUseType == "1")
+            // filled with CreditRiskAmtDC rows, as does an empty value, and any other value means
+            // the bill-based DataSet in ds. The maintain grid must be filled from the same source
+            // the browse step chose.
+            if ((this.vUseType == "1") || string.IsNullOrEmpty(this.vUseType))
             {
                 this.dgvChildMaintain1.SetDataSource<CreditRiskAmtDC>(this.vChildMainTainDoCode, this.dgvChildBrowse2.GetAllRows2<CreditRiskAmtDC>());
             }
@@ -407,6 +408,7 @@ using LabelText = QUADEDOR.Global.LabelText;
             // order's credit mode behind. The first query returns the account's use type for the
             // company and credit account in row 0, column 0.
             this.vUseType = "";
+            this.vChildMainTainDoCode = "DO_CREDITRISKAMT";
             using (QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient queryTemplateClient = ProxyInstance.GetQueryTemplateClient())
             {
                 try
@@ -429,8 +431,8 @@ using LabelText = QUADEDOR.Global.LabelText;
                         }
                         else
                         {
-                            // vChildMainTainDoCode is changed for the life of the form, so every
-                            // later order uses the bill layout even when its account is type "1".
+                            // vChildMainTainDoCode is switched to the bill layout for this order
+                            // and reset at the start of the next lookup.
                             // AfterSetValueToDgvMaintain reads this field.
                             this.vChildMainTainDoCode = "Do_SAL11_GetCreditByBill";
                             string[] billParams = new string[] { vSapNo, "11", ID };
@@ -458,9 +460,9 @@ using LabelText = QUADEDOR.Global.LabelText;
         {
             // This mirrors GetCYVELINAccount but fills the maintain grids, and it reports failures at
             // each nesting level so a credit-service error does not abort the outer query. The
-            // type "1" and fallback paths write into dgvChildMaintain, while the bill path writes
-            // into dgvChildMaintain1.
+            // type "1", fallback and bill paths all write into dgvChildMaintain1.
             this.vUseType = "";
+            this.vChildMainTainDoCode = "DO_CREDITRISKAMT";
             using (QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient queryTemplateClient = ProxyInstance.GetQueryTemplateClient())
             {
                 try
@@ -483,7 +485,7 @@ using LabelText = QUADEDOR.Global.LabelText;
                                     QUADEDOR.Proxy.CreditSVCProxy.LoginKey loginKey2 = new QUADEDOR.Proxy.CreditSVCProxy.LoginKey();
                                     loginKey2 = base.GetLoginKey<QUADEDOR.Proxy.CreditSVCProxy.LoginKey>();
                                     list = creditSVCClient.GetCreditRiskAmtList(nDealerID, vSaleArea, "2", loginKey2);
-                                    this.dgvChildMaintain.SetDataSource<CreditRiskAmtDC>(this.vChildMainTainDoCode, list);
+                                    this.dgvChildMaintain1.SetDataSource<CreditRiskAmtDC>(this.vChildMainTainDoCode, list);
                                 }
                                 catch (Exception exception)
                                 {
@@ -509,7 +511,7 @@ using LabelText = QUADEDOR.Global.LabelText;
                                 QUADEDOR.Proxy.CreditSVCProxy.LoginKey loginKey3 = new QUADEDOR.Proxy.CreditSVCProxy.LoginKey();
                                 loginKey3 = base.GetLoginKey<QUADEDOR.Proxy.CreditSVCProxy.LoginKey>();
                                 list2 = creditSVCClient2.GetCreditRiskAmtList(nDealerID, vSaleArea, "2", loginKey3);
-                                this.dgvChildMaintain.SetDataSource<CreditRiskAmtDC>(this.vChildMainTainDoCode, list2);
+                                this.dgvChildMaintain1.SetDataSource<CreditRiskAmtDC>(this.vChildMainTainDoCode, list2);
                             }
                             catch (Exception exception2)
                             {
@@ -1465,9 +1467,8 @@ using LabelText = QUADEDOR.Global.LabelText;
             // The credit account is cleared before rebinding so a value from the previous sales
             // area cannot stay selected.
             this.cbc_creditAcct.Clear();
-            // The plan-type parameters read cbc_salArea from the retrieve panel, not qs_VSaleArea.
-            // If that combo has no value, ControlValue is null and ToString throws.
-            string[] paramArray = new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language, (this.cob_NSaleOffice2.ControlValueDecimal.ToString()), (this.cbc_salArea.ControlValue.ToString()) };
+            // The plan-type parameters read the sales area chosen in qs_VSaleArea.
+            string[] paramArray = new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language, (this.cob_NSaleOffice2.ControlValueDecimal.ToString()), (this.qs_VSaleArea.ControlValueString) };
             this.cbc_planType1.BindingSource("23251", paramArray, "VSalPlanTypeDesc", "VSalPlanType");
             string[] values = new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() };
             DataSet info = new DataSet();
@@ -1565,11 +1566,11 @@ using LabelText = QUADEDOR.Global.LabelText;
                         }
                     }
                     this.dgvChildBrowse1.SetDataSource<ReqPlanD1>(this.ChildGridDOCode, list);
-                    // The credit lookup is skipped when sales area or dealer is empty. VCreditAcct
-                    // and VSapNo are not checked here, so a null in either throws from ToString.
+                    // The credit lookup is skipped when sales area or dealer is empty. A missing
+                    // VCreditAcct or VSapNo is passed as an empty string.
                     if ((row.Cells["vSaleArea"].Value != null) && (row.Cells["NOrgID"].Value != null))
                     {
-                        this.GetCYVELINAccount(row.Cells["vSaleArea"].Value.ToString(), Convert.ToDecimal(row.Cells["NOrgId"].Value), row.Cells["VCreditAcct"].Value.ToString(), row.Cells["VSapNo"].Value.ToString(), row.Cells["ID"].Value.ToString());
+                        this.GetCYVELINAccount(row.Cells["vSaleArea"].Value.ToString(), Convert.ToDecimal(row.Cells["NOrgId"].Value), Convert.ToString(row.Cells["VCreditAcct"].Value), Convert.ToString(row.Cells["VSapNo"].Value), row.Cells["ID"].Value.ToString());
                     }
                 }
             }
