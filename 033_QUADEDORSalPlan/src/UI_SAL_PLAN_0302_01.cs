@@ -218,9 +218,9 @@ namespace QUADEDOR.SalPlan
             if (dgvMaintain.Columns[e.ColumnIndex].Name != "FlagSelect")
                 return;
 
-            // Reads the current row, not the row at e.RowIndex; this clears every other row's tick
-            // only when the current row is the one ticked.
-            if (Convert.ToBoolean(dgvMaintain.CurrentRow.Cells["FlagSelect"].Value))
+            // Reads the row at e.RowIndex; this clears every other row's tick
+            // only when that row is the one ticked.
+            if (Convert.ToBoolean(dgvMaintain.Rows[e.RowIndex].Cells["FlagSelect"].Value))
             {
 
                 foreach (DataGridViewRow dr in dgvMaintain.Rows)
@@ -264,9 +264,11 @@ namespace QUADEDOR.SalPlan
                 finally
                 {
                     // The client is closed only when it is still open; after a failed call it may
-                    // be in another state, and the using block then disposes it.
+                    // be in another state, and it is then aborted before the using block disposes it.
                     if (client.State == System.ServiceModel.CommunicationState.Opened)
                         client.Close();
+                    else
+                        client.Abort();
 
                     WaitingHelper.Close();
                 }
