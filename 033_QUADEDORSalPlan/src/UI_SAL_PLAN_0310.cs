@@ -273,7 +273,7 @@ namespace QUADEDOR.SalPlan
                 if (Convert.ToBoolean(item.Cells["VCHOOSE"].Value))
                 {
                     AdanceOrderSale saleDC = this.GetSingleDCFromGrid<AdanceOrderSale>(this.dgv_maintain, item.Index);
-                    if(Convert .ToDecimal (item .Cells ["nexchangeqty"].Value )!=0)
+                    if(item .Cells ["nexchangeqty"].Value != DBNull.Value && Convert .ToDecimal (item .Cells ["nexchangeqty"].Value )!=0)
                         QuerySaleList.Add(saleDC);
                 }
             }
