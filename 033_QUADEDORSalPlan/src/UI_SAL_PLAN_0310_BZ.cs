@@ -453,7 +453,7 @@ namespace QUADEDOR.SalPlan
                         {
                             if (Convert.ToBoolean(row.Cells["VCHOOSE"].Value) == false)
                             {
-                                if (row.Cells["vbcbillno"].Value.ToString() == v_bcbillno && row.Cells["vvin"].Value.ToString() != v_vin)
+                                if (Convert.ToString(row.Cells["vbcbillno"].Value) == v_bcbillno && Convert.ToString(row.Cells["vvin"].Value) != v_vin)
                                 {
                                     row.Cells["Nexchangeqty"].Value = 1;
                                     row.Cells["VCHOOSE"].Value = true;
