@@ -244,7 +244,11 @@ namespace QUADEDOR.SalPlan
                 // The trade amount is quantity times buy price, for example 3 × 125000 = 375000.
                 // It is recomputed only when the NTHISTIMEQTY column changes, so a price change
                 // alone leaves the amount as it was.
-                row.Cells["nBuyTradeAmt"].Value = Convert.ToDecimal(row.Cells["nThisTimeQty"].Value.ToString()) * Convert.ToDecimal(row.Cells["nbuyprice"].Value.ToString());
+                decimal buyPrice;
+                if (decimal.TryParse(Convert.ToString(row.Cells["nbuyprice"].Value), out buyPrice))
+                {
+                    row.Cells["nBuyTradeAmt"].Value = Convert.ToDecimal(row.Cells["nThisTimeQty"].Value.ToString()) * buyPrice;
+                }
             }
 
         }
@@ -422,10 +426,8 @@ namespace QUADEDOR.SalPlan
             {
                 try
                 {
-                    // useDetailFlag stays true after the first detail entry, and tradeDetailList
-                    // keeps the last dialog's list, so later saves without details still send
-                    // them.
-                    client.SaveAdanceOrderBuy(buyList, tradeDetailList, useDetailFlag, nDealerId, vCreditAcct,loginKey);
+                    // Trade details are sent only when this save uses them.
+                    client.SaveAdanceOrderBuy(buyList, useFlag ? tradeDetailList : new System.ComponentModel.BindingList<QUADEDOR.Proxy.AdanceOrderTradeSVCProxy.AdvanceOrderTradeDetail>(), useFlag && useDetailFlag, nDealerId, vCreditAcct,loginKey);
                     save = true;
                     SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOK("3001");
                     // Reloading after a save clears every tick, because RetrieveData resets
