@@ -380,7 +380,7 @@ namespace QUADEDOR.SalPlan
         {
             // loginKey and personOrgDealer are read by the Shown handler and by RetrieveData;
             // personOrgDealer stays null for organizations not handled in SetBindingControl, and
-            // those reads would then throw.
+            // both reads check for null.
             loginKey = this.GetLoginKey<QUADEDOR.Proxy.AdanceOrderTradeSVCProxy.LoginKey>();
             //窗口显示后按客户群隐藏部分列
             this.Shown += new EventHandler(UI_SAL_PLAN_0311_BZ_Shown);
@@ -669,7 +669,7 @@ namespace QUADEDOR.SalPlan
                         // here because SetDataSource rebuilds the columns on each query. The names
                         // here are upper case ("VVIN") and in Shown lower case ("vvin"); column
                         // lookup by name ignores case.
-                        if (loginKey.CustGroupId == 15 && personOrgDealer.VRelatingOrgFlag == "2")
+                        if (loginKey.CustGroupId == 15 && personOrgDealer != null && personOrgDealer.VRelatingOrgFlag == "2")
                         {
                             this.dgvMaintain.Columns["VVIN"].Visible = false;
                             this.dgvMaintain.Columns["DCREATEDATE"].Visible = false;
@@ -1008,7 +1008,7 @@ namespace QUADEDOR.SalPlan
         {
             // Hides VIN, dates and dealer columns for customer group 15 when the operator's
             // organization flag is "2".
-            if (loginKey.CustGroupId == 15 && personOrgDealer.VRelatingOrgFlag == "2")
+            if (loginKey.CustGroupId == 15 && personOrgDealer != null && personOrgDealer.VRelatingOrgFlag == "2")
             {
                 this.dgvMaintain.Columns["vvin"].Visible = false;
                 this.dgvMaintain.Columns["DCREATEDATE"].Visible = false;
