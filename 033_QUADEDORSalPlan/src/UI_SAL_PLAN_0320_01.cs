@@ -93,11 +93,15 @@ namespace QUADEDOR.SalPlan
                 finally
                 {
 
-                    // The channel is closed only while it is Opened. A faulted channel is left to
-                    // the using block to dispose.
+                    // The channel is closed only while it is Opened. Any other channel is aborted
+                    // before the using block disposes it.
                     if (task.State == CommunicationState.Opened)
                     {
                         task.Close();
+                    }
+                    else
+                    {
+                        task.Abort();
                     }
 
                     // Runs on success and on failure alike.
