@@ -250,7 +250,7 @@ namespace QUADEDOR.SalPlan
                     return result;
                 }
             }
-            return true;
+            return result;
         }
         void tbc_VTitle_UserDoubleClick(TipControlEventArgs tipArgs)
         {
@@ -382,10 +382,11 @@ namespace QUADEDOR.SalPlan
                 return;
             }
 
-            // When validation fails this returns without clearing NeedContinue, unlike the other
-            // early returns.
+            // When validation fails this clears NeedContinue and returns, like the other early
+            // returns.
             if (!this.gpbMaintain.ValidateUserInput())
             {
+                this.workFlowBar.NeedContinue = false;
                 return;
             }
             if (this.dgvChildMaintain.RowCount == 0)
