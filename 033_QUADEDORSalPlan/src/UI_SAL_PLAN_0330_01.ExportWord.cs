@@ -18,7 +18,7 @@ namespace QUADEDOR.SalPlan
             {
                 // the Load handler sets the report path; a form not shown yet takes it here
                 if (string.IsNullOrEmpty(rptViewer.LocalReport.ReportPath))
-                    rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + Path.DirectorySeparatorChar + @"Report" + Path.DirectorySeparatorChar + ReportName;
+                    rptViewer.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath + Path.DirectorySeparatorChar + @"Report" + Path.DirectorySeparatorChar + ReportName;
                 bytes = rptViewer.LocalReport.Render("WORD");
             }
             catch (Exception ex)

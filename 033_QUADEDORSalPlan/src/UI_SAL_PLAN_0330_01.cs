@@ -88,9 +88,9 @@ namespace QUADEDOR.SalPlan
 
         private void UI_SAL_PLAN_0330_01_Load(object sender, EventArgs e)
         {
-            // Report path depends on the process working directory, not the assembly location; a
-            // changed current directory makes the report file unreachable.
-            rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + Path.DirectorySeparatorChar + @"Report" + Path.DirectorySeparatorChar + ReportName;
+            // Report path is built from the application's startup folder, so it does not depend on
+            // the process working directory.
+            rptViewer.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath + Path.DirectorySeparatorChar + @"Report" + Path.DirectorySeparatorChar + ReportName;
             rptViewer.RefreshReport();
         }
 
