@@ -87,6 +87,10 @@ namespace QUADEDOR.SalPlan
                     {
                         client.Close();
                     }
+                    else
+                    {
+                        client.Abort();
+                    }
                     SOLRIFEN.UI.Global.WaitingHelper.Close();
                 }
             }
@@ -157,6 +161,7 @@ namespace QUADEDOR.SalPlan
         {
             string NPlanID = "";
             bool IsFirst = false;
+            list.Clear();
             foreach (DataGridViewRow row in dgvMaintain.Rows)
             {
                 // Compares the cell text to "True"; a null cell value throws here, so the select
