@@ -87,6 +87,8 @@ namespace QUADEDOR.SalPlan {
             // rebuilt.
             qsNOrgId.Clear();
             SetOrgValue();
+            string[] argsParameter = { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), cobNSalOffice.ControlValueString, "2" };
+            cbc_salArea.BindingSource("26513", argsParameter, "VSaleAreaDesc", "VSaleArea", true);
             return true;
         }
         private bool qsNDealerId_UserBeforeDoubleClick() {
