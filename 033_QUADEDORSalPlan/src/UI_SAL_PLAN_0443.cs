@@ -237,7 +237,7 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         private void SetDealerValue_SAL0127()
         {
-            string strVInstId = personorgdcforsale.NOrgID.ToString();
+            string strVInstId = personorgdcforsale != null ? personorgdcforsale.NOrgID.ToString() : cobNSALEOFFICEQ.ControlValueDecimal.ToString();
             if (!string.IsNullOrEmpty(qs_area.ControlValueString))
             {
                 strVInstId = qs_area.ControlValueString;
@@ -264,7 +264,8 @@ namespace QUADEDOR.SalPlan
                     {
                         personorgdcfordealer = personorgList[0];
                     }
-                    this.cobNSALEOFFICEQ.BindingSource("26554", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), personorgdcfordealer.NOrgID.ToString() }, "vtext", "nhqid", true);
+                    if (personorgdcfordealer != null)
+                        this.cobNSALEOFFICEQ.BindingSource("26554", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), personorgdcfordealer.NOrgID.ToString() }, "vtext", "nhqid", true);
                     if (this.cobNSALEOFFICEQ.ComboxItemsCount > 0)
                     {
                         this.cobNSALEOFFICEQ.SelectedIndex = 0;
@@ -277,13 +278,17 @@ namespace QUADEDOR.SalPlan
                     {
                         personorgdcfordealer = personorgList[0];
                     }
-                    this.cobNSALEOFFICEQ.BindingSource("26554", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), personorgdcfordealer.NOrgID.ToString() }, "vtext", "nhqid", true);
-                    // Unlike the dealer branch above, the item count is not checked before
-                    // selecting the first entry.
-                    this.cobNSALEOFFICEQ.SelectedIndex = 0;
+                    if (personorgdcfordealer != null)
+                    {
+                        this.cobNSALEOFFICEQ.BindingSource("26554", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), personorgdcfordealer.NOrgID.ToString() }, "vtext", "nhqid", true);
+                        // Unlike the dealer branch above, the item count is not checked before
+                        // selecting the first entry.
+                        this.cobNSALEOFFICEQ.SelectedIndex = 0;
+                    }
                 }
 
-                this.qsNORGIDQ.ControlValue = new string[]{personorgdcfordealer.NOrgID.ToString(),personorgdcfordealer.VOrgName,
+                if (personorgdcfordealer != null)
+                    this.qsNORGIDQ.ControlValue = new string[]{personorgdcfordealer.NOrgID.ToString(),personorgdcfordealer.VOrgName,
                                                                 personorgdcfordealer.VOrgCode};
                 // The dealer is fixed for dealer-side roles. DoQuery still reads its value, so it
                 // must stay filled.
@@ -299,12 +304,13 @@ namespace QUADEDOR.SalPlan
                     personorgdcforsale = personorgList[0];
                     n_organ = 0;
                 }
-                else
+                else if (personorgdcforsale != null)
                 {
                     n_organ = personorgdcforsale.NOrgID;
                 }
 
-                this.cobNSALEOFFICEQ.BindingSource("26588", new string[] { RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() }, "vtext", "nfathinstid");
+                if (personorgdcforsale != null)
+                    this.cobNSALEOFFICEQ.BindingSource("26588", new string[] { RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() }, "vtext", "nfathinstid");
                 this.cobNSALEOFFICEQ.Enabled = false;
 
                 SetDealerValue_SAL0127();
@@ -317,7 +323,7 @@ namespace QUADEDOR.SalPlan
 
                 SetDealerValue_SAL0128();
 
-                n_organ = personorgdcforsale.NOrgID;
+                n_organ = personorgdcforsale != null ? personorgdcforsale.NOrgID : 0;
             }
         }
 
@@ -528,7 +534,7 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         private void SetDealer1ValueXY()
         {
-            string strVInstId = personOrgDealer.NOrgID.ToString();
+            string strVInstId = personOrgDealer != null ? personOrgDealer.NOrgID.ToString() : cobNSALEOFFICEQ.ControlValueDecimal.ToString();
 
             if (!string.IsNullOrEmpty(qs_area.ControlValueString))
             {
