@@ -513,11 +513,12 @@ namespace QUADEDOR.SalPlan
                         personorgdcfordealer = personorgList[0];
 
                     //绑定总部
-                    cobNSALEOFFICEQ.BindingSource("26554", new string[3] {
-                       QUADEDOR.Global.RunTimeInformation.Language ,
-                       QUADEDOR.Global.RunTimeInformation.Userid.ToString(),
-                       personorgdcfordealer.NOrgID.ToString()
-                    }, "vtext", "nhqid", true);
+                    if (personorgdcfordealer != null)
+                        cobNSALEOFFICEQ.BindingSource("26554", new string[3] {
+                           QUADEDOR.Global.RunTimeInformation.Language ,
+                           QUADEDOR.Global.RunTimeInformation.Userid.ToString(),
+                           personorgdcfordealer.NOrgID.ToString()
+                        }, "vtext", "nhqid", true);
 
                     // The first headquarters is selected only when the list has items.
                     if (this.cobNSALEOFFICEQ.ComboxItemsCount > 0)
@@ -532,13 +533,16 @@ namespace QUADEDOR.SalPlan
                         personorgdcfordealer = personorgList[0];
 
                     //绑定总部
-                    cobNSALEOFFICEQ.BindingSource("26554", new string[3] {
-                       QUADEDOR.Global.RunTimeInformation.Language ,
-                      QUADEDOR.Global.RunTimeInformation.Userid.ToString(),
-                       personorgdcfordealer.NOrgID.ToString()
-                    }, "vtext", "nhqid", true);
+                    if (personorgdcfordealer != null)
+                    {
+                        cobNSALEOFFICEQ.BindingSource("26554", new string[3] {
+                           QUADEDOR.Global.RunTimeInformation.Language ,
+                          QUADEDOR.Global.RunTimeInformation.Userid.ToString(),
+                           personorgdcfordealer.NOrgID.ToString()
+                        }, "vtext", "nhqid", true);
 
-                    cobNSALEOFFICEQ.SelectedIndex = 0;
+                        cobNSALEOFFICEQ.SelectedIndex = 0;
+                    }
                 }
 
                 // 不为运营总部，同时赋值
@@ -548,21 +552,22 @@ namespace QUADEDOR.SalPlan
             {
                 // For the operation center, the first "A10" organization is used and n_organ
                 // becomes 0. When the list is empty, n_organ takes the NOrgID of whatever
-                // personorgdcforsale already holds.
+                // personorgdcforsale already holds, if it holds anything.
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count > 0)
                 {
                     personorgdcforsale = personorgList[0];
                     n_organ = 0;
                 }
-                else
+                else if (personorgdcforsale != null)
                 {
                     n_organ = personorgdcforsale.NOrgID;
                 }
 
-                cobNSALEOFFICEQ.BindingSource("26588",
-                new string[2] { QUADEDOR.Global.RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() },
-                "vtext", "nfathinstid");
+                if (personorgdcforsale != null)
+                    cobNSALEOFFICEQ.BindingSource("26588",
+                    new string[2] { QUADEDOR.Global.RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() },
+                    "vtext", "nfathinstid");
 
                 // The operation center cannot change headquarters. The list is bound only for
                 // display.
@@ -579,7 +584,8 @@ namespace QUADEDOR.SalPlan
                         QUADEDOR.Global.RunTimeInformation.CompanyId.ToString()},
                 "vtext", "nhqid",true);
                 // n_organ comes from personorgdcforsale, which is not assigned in this branch.
-                n_organ = personorgdcforsale.NOrgID;
+                if (personorgdcforsale != null)
+                    n_organ = personorgdcforsale.NOrgID;
             }
         }
         #endregion
