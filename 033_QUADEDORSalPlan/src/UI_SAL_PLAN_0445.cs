@@ -193,8 +193,8 @@ namespace QUADEDOR.SalPlan
         private void SetUserDestiny()
         {
             // Heads are pinned to the first organisation linked to them, and the dealer control is
-            // locked to it. The lookup at index 0 is guarded by the count check, but the NOrgID
-            // read that follows is not.
+            // locked to it. The lookup at index 0 is guarded by the count check, and the NOrgID
+            // reads that follow are skipped when no organisation was found.
             if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CMCHead
                 || RunTimeInformation.BusinessOrganization == BusinessOrganization.BEHead)
             {
@@ -205,7 +205,8 @@ namespace QUADEDOR.SalPlan
                     {
                         this.personorgdcfordealer = this.personorgList[0];
                     }
-                    cobNSALEOFFICEQ.BindingSource("26554", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid.ToString(), personorgdcfordealer.NOrgID.ToString() }
+                    if (personorgdcfordealer != null)
+                        cobNSALEOFFICEQ.BindingSource("26554", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid.ToString(), personorgdcfordealer.NOrgID.ToString() }
                                                                  , "vtext", "nhqid", true);
                     if (this.cobNSALEOFFICEQ.ComboxItemsCount > 0)
                     {
@@ -219,11 +220,15 @@ namespace QUADEDOR.SalPlan
                     {
                         this.personorgdcfordealer = this.personorgList[0];
                     }
-                    cobNSALEOFFICEQ.BindingSource("26554", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid.ToString(), personorgdcfordealer.NOrgID.ToString() }
+                    if (personorgdcfordealer != null)
+                    {
+                        cobNSALEOFFICEQ.BindingSource("26554", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid.ToString(), personorgdcfordealer.NOrgID.ToString() }
                                                                  , "vtext", "nhqid", true);
-                    this.cobNSALEOFFICEQ.SelectedIndex = 0;
+                        this.cobNSALEOFFICEQ.SelectedIndex = 0;
+                    }
                 }
-                this.qsNORGIDQ.ControlValue = new string[] { personorgdcfordealer.NOrgID.ToString(), personorgdcfordealer.VOrgName, personorgdcfordealer.VOrgCode };
+                if (personorgdcfordealer != null)
+                    this.qsNORGIDQ.ControlValue = new string[] { personorgdcfordealer.NOrgID.ToString(), personorgdcfordealer.VOrgName, personorgdcfordealer.VOrgCode };
                 this.qsNORGIDQ.Enabled = false;
                 n_organ = 0;
                 return;
@@ -236,14 +241,15 @@ namespace QUADEDOR.SalPlan
                     this.personorgdcforsale = this.personorgList[0];
                     n_organ = 0;
                 }
-                else
+                else if (this.personorgdcforsale != null)
                 {
                     // This branch runs only when the A10 list is empty, and it reads
-                    // personorgdcforsale even though that field was never assigned on this path.
+                    // personorgdcforsale only if that field holds something.
                     this.n_organ = this.personorgdcforsale.NOrgID;
                 }
                 //销售总部
-                this.cobNSALEOFFICEQ.BindingSource("26588", new string[] { QUADEDOR.Global.RunTimeInformation.Language, this.personorgdcforsale.NOrgID.ToString() }
+                if (this.personorgdcforsale != null)
+                    this.cobNSALEOFFICEQ.BindingSource("26588", new string[] { QUADEDOR.Global.RunTimeInformation.Language, this.personorgdcforsale.NOrgID.ToString() }
                                                                  , "vtext", "nfathinstid");
                 this.cobNSALEOFFICEQ.Enabled = false;
                 //经销商
@@ -281,7 +287,7 @@ namespace QUADEDOR.SalPlan
         private void SetDealerValue_SAL0127()
         {
             string orgid;
-            orgid = this.personorgdcforsale.NOrgID.ToString();
+            orgid = this.personorgdcforsale != null ? this.personorgdcforsale.NOrgID.ToString() : string.Empty;
             // A chosen organisation overrides the logged-in user's own organisation as the filter
             // for the dealer list.
             if (!string.IsNullOrEmpty(qs_area.ControlValueString))
@@ -401,7 +407,7 @@ namespace QUADEDOR.SalPlan
         private void SetDealer1Value()
         {
             string orgid;
-            orgid = this.personOrgDealer.NOrgID.ToString();
+            orgid = this.personOrgDealer != null ? this.personOrgDealer.NOrgID.ToString() : string.Empty;
             if (!string.IsNullOrEmpty(qs_area.ControlValueString))
             {
                 orgid = qs_area.ControlValueString;
