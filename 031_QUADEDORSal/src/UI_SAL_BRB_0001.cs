@@ -559,15 +559,17 @@ namespace QUADEDOR.Sal
                     System.DateTime operateDate = default(System.DateTime);
                     string masterCode = null;
                     isSuccess = client.SaveBorrowRequisition(out masterID, out operateDate, out masterCode, borrowRequisitionDC, this.loginKey);
+                    if (isSuccess)
+                    {
+                        // 根据ID取得一个借料单
+                        BorrowRequisitionDC borrowRequisitionRetrieveDC;
+                        this.GetBorrowRequisitionByid(masterID, out borrowRequisitionRetrieveDC);
 
-                    // 根据ID取得一个借料单
-                    BorrowRequisitionDC borrowRequisitionRetrieveDC;
-                    this.GetBorrowRequisitionByid(masterID, out borrowRequisitionRetrieveDC);
+                        // 刷新主表数据
+                        this.SetValueToGrid<QUADEDOR.Proxy.BorrowRequisitionSVCProxy.BorrowRequisitionDC>(borrowRequisitionRetrieveDC);
 
-                    // 刷新主表数据
-                    this.SetValueToGrid<QUADEDOR.Proxy.BorrowRequisitionSVCProxy.BorrowRequisitionDC>(borrowRequisitionRetrieveDC);
-
-                    SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOKTime("43", 5M);
+                        SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOKTime("43", 5M);
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -929,6 +931,11 @@ namespace QUADEDOR.Sal
 
             // 状态不是已保存
             if (borrowRequisitionMasterDC.VFinishState != "00")
+            {
+                return false;
+            }
+
+            if (this.dgvChildMaintain.CurrentRow == null)
             {
                 return false;
             }
