@@ -257,8 +257,8 @@ namespace QUADEDOR.SAL.BRADALOR
                         {
                            // The save passes the object by ref and the service returns it updated;
                            // the ID and DTSTAMP read after this block come from that returned
-                           // copy. If the save throws, the error is shown but the workflow is not
-                           // stopped, so the stamp passed on is the one loaded before the save.
+                           // copy. If the save throws, the error is shown and the workflow is
+                           // stopped.
                            proxy.SaveNoSellReturnApp(ref dcAccounting, loginKey);
                             //2.赋值到界面上
                             this.SetValueToGrid(dcAccounting);
@@ -268,6 +268,8 @@ namespace QUADEDOR.SAL.BRADALOR
                         catch (Exception ee)
                         {
                             SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError(this, ee);
+                            this.workFlowBar.NeedContinue = false;
+                            return;
                         }
                         finally
                         {
