@@ -305,12 +305,13 @@ namespace QUADEDOR.SAL.BRADALOR
                                 catch (Exception ex)
                                 {
                                     MessageBoxHelper.MessageBoxError(this, ex);
+                                    this.workFlowBar.NeedContinue = false;
+                                    return;
                                 }
                             }
                             #endregion
                             // The bar continues with the freshly returned stamp. An old stamp
-                            // would no longer match the stored row. If the save threw, the values
-                            // that be already held are passed on.
+                            // would no longer match the stored row.
                             this.workFlowBar.DocId = be.ID;
                             this.workFlowBar.Dtstamp = be.DTSTAMP;
                         }
