@@ -258,19 +258,24 @@ namespace QUADEDOR.SAL.BRADALOR
                             // fields set above and the deputy director's opinion are stored. The
                             // ref argument returns the saved copy, whose values are then pushed
                             // back to the grid and the edit controls.
-                            client.SaveSelledReturnApp(ref o, loginKey);
+                            if (!client.SaveSelledReturnApp(ref o, loginKey))
+                            {
+                                workFlowBar.NeedContinue = false;
+                                return;
+                            }
                             this.SetValueToGrid<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp>(o);
                             this.SetValueToUserControl<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp>(o);
                         }
                         catch (Exception ex)
                         {
                             MessageBoxHelper.MessageBoxError(this, ex);
+                            workFlowBar.NeedContinue = false;
+                            return;
                         }
                     }
 
-                    // The workflow bar acts on this document id and stamp. If the save above
-                    // threw, the error is only shown and the bar still continues with the stamp it
-                    // had before the save.
+                    // The workflow bar acts on this document id and stamp, taken after a
+                    // successful save.
                     workFlowBar.DocId = o.ID;
                     workFlowBar.Dtstamp = o.DTSTAMP;
 
