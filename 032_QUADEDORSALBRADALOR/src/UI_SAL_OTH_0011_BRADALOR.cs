@@ -439,6 +439,8 @@ namespace QUADEDOR.SAL.BRADALOR
                         catch (Exception exp)
                         {
                             MessageBoxHelper.MessageBoxError(this, exp);
+                            this.workFlowBar.NeedContinue = false;
+                            return;
                         }
                     }
                     this.workFlowBar.DocId = be.ID;
