@@ -395,11 +395,13 @@ namespace QUADEDOR.SAL.BRADALOR
                         catch (Exception error)
                         {
                             MessageBoxHelper.MessageBoxError(this, error);
+                            this.workFlowBar.NeedContinue = false;
+                            return;
                         }
                     }
 
-                    // These lines run even if the save above threw, so the workflow bar then holds
-                    // the pre-save ID and stamp.
+                    // These lines run only after the save above succeeded, so the workflow bar
+                    // holds the saved ID and stamp.
                     this.workFlowBar.DocId = dp.ID;
                     this.workFlowBar.Dtstamp = dp.DTSTAMP;
                 }
