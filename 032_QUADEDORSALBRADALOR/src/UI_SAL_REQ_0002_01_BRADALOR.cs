@@ -166,7 +166,7 @@ namespace QUADEDOR.SAL.BRADALOR
                         decimal tempNums = new decimal(0);
                         decimal.TryParse(row.Cells["nqty"].Value.ToString(), out tempNums);
                         detail.NNum = tempNums;
-                        if (detail.NNum == 0)
+                        if (detail.NNum <= 0)
                         {
                             SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("12051", new string[] { "填报数量必须大于0！" });
                             return false;
