@@ -274,16 +274,18 @@ namespace QUADEDOR.SalPlan
             else if (PlanType == "04")
             {
 
-                // These indexes assume the plan-type fetch above succeeded and added entries. The
-                // read happens outside that try, so nothing here catches a failure.
-                salPlanShowControl1.InitControlLockPlan(maxPeriod,nConfigItemID,FillYM,_AssignPlanType[0], _PlanModePeriodCDC[0],  _ReqPlanDDCList, "SAL54", ds);
+                // These indexes need the plan-type fetch above to have added entries, so the grid
+                // is skipped when a failure there left the lists empty.
+                if (_AssignPlanType.Count > 0 && _PlanModePeriodCDC.Count > 0)
+                    salPlanShowControl1.InitControlLockPlan(maxPeriod,nConfigItemID,FillYM,_AssignPlanType[0], _PlanModePeriodCDC[0],  _ReqPlanDDCList, "SAL54", ds);
 
             }
             else
             {
+                if (_AssignPlanType.Count > 0 && _PlanModePeriodCDC.Count > 0)
                     salPlanShowControl1.InitControl(maxPeriod, nConfigItemID, FillYM, _AssignPlanType[0], _PlanModePeriodCDC[0], _ReqPlanDDCList, "SAL53");
 
-                if (PlanType == "03")
+                if (PlanType == "03" && _AssignPlanType.Count > 1 && _PlanModePeriodCDC.Count > 1)
                 {
                     // The second tab is selected while its control is initialized, then the first
                     // tab is selected again. The first tab is the one visible after loading.
