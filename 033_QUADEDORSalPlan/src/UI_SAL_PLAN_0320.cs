@@ -358,7 +358,7 @@ namespace QUADEDOR.SalPlan
         {
             bool result = false;
             ExportPlanC curExportPlan = new ExportPlanC();
-            if (this.tabControl1.TabIndex == 0)
+            if (this.tabControl1.SelectedIndex == 0)
             {
                 curExportPlan = base.GetSingleDCFromGrid<ExportPlanC>(this.dgvMaster, this.ToBeDeletedRowIndex);
             }
