@@ -107,7 +107,13 @@ namespace QUADEDOR.SalPlan
                 // would throw instead of showing the warning.
                 if (!e.FormattedValue.ToString().Contains("%"))
                 {
-                    if (Convert.ToDecimal(e.FormattedValue) < 0)
+                    decimal value;
+                    if (!decimal.TryParse(e.FormattedValue.ToString(), out value))
+                    {
+                        e.Cancel = true;
+                        return;
+                    }
+                    if (value < 0)
                     {
                         MessageBoxHelper.MessageBoxWarning("70344");
                         // Cancelling keeps the focus in the cell, so the user has to correct the
