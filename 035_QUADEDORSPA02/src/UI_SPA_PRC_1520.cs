@@ -211,7 +211,7 @@ namespace QUADEDOR.SPA02
         private bool DoDelete()
         {
             AccessSeqC DC = new AccessSeqC();
-            if (tabControl1.TabIndex == 0)
+            if (tabControl1.SelectedIndex == 0)
             {
                 DC = GetSingleDCFromGrid<AccessSeqC>(dgvMaster, dgvMaster.CurrentRow.Index);
             }

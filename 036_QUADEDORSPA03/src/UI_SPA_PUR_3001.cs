@@ -137,7 +137,7 @@ namespace QUADEDOR.SPA03
             PriceApplBillC billC = new PriceApplBillC();
             BindingList<PriceApplBillD> billD = new BindingList<PriceApplBillD>();
 
-            if (tabControl1.TabIndex == 0)
+            if (tabControl1.SelectedIndex == 0)
             {
                 if (this.dgvMaster.Rows.Count == 0)
                 {
@@ -146,7 +146,7 @@ namespace QUADEDOR.SPA03
                 billC = GetSingleDCFromGrid<PriceApplBillC>(this.dgvMaster, this.dgvMaster.CurrentRow.Index);
                 billD = GetAllRowsFromGrid2<PriceApplBillD>(this.dgvChildBrowse);
             }
-            else if (tabControl1.TabIndex == 1)
+            else if (tabControl1.SelectedIndex == 1)
             {
                 billC = GetSingleDC<PriceApplBillC>();
                 billD = GetAllRowsFromGrid2<PriceApplBillD>(this.dgvChildMaintain);
@@ -167,7 +167,7 @@ namespace QUADEDOR.SPA03
         {
             PriceApplBillC billC = new PriceApplBillC();
 
-            if (tabControl1.TabIndex == 0)
+            if (tabControl1.SelectedIndex == 0)
             {
                 if (this.dgvMaster.Rows.Count == 0)
                 {
@@ -177,7 +177,7 @@ namespace QUADEDOR.SPA03
                 billC = GetSingleDCFromGrid<PriceApplBillC>(this.dgvMaster, this.dgvMaster.CurrentRow.Index);
 
             }
-            else if (tabControl1.TabIndex == 1)
+            else if (tabControl1.SelectedIndex == 1)
             {
                 billC = GetSingleDC<PriceApplBillC>();
 
