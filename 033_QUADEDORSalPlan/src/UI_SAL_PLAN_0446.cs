@@ -540,9 +540,9 @@ namespace QUADEDOR.SalPlan
                     {
                         personorgdcfordealer = personorgList[0];
                     }
-                    // personorgdcfordealer is read even when the B00 list is empty; it is null in
-                    // that case.
-                    cobNSALEOFFICEQ.BindingSource("26554",
+                    // With an empty B00 list personorgdcfordealer is null and no office list is bound.
+                    if (personorgdcfordealer != null)
+                        cobNSALEOFFICEQ.BindingSource("26554",
                                 new string[] { QUADEDOR.Global.RunTimeInformation.Language
                                               ,QUADEDOR.Global.RunTimeInformation.Userid.ToString()
                                               ,personorgdcfordealer.NOrgID.ToString() },
@@ -641,9 +641,11 @@ namespace QUADEDOR.SalPlan
 
                     }
 
-                    // Runs whether or not a B10 record was found. If the list was empty,
-                    // personorgdcfordealer is still null and this throws.
-                    cobNSALEOFFICEQ.BindingSource("26554",
+                    // Runs only when a B10 record was found; with an empty list
+                    // personorgdcfordealer is still null.
+                    if (personorgdcfordealer != null)
+                    {
+                        cobNSALEOFFICEQ.BindingSource("26554",
                         new string[] { QUADEDOR.Global.RunTimeInformation.Language
                                               ,QUADEDOR.Global.RunTimeInformation.Userid.ToString()
                                               ,personorgdcfordealer.NOrgID.ToString() },
@@ -651,6 +653,7 @@ namespace QUADEDOR.SalPlan
                         // Unlike the B00 branch, the first item is selected without checking the
                         // item count, so an empty list reaches this setter.
                         cobNSALEOFFICEQ.SelectedIndex = 0;
+                    }
                     #endregion
                     #endregion
                 }
@@ -668,15 +671,16 @@ namespace QUADEDOR.SalPlan
                     // organisation id.
                     n_organ = new decimal();
                 }
-                else
+                else if (personorgdcforsale != null)
                 {
                     // This branch runs only when the A10 list is empty, so personorgdcforsale
                     // still holds whatever an earlier call left in it; on the first load it is
-                    // null here.
+                    // null and skipped here.
                     n_organ = personorgdcforsale.NOrgID;
                 }
                 #region 设定销售组织
-                cobNSALEOFFICEQ.BindingSource("26588",
+                if (personorgdcforsale != null)
+                    cobNSALEOFFICEQ.BindingSource("26588",
                     new string[] { QUADEDOR.Global.RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() },
                     "vtext", "nfathinstid");
                 cobNSALEOFFICEQ.Enabled = false;
@@ -732,8 +736,8 @@ namespace QUADEDOR.SalPlan
         {
             #region
             // Defaults the area to the user's A10 sales company; an area picked in qs_area
-            // replaces it. personorgdcforsale must be non-null before this runs.
-            string area = personorgdcforsale.NOrgID.ToString();
+            // replaces it. Without an A10 sales company the default is empty.
+            string area = personorgdcforsale != null ? personorgdcforsale.NOrgID.ToString() : string.Empty;
             if (!string.IsNullOrEmpty(qs_area.ControlValueString))
             {
                 area = qs_area.ControlValueString;
