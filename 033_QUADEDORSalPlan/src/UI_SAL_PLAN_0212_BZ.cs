@@ -204,6 +204,12 @@ namespace QUADEDOR.SalPlan
                 {
                     result = false;
                 }
+                // A quantity that was not a number at import is stored as 0, so its message fails
+                // the list too.
+                if (infor.VErr != null && infor.VErr.Contains("【确认数量】") && infor.VErr.Contains("不是数字格式"))
+                {
+                    result = false;
+                }
                 // VErr is appended to, not replaced, so a quantity error set during import is
                 // kept; each check run adds a leading space even when there is nothing to add.
                 infor.VErr = infor.VErr + " " + msg;
