@@ -180,7 +180,8 @@ namespace QUADEDOR.SalPlan
             dgvSTSPBrowse.SetDataSource<ApplicationOrderWeek>("DO_UI_SAL_PLAN_0240_HQ", new BindingList<ApplicationOrderWeek>());
             #region 经销商类型为B10、A10时的处理
             // For B10 the dealer is the first organisation linked to the person and cannot be
-            // changed. If that list is empty, personorgdcfordealer keeps its earlier value.
+            // changed. If that list is empty, personorgdcfordealer keeps its earlier value; when
+            // it has none, the dealer stays empty and locked.
             if (strflag != "" && strflag == "B10")
             {
                 var orgList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("B10");
@@ -190,7 +191,8 @@ namespace QUADEDOR.SalPlan
                     personorgdcfordealer = personorgList[0];
                 }
                 //经销商编码
-                qsNORGIDQ.ControlValue = new string[] { personorgdcfordealer.NOrgID.ToString(), personorgdcfordealer.VOrgName, personorgdcfordealer.VOrgCode };
+                if (personorgdcfordealer != null)
+                    qsNORGIDQ.ControlValue = new string[] { personorgdcfordealer.NOrgID.ToString(), personorgdcfordealer.VOrgName, personorgdcfordealer.VOrgCode };
                 qsNORGIDQ.Enabled = false; 
             }
             else if (null != strflag && strflag.Equals("A10"))
