@@ -123,6 +123,43 @@ namespace QUADEDOR.Tests
             }
         }
 
+        /// <summary>
+        /// Choosing products for a prototype return (UI_SAL_OTH_0018_02_BRADALOR): Confirm with a ticked
+        /// row of no quantity warns and keeps the dialog open; once the quantity is mended, Confirm hands
+        /// each ticked row on in Details once, not the rows before the faulty one twice.
+        /// </summary>
+        [Fact]
+        public void PrototypeReturnConfirmHandsOnEachTickedRowOnceAfterAMendedQuantity()
+        {
+            DataObject("DO_ProtoReturnApplyD", "VCHOOSE", "NPRODUCTID", "VPRODUCTCODE", "VSALTYPE", "nreturn");
+            StartTests.Login();
+            using (QUADEDOR.SAL.BRADALOR.UI_SAL_OTH_0018_02_BRADALOR dialog = new QUADEDOR.SAL.BRADALOR.UI_SAL_OTH_0018_02_BRADALOR(new Other.ProtoReturnApp { ID = 5 }))
+            {
+                System.Data.DataTable products = new System.Data.DataTable();
+                foreach (string column in new[] { "VCHOOSE", "VPRODUCTCODE", "VSALTYPE" })
+                    products.Columns.Add(column, typeof(string));
+                products.Columns.Add("NPRODUCTID", typeof(decimal));
+                products.Columns.Add("nreturn", typeof(decimal));
+                products.Rows.Add("True", "P1", "S", 1m, 5m);
+                products.Rows.Add("True", "P2", "S", 2m, 0m);
+                GeneralGrid grid = Field<GeneralGrid>(dialog, "dgvMaintain");
+                grid.SetDataSource("DO_ProtoReturnApplyD", products);
+                MethodInfo click = dialog.GetType().GetMethod("ToolStripItemClick", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int) }, null);
+
+                bool confirmed = true;
+                List<string> boxes = StartTests.CloseMessageBoxes(() => confirmed = (bool)click.Invoke(dialog, new object[] { 91 }));
+                Assert.False(confirmed);
+                Assert.Single(boxes);
+
+                grid.SourceTable.Rows[1]["nreturn"] = 3m;
+                grid.SourceTable.Rows[1].EndEdit();
+                boxes = StartTests.CloseMessageBoxes(() => confirmed = (bool)click.Invoke(dialog, new object[] { 91 }));
+                Assert.True(confirmed, string.Join(" | ", boxes));
+                Assert.Equal(new[] { 1m, 2m }, dialog.Details.Select(d => d.NPRODUCTID));
+                Assert.Equal(new[] { 5m, 3m }, dialog.Details.Select(d => d.NRETURN));
+            }
+        }
+
         // ---- helpers ----
 
         private void Click(DockContent screen, ToolButton button)

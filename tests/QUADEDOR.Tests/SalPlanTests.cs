@@ -129,6 +129,32 @@ namespace QUADEDOR.Tests
             }
         }
 
+        /// <summary>
+        /// Saving a monthly plan (SalePlan.SaveClick, plan mode "M"): a plan filled in March 2024 that
+        /// begins twelve months later starts in March 2025, so an edited March quantity is sent for
+        /// "202503", not for the fill month's own year.
+        /// </summary>
+        [Fact]
+        public void MonthlyPlanBeginningAYearAfterItsFillMonthIsSavedForTheNextYear()
+        {
+            DataObject("DO_ReqPlanDM", "NConfigureItemValueId", "Id3", "M3", "X3", "D3");
+            using (Form host = new Form())
+            {
+                GeneralGrid grid = new GeneralGrid();
+                host.Controls.Add(grid);
+                host.Show();
+                grid.SetDataSource("DO_ReqPlanDM", new List<QUADEDOR.Proxy.ReqPlanSvcProxy.ReqPlanDMDC> { new QUADEDOR.Proxy.ReqPlanSvcProxy.ReqPlanDMDC { NConfigureItemValueId = 1, M3 = 10, D3 = 100 } });
+                grid.SourceTable.Rows[0]["M3"] = 20m;
+                grid.SourceTable.Rows[0].EndEdit();
+
+                BindingList<QUADEDOR.Proxy.ReqPlanSvcProxy.ReqPlanDDC> planList = new BindingList<QUADEDOR.Proxy.ReqPlanSvcProxy.ReqPlanDDC>();
+                Assert.True(QUADEDOR.SalPlan.SalePlan.SaveClick(grid, ref planList, "M", 12, 1, 9, "", 0, "202403", 4));
+                QUADEDOR.Proxy.ReqPlanSvcProxy.ReqPlanDDC saved = Assert.Single(planList);
+                Assert.Equal("202503", saved.VPlanYM);
+                Assert.Equal(20m, saved.NPlanQty);
+            }
+        }
+
         // ---- helpers ----
 
         private void DataObject(string code, params string[] columns)
