@@ -109,7 +109,7 @@ namespace QUADEDOR.SalPlan
             DateTime dt = Convert.ToDateTime(dtcDate.ControlValue.ToString());
             // The query takes the date as text, so it is formatted to a fixed pattern rather than
             // depending on the machine's culture.
-            string sDate = dt.ToString("yyyy/MM/dd");//这么搞的目的是格式化为yyyy/MM/dd
+            string sDate = dt.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture);//这么搞的目的是格式化为yyyy/MM/dd
 
             // Argument order is date, company, language and must match the positional parameters
             // of the server query.
