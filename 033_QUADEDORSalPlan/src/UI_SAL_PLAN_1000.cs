@@ -714,7 +714,7 @@ namespace QUADEDOR.SalPlan
                     DataGridViewRow row = (DataGridViewRow)dgvMaintain.Rows[rowIndex];
 
                     decimal.TryParse(row.Cells["NProductId"].Value.ToString(), out nproductid);
-                    vautoexchange = row.Cells["VAutoExchange"].Value.ToString();
+                    string rowAutoExchange = row.Cells["VAutoExchange"].Value.ToString();
                     decimal iD = Convert.ToDecimal(row.Cells["Id"].Value);
                     string redGray = "";
                     if (e.ColumnIndex == iRed)
@@ -727,7 +727,7 @@ namespace QUADEDOR.SalPlan
                     }
 
                     UI_SAL_PLAN_10001 sal_plan_10001 = new UI_SAL_PLAN_10001
-                    (iD, ndealerid, vsalearea, redGray, vplantype, vplanym, nperiod, nproductid, vautoexchange, this_Dealer_Enabled);
+                    (iD, ndealerid, vsalearea, redGray, vplantype, vplanym, nperiod, nproductid, rowAutoExchange, this_Dealer_Enabled);
                     PopUpForm(sal_plan_10001);
                 }
             }
