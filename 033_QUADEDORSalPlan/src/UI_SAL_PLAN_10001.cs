@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using System.ServiceModel;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
@@ -36,12 +37,11 @@ namespace QUADEDOR.SalPlan
 
         /// <summary>
         /// Calls the parameterless constructor first, which already runs InitializeComponent and
-        /// Init, so InitializeComponent runs twice.
+        /// Init, so neither is called again here.
         /// </summary>
         public UI_SAL_PLAN_10001(decimal nOtherId185, decimal Ndealerid, string Vsalearea, string Vexchangetype, string Vplantype, string Vplanym, decimal Nperiod, decimal Nproductid, string Vautoexchange, bool This_Dealer_Enabled)
             : this()
         {
-            InitializeComponent();
             loginKey = GetLoginKey<PlanExchangeSVC.LoginKey>();
             this.FormSize = BaseForm.FormMeasure.Normal;
             ndealerid = Ndealerid;
@@ -127,9 +127,16 @@ namespace QUADEDOR.SalPlan
                 }
                 finally
                 {
-                    // Close runs in finally and Dispose runs again at the end of using; an
-                    // exception thrown by Close itself is not caught.
-                    client.Close();
+                    // Close runs in finally and Dispose runs again at the end of using; a
+                    // faulted channel is aborted instead of closed.
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             };
         }
