@@ -319,6 +319,7 @@ namespace QUADEDOR.SalPlan
         /// <param name="type">发生的地方</param>
         private void BindingList(string type)
         {
+            string vsalearea = "", vplantype = "", vplanym = "";
             //经销商发生了改变
             vdealerid = Dealer.ControlValue.ToString();          
 
@@ -422,6 +423,10 @@ namespace QUADEDOR.SalPlan
         {
             //如果选择的是标题行，那么就不弹出产品明细的界面
             if (e.RowIndex < 0 || e.ColumnIndex < 0)
+            {
+                return;
+            }
+            if (!CheckTextBoxModify())
             {
                 return;
             }
