@@ -94,7 +94,10 @@ namespace QUADEDOR.SalPlan
                 }
                 finally
                 {
-                    popClient.Close();
+                    if (popClient.State == CommunicationState.Faulted)
+                        popClient.Abort();
+                    else
+                        popClient.Close();
                 }
             }
         }
@@ -133,7 +136,10 @@ namespace QUADEDOR.SalPlan
                 }
                 finally
                 {
-                    popClient.Close();
+                    if (popClient.State == CommunicationState.Faulted)
+                        popClient.Abort();
+                    else
+                        popClient.Close();
                 }
              }
             // This line is outside the try, so it runs after both success and a caught error; an
