@@ -78,7 +78,11 @@ namespace QUADEDOR.SalPlan
             } finally {
                 // Closes the WCF client on every path, including after a caught exception.
                 if (null != client) {
-                    client.Close();
+                    try {
+                        client.Close();
+                    } catch (Exception) {
+                        client.Abort();
+                    }
                 }
             }
         }
@@ -87,7 +91,7 @@ namespace QUADEDOR.SalPlan
             WaitingHelper.Show();
             YearSalPlanSVCClient client = ProxyInstance.GetYearSalPlanClient();
             try {
-                QUADEDOR.Proxy.YearSalPlanSVCProxy.LoginKey userKey = new QUADEDOR.Proxy.YearSalPlanSVCProxy.LoginKey();
+                QUADEDOR.Proxy.YearSalPlanSVCProxy.LoginKey userKey = GetLoginKey<LoginKey>();
                 // Treats the first four characters of the picker value's string form as the year,
                 // e.g. "2025-07-03 ..." gives "2025". This only holds if that string starts with
                 // the year.
@@ -109,7 +113,11 @@ namespace QUADEDOR.SalPlan
             } finally{
                 if (null != client)
                 {
-                    client.Close();
+                    try {
+                        client.Close();
+                    } catch (Exception) {
+                        client.Abort();
+                    }
                 }
             }
             // Reached after any exception too, because the catch shows a warning and does not
