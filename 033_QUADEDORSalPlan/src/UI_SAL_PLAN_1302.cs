@@ -278,8 +278,8 @@ namespace QUADEDOR.SalPlan
                     // which assumes the date text starts with a four-digit year.
                     BindingList<YearSalePlanDDC> yearplanddc = client.GetYearPlan(this.comboBoxControl1.ControlValue.ToString(), this.dateTimeControl1.ControlValue.ToString().Substring(0, 4), RunTimeInformation.CompanyId, "SAL51", loginkey);
                     dgvMaintain.SetDataSource<YearSalePlanDDC>("YearSalePlanDDC", yearplanddc);
-                    // The waiting box is closed only on this path; an exception thrown before this
-                    // line goes to the catch without reaching it.
+                    // The waiting box is closed here on success; an exception goes to the catch,
+                    // which closes it there.
                     SOLRIFEN.UI.Global.WaitingHelper.Close();
                     // The header is fetched only when detail rows exist, so an empty year keeps
                     // the previous header and its status.
@@ -299,6 +299,7 @@ namespace QUADEDOR.SalPlan
                 }
                 catch (Exception ex)
                 {
+                    SOLRIFEN.UI.Global.WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxWarning(ex.Message);
                 }
             }
