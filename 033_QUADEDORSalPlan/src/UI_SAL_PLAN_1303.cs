@@ -476,7 +476,8 @@ namespace QUADEDOR.SalPlan
             // the failure message.
             ISsave = false;
             // The three change sets are read before any service call, and ResetGridState
-            // afterwards clears them whether or not the calls succeeded.
+            // afterwards clears them only when every call succeeded.
+            bool failed = false;
             BindingList<YearSalePlanDDC> addddc = dgvMaintain.GetNewRows2<YearSalePlanDDC>();
             BindingList<YearSalePlanDDC> upddc = dgvMaintain.GetModifiedRows2<YearSalePlanDDC>();
             BindingList<YearSalePlanDDC> delddc = dgvMaintain.GetDeleteRows2<YearSalePlanDDC>();
@@ -499,24 +500,33 @@ namespace QUADEDOR.SalPlan
                         {
                             ISsave = true;
                         }
+                        else
+                        {
+                            failed = true;
+                        }
                     }
 
                     // Updates and deletes pass 0 as the header ID because these rows already
                     // belong to a header.
                     if (upddc.Count > 0)
                     {
-                        client.SaveYearPlan(ref upddc, 0, "upd", loginkey);
-                        ISsave = true;
+                        if (client.SaveYearPlan(ref upddc, 0, "upd", loginkey))
+                            ISsave = true;
+                        else
+                            failed = true;
                     }
 
                     if (delddc.Count > 0)
                     {
-                        client.SaveYearPlan(ref delddc, 0, "del", loginkey);
-                        ISsave = true;
+                        if (client.SaveYearPlan(ref delddc, 0, "del", loginkey))
+                            ISsave = true;
+                        else
+                            failed = true;
                     }
                 }
                 catch (Exception ex)
                 {
+                    failed = true;
                     MessageBoxHelper.MessageBoxError(this, ex);
                 }
                 finally
@@ -524,7 +534,10 @@ namespace QUADEDOR.SalPlan
                     client.Close();
                 }
             }
-            dgvMaintain.ResetGridState();
+            if (failed)
+                ISsave = false;
+            if (ISsave)
+                dgvMaintain.ResetGridState();
             return ISsave;
         }
         #endregion
