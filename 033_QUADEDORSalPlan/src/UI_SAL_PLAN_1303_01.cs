@@ -81,9 +81,16 @@ namespace QUADEDOR.SalPlan
                     }
                     finally
                     {
-                        // The channel is closed here, and disposed again when the using block
-                        // ends.
-                        yearSalPlanSVC.Close();
+                        // The channel is closed here, or aborted when faulted, and disposed again
+                        // when the using block ends.
+                        if (yearSalPlanSVC.State == CommunicationState.Faulted)
+                        {
+                            yearSalPlanSVC.Abort();
+                        }
+                        else
+                        {
+                            yearSalPlanSVC.Close();
+                        }
                     }
                 }
 
@@ -356,7 +363,7 @@ namespace QUADEDOR.SalPlan
             if (this._yearplanddsc.Count == 0) return;
             foreach (QUADEDOR.Proxy.YearSalPlanSVCProxy.YearSalePlanDDC d in _yearplanddsc)
             {
-                for (int k = generalGrid1.RowCount, i = 0; i < k - 1; i++)
+                for (int k = generalGrid1.RowCount, i = 0; i < k; i++)
                 {
                     DataGridViewRow row = generalGrid1.Rows[i];
                     // Matching is by product id only. Every grid row with the same id as a plan
