@@ -315,11 +315,14 @@ namespace QUADEDOR.SalPlan
                     // that is still being edited, so the last status or remark change is counted
                     // as a modified row.
                     this.cb_SaleArea.Select();
-                    AuditYearPlan();
-                    // The list is reloaded whether the audit succeeded or not, and the success
-                    // message is shown in both cases. AuditYearPlan's return value is not checked.
+                    bool auditResult = AuditYearPlan();
+                    // The list is reloaded whether the audit succeeded or not. The success
+                    // message is shown only when the audit succeeded.
                     GetYearSaleDealCList();  //执行完成后，刷新左边数据
-                    MessageBoxHelper.MessageBoxOK("3001");
+                    if (auditResult)
+                    {
+                        MessageBoxHelper.MessageBoxOK("3001");
+                    }
                 break;
                 case ToolButton.Refresh://查询
                     GetYearSaleDealCList();  //执行完成后，刷新左边数据
