@@ -122,6 +122,13 @@ private void UI_SAL_PLAN_1309_Load(object sender, EventArgs e)
         string s_RightFlag="";
 
         /// <summary>
+        /// 查询时的销售总部、销售域及权限标识
+        /// </summary>
+        private decimal d_QuerySaleOfficeID;
+        private string s_QuerySaleArea = "";
+        private string s_QueryRightFlag = "";
+
+        /// <summary>
         /// 记录被改变的节点
         /// </summary>
         private List<TreeNode> changedNodesCollection = new List<TreeNode>();
@@ -133,8 +140,7 @@ private void UI_SAL_PLAN_1309_Load(object sender, EventArgs e)
         private void RetrieveTreeData(decimal conID)
         {
             // The flag is read before the request so the tree reflects the flag shown at query
-            // time; mySaveNodes reads it again at save time, so changing the combo between query
-            // and save saves under the new flag.
+            // time; mySaveNodes saves under the office, area and flag of the last loaded tree.
             this.s_RightFlag = this.cbFlag.ControlValue.ToString();
 
             using (YearSalPlanSVCProxy.YearSalPlanSVCClient dc = ProxyInstance.GetYearSalPlanClient())
@@ -161,6 +167,9 @@ private void UI_SAL_PLAN_1309_Load(object sender, EventArgs e)
                     // with ChooseFlag giving the initial check state. The save path relies on Name
                     // being the numeric org id.
                     tvOrgAndDealer.BindingSource("VOrgCode", yvbdc, "VOrgName", "NOrgId", "NParentOrgId", "ChooseFlag");
+                    this.d_QuerySaleOfficeID = conID;
+                    this.s_QuerySaleArea = this.cbSaleArea.ControlValue.ToString();
+                    this.s_QueryRightFlag = this.s_RightFlag;
                     
                 }
                 
@@ -173,8 +182,15 @@ private void UI_SAL_PLAN_1309_Load(object sender, EventArgs e)
             {
                 // Close runs whether the call succeeded or threw, and the waiting indicator is
                 // always dismissed.
-                dc.Close();
                 WaitingHelper.Close();
+                try
+                {
+                    dc.Close();
+                }
+                catch (Exception)
+                {
+                    dc.Abort();
+                }
             }
                             }
 
@@ -284,10 +300,10 @@ private void UI_SAL_PLAN_1309_Load(object sender, EventArgs e)
                 OPAdc = new YearSalPlanSVCProxy.OrgPlanAuthorityDC();
 
                 this.d_IdentifyID = 1;
-                this.s_SaleArea = this.cbSaleArea.ControlValue.ToString();
-                this.s_RightFlag = this.cbFlag.ControlValue.ToString();
+                this.s_SaleArea = this.s_QuerySaleArea;
+                this.s_RightFlag = this.s_QueryRightFlag;
                 this.d_OrgID = Convert.ToDecimal(node.Name);
-                this.d_SaleOfficeID = Convert.ToDecimal(this.cbSaleOrg.ControlValue);
+                this.d_SaleOfficeID = this.d_QuerySaleOfficeID;
                 
                 //组织树根节点
                 if (node.Level == 0)
@@ -365,10 +381,10 @@ private void UI_SAL_PLAN_1309_Load(object sender, EventArgs e)
                     OPAdc = new YearSalPlanSVCProxy.OrgPlanAuthorityDC();
 
                     this.d_IdentifyID = 1;
-                    this.s_SaleArea = this.cbSaleArea.ControlValue.ToString();
-                    this.s_RightFlag = this.cbFlag.ControlValue.ToString();
+                    this.s_SaleArea = this.s_QuerySaleArea;
+                    this.s_RightFlag = this.s_QueryRightFlag;
                     this.d_OrgID = Convert.ToDecimal(cnode.Name);
-                    this.d_SaleOfficeID = Convert.ToDecimal(this.cbSaleOrg.ControlValue);
+                    this.d_SaleOfficeID = this.d_QuerySaleOfficeID;
 
                     //组织树根节点
                     if (cnode.Level == 0)
