@@ -324,6 +324,7 @@ namespace QUADEDOR.SalPlan
                     catch (Exception ex)
                     {
                         MessageBoxHelper.MessageBoxError(this, ex);
+                        bClose = true;
                     }
                     finally
                     {
@@ -386,6 +387,10 @@ namespace QUADEDOR.SalPlan
             // no longer belongs to.
             qs_Dealer.Clear();//清空经销商
             qs_Dealer.BindingSource("26485", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), this.cob_VSaleArea.ControlValueString }, "id", "VDEALERNAME", "VDEALER");
+            if (!qs_Dealer.Enabled && personOrgDealer.NOrgID > 0)
+            {
+                qs_Dealer.ControlValue = new string[] { Convert.ToString(personOrgDealer.NOrgID), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
+            }
             // Returning false is the value this handler always gives back to the combo control.
             return false;
         }
