@@ -604,9 +604,12 @@ namespace QUADEDOR.SalPlan
                 {
                     ss = cob_VSaleArea.ControlValueString;
                 }
-                // Unlike identity 2, this reads organizationList[0] without a count check, so a
-                // user with no A10 organization gets an out-of-range exception here.
-                qs_Dealer.BindingSource("26543", new string[] { RunTimeInformation.Language, organizationList[0].NOrgID.ToString(), ss } , "id", "vdealername", "vdealer", true);//业务员+操作员经销商赋值
+                // As with identity 2, a user with no A10 organization leaves the dealer list
+                // unbound.
+                if (organizationList.Count > 0)
+                {
+                    qs_Dealer.BindingSource("26543", new string[] { RunTimeInformation.Language, organizationList[0].NOrgID.ToString(), ss } , "id", "vdealername", "vdealer", true);//业务员+操作员经销商赋值
+                }
             }
             else if (identity == 7 || identity == 6)//车间
             {
