@@ -24,7 +24,7 @@ namespace QUADEDOR.SalPlan
         /// <summary>
         /// 配置表属性用于页面的初始化
         /// </summary>
-        private BindingList<QUADEDOR.Proxy.ProductMasterDataSVC.ConfigItemDetailDC> _ConfigItemDCList;
+        private BindingList<QUADEDOR.Proxy.ProductMasterDataSVC.ConfigItemDetailDC> _ConfigItemDCList = new BindingList<QUADEDOR.Proxy.ProductMasterDataSVC.ConfigItemDetailDC>();
 
         private string TransGroup = "";
         private string _vChangeRateType = "";
@@ -63,7 +63,7 @@ namespace QUADEDOR.SalPlan
             loginkey = GetLoginKey<QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey>();
 
             // A failed config lookup only shows a warning, so the form still opens with
-            // _ConfigItemDCList left null.
+            // _ConfigItemDCList empty.
             using (QUADEDOR.Proxy.ProductMasterDataSVC.ProductMasterDataClient client = ProxyInstance.ProductMasterDataClient())
             {
 
@@ -195,9 +195,11 @@ namespace QUADEDOR.SalPlan
                 case 3:
                     string[] conditions5 = new string[] { QUADEDOR.Global.RunTimeInformation.Language, officeid.ToString() };
                     qs_areacode.BindingSource("VInstName", "nInstId", "NMainID", "6126", conditions5, "Vinstcode");
-                    // Unlike case 2, Convert.ToDecimal throws here if the area value is not
-                    // numeric. An empty string also throws.
-                    if (System.Convert.ToDecimal(qs_areacode.ControlValue.ToString()) == 0)
+                    // As in case 2, a control value that does not parse leaves officeid3 at 0.
+                    // An empty string is treated the same way.
+                    decimal officeid3 = 0;
+                    decimal.TryParse(qs_areacode.ControlValue.ToString(), out officeid3);
+                    if (officeid3 == 0)
                     {
                         string[] conditions6 = new string[] { QUADEDOR.Global.RunTimeInformation.Language, officecode, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() };
                         qs_dealercode.BindingSource("6117", conditions6, "nDealerId", "VDealerName", "VDealerCode", true);
@@ -371,9 +373,8 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         private void setvisible()
         {
-            // _ConfigItemDCList stays null if loading it failed in the constructor, and then this
-            // loop throws. With an empty list, no branch runs and every selector keeps its earlier
-            // visibility.
+            // _ConfigItemDCList stays empty if loading it failed in the constructor. With an empty
+            // list, no branch runs and every selector keeps its earlier visibility.
             foreach (QUADEDOR.Proxy.ProductMasterDataSVC.ConfigItemDetailDC dc in this._ConfigItemDCList)
             {
                 if (_vChangeRateType == "A0082")
