@@ -190,9 +190,8 @@ namespace QUADEDOR.SalPlan
                 BindingList<SalMissionItemReferencePowerDC> allRightList = dgvRight.GetAllRows2<SalMissionItemReferencePowerDC>();
                 if (allRightList.Count > 0)
                 {
-                    // The loop bound is allList.Count, but indexing is into allRightList, so the
-                    // two counts must match.
-                    for (int j = 0; j < allList.Count; j++)
+                    // The loop runs over the rows now in the right grid.
+                    for (int j = 0; j < allRightList.Count; j++)
                     {
                         // The first entry replaces the cell; later entries are appended, codes
                         // joined by "," and weights by ":". Codes A, B with weights 1, 2 give
@@ -225,9 +224,9 @@ namespace QUADEDOR.SalPlan
             item.NItemiD = Convert.ToDecimal(dgvLeft.CurrentRow.Cells["NItemiD"].Value);
             item.VItem = dgvLeft.CurrentRow.Cells["VItem"].Value.ToString();
             item.VItemcode = dgvLeft.CurrentRow.Cells["VItemcode"].Value.ToString();
-            item.VReferenceItem = dgvLeft.CurrentRow.Cells["VReferenceItem"].Value.ToString();
-            item.VReferenceItemPower = dgvLeft.CurrentRow.Cells["VReferenceItemPower"].Value.ToString();
-            item.VStop = dgvLeft.CurrentRow.Cells["VStop"].Value.ToString();
+            item.VReferenceItem = Convert.ToString(dgvLeft.CurrentRow.Cells["VReferenceItem"].Value);
+            item.VReferenceItemPower = Convert.ToString(dgvLeft.CurrentRow.Cells["VReferenceItemPower"].Value);
+            item.VStop = Convert.ToString(dgvLeft.CurrentRow.Cells["VStop"].Value);
             item.DTstamp = Convert.ToDateTime(dgvLeft.CurrentRow.Cells["DTstamp"].Value);
             missionList.Add(item);
         }
@@ -431,6 +430,7 @@ namespace QUADEDOR.SalPlan
             // True once any part of the save has been sent; true does not mean every call
             // succeeded.
             bool snumber = false;
+            bool rejected = false;
             BindingList<SalMissionItemDC> addlist = dgvLeft.GetNewRows2<SalMissionItemDC>();
             BindingList<SalMissionItemDC> Deletelist = dgvLeft.GetDeleteRows2<SalMissionItemDC>();
             BindingList<SalMissionItemReferencePowerDC> newStoItemList = dgvRight.GetNewRows2<SalMissionItemReferencePowerDC>();
@@ -444,15 +444,17 @@ namespace QUADEDOR.SalPlan
 
                     if (addlist.Count > 0 && addlist[0].ID == 0)
                     {
-                        // Only the "add" result sets the flag; "del" and "upd" set it whatever the
-                        // service returns.
+                        // Each result sets the flag only when the service accepts the call; a
+                        // rejected "del" or "upd" fails the save.
                         if (client.SaveMissionPlans(ref addlist, "add", loginkey))
                             snumber = true;
                     }
                     if (Deletelist.Count > 0)
                     {
-                        client.SaveMissionPlans(ref Deletelist, "del", loginkey);
-                        snumber = true;
+                        if (client.SaveMissionPlans(ref Deletelist, "del", loginkey))
+                            snumber = true;
+                        else
+                            rejected = true;
                     }
                     //这个物料信息
                     if (newStoItemList.Count > 0 && newStoItemList[0].ID == 0)
@@ -462,20 +464,26 @@ namespace QUADEDOR.SalPlan
                     }
                     if (modList.Count > 0 )
                     {
-                        client.SavSalMissionItemReferencePower(modList,"upd", loginkey);
-                        snumber = true;
+                        if (client.SavSalMissionItemReferencePower(modList,"upd", loginkey))
+                            snumber = true;
+                        else
+                            rejected = true;
                     }
                     if (delMoved.Count > 0 )
                     {
-                        client.SavSalMissionItemReferencePower(delMoved,"del", loginkey);
-                        snumber = true;
+                        if (client.SavSalMissionItemReferencePower(delMoved,"del", loginkey))
+                            snumber = true;
+                        else
+                            rejected = true;
                     }
                    //这里是为了保存修改的备注等信息
                     if (missionList.Count > 0)
                     {
                         // The queued edits are passed by ref, so the service may replace the list.
-                        client.SaveMissionPlans(ref missionList, "upd", loginkey);
-                        snumber = true;
+                        if (client.SaveMissionPlans(ref missionList, "upd", loginkey))
+                            snumber = true;
+                        else
+                            rejected = true;
                     }
 
                 }
@@ -493,7 +501,7 @@ namespace QUADEDOR.SalPlan
             dgvLeft.ResetGridState();
             dgvRight.ResetGridState();
             missionList.Clear();
-            return snumber;
+            return snumber && !rejected;
         }
         #endregion
         #region 页面加载时的操作
