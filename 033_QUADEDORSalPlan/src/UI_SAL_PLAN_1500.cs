@@ -131,9 +131,9 @@ namespace QUADEDOR.SalPlan
                     {
                         // 汇总明细合计
                         CellExpOther cellExpOther = new CellExpOther("n1", "Sum(n1)");
-                        // sumColumns is never cleared, so each successful query appends another
-                        // pair of n1/n2 sum expressions. After three queries the list holds six
-                        // entries.
+                        // sumColumns is cleared first, so each successful query leaves exactly
+                        // one pair of n1/n2 sum expressions in the list.
+                        this.sumColumns.Clear();
                         this.sumColumns.Add(cellExpOther);
                         CellExpOther cellExpOther2 = new CellExpOther("n2", "Sum(n2)");
                         this.sumColumns.Add(cellExpOther2);
