@@ -142,9 +142,9 @@ namespace QUADEDOR.SalPlan
                                 }
                             }
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
-
+                            MessageBoxHelper.MessageBoxWarning(ex.Message);
                         }
                         finally
                         {
