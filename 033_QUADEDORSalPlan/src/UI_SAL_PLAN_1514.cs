@@ -301,7 +301,9 @@ namespace QUADEDOR.SalPlan
                 case 3:
                     string[] areaconparm1 = new string[2] { RunTimeInformation.Language, officeid.ToString() };
                     this.qs_areacode.BindingSource("5789", areaconparm1, "areaid", "areaname", "areacode", true);
-                    if (Convert.ToDecimal(this.qs_areacode.ControlValue.ToString()) == new decimal(0))
+                    decimal areaid3 = new decimal(0);
+                    decimal.TryParse(this.qs_areacode.ControlValue.ToString(), out areaid3);
+                    if (areaid3 == new decimal(0))
                     {
                         string[] dealerconparm3 = new string[3] { RunTimeInformation.Language, officecode, RunTimeInformation.CompanyId.ToString() };
                         this.qs_dealercode.BindingSource("5790", dealerconparm3, "dealercode", "dealername", true);
