@@ -468,9 +468,9 @@ namespace QUADEDOR.SalPlan
             {
                 // Delete works on the current row only, so one delete removes exactly one entry.
                 // With no current row it returns false, the success message is not shown, and
-                // state stays "del" until the next call to this method.
+                // state goes back to "".
                 DataGridViewRow dgvrow = dgvMaintain.CurrentRow;
-                if (dgvrow == null) { return false; }
+                if (dgvrow == null) { state = ""; return false; }
                 DealerAssessDC dac = GetSingleDCFromGrid<DealerAssessDC>(dgvMaintain, dgvrow.Index);
                 list.Add(dac);
             }
@@ -489,10 +489,15 @@ namespace QUADEDOR.SalPlan
                     addFlag = false;
                     DataView();//保存完后刷新
                 }
-                catch (Exception ex) { MessageBoxHelper.MessageBoxError(this, ex); }
+                catch (Exception ex)
+                {
+                    MessageBoxHelper.MessageBoxError(this, ex);
+                    state = "";
+                    return false;
+                }
             }
-            // state goes back to "" and the method returns true even when the service call threw.
-            // The caller then shows its success message after the error box.
+            // state goes back to "". When the service call threw, the method returns false so
+            // the caller shows no success message.
             state = "";
             return true;
         }
