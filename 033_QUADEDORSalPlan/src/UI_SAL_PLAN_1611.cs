@@ -124,7 +124,10 @@ namespace QUADEDOR.SalPlan
                 catch { }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
             // If the call failed, dealerInfo stays null and is still bound to the grid.
