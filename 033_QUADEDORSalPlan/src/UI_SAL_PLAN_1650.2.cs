@@ -211,6 +211,7 @@ namespace QUADEDOR.SalPlan
 											catch (Exception ex)
 											{
                                                 MessageBoxHelper.MessageBoxWarning(ex.Message);
+												return false;
 											}
 											finally
 											{
@@ -225,7 +226,7 @@ namespace QUADEDOR.SalPlan
 											// The move-up quantity is taken for the period after
 											// the current one, d_CurPeriod + 1. For example, a
 											// current period of 2 gives GetMoveQty(3).
-											int afterID = client.GetPickPlanCurrentPeriod(this.cbSaleOffice.ControlValueDecimal, this.qsDealer.ControlValueDecimal, this.cbSaleArea.ControlValueString, this.s_YM, this.loginKey);
+											int afterID = client.GetPickPlanCurrentPeriod(this.cbSaleOffice.ControlValueDecimal, this.realDealerID, this.cbSaleArea.ControlValueString, this.s_YM, this.loginKey);
 											d_CurPeriod = Convert.ToDecimal(afterID);
 											d_MoveQty = GetMoveQty(d_CurPeriod + 1);
 										}
@@ -307,6 +308,7 @@ namespace QUADEDOR.SalPlan
 											catch (Exception ex)
 											{
                                                 MessageBoxHelper.MessageBoxWarning(ex.Message);
+												return false;
 											}
 											finally
 											{
