@@ -27,11 +27,11 @@ namespace QUADEDOR.SalPlan
                 if (dgvWeek.SelectedRows.Count <= 0) return 0;
                 int rowindex = dgvWeek.SelectedRows[0].Index;
                 decimal moveQtyTemp, p, q;
-                // Six pickup columns are added no matter which period is asked for.
+                // The pickup columns of periods 1 up to the given period are added.
                 // Convert.ToDecimal turns a null cell value into 0.
-                decimal pickupQty = Convert.ToDecimal(dgvWeek.Rows[rowindex].Cells["NPickupQty1"].Value) + Convert.ToDecimal(dgvWeek.Rows[rowindex].Cells["NPickupQty2"].Value) +
-                    Convert.ToDecimal(dgvWeek.Rows[rowindex].Cells["NPickupQty3"].Value) + Convert.ToDecimal(dgvWeek.Rows[rowindex].Cells["NPickupQty4"].Value) +
-                    Convert.ToDecimal(dgvWeek.Rows[rowindex].Cells["NPickupQty5"].Value) + Convert.ToDecimal(dgvWeek.Rows[rowindex].Cells["NPickupQty6"].Value);
+                decimal pickupQty = 0;
+                for (int i = 1; i <= period && i <= 6; i++)
+                    pickupQty += Convert.ToDecimal(dgvWeek.Rows[rowindex].Cells["NPickupQty" + i].Value);
                 decimal rtnAffirm, freeQty, taskqty;
                 if (period == 1)
                 {
@@ -141,9 +141,9 @@ namespace QUADEDOR.SalPlan
                     // Any period outside 1 to 6 gives 0 without reading any cell.
                     return 0;
                 }
-                // The affirmed, free and task sums cover periods 1 up to the given period, but
-                // pickupQty always sums all six pickup columns. For example, with period 2,
-                // affirmed 10 + 8 = 18, pickups across all six periods of 5, free 2 and task 1,
+                // The affirmed, pickup, free and task sums cover periods 1 up to the given
+                // period. For example, with period 2,
+                // affirmed 10 + 8 = 18, pickups across periods 1 and 2 of 5, free 2 and task 1,
                 // the result is 18 - 5 - 2 - 1 = 10.
                 moveQty = rtnAffirm - pickupQty - freeQty - taskqty;
                 // The result is capped at the affirmed quantity of the given period alone. In the
@@ -201,6 +201,7 @@ namespace QUADEDOR.SalPlan
                     {
                         // Headquarters users split into 1 or 2 depending on the service's answer
                         // for loginKey2. Only identity 1 keeps the adjustment buttons.
+                        personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(loginKey.OperatorId, "A10");
                         if (proxy.IsPersonBelongToSaleOffice(loginKey2))
                         {
                             identity = 1;
@@ -209,13 +210,12 @@ namespace QUADEDOR.SalPlan
                         else
                         {
                             identity = 2;
-                            // This reads personOrgDealer as it stands before the reassignment
-                            // below, which fetches the A10 relation.
+                            // This reads personOrgDealer after the fetch above of the A10
+                            // relation.
                             dPerson = personOrgDealer.NPersonID;
                             ChangeToolStripButtonVisible("AdjustOutPlan", false);
                             ChangeToolStripButtonVisible("AllAdjust", false);
                         }
-                        personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(loginKey.OperatorId, "A10");
                     }
                     else
                     {
