@@ -64,6 +64,7 @@ namespace QUADEDOR.SalPlan
             // The month is fixed to the current planning month, because both week lists and the
             // adjustment call read it from this picker.
             this.dtPlanningYM.Enabled = false;
+            IdentifyJudge();
             SetDealer();
             // Both week lists get the same conditions, so they offer the same set of periods.
             string[] conditions = new string[] { loginKey.CompanyId.ToString(), _nSalOfficeID.ToString(), _vSalArea, "06", Convert.ToDateTime(dtPlanningYM.ControlValue).ToString("yyyyMM") };
