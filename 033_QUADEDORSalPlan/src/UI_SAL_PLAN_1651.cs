@@ -723,6 +723,13 @@ namespace QUADEDOR.SalPlan
                 lstLabel1.Add(new HeadCell(oReportLabel.NAffirmQty1, "NAffirmQty1"));
             }
 
+            if (dgvOutPlan.Columns["NAdjustQty1"].Visible)
+            {
+                lstLabel0.Add(new HeadCell(oReportLabel.VFirstProied + calendarWeek[0, 0] + LabelText.GetFormLayoutControlText("BETWEEN") + calendarWeek[0, 1] + LabelText.GetFormLayoutControlText("Day"), "NAdjustQty1"));
+
+                lstLabel1.Add(new HeadCell(oReportLabel.NAdjustQty1, "NAdjustQty1"));
+            }
+
             if (dgvOutPlan.Columns["NPickupQty1"].Visible)
             {
                 lstLabel0.Add(new HeadCell(oReportLabel.VFirstProied + calendarWeek[0, 0] + LabelText.GetFormLayoutControlText("BETWEEN") + calendarWeek[0, 1] + LabelText.GetFormLayoutControlText("Day"), "NPickupQty1"));
