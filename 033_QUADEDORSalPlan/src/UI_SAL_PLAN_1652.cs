@@ -166,7 +166,14 @@ namespace QUADEDOR.SalPlan
                 }
                 finally
                 {
-                    proxy.Close();
+                    try
+                    {
+                        proxy.Close();
+                    }
+                    catch (Exception)
+                    {
+                        proxy.Abort();
+                    }
                 }
             }
         }
