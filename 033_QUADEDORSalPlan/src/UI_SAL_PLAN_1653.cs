@@ -208,8 +208,8 @@ namespace QUADEDOR.SalPlan
                         try
                         {
                             BindingList<string> errorMessage = new BindingList<string>();
-                            // Only a 0 return goes on to the confirmation; any other return leaves
-                            // result at 0 with no message, and Save then reports success.
+                            // Only a 0 return goes on to the confirmation; any other return sets
+                            // result to 1, so Save reports no success.
                             if (currencysvcClient.TipPlanCurRemainAmt(v_MoveFlag, n_DealerID, v_SaleArea, n_ProductID, MovedQty, n_UserID, ref vRemainAmt2, out vRemainAmt, out errorMessage, this.loginKey2) == 0)
                             {
                                 string[] msg = new string[errorMessage.Count];
@@ -224,6 +224,7 @@ namespace QUADEDOR.SalPlan
                                     result = preassignsvcClient.ExcPickPlanMove(v_PlanYM, n_DealerID, v_SaleArea, n_ProductID, outWeek, inWeek, MovedQty, v_MoveFlag, this.loginKey);
                                 else result = 1;
                             }
+                            else result = 1;
                         }
                         catch (Exception ex)
                         {
