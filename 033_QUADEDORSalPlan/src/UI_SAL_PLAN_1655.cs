@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.ServiceModel;
 using System.Windows.Forms;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Global;
@@ -138,9 +139,10 @@ namespace QUADEDOR.SalPlan
                     }
                     finally
                     {
-                        // Close runs before the using block disposes the client; if the channel is
-                        // faulted Close can itself throw here.
-                        client.Close();
+                        // Close runs before the using block disposes the client; a faulted
+                        // channel is aborted instead of closed.
+                        if (client.State == CommunicationState.Faulted) client.Abort();
+                        else client.Close();
                     }
                 }
             }
@@ -167,7 +169,8 @@ namespace QUADEDOR.SalPlan
                     }
                     finally
                     {
-                        client.Close();
+                        if (client.State == CommunicationState.Faulted) client.Abort();
+                        else client.Close();
                     }
                 }
             }
@@ -189,7 +192,8 @@ namespace QUADEDOR.SalPlan
                     }
                     finally
                     {
-                        client.Close();
+                        if (client.State == CommunicationState.Faulted) client.Abort();
+                        else client.Close();
                     }
                 }
             }
