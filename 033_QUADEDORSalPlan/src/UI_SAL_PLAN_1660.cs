@@ -36,7 +36,7 @@ namespace QUADEDOR.SalPlan
         private decimal nUserID;
 
         private decimal configItemID;
-        private BindingList<QUADEDOR.Proxy.ProductMasterDataSVC.ConfigItemDetailDC> _ConfigItemDCList;
+        private BindingList<QUADEDOR.Proxy.ProductMasterDataSVC.ConfigItemDetailDC> _ConfigItemDCList = new BindingList<QUADEDOR.Proxy.ProductMasterDataSVC.ConfigItemDetailDC>();
 
         public UI_SAL_PLAN_1660()
         {
