@@ -989,7 +989,7 @@ namespace QUADEDOR.SalPlan
         {
             if (identify.Equals("0") || identify.Equals("2"))//销售办事处或修车厂
             {
-                if (this.qsInst.ControlValue != null || !qsInst.ControlValue.Equals(""))
+                if (this.qsInst.ControlValue != null && !qsInst.ControlValue.Equals(""))
                 {
                     vInstCode = qsInst.CodeValue;
                     string[] param = new string[] { vLanguageCode, vInstCode, nCompanyID.ToString() };
