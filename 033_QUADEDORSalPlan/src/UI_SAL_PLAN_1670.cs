@@ -155,8 +155,15 @@ namespace QUADEDOR.SalPlan
                 }
                 finally
                 {
-                    // Close runs in finally and Dispose runs again when the using block ends.
-                    svClient.Close();
+                    // Close (or Abort when faulted) runs in finally and Dispose runs again when the using block ends.
+                    if (svClient.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        svClient.Abort();
+                    }
+                    else
+                    {
+                        svClient.Close();
+                    }
                 }
             }
         }
