@@ -39,7 +39,7 @@ namespace QUADEDOR.SalPlan
         string vLanguageCode;
         decimal nUserID;
         decimal nSaleOfficeID;
-        string identify;
+        string identify = "";
         UI_SAL_PLAN_1670 parentForm;
         decimal nDealerID;//经销商ID
         Proxy.PlanCurrencySVCProxy.LoginKey loginkey = new QUADEDOR.Proxy.PlanCurrencySVCProxy.LoginKey();
@@ -60,8 +60,8 @@ namespace QUADEDOR.SalPlan
             systLogin = GetLoginKey<Proxy.SystemSvcProxy.LoginKey>();
             //取用户信息对应的销售总部信息
             Proxy.CommonServiceProxy.BusinessInstitutionDC sol = GlobalClassTDS.GetSaleOfficeByPerson(QUADEDOR.Global.RunTimeInformation.Userid);
-            // nSaleOfficeID is fixed here for the life of the form and is passed to every
-            // DataRetrieve call, whatever the user picks in the sales organisation box.
+            // nSaleOfficeID starts as the user's own office and is replaced by the sales
+            // organisation chosen in the box when Sure is pressed.
             nSaleOfficeID = sol.ID;
             FormSize = FormMeasure.Normal;
         }
@@ -100,8 +100,14 @@ namespace QUADEDOR.SalPlan
             switch (itemIndex)
             {
                 case 91:
+                    bool closeForm = true;
                     try
                     {
+                        decimal selOffice;
+                        if (cbSalOrg.ControlValue != null && decimal.TryParse(cbSalOrg.ControlValue.ToString(), out selOffice))
+                        {
+                            nSaleOfficeID = selOffice;
+                        }
                         // The query path passes the begin quantity twice, in both the price slot
                         // and the begin slot, with zeros for end, low and high; the last argument
                         // "1" marks the call as a query. Example: begin 50 gives DataRetrieve(...,
@@ -129,13 +135,14 @@ namespace QUADEDOR.SalPlan
                             }
                             parentForm.DataRetrieve(vflag, nSaleOfficeID, VSaleArea, Areaid, VDealer, Nbeginqty, 0, Nbeginqty, 0, 0, "1");
                         }
-                        // This inner try/finally closes the form after the add branch whether or
-                        // not flag is "alladd", so a query also passes through this Close before
+                        // This inner try/finally closes the form after the add branch unless an
+                        // add was rejected, so a query also passes through this Close before
                         // the outer finally closes again.
                         try
                         {
                             if (flag == "alladd")
                             {
+                                closeForm = false;
                                 vflag = cbFlag.ControlValue.ToString();
                                 // The add path does not special-case an empty region; TryParse
                                 // leaves Areaid at 0 when the text does not parse, the same value
@@ -234,6 +241,7 @@ namespace QUADEDOR.SalPlan
                                 // begin, low, high, then "2" for add. Example: price 3, begin 10,
                                 // end 20, low 1, high 5 gives DataRetrieve(..., 3, 20, 10, 1, 5,
                                 // "2").
+                                closeForm = true;
                                 parentForm.DataRetrieve(vflag, nSaleOfficeID, VSaleArea, Areaid, VDealer, NPrice, Nendqty, Nbeginqty, NLowSaleQty, NHighSaleQty, "2");
                             }
                         }
@@ -243,7 +251,10 @@ namespace QUADEDOR.SalPlan
                         }
                         finally
                         {
-                            this.Close();
+                            if (closeForm)
+                            {
+                                this.Close();
+                            }
                         }
                         // The delete branch is reached only after the inner finally has already
                         // called Close, so the confirmation box and DataRetrieve run on a form
@@ -295,7 +306,10 @@ namespace QUADEDOR.SalPlan
                     }
                     finally
                     {
-                        this.Close();
+                        if (closeForm)
+                        {
+                            this.Close();
+                        }
                     }
                     break;
                 // Every other button index returns true at once, skipping base.ToolStripItemClick,
@@ -328,8 +342,7 @@ namespace QUADEDOR.SalPlan
             }
 
             // identify must be set before the four Set* calls below, since each of them branches
-            // on it; if the role lookup throws, identify stays null and the Equals calls in
-            // SetSaleArea, SetOrgan and SetDealer throw.
+            // on it; if the role lookup throws, identify stays empty and no branch binds.
             SetUserDestiny();//设置用户身份
             string[] ParaChange = { nCompanyID.ToString(), vLanguageCode };
             cbFlag.BindingSource("6036", ParaChange, "VItemName", "VItemCode");//标识
