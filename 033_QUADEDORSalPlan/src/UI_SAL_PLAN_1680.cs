@@ -29,7 +29,7 @@ namespace QUADEDOR.SalPlan
 
         private decimal nUnitID = 0;
         private decimal nSaleOfficeID;
-        private string identify;
+        private string identify = "";
         private decimal nDealerID;
         private string vInstCode;
         private decimal nCompanyID;
@@ -52,7 +52,7 @@ namespace QUADEDOR.SalPlan
         private SOLRIFEN.UI.UserControls.TextBoxControl tbTopLim;
         private SOLRIFEN.UI.UserControls.TextBoxControl tbButtonLim;
         private decimal configItemID;
-        private BindingList<ConfigItemDetailDC> _ConfigItemDCList;
+        private BindingList<ConfigItemDetailDC> _ConfigItemDCList = new BindingList<ConfigItemDetailDC>();
         private SOLRIFEN.UI.UserControls.TextBoxControl tb_NPrice;
         private SOLRIFEN.UI.UserControls.QuickSelect qsProductCode;
         public UI_SAL_PLAN_1680()
@@ -356,7 +356,7 @@ namespace QUADEDOR.SalPlan
         { 
             if (identify.Equals("0") || identify.Equals("2"))
             {
-                if (this.qsInst.ControlValue != null || !qsInst.ControlValue.Equals(""))
+                if (this.qsInst.ControlValue != null && !qsInst.ControlValue.Equals(""))
                 {
                     vInstCode = qsInst.CodeValue;//机构Code 
                     string[] strArray = new string[] { vLanguageCode, vInstCode, nCompanyID.ToString() };
