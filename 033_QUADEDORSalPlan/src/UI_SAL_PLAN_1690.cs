@@ -242,6 +242,7 @@ namespace QUADEDOR.SalPlan
                 DataGridViewRow dr = dgvSTSPBrowse.CurrentRow;
                 if (dr == null)
                 {
+                    state = "";
                     return false;
                 }
                 else
@@ -431,6 +432,11 @@ namespace QUADEDOR.SalPlan
             {
                 MessageBoxHelper.MessageBoxWarning("10362");
                 return false;
+            }
+            decimal deceSaleOffice;
+            if (decimal.TryParse(this.qs_saleoffice.ControlValue.ToString(), out deceSaleOffice))
+            {
+                d_SaleOfficeID = deceSaleOffice;
             }
             SetOrgan();
             return true;
