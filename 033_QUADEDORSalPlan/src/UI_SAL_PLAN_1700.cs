@@ -851,7 +851,7 @@ namespace QUADEDOR.SalPlan
                                     {
                                         sum -= Convert.ToDecimal(dgvMaintain.Rows[j].Cells["Npickqty" + Convert.ToString(n)].Value);
                                     }
-                                    dgvMaintain.Rows[j].Cells["Ncurrentfreeqty"].Value = Math.Min(sum, Convert.ToDecimal(dgvMaintain.Rows[j].Cells["Navailablefreeqty"].Value));
+                                    dgvMaintain.Rows[j].Cells["Ncurrentfreeqty"].Value = Math.Max(0m, Math.Min(sum, Convert.ToDecimal(dgvMaintain.Rows[j].Cells["Navailablefreeqty"].Value)));
                                 }
                             }
                         }
@@ -1009,7 +1009,7 @@ namespace QUADEDOR.SalPlan
             {
                 vehtype = "%";
             }
-            if (identity == 3)
+            if (identity == 0)
             {
                 //prd62
                 string[] prd62 = new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), qs_vbrandcode.ControlValue.ToString(), QUADEDOR.Global.RunTimeInformation.Language };
@@ -1038,7 +1038,7 @@ namespace QUADEDOR.SalPlan
             {
                 vehtype = "%";
             }
-            if (identity == 3)
+            if (identity == 0)
             {
                 string[] prd56 = new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), this.qs_vbrandcode.ControlValue.ToString(), vehtype, QUADEDOR.Global.RunTimeInformation.Language };
                 this.qs_salaotocode.BindingSource("5794", prd56, "salaotocode", "salaotoname", true);
