@@ -96,7 +96,7 @@ namespace QUADEDOR.SalPlan
                     decimal.TryParse(comboBoxControl1.ControlValue.ToString(), out orgId);
 
                     decimal instId = 0;
-                    decimal.TryParse(qsInst.ControlValue.ToString(), out instId);
+                    decimal.TryParse(Convert.ToString(qsInst.ControlValue), out instId);
                     // When no region is chosen, the sales office id stands in as the region id
                     // passed to the dealer picker.
                     if (instId == 0)
