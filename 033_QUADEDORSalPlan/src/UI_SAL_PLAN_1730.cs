@@ -422,6 +422,11 @@ namespace QUADEDOR.SalPlan
                 MessageBoxHelper.MessageBoxWarning("10362");
                 return false;
             }
+            Decimal d_office;
+            if (Decimal.TryParse(qs_saleoffice.ControlValue.ToString(), out d_office))
+            {
+                d_SaleOfficeID = d_office;   //销售公司
+            }
             SetOrgan();
             return true;
         }
