@@ -398,14 +398,17 @@ namespace QUADEDOR.SalPlan
                             {
                                 if (list.Count > 0)
                                 {
-                                    // The success message and the refresh run whatever
-                                    // ImportExcelTask returns. The method's result still reflects
+                                    // The success message and the refresh run only when
+                                    // ImportExcelTask succeeds. The method's result reflects
                                     // the service's reply.
                                     bReturn = clientProxy.ImportExcelTask(list, loginKey);
-                                    MessageBoxHelper.MessageBoxOK("103042");
-                                    // Re-querying reloads the grid so it shows the targets the
-                                    // service now holds for the selected month.
-                                    DoQuery();
+                                    if (bReturn)
+                                    {
+                                        MessageBoxHelper.MessageBoxOK("103042");
+                                        // Re-querying reloads the grid so it shows the targets the
+                                        // service now holds for the selected month.
+                                        DoQuery();
+                                    }
                                 }
                             }
                         }
