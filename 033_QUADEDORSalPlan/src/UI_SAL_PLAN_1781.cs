@@ -303,10 +303,13 @@ namespace QUADEDOR.SalPlan
                             if (excelTaskList.Count > 0)
                             {
                                 blnReturn = service.ImportExcelTaskVPdtSeries(excelTaskList, loginKey);
-                                MessageBoxHelper.MessageBoxOK("103042");
-                                // The grid is re-queried so that it shows the stored targets. nDay
-                                // was already set for this month at the start of DoImport.
-                                DoQuery();
+                                if (blnReturn)
+                                {
+                                    MessageBoxHelper.MessageBoxOK("103042");
+                                    // The grid is re-queried so that it shows the stored targets. nDay
+                                    // was already set for this month at the start of DoImport.
+                                    DoQuery();
+                                }
                             }
                         }
                     }
