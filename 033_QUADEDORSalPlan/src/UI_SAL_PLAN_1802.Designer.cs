@@ -82,7 +82,18 @@ namespace QUADEDOR.SalPlan
                 }
                 finally
                 {
-                    proxy.Close();
+                    try
+                    {
+                        proxy.Close();
+                    }
+                    catch (CommunicationException)
+                    {
+                        proxy.Abort();
+                    }
+                    catch (TimeoutException)
+                    {
+                        proxy.Abort();
+                    }
                 }
             }
         }
@@ -120,7 +131,14 @@ namespace QUADEDOR.SalPlan
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                    {
+                        proxy.Abort();
+                    }
+                    else
+                    {
+                        proxy.Close();
+                    }
                 }
             }
 
@@ -165,7 +183,14 @@ namespace QUADEDOR.SalPlan
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                    {
+                        proxy.Abort();
+                    }
+                    else
+                    {
+                        proxy.Close();
+                    }
                 }
             }
             return false;
@@ -210,7 +235,14 @@ namespace QUADEDOR.SalPlan
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                    {
+                        proxy.Abort();
+                    }
+                    else
+                    {
+                        proxy.Close();
+                    }
                 }
             }
             return false;
