@@ -54,7 +54,7 @@ namespace QUADEDOR.SalPlan
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted) proxy.Abort(); else proxy.Close();
                 }
             }    
         }
@@ -171,7 +171,7 @@ namespace QUADEDOR.SalPlan
                         }
                         finally
                         {
-                            proxy.Close();
+                            if (proxy.State == CommunicationState.Faulted) proxy.Abort(); else proxy.Close();
                         }
                         // The form closes even when the service call fails, after the warning has
                         // been shown.
