@@ -142,9 +142,16 @@ namespace QUADEDOR.SalPlan
                                 }
                                 finally
                                 {
-                                    // The finally block closes the client before the using block
-                                    // disposes it.
-                                    client.Close();
+                                    // The finally block closes the client, or aborts it if the
+                                    // channel is faulted, before the using block disposes it.
+                                    if (client.State == CommunicationState.Faulted)
+                                    {
+                                        client.Abort();
+                                    }
+                                    else
+                                    {
+                                        client.Close();
+                                    }
                                 }
                             }
                         }
@@ -183,7 +190,14 @@ namespace QUADEDOR.SalPlan
                         }
                         finally
                         {
-                            client.Close();
+                            if (client.State == CommunicationState.Faulted)
+                            {
+                                client.Abort();
+                            }
+                            else
+                            {
+                                client.Close();
+                            }
                         }
                     }
 
@@ -229,7 +243,14 @@ namespace QUADEDOR.SalPlan
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
         }
