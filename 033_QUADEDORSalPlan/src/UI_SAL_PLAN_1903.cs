@@ -206,9 +206,9 @@ namespace QUADEDOR.SalPlan
                     {
 
 
-                        // The branch with no exception records handles one row per pass. It
-                        // returns false at the first row whose tick already matches its status, so
-                        // later modified rows in the same save are not sent.
+                        // The branch with no exception records handles one row per pass. A row
+                        // whose tick already matches its status is skipped, and the save goes on
+                        // with the later modified rows.
                         BindingList<EvectionPlanCDC> list5 = new BindingList<EvectionPlanCDC>();
                         BindingList<EvectionPlanCDC> list6 = new BindingList<EvectionPlanCDC>();
                         list5 = this.generalGrid1.GetAllRows2<EvectionPlanCDC>();
@@ -239,7 +239,7 @@ namespace QUADEDOR.SalPlan
 
                         if (list6.Count == 0)
                         {
-                            return false;
+                            continue;
                         }
 
                         using (QUADEDOR.Proxy.ReqPlanSvcProxy.ReqPlanSVCClient svr = ProxyInstance.GetReqPlanSVCClient())
