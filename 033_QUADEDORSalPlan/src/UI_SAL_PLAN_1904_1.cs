@@ -88,7 +88,10 @@ namespace QUADEDOR.SalPlan
                 }
                 finally
                 {
-                    sv1203.Close();
+                    if (sv1203.State == System.ServiceModel.CommunicationState.Faulted)
+                        sv1203.Abort();
+                    else
+                        sv1203.Close();
                 }
             }
         }
