@@ -254,6 +254,10 @@ namespace QUADEDOR.SalPlan
             // The clicked column is identified by its localized header text, compared with the
             // resource label for each status column. A change to a label in the resource table, or
             // to the header text set elsewhere, silently stops that column from opening anything.
+            if (dgvMaintain.CurrentCell == null)
+            {
+                return;
+            }
             string columnName = dgvMaintain.Columns[dgvMaintain.CurrentCell.ColumnIndex].HeaderText;
             if (string.Equals(columnName, LabelText.GetDisplayTextFromRes("UI_SAL_PLAN_7000", "vplanstate")))
             {
