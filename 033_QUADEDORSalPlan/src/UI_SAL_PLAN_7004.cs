@@ -160,8 +160,13 @@ namespace QUADEDOR.SalPlan
                 byte[] Btye = new byte[lfilename.Length];
                 Btye = (byte[])downInfo.BPic;
                 // ByteToImage fills the shared field lbmp. When the bytes are empty or fail to
-                // decode, lbmp still holds the previous picture or stays null.
+                // decode, lbmp stays null and nothing is written.
+                lbmp = null;
                 ByteToImage(Btye);
+                if (lbmp == null)
+                {
+                    return;
+                }
                 switch (etxPoint)
                 {
                     case "bmp":                    
@@ -193,9 +198,9 @@ namespace QUADEDOR.SalPlan
                 }
                 System.IO.MemoryStream ms = new System.IO.MemoryStream(imageArray);
                 System.Drawing.Image image = System.Drawing.Image.FromStream(ms);
-                ms.Close();
                 Size newSize = new Size(image.Width, image.Height);
                 lbmp = new System.Drawing.Bitmap(image, newSize);
+                ms.Close();
             }
             catch (Exception ex)
             {
