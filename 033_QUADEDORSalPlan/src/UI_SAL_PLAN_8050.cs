@@ -286,7 +286,7 @@ namespace QUADEDOR.SalPlan
             if (qsDealer.ControlValue == null || qsDealer.ControlValue.ToString().Equals(""))
             {
                 vDealer = "%";
-                decimal.TryParse(qsDealer.ControlValue.ToString(), out dDealerID);
+                decimal.TryParse(Convert.ToString(qsDealer.ControlValue), out dDealerID);
             }
             else
             {
@@ -510,7 +510,7 @@ namespace QUADEDOR.SalPlan
             // "1", and any earlier year gives "1".
             if (timeBegin.Year >= GlobalClass.GetSysDate().Year)
             {
-                if (timeBegin.Month >= GlobalClass.GetSysDate().Month)
+                if (timeBegin.Year > GlobalClass.GetSysDate().Year || timeBegin.Month >= GlobalClass.GetSysDate().Month)
                 {
                     vDateFlag = "0";
                 }
