@@ -71,6 +71,7 @@ namespace QUADEDOR.SalPlan
             // Clears the dealer list after a manual refresh. The caller's dealer selection only
             // scopes the first load and is not reused by later refreshes.
             this.dealerList = new decimal[0];
+            dealerIDList = this.dealerList;
         }
         #endregion
 
