@@ -268,7 +268,7 @@ namespace QUADEDOR.SalPlan
             if (qsDealer.ControlValue == null || qsDealer.ControlValue.ToString().Equals(""))
             {
                 s_DealerCode = "%";
-                decimal.TryParse(qsDealer.ControlValue.ToString(), out d_DealerID);
+                d_DealerID = 0;
                 String s_DealerID = d_DealerID.ToString();
                 if (dealerIDList.Length == 0)
                 {
