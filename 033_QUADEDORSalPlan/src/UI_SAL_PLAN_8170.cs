@@ -235,6 +235,8 @@ namespace QUADEDOR.SalPlan
 
             this.qsBrand.BindingSource("5747",
                          new string[] { d_UnitID.ToString(), s_LanguageCode }, "ID", "VBRANDTEXT", "VBrand", true);
+            SetVehicleType(qsVehicleType);
+            SetSalType(qsSalType);
         }
 
         /// <summary>
@@ -471,8 +473,10 @@ namespace QUADEDOR.SalPlan
                 MessageBoxHelper.MessageBoxWarning("10191");
                 return false;
             }
-            // vDateFlag is set by ConfirmDate during the last parameter build. "-1" marks a fill
+            // vDateFlag is set by ConfirmDate from the fill month now chosen. "-1" marks a fill
             // month later than the current system period, and such a query is refused.
+            string fillYM = this.dtFillYM.ControlValueDateTime.ToString("yyyyMM");
+            ConfirmDate(fillYM.Substring(0, 4), fillYM.Substring(4));
             if (vDateFlag.Equals("-1"))
             {
                 MessageBoxHelper.MessageBoxWarning("10286");
@@ -562,7 +566,7 @@ namespace QUADEDOR.SalPlan
             if (this.qsDealer.ControlValue == null || this.qsDealer.ControlValue.ToString().Equals(""))
             {
                 eCode = "%";
-                decimal.TryParse(this.qsDealer.ControlValue.ToString(), out d_DealerID);
+                d_DealerID = 0;
                 eVDealer = d_DealerID.ToString();
             }
             else
@@ -913,6 +917,10 @@ namespace QUADEDOR.SalPlan
             {
                 this.d_SaleOfficeID = saleOfficeId;
             }
+            else
+            {
+                this.d_SaleOfficeID = 0;
+            }
 
             if (d_SaleOfficeID == 0)
             {
@@ -939,6 +947,8 @@ namespace QUADEDOR.SalPlan
             this.qsBrand = (QuickSelect)this.GetCommonEditor("VBrand");
             this.qsBrand.BindingSource("5747",
                         new string[] { d_UnitID.ToString(), s_LanguageCode }, "ID", "VBRANDTEXT", "VBrand", true);
+            SetVehicleType(qsVehicleType);
+            SetSalType(qsSalType);
 
             return false;
         }
