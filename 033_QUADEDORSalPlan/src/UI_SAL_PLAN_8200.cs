@@ -395,9 +395,8 @@ namespace QUADEDOR.SalPlan
             if (this.qsDealer.ControlValue == null || this.qsDealer.ControlValue.ToString().Equals(""))
             {
                 VDEALER = "%";
-                // Parsing an empty value fails and leaves d_DealerID at 0. If ControlValue is
-                // null, the ToString call on this line throws.
-                Decimal.TryParse(this.qsDealer.ControlValue.ToString(), out d_DealerID);
+                // An empty or null value means no dealer, so d_DealerID is 0.
+                d_DealerID = 0;
             }
             else
             {
