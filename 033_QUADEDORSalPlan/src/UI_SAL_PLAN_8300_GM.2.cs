@@ -159,7 +159,7 @@ namespace QUADEDOR.SalPlan
 
 
                     // Each column listed here is added up in the group total rows. A column left
-                    // out, such as NAdjustQty5, is not totalled.
+                    // out is not totalled.
                     List<CellExpCompute> cellList = new List<CellExpCompute>();
                     cellList.Add(new CellExpCommon("nRequireQty1", CellExpCommon.eExpression.Sum));
                     cellList.Add(new CellExpCommon("nRequireQty2", CellExpCommon.eExpression.Sum));
@@ -172,6 +172,7 @@ namespace QUADEDOR.SalPlan
                     cellList.Add(new CellExpCommon("NAdjustQty2", CellExpCommon.eExpression.Sum));
                     cellList.Add(new CellExpCommon("NAdjustQty3", CellExpCommon.eExpression.Sum));
                     cellList.Add(new CellExpCommon("NAdjustQty4", CellExpCommon.eExpression.Sum));
+                    cellList.Add(new CellExpCommon("NAdjustQty5", CellExpCommon.eExpression.Sum));
                     cellList.Add(new CellExpCommon("NAdjustQty6", CellExpCommon.eExpression.Sum));
 
                     cellList.Add(new CellExpCommon("NAffirmQty1", CellExpCommon.eExpression.Sum));
