@@ -178,6 +178,9 @@ namespace QUADEDOR.SalPlan
 					}
 					else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.COM)
 					{
+						// This runs before the branch below, so identity 2 reads dPerson from the
+						// "A10" lookup made here.
+						this.personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(this.loginKey.OperatorId, "A10");
 						if (systemClient.IsPersonBelongToSaleOffice(this.loginKey2))
 						{
 							this.identity = 1;
@@ -190,10 +193,6 @@ namespace QUADEDOR.SalPlan
 							base.ChangeToolStripButtonVisible("AdjustOutPlan", false);
 							base.ChangeToolStripButtonVisible("AllAdjust", false);
 						}
-						// This runs after the branch above, so identity 2 reads dPerson from the
-						// personOrgDealer held before this assignment, not from the "A10" lookup
-						// made here.
-						this.personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(this.loginKey.OperatorId, "A10");
 					}
 					else
 					{
@@ -253,10 +252,10 @@ namespace QUADEDOR.SalPlan
 			string[] array3;
 			if (this.identity == 0)
 			{
-				// For identity 0 the dealer list is filtered by the area when no area is picked,
+				// For identity 0 the dealer list is filtered by the area when an area is picked,
 				// and by sales office otherwise. In both cases the sales area combo is the third
 				// argument.
-				if (this.qsArea.ControlValue.ToString().Equals(""))
+				if (!this.qsArea.ControlValue.ToString().Equals(""))
 				{
 					string[] array4 = new string[3];
 					array4[0] = RunTimeInformation.Language;
