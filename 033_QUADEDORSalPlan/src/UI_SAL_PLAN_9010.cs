@@ -108,7 +108,7 @@ namespace QUADEDOR.SalPlan
             }
 
             //加载集团信息
-            PersonsRelatingOrganizationDC personOrgDealer = GlobalClassTDS
+            personOrgDealer = GlobalClassTDS
                 .GetPersonRelatingOrgOfComDealer(QUADEDOR.Global.RunTimeInformation.Userid, cb_salcompany.ControlValueDecimal);
             // The dealer picker is filled only when the operator has a group organisation under
             // the chosen company. Otherwise it keeps its previous value.
@@ -464,7 +464,7 @@ namespace QUADEDOR.SalPlan
                 QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Factory)
             {
                 // The dealer list is rebound here only while no channel is chosen.
-                if (!(qsOrgan.ControlValue.ToString() != ""))
+                if (personOrgDealer != null && !(qsOrgan.ControlValue.ToString() != ""))
                 {
                     qsDealer.BindingSource("26543", new string[] { QUADEDOR.Global.RunTimeInformation.Language,
                     personOrgDealer.NOrgID.ToString(), cbSaleArea.ControlValue.ToString() }, "id", "vdealername", "vdealer");
