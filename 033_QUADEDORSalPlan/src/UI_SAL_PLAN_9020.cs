@@ -245,6 +245,8 @@ namespace QUADEDOR.SalPlan
             // filtering.
             SetDealer();
 
+            nConfigItemID = SalePlan.GetNconfigitemid("", PlanType, loginkey);
+
             return true;
         }
         #endregion
@@ -256,7 +258,8 @@ namespace QUADEDOR.SalPlan
             IdentifyJudge();
             SetDealer();
 
-            // The configuration item is looked up once, for the plan type in effect at load.
+            // The configuration item is looked up for the plan type in effect at load, and again
+            // whenever the plan type changes.
             nConfigItemID = SalePlan.GetNconfigitemid("", PlanType, loginkey);
           
             // Long-unit customers only see the short-plan tab, and cannot switch to the lock plan.
@@ -596,6 +599,7 @@ namespace QUADEDOR.SalPlan
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxWarning(ex.Message);
+                    return;
                 }
             }
             
