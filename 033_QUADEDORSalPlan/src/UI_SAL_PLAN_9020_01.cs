@@ -324,12 +324,12 @@ namespace QUADEDOR.SalPlan
 
             for (int i = 1; i <= nMaxWeek; i++)
             {
-                if (_VPlanType == "04")
+                if (_VPlanType != "04")
                 {
                     
-                    // Under plan type "04" only k1 is relabelled, with the month number, and it is
-                    // relabelled again on every pass of the loop. Day-range headers are built only
-                    // for other types that reach this method.
+                    // Under plan types other than "04" only k1 is relabelled, with the month number,
+                    // and it is relabelled again on every pass of the loop. Day-range headers are
+                    // built only for type "04", whose week calendar is filled.
                     generalGrid1.Columns["k1"].HeaderText = vPlanYM.Substring(4, 2) + LabelText.GetFormLayoutControlText("DateMonth");
                 }
                 else
