@@ -164,14 +164,12 @@ namespace QUADEDOR.SalPlan
             string dID = nDealerID.ToString();
             decimal dealerValue;
             // A blank or non-numeric dealer leaves dealerValue at 0, so the dealer found at load
-            // (or the last one chosen) is sent instead; a chosen dealer replaces nDealerID for
-            // later refreshes too.
+            // is sent instead; a chosen dealer is sent for this refresh only.
             decimal.TryParse(qsDealer.ControlValue.ToString(), out dealerValue);
 
             if (dealerValue != 0)
             {
-                nDealerID = dealerValue;
-                dID = nDealerID.ToString();
+                dID = dealerValue.ToString();
             }
 
             qsOrgan = (QuickSelect)GetCommonEditor("AreaCode");
