@@ -275,8 +275,8 @@ void UI_SAL_PLAN_9060_Load(object sender, EventArgs e)
             parameters2[2] = saleArea;
             parameters2[3] = areaOff.ToString();
             parameters2[4] = dealerID.ToString();
-            // The login company is sent here, not the company picked in cb_salcompany.
-            parameters2[5] = RunTimeInformation.CompanyId.ToString();
+            // The company picked in cb_salcompany is sent here.
+            parameters2[5] = cb_salcompany.ControlValueDecimal.ToString();
             parameters2[6] = RunTimeInformation.Language;
             
         }
