@@ -129,9 +129,10 @@ namespace QUADEDOR.SalPlan
                 }
                 catch (Exception e)
                 {
-                    // A failure here leaves identity at 0, so the user gets the central account's
-                    // unrestricted choices.
+                    // A failure here is shown and passed on, so the form does not open with the
+                    // central account's choices.
                     MessageBoxHelper.MessageBoxWarning(e.Message);
+                    throw;
                 }
                 finally
                 {
@@ -305,6 +306,7 @@ namespace QUADEDOR.SalPlan
             {
                 decimal number;
                 decimal.TryParse(this.qsArea.ControlValue.ToString(), out number);
+                d_Area = number;
                 string[] sqlpara = { "A0001", RunTimeInformation.Language, d_Area.ToString(), "SAL56" };
                 this.qsDealer.BindingSource("50500", sqlpara, "ID", "VDEALERNAME", "VDealer", true);
             }
