@@ -404,6 +404,7 @@ namespace QUADEDOR.SalPlan
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxWarning(ex.Message);
+                    return;
                 }
                 finally
                 {
@@ -412,8 +413,8 @@ namespace QUADEDOR.SalPlan
 
             }
 
-            // This runs even if the save failed. In that case it shows whatever usedtocanceldc
-            // held before the save.
+            // This runs only after a successful save and shows the header returned by the
+            // service.
             SetValueToMaintain(usedtocanceldc);
             dt_VMissionYView.Enabled = false;
             // The year and number combos are rebound so that a newly created year or number can be
@@ -456,15 +457,16 @@ namespace QUADEDOR.SalPlan
         {
             // Every line must be either fully split (Lost 0) or not split at all (Lost equal to
             // NQty). The first line that is only partly split stops the whole save with a warning.
+            mainStatus = "";
             for (int i = 0; i < dgvAddtion.Rows.Count; i++)
             {
                 decimal r1 = new decimal(0);
                 decimal r2 = new decimal(0);
                 decimal.TryParse(dgvAddtion.Rows[i].Cells["NQty"].Value.ToString(), out r1);
                 decimal.TryParse(dgvAddtion.Rows[i].Cells["Lost"].Value.ToString(), out r2);
-                // Every line is tied to the header ID held in usedtocanceldc before the lines are
+                // Every line is tied to the header ID held in changestatusDC before the lines are
                 // sent.
-                dgvAddtion.Rows[i].Cells["NMainID"].Value = usedtocanceldc.ID;
+                dgvAddtion.Rows[i].Cells["NMainID"].Value = changestatusDC.ID;
                 //保存之后如果lost不为零且不等于NQTY  提示数量拆解出错
                 if (!(r2 == 0 || r2 == r1))
                 {
@@ -472,7 +474,7 @@ namespace QUADEDOR.SalPlan
                     return;
                 }
                 //如果拆解余数为零，标识汇总完毕
-                if (r2 == 0)
+                if (r2 == 0 && mainStatus != "10")
                 {
                     mainStatus = "20";
                 }
