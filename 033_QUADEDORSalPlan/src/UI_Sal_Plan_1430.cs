@@ -32,6 +32,7 @@ namespace QUADEDOR.SalPlan
         private LoginKey loginkey;
         private bool b_Examine;
         private decimal nOrgID;
+        private bool missionCarrySaved;
 
         public UI_Sal_Plan_1430()
         {
@@ -157,7 +158,10 @@ namespace QUADEDOR.SalPlan
                             SetMissionCarry();
                             GetMission();
                             SetToolstripButtonVisible();
-                            MessageBoxHelper.MessageBoxOK("3001");
+                            if (missionCarrySaved)
+                            {
+                                MessageBoxHelper.MessageBoxOK("3001");
+                            }
                         }
                     }
                     break;
@@ -308,12 +312,11 @@ namespace QUADEDOR.SalPlan
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxWarning(ex.Message);
-
+                    return false;
 
                 }
             }
-            // Shown after the try block, so it also appears after a failed service call that
-            // already showed a warning.
+            // Shown after the try block, only when the service call succeeded.
             MessageBoxHelper.MessageBoxOK("3001");
             return true;
         }
@@ -519,6 +522,7 @@ namespace QUADEDOR.SalPlan
             // because CheckOn keeps the ticks a block that starts at month 1. For example, ticks
             // on months 1 to 4 send "4".
             int maxMonth = 0;
+            missionCarrySaved = false;
             for (int i = 1; i < 13; i++)
             {
                 if (checkboxlist[i - 1].Checked)
@@ -531,6 +535,7 @@ namespace QUADEDOR.SalPlan
                 try
                 {
                     client.SetCarryNumToSalb122l(cb_vMissionYmaintain.ControlValue.ToString(), maxMonth.ToString(), tb_VCarryNumb.ControlValue.ToString(), loginkey);
+                    missionCarrySaved = true;
 
                 }
                 catch (Exception ex)
