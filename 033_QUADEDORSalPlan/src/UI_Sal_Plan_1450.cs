@@ -400,6 +400,7 @@ namespace QUADEDOR.SalPlan
             {
                 try
                 {
+                    cancelcarryTDC = new QUADEDOR.Proxy.MissionSVCProxy.SalYearMissionCarryTDC();
                     BindingList<QUADEDOR.Proxy.MissionSVCProxy.SalYearMissionCarryTDC> mcTDClist = client.GetCarryTAll(nOrgID, loginkey);
 
                     this.grid_tab1_up.SetDataSource<QUADEDOR.Proxy.MissionSVCProxy.SalYearMissionCarryTDC>("DO_SalYearMissionCarryT", mcTDClist);
@@ -459,13 +460,17 @@ namespace QUADEDOR.SalPlan
                     if (bActive)
                     {
                         // Months 1 to 12 map to columns N1Qty..N12Qty; months with no monthly
-                        // mission row are hidden. Hidden columns are never made visible again
-                        // here, so switching to a target with more months leaves them hidden.
+                        // mission row are hidden. Months with rows are shown again, so switching
+                        // to a target with more months shows them.
                         for (int i = 1; i < 13; i++)
                         {
                             if (!monthList.Contains(i))
                             {
                                 grid_tab1_down.Columns["N" + i.ToString() + "Qty"].Visible = false;
+                            }
+                            else
+                            {
+                                grid_tab1_down.Columns["N" + i.ToString() + "Qty"].Visible = true;
                             }
 
                         }
@@ -555,6 +560,7 @@ namespace QUADEDOR.SalPlan
                             }
                             else
                             {
+                                grid_tab2.Columns["N" + i.ToString() + "Qty"].Visible = true;
                                 list.Add("N" + i.ToString() + "Qty");
                             }
 
