@@ -40,6 +40,7 @@ namespace QUADEDOR.SalPlan
         BindingList<SalMissionStatusDC> salMissionStatusDCList;
         int identity;
         decimal NOrgID;
+        decimal gridOrgID;
         SalYearMissionCarryTDC temp;
         /// <summary>
         /// 判断人员身份
@@ -124,6 +125,7 @@ namespace QUADEDOR.SalPlan
                     BindingList<SalYearMissionCarryTDC> b = new BindingList<SalYearMissionCarryTDC>();
 
                     b = client.GetCarryTAll(NOrgID, loginkey);//加载年度月度搜索的任务数据
+                    gridOrgID = NOrgID;
 
                     GridYear.SetDataSource<SalYearMissionCarryTDC>("DO_SalYearMissionCarryT", b);
                 }
@@ -219,9 +221,8 @@ namespace QUADEDOR.SalPlan
             // temp keeps the last opened batch; the tree double-click reads temp.VCarryNumb, so
             // until a row is opened it holds the empty instance made in the constructor.
             temp = base.GetSingleDCFromGrid<SalYearMissionCarryTDC>(GridYear, e.RowIndex);
-            // The tree is always loaded for NOrgID from the user's role, not for the organization
-            // picked in qsVSaleOffice, even when the grid rows came from that pick.
-            RetrieveTreeData(temp.VCarryNumb, NOrgID);
+            // The tree is loaded for the organization the grid rows were last loaded for.
+            RetrieveTreeData(temp.VCarryNumb, gridOrgID);
             tabControl1.SelectedIndex = 1;
         }
 
@@ -292,6 +293,7 @@ namespace QUADEDOR.SalPlan
                     BindingList<SalYearMissionCarryTDC> b = new BindingList<SalYearMissionCarryTDC>();
 
                     b = client.GetCarryTAll(orgID, loginkey);//加载年度月度搜索的任务数据
+                    gridOrgID = orgID;
 
                     GridYear.SetDataSource<SalYearMissionCarryTDC>("DO_SalYearMissionCarryT", b);
                 }
