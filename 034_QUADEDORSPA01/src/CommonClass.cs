@@ -59,7 +59,7 @@ namespace QUADEDOR.SPA01
             dicName.Add("SHTZD", "QUADEDOR.SPA03*UI_SPA_PUR_2030");  //收货通知单
             dicName.Add("SHD", "QUADEDOR.SPA03*UI_SPA_PUR_2042");  //收货单
             dicName.Add("SHDJCK", "QUADEDOR.SPA03.IE*UI_SPA_PUR_2042");  //收货单进出口
-            dicName.Add("XSFP", "QUADEDOR.SPA02*UI_SPA_PUR_4020");	//销售发票
+            dicName.Add("XSFP", "QUADEDOR.SPA02*UI_SPA_INVC_4020");	//销售发票
             dicName.Add("CGFP", "QUADEDOR.SPA02*UI_SPA_INVC_4010");	//采购发票
             dicName.Add("CGJGSQD", "QUADEDOR.SPA02*UI_SPA_PRC_1560");	//采购价格申请单
             dicName.Add("XSJGSQD", "QUADEDOR.SPA02*UI_SPA_PRC_1570");	//销售价格申请单
