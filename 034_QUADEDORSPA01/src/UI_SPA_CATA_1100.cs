@@ -328,7 +328,7 @@ namespace QUADEDOR.SPA01
                 case (int)(FreeToolButtons.ReplaceMentsQuery):
                     // Replacement lookup needs a current part row, which exists only at assembly
                     // level.
-                    if (currLevel == 4)
+                    if (currLevel == 4 && dgvSub.CurrentRow != null)
                     {
                         string strCataSpa = dgvSub.CurrentRow.Cells["VCATASPA"].Value.ToString();
                         UI_SPA_CATA_REP ucR = new UI_SPA_CATA_REP(strCataSpa);
@@ -536,6 +536,7 @@ namespace QUADEDOR.SPA01
                         catch (Exception ex)
                         {
                             MessageBoxHelper.MessageBoxError(this, ex);
+                            return;
                         }
                         finally
                         {
@@ -570,6 +571,8 @@ namespace QUADEDOR.SPA01
 
                 BindingList<AssemblyExcel> AssemblyExcelDataSource = new BindingList<AssemblyExcel>();
 
+                try
+                {
                 #region Standard 格式的文件
                 foreach (DataRow row in dt.Rows)
                 {
@@ -625,6 +628,13 @@ namespace QUADEDOR.SPA01
                     }
                 }
                 #endregion
+                }
+                catch (Exception ex)
+                {
+                    WaitingHelper.Close();
+                    MessageBoxHelper.MessageBoxError(this, ex);
+                    return;
+                }
 
                 bool res = false;
                 SpaCataSVCClient spaCataSvcProxy = QUADEDOR.Proxy.ProxyInstance.GetSpaCataSVCClient();
@@ -644,10 +654,10 @@ namespace QUADEDOR.SPA01
                     if (spaCataSvcProxy != null) ((IDisposable)spaCataSvcProxy).Dispose();
                 }
 
+                WaitingHelper.Close();
                 // When the service returns false, no message is shown.
                 if (res)
                 {
-                    WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxOK("103042");// 导入成功!
                 }
             }
@@ -1211,6 +1221,8 @@ namespace QUADEDOR.SPA01
                     return;
                 }
 
+                try
+                {
                 // dgvBrowseIndex is kept by RowEnter. It is -1 when no row has been entered.
                 Assembly assembly = dgvBrowse.GetSingleDCFromGrid<Assembly>(dgvBrowseIndex);
 
@@ -1231,6 +1243,11 @@ namespace QUADEDOR.SPA01
                         UI_SPA_CATA_PREVIEW rppview = new UI_SPA_CATA_PREVIEW(vDsT.Tables[0].Rows.Count, vDsT, "UI_SPA_CATA_1100");
                         PopUpForm(rppview);
                     }
+                }
+                }
+                catch (Exception ex)
+                {
+                    MessageBoxHelper.MessageBoxError(this, ex);
                 }
                 return;
             }
