@@ -69,6 +69,8 @@ SELECT ' ' AS 备件代码, ' ' AS 备件名称, 0 AS 订货数量
                 catch (Exception exp)
                 {
                     MessageBoxHelper.MessageBoxError(this, exp);
+                    dgvMaintain.ReadOnly = true;
+                    return;
                 }
                 finally
                 {
