@@ -82,8 +82,8 @@ namespace QUADEDOR.SPA01
         {
             // Hidden in Shown, not Load, because these columns exist only after the data is bound
             // during Load.
-            dgvBrowse.Columns["VStop"].Visible = false;
-            dgvBrowse.Columns["DStop"].Visible = false;
+            if (dgvBrowse.Columns["VStop"] != null) dgvBrowse.Columns["VStop"].Visible = false;
+            if (dgvBrowse.Columns["DStop"] != null) dgvBrowse.Columns["DStop"].Visible = false;
         }
 
         /// <summary>
