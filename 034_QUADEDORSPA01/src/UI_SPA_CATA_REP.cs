@@ -84,7 +84,14 @@ namespace QUADEDOR.SPA01
 				}
 				finally
 				{
-					client.Close();
+					try
+					{
+						client.Close();
+					}
+					catch (Exception)
+					{
+						client.Abort();
+					}
 					WaitingHelper.Close();
 					base.Activate();
 				}
