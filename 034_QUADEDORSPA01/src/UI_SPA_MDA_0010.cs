@@ -780,10 +780,8 @@ namespace QUADEDOR.SPA01
                     MessageBoxHelper.MessageBoxError(this, ex);
                     return false;
                 }
-                finally
-                {
-                    MessageBoxHelper.MessageBoxOK("3001");
-                }
+
+                MessageBoxHelper.MessageBoxOK("3001");
 
                 SetValueToGrid<BusinessTypeCus>(valueSC);
             }
