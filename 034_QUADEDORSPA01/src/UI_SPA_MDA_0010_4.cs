@@ -200,8 +200,8 @@ namespace QUADEDOR.SPA01
                         this.dgvSTSPBrowse.ChangeToCheckBoxCell(vdayColumns);
                         //datagridview1的副表初始化
                         DataTable dtl = new DataTable();
-                        // The detail grid is bound to a copy, so edits there do not reach mainDS,
-                        // which row switching copies again.
+                        // The detail grid is bound to a copy, so edits there do not reach mainDS;
+                        // row switching keeps that copy and only changes the filter.
                         dtl = mainDS.Tables[0].Copy();
                         string day = dgvSTSPBrowse.Rows[0].Cells["NDLR"].Value.ToString();
                         dgvupmain.SetDataSource("DO_VMngCalender", dtl);
@@ -441,11 +441,11 @@ namespace QUADEDOR.SPA01
             // Header cells report index -1 and are skipped.
             if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             DataTable dtl = new DataTable();
-            dtl = mainDS.Tables[0].Copy();
+            dtl = dgvupmain.SourceTable.Columns.Contains("NDLR") ? dgvupmain.SourceTable : mainDS.Tables[0].Copy();
             string day = dgvSTSPBrowse.Rows[e.RowIndex].Cells["NDLR"].Value.ToString();
             // The result of Select is discarded; FilterByString below is what limits the rows.
             dtl.Select("NDLR = " + day);
-            dgvupmain.SetDataSource("DO_VMngCalender", dtl);
+            if (dgvupmain.SourceTable != dtl) dgvupmain.SetDataSource("DO_VMngCalender", dtl);
             dgvupmain.FilterByString("NDLR = " + day);
         }
         //导出功能
