@@ -127,10 +127,17 @@ namespace QUADEDOR.SPA01
                     this.dgvRight.AddNewRow();
                     int rowIndex = this.dgvRight.GetLatestNewRowIndex();
                     this.dgvRight.Rows[rowIndex].Cells["NMainId"].Value = this.dgvLeft.Rows[e.RowIndex].Cells["ID"].Value.ToString();
-                    // NBHID is set from the row count after the add, so appending to four existing
-                    // rows gives 5. After a removal this number can repeat one already present in
-                    // the grid.
-                    this.dgvRight.Rows[rowIndex].Cells["NBHID"].Value= this.dgvRight.Rows.Count;
+                    // NBHID is set one above the highest NBHID among the other rows, so appending
+                    // after rows numbered 1 to 4 gives 5.
+                    decimal nMaxBhId = 0;
+                    for (int nr = 0; nr < this.dgvRight.Rows.Count; nr++)
+                    {
+                        if (nr == rowIndex) continue;
+                        object bhVal = this.dgvRight.Rows[nr].Cells["NBHID"].Value;
+                        decimal bhId;
+                        if (bhVal != null && decimal.TryParse(bhVal.ToString(), out bhId) && bhId > nMaxBhId) nMaxBhId = bhId;
+                    }
+                    this.dgvRight.Rows[rowIndex].Cells["NBHID"].Value= Convert.ToInt32(nMaxBhId) + 1;
                     this.dgvRight.Rows[rowIndex].Cells["VBsnsType"].Value = this.dgvLeft.Rows[e.RowIndex].Cells["VBsnsType"].Value;
                     this.dgvRight.Rows[rowIndex].Cells["VBsnsTypeName"].Value = this.dgvLeft.Rows[e.RowIndex].Cells["VBsnsTypeName"].Value;
                     this.dgvRight.Rows[rowIndex].Cells["VStdBsnsType"].Value = this.dgvLeft.Rows[e.RowIndex].Cells["VStdBsnsType"].Value;
