@@ -132,10 +132,17 @@ namespace QUADEDOR.SPA01
                     dgvRight.AddNewRow();
                     int index = dgvRight.GetLatestNewRowIndex();
                     this.dgvRight.Rows[index].Cells["NMainId"].Value = this.dgvLeft.Rows[e.RowIndex].Cells["ID"].Value.ToString();
-                    // NFHID takes the row count after the add, so with three rows already present
-                    // the new row gets 4; after removals this count can repeat a value already in
-                    // the grid.
-                    this.dgvRight.Rows[index].Cells["NFHID"].Value = this.dgvRight.Rows.Count;
+                    // NFHID is set one above the highest NFHID among the other rows, so with rows
+                    // numbered 1 to 3 already present the new row gets 4.
+                    decimal nMaxFhId = 0;
+                    for (int nr = 0; nr < this.dgvRight.Rows.Count; nr++)
+                    {
+                        if (nr == index) continue;
+                        object fhVal = this.dgvRight.Rows[nr].Cells["NFHID"].Value;
+                        decimal fhId;
+                        if (fhVal != null && decimal.TryParse(fhVal.ToString(), out fhId) && fhId > nMaxFhId) nMaxFhId = fhId;
+                    }
+                    this.dgvRight.Rows[index].Cells["NFHID"].Value = Convert.ToInt32(nMaxFhId) + 1;
                     this.dgvRight.Rows[index].Cells["VBsnsType"].Value = this.dgvLeft.Rows[e.RowIndex].Cells["VBsnsType"].Value;
                     this.dgvRight.Rows[index].Cells["VBsnsTypeName"].Value = this.dgvLeft.Rows[e.RowIndex].Cells["VBsnsTypeName"].Value;
                     this.dgvRight.Rows[index].Cells["VStdBsnsType"].Value = this.dgvLeft.Rows[e.RowIndex].Cells["VStdBsnsType"].Value;
@@ -175,8 +182,12 @@ namespace QUADEDOR.SPA01
         {
             using (SpaBaseMdaSVCClient spaSvClient = ProxyInstance.GetSpaBaseMdaSVCClient())
             {
-                // CurrentRow must exist; with no row selected in the lower grid this line throws
-                // before the service is called.
+                // CurrentRow must exist; with no row selected in the lower grid nothing is deleted
+                // and the service is not called.
+                if (dgvRight.CurrentRow == null)
+                {
+                    return false;
+                }
                 BusinessTypeAutoFh deleteGrid = GetSingleDCFromGrid<BusinessTypeAutoFh>(dgvRight, dgvRight.CurrentRow.Index);
                 BindingList<BusinessTypeAutoFh> list = new BindingList<BusinessTypeAutoFh>();
                 // The service gets both the row to delete and every remaining lower row.
