@@ -149,8 +149,8 @@ namespace QUADEDOR.SPA01
                 try
                 {
                     decimal queryid = 0;//默认查询模板ID
-                    // This compares against "10", while Load only ever sets up modes "1" and "2".
-                    if (vSaleresourcemode == "10")
+                    // Warehouse mode ("1") uses its own query template; other modes use the default.
+                    if (vSaleresourcemode == "1")
                     {
                         queryid = 21341145;
                     }
