@@ -239,14 +239,17 @@ namespace QUADEDOR.SPA01
         }
 
         /// <summary>
-        /// Commits the pending edit first so the VSTOP checkbox value is current. Every row then
-        /// gets a DSTOP: the system date when stopped, otherwise the initial stop-date value.
+        /// Commits the pending edit first so the VSTOP checkbox value is current. When the VSTOP
+        /// cell changes, the current row gets a DSTOP: the system date when stopped, otherwise the
+        /// initial stop-date value.
         /// </summary>
         private void dgvLeft_CurrentCellDirtyStateChanged(object sender, EventArgs e)
         {
             base.AcceptText();
             foreach (DataGridViewRow _row in dgvLeft.Rows)
             {
+                if (_row != dgvLeft.CurrentRow || dgvLeft.CurrentCell == null || dgvLeft.Columns[dgvLeft.CurrentCell.ColumnIndex].Name != "VSTOP")
+                    continue;
                 if (Convert.ToBoolean(_row.Cells["VSTOP"].Value))
                 {
                     _row.Cells["DSTOP"].Value = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
@@ -321,6 +324,7 @@ namespace QUADEDOR.SPA01
                     MessageBoxHelper.MessageBoxError(this, ex);
                     return false;
                 }
+                dgvLeftLastIndex = -1;
                 dgvLeft.SetDataSource<SpaBaseMdaSVCProxy.BusinessTypeConfig>("DO_BusinessTypeConfig", blType);
                 blConfig = blType;
             }
