@@ -52,8 +52,8 @@ namespace QUADEDOR.SPA01
         }
 
         /// <summary>
-        /// Loads the areas of the entered headquarters row. On a service error the last index is
-        /// left unchanged, so re-entering the same row tries again.
+        /// Loads the areas of the entered headquarters row. On a service error the right grid is
+        /// cleared and the last index reset, so entering any row tries again.
         /// </summary>
         void dgvLeft_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
@@ -76,6 +76,8 @@ namespace QUADEDOR.SPA01
                     catch (Exception be)
                     {
                         MessageBoxHelper.MessageBoxError(this, be);
+                        this.dgvRight.SetDataSource<SpaArea>("DO_SpaHQSpaArea", bindList);
+                        dgvLeftLastIndex = -1;
                         return;
                     }
                     this.dgvRight.SetDataSource<SpaArea>("DO_SpaHQSpaArea", bindList);
