@@ -233,12 +233,12 @@ select distinct '0' vchoose,
     ON C.ID = F.NMAINID
    AND F.VLANGUAGECODE = '{1}'
  where a.id not in (select c.nwh from spai110 c where c.npsn = {2})
-   and ((z.vorgtype = 'B10' and
+   and ((exists (select 1 from sysc033 y where y.npersonid = {2} and y.vorgtype = 'B10') and
        a.NPROPUNIT in (select d.norgid
                            from sysc033 d
                           where d.npersonid = {2}
                             and d.vorgtype = 'B10')) or
-       (z.vorgtype <> 'B10' and 1 = 1))
+       not exists (select 1 from sysc033 y where y.npersonid = {2} and y.vorgtype = 'B10'))
 and a.nco = {0}"
             , QUADEDOR.Global.RunTimeInformation.CompanyId
                 , (QUADEDOR.Global.RunTimeInformation.Language + "").Replace("'", "''")
@@ -248,9 +248,9 @@ and a.nco = {0}"
                 try
                 {
                     System.Data.DataSet ds = proxy.ExecuteSql(strSb.ToString(), GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>());
-                    // An empty result leaves the grid's previous rows in place rather than
-                    // clearing them.
-                    if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
+                    // An empty result still replaces the grid's rows, clearing the previous
+                    // employee's data.
+                    if (ds != null && ds.Tables.Count > 0)
                     {
                         DataTable dt = ds.Tables[0];
                         List<string> listDateCol = new List<string>();
@@ -263,6 +263,8 @@ and a.nco = {0}"
                 }
                 catch (Exception ex)
                 {
+                    SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError(this, ex);
+                    return false;
                 }
                 finally
                 {
