@@ -57,6 +57,10 @@ namespace QUADEDOR.SPA01
         }
         bool DoDelete()
         {
+            if (dgvAll.CurrentRow == null)
+            {
+                return true;
+            }
             DataSet ds = new DataSet();
             DataTable dt=new DataTable ();
             dt.Columns.Add("nmainid",typeof(string));
