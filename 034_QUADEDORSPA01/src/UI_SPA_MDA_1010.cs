@@ -124,9 +124,8 @@ namespace QUADEDOR.SPA01 {
         /// </summary>
         private void GetProp() {
             PersonsRelatingOrganizationDC personObj = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
-            // The B10 lookup result is dereferenced without a null check, unlike the B20 and A20
-            // lookups below.
-            if (personObj.VSubSaleFlag == "1") {
+            // The B10 lookup result is checked for null, as are the B20 and A20 lookups below.
+            if (personObj != null && personObj.VSubSaleFlag == "1") {
                 this.vPropClass = "30";
                 this.vProp = personObj.VOrgCode;
                 this.vPropname = personObj.VOrgName;
@@ -421,6 +420,7 @@ namespace QUADEDOR.SPA01 {
 
         void chkMonitor_CheckedChanged(string controlName) {
             if (chkMonitor.Checked) {
+                qsDealer.MustFill = true;
                 qsDealer.ReloadLabel();
                 qsDealer.EditMode = ControlEditMode.AnyEdit;
                 qsDealer.BindingSource("101139", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "NDLR", "VDealerShortName", "VDealer");
