@@ -77,7 +77,10 @@ namespace QUADEDOR.SPA01
 
         bool DoQueryByButton()
         {
-            this.DoQuery();//查询左侧的DW 
+            if (!this.DoQuery())//查询左侧的DW 
+            {
+                return false;
+            }
             // Row 0 is reloaded after the left grid is refilled, so this fails if the group list
             // comes back empty.
             this.DoRetrieveR(0);//查询右侧DW 第一行的数据
