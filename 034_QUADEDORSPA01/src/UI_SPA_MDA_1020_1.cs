@@ -392,9 +392,8 @@ using GlobalClass = QUADEDOR.Global.GlobalClass;
 
             foreach (DataGridViewRow dr in this.dgvSTSPBrowse.Rows)
             {
-                // Rows with an empty ID are skipped. A null ID value would throw here before that
-                // test is reached.
-                if (dr.Index != -1 && dr.Cells["ID"].Value.ToString() != string.Empty)
+                // Rows with an empty ID are skipped. A null ID value counts as empty.
+                if (dr.Index != -1 && Convert.ToString(dr.Cells["ID"].Value) != string.Empty)
                 {
                     if (bflag)
                     {
