@@ -558,10 +558,10 @@ namespace QUADEDOR.SPA01
 
         void UI_SPA_MDA_1040_1_Shown(object sender, EventArgs e)
         {
-            // A user with no view or edit right on any tab is warned and the form is closed.
-            // Otherwise the vendor passed in is shown and the other tabs are loaded from the
-            // service.
-            if (!baseFlag && !finFlagQ && !finFlagW && !purFlagQ && !purFlagW && !svcFlagQ && !svcFlagW)
+            // A user with no view or edit right on any tab and no add right is warned and the
+            // form is closed. Otherwise the vendor passed in is shown and the other tabs are
+            // loaded from the service.
+            if (!baseFlag && !finFlagQ && !finFlagW && !purFlagQ && !purFlagW && !svcFlagQ && !svcFlagW && !addFlag)
             {
                 MessageBoxHelper.MessageBoxWarning("20206");
                 Close();
@@ -639,7 +639,7 @@ namespace QUADEDOR.SPA01
         /// </summary>
         void tabControl1_Selected(object sender, TabControlEventArgs e)
         {
-            if (!baseFlag && !finFlagQ && !finFlagW && !purFlagQ && !purFlagW && !svcFlagQ && !svcFlagW)
+            if (!baseFlag && !finFlagQ && !finFlagW && !purFlagQ && !purFlagW && !svcFlagQ && !svcFlagW && !addFlag)
             {
                 MessageBoxHelper.MessageBoxWarning("20206");
                 Close();
