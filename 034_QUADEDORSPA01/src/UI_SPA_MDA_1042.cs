@@ -197,7 +197,10 @@ namespace QUADEDOR.SPA01
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
             }
             // Exceptions are shown to the user and not rethrown, so callers only see false.
@@ -230,7 +233,10 @@ namespace QUADEDOR.SPA01
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
 
             }
@@ -259,7 +265,10 @@ namespace QUADEDOR.SPA01
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
             }
             return reVal;
@@ -273,7 +282,8 @@ namespace QUADEDOR.SPA01
             decimal id = 0m;
             // Reads the ID of the current grid row. If the text does not parse as a decimal, id
             // stays 0 and the history form opens with 0.
-            decimal.TryParse(dgvSTSPBrowse.CurrentRow.Cells["ID"].Value.ToString(), out id);
+            if (dgvSTSPBrowse.CurrentRow != null && dgvSTSPBrowse.CurrentRow.Cells["ID"].Value != null)
+                decimal.TryParse(dgvSTSPBrowse.CurrentRow.Cells["ID"].Value.ToString(), out id);
             // The table name is passed with its single quotes included, as the history form
             // expects.
             ModifyLogList modifyLogList = new ModifyLogList("'MDAC600D'", id);
