@@ -127,6 +127,7 @@ namespace QUADEDOR.SPA01
                 }
                 catch (Exception ex)
                 {
+                    proxy.Abort();
                     MessageBoxHelper.MessageBoxError(this, ex);
                 }
             }
