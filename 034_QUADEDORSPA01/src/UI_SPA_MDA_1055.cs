@@ -981,7 +981,7 @@ namespace QUADEDOR.SPA01
             // txtVEmail
             // 
             this.txtVEmail.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
-            this.txtVEmail.ControlDataCol = "";
+            this.txtVEmail.ControlDataCol = "VEmail";
             this.txtVEmail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEmail.ControlLabel = "Email";
             this.txtVEmail.DisplayOnly = false;
