@@ -27,6 +27,7 @@ namespace QUADEDOR.SPA01
         {
 
             InitializeComponent();
+            retailerCustomer = new RetailerCustomer();
             this.Init();
         }
         public UI_SPA_MDA_1055_01(RetailerCustomer rc)
@@ -64,8 +65,8 @@ namespace QUADEDOR.SPA01
         #region ·½·¨
         private void BindingSource()
         {
-            // Query parameters are taken from retailerCustomer, so the parameterless constructor
-            // leaves it null and this throws before the form is shown.
+            // Query parameters are taken from retailerCustomer; the parameterless constructor
+            // supplies an empty one.
             qsVuserQ.BindingSource("116865", new string[] { retailerCustomer.ID.ToString() }, "id", "vusername", "vpersoncode");
         }
         /// <summary>
