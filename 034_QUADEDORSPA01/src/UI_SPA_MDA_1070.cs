@@ -375,7 +375,7 @@ namespace QUADEDOR.SPA01
         /// </summary>
         private bool DoDeleteSparePart()
         {
-            if (this.dgvSpaChild.CurrentRow == null)
+            if (this.dgvSpaChild.CurrentRow == null || vTranscode == "UI_SPA_PUR_2025_1")
             {
                 return false;
             }
@@ -418,7 +418,7 @@ namespace QUADEDOR.SPA01
             if (isSuccess)
             {
                 MessageBoxHelper.MessageBoxOK("10090");
-                DoQuery(dgvSpaMaster.CurrentRow.Cells["ID"].Value.ToString(), "");
+                DoQuery(dgvSpaMaster.CurrentRow != null ? dgvSpaMaster.CurrentRow.Cells["ID"].Value.ToString() : NMainid.ToString(), "");
             }
             return isSuccess;
         }
@@ -432,7 +432,14 @@ namespace QUADEDOR.SPA01
             if (qsSpa.ControlValueDecimal.ToString() != "0" || qsSpaName.CodeValue.ToString() != "")
             {
                 DoQuery(qsSpa.ControlValueDecimal.ToString(), qsSpaName.CodeValue.ToString());
-                DoQueryMaster(nMasterSpa.ToString(), "");
+                if (beList_Set.Count > 0)
+                {
+                    DoQueryMaster(nMasterSpa.ToString(), "");
+                }
+                else
+                {
+                    dgvSpaMaster.SetDataSource("DO_UI_SPA_MDA_1070_MASTER");
+                }
             }
             else
             {
