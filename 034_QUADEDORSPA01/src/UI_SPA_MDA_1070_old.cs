@@ -325,8 +325,8 @@ namespace QUADEDOR.SPA01
                 }
                 catch (Exception exp)
                 {
-                    // On an exception blReturn keeps the true from DoCheck, so a failed call still
-                    // returns true and DoQuery still runs.
+                    // On an exception the save is reported as failed and DoQuery does not run.
+                    blReturn = false;
                     MessageBoxHelper.MessageBoxError(this, exp);
                 }
             }
