@@ -265,7 +265,7 @@ using GlobalClass = QUADEDOR.Global.GlobalClass;
                         if (oData.ID != oSave.ID && oData.VSpa == oSave.VSubSpa)
                         {
                             SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarningText("校验失败！存在相同的耦合件！");
-                            break;
+                            return false;
                         }
                     }
 
