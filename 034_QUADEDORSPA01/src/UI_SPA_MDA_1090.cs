@@ -254,11 +254,11 @@ namespace QUADEDOR.SPA01
 
 		private bool qsSpaMaintain_UserAfterDoubleClick()
 		{
-			// Rebinds only when the part has actually changed. It always uses source 20856, even
-			// for group 11, which bound 100729 at start-up.
+			// Rebinds only when the part has actually changed. It uses source 100729 for group 11,
+			// as bound at start-up, and 20856 for the other groups.
 			if (qsSpaMaintain.IsChanged)
 			{
-				qsVrepSpa.BindingSource("20856", new[] { loginKey.LanguageCode, qsSpaMaintain.ControlValueDecimal.ToString(), loginKey.CompanyId.ToString() }
+				qsVrepSpa.BindingSource(RunTimeInformation.CustomerGroupID == 11 ? "100729" : "20856", new[] { loginKey.LanguageCode, qsSpaMaintain.ControlValueDecimal.ToString(), loginKey.CompanyId.ToString() }
 										, "ID", "vSpaName", "vSpa");
 			}
 			return true;
@@ -271,7 +271,7 @@ namespace QUADEDOR.SPA01
 		{
 			if (qsVSPA.IsChanged)
 			{
-				qsRepSpa.BindingSource("20856", new[] { loginKey.LanguageCode, qsVSPA.ControlValueDecimal.ToString(), loginKey.CompanyId.ToString() }
+				qsRepSpa.BindingSource(RunTimeInformation.CustomerGroupID == 11 ? "100729" : "20856", new[] { loginKey.LanguageCode, qsVSPA.ControlValueDecimal.ToString(), loginKey.CompanyId.ToString() }
 									   , "ID", "vSpaName", "vSpa");
 			}
 			return true;
@@ -483,10 +483,18 @@ namespace QUADEDOR.SPA01
 
 				WaitingHelper.ShowByRule("44");
 
+				try
+				{
 				using (ExcelOleDbHelper oleHelper = excelLoader.LoadExcelAsOleDB())
 				{
 					List<string> sheetNameList = oleHelper.GetSheetNameList();
 					dt = oleHelper.GetSheetByName(sheetNameList[0]);
+				}
+				}
+				catch
+				{
+					WaitingHelper.Close();
+					throw;
 				}
 				DataSet ds = new DataSet();
 				DataTable dtt = new DataTable();
