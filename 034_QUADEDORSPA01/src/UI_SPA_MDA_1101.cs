@@ -825,8 +825,9 @@ namespace QUADEDOR.SPA01
                 finally
                 {
                     // The channel is closed on every path, including after an error has been
-                    // shown.
-                    client.Close();
+                    // shown; a faulted channel is aborted instead.
+                    if (client.State == CommunicationState.Faulted) { client.Abort(); }
+                    else { client.Close(); }
                 }
             }
 
@@ -867,7 +868,8 @@ namespace QUADEDOR.SPA01
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted) { client.Abort(); }
+                    else { client.Close(); }
                 }
             }
 
