@@ -153,12 +153,16 @@ namespace QUADEDOR.SPA01
                 }
                 finally
                 {
-                    // The proxy is closed only when the query succeeded; on failure it is left to
-                    // the using block's Dispose.
+                    // The proxy is closed only when the query succeeded; on failure it is aborted
+                    // so that the using block's Dispose does not throw.
                     if (flag)
                     {
                         proxy.Close();
                         this.Activate();
+                    }
+                    else
+                    {
+                        proxy.Abort();
                     }
                 }
 
