@@ -107,8 +107,8 @@ namespace QUADEDOR.SPA01
                     MessageBoxHelper.MessageBoxError(this, ex);
                     return false;
                 }
-                // A false result from the service falls through to return true below, so the
-                // caller cannot tell a rejected save from a successful one.
+                // A false result from the service skips the refresh and is returned to the
+                // caller as false.
                 if (flag)
                 {
                     //保存成功后，需要回退刷新
@@ -116,7 +116,7 @@ namespace QUADEDOR.SPA01
                     return true;
                 }
             }
-            return true;
+            return false;
         }
 
         private void DoQueryByID(string vID)
