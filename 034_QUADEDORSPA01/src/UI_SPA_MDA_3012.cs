@@ -137,9 +137,9 @@ namespace QUADEDOR.SPA01
                 }
                 finally
                 {
-                    // Close runs in finally and again on Dispose through using. The first call is
-                    // the one that ends the channel.
-                    spaClient.Close();
+                    // The channel is ended here, aborted if faulted and closed otherwise. Dispose
+                    // through using then finds it already ended.
+                    if (spaClient.State == CommunicationState.Faulted) spaClient.Abort(); else spaClient.Close();
                 }
             }
 
@@ -176,7 +176,7 @@ namespace QUADEDOR.SPA01
                 }
                 finally
                 {
-                    spaClient.Close();
+                    if (spaClient.State == CommunicationState.Faulted) spaClient.Abort(); else spaClient.Close();
                 }               
 
                 return saveResult;
@@ -214,7 +214,7 @@ namespace QUADEDOR.SPA01
                 }
                 finally
                 {
-                    spaClient.Close();
+                    if (spaClient.State == CommunicationState.Faulted) spaClient.Abort(); else spaClient.Close();
                 }
 
                 return saveResult;
