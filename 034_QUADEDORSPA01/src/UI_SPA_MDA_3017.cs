@@ -240,7 +240,7 @@ namespace QUADEDOR.SPA01
                 }
                 finally
                 {
-                    spdydao.Close();
+                    if (spdydao.State == CommunicationState.Faulted) spdydao.Abort(); else spdydao.Close();
                     WaitingHelper.Close();
                 }
             }
@@ -320,7 +320,7 @@ namespace QUADEDOR.SPA01
                 }
                 finally
                 {
-                    spsaveDao.Close();
+                    if (spsaveDao.State == CommunicationState.Faulted) spsaveDao.Abort(); else spsaveDao.Close();
                 }
             }
 
