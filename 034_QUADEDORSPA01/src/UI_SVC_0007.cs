@@ -96,6 +96,8 @@ namespace QUADEDOR.SPA01
 
             txtvdr.TextChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.TextBoxTextChangeEventHanlder(txtvdr_TextChange);
 
+            dtDStartUp.ValueChanged += new System.EventHandler(this.dtDStartUp_ValueChanged);
+
             // personDC is set in ICanOpenForm, so that check has to run before Load. The array
             // order id, name, code is the order this control is filled with here.
             qsvdr1.ControlValue = new string[] { personDC.NOrgID.ToString(), personDC.VOrgName,personDC.VOrgCode};
@@ -247,9 +249,16 @@ namespace QUADEDOR.SPA01
                 }
                 finally
                 {
-                    // Close runs whether or not the call succeeded. The using block then disposes
-                    // the client as well.
-                    mdaClient.Close();
+                    // A faulted client is aborted, otherwise it is closed. The using block then
+                    // disposes the client as well.
+                    if (mdaClient.State == CommunicationState.Faulted)
+                    {
+                        mdaClient.Abort();
+                    }
+                    else
+                    {
+                        mdaClient.Close();
+                    }
                 }
             }
 
