@@ -1388,8 +1388,12 @@ namespace QUADEDOR.SPA02
         /// <param name="e"></param>
         void qsBlnBill_AfterSelectedData(object sender, EventAndDelegate.TipSelectEventArgs e)
         {
-            // Picking a settlement bill fills in its invoice number. It assumes the selection has
-            // at least one row.
+            // Picking a settlement bill fills in its invoice number. A selection with no data is
+            // ignored.
+            if (!e.HasData)
+            {
+                return;
+            }
             string invcNO = e.SelectData.Rows[0]["VInvcNO"].ToString();
             string selectvBlnBill = qsBlnBill.CodeValue;
             txtBillNOMaintain.ControlValue = invcNO;
