@@ -153,10 +153,9 @@ namespace QUADEDOR.SPA02
                         {
                             foreach (PurInvoiceD li in bindListD)
                             {
-                                // The match key is rebuilt from the part and the net price. It
-                                // equals the dictionary key only while the price in the row's
-                                // "nPrice" cell prints the same way as its "NOrgPrice" cell.
-                                tempKey = li.VSpa + li.NPriceNoTax;
+                                // The match key is the dictionary key stored on the summary row
+                                // when it was first added.
+                                tempKey = li.VBatchNO;
 
                                 if (tempSpa == tempKey)
                                 {
@@ -267,11 +266,14 @@ namespace QUADEDOR.SPA02
                         isprice = "Amt";
 
                     decimal.TryParse(row.Cells["NAmtNoTax"].Value.ToString(), out nAmt);
-                    row.Cells["NPriceNoTax"].Value = Math.Round(nAmt / qty, 6);
+                    if (qty != 0)
+                        row.Cells["NPriceNoTax"].Value = Math.Round(nAmt / qty, 6);
                 }
                 else if (column.Name == "NTax")
                 {
                     decimal.TryParse(row.Cells["NTax"].Value.ToString(), out nTotal);
+                    decimal.TryParse(row.Cells["NAmtNoTax"].Value.ToString(), out nAmt);
+                    row.Cells["NAmt"].Value = nAmt + nTotal;
                 }
 
                 // Resets the flag after each change so the next price edit recomputes the amount
