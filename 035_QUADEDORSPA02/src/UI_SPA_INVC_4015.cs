@@ -113,10 +113,13 @@ namespace QUADEDOR.SPA02
         /// <param name="e"></param>
         private void workFlowBar_BeforeToolBarButtonClick(object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e)
         {
-            // With an empty grid there is no current row. The workflow bar then keeps whatever
-            // DocId and Dtstamp it already held.
+            // With an empty grid there is no current row. The workflow bar then gets the default
+            // DocId and Dtstamp of an empty invoice.
             if (this.dgvMaster.CurrentRow == null)
             {
+                Proxy.SpaInvoiceSVCProxy.PurInvoiceC emptyDC = new Proxy.SpaInvoiceSVCProxy.PurInvoiceC();
+                this.workFlowBar.DocId = emptyDC.ID;
+                this.workFlowBar.Dtstamp = emptyDC.DTstamp;
                 return;
             }
             int currentRowIndex = this.dgvMaster.CurrentCell.RowIndex;
@@ -161,9 +164,16 @@ namespace QUADEDOR.SPA02
                 }
                 finally
                 {
-                    // The client is closed here, and the using block then disposes it, whether or
-                    // not the call failed.
-                    service.Close();
+                    // The client is closed here (or aborted when faulted), and the using block then
+                    // disposes it, whether or not the call failed.
+                    if (service.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        service.Abort();
+                    }
+                    else
+                    {
+                        service.Close();
+                    }
                 }
             }
         }
