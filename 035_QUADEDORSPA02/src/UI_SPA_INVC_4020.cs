@@ -733,7 +733,7 @@ namespace QUADEDOR.SPA02
                 return;
 
             // A type of "10" sends to the middle table. Do_MiddleTableExp collects the checked
-            // rows again itself, so the current-row fallback built above is not passed on.
+            // rows again itself and falls back to the current row in the same way.
             if (vSpaExpGtstype == "10")
             {
                 Do_MiddleTableExp();
@@ -762,6 +762,10 @@ namespace QUADEDOR.SPA02
                     }
                 }
             }
+            if (invoices.Count == 0 && this.dgvMaster.CurrentRow != null && !this.dgvMaster.IsTotalSumRow(this.dgvMaster.CurrentRow))
+            {
+                invoices.Add(this.GetSingleDCFromGrid<SalInvoiceC>(this.dgvMaster, this.dgvMaster.CurrentRow.Index));
+            }
 
             bool HDRet = false;
             using (SpaInvoiceSVCClient proxy = ProxyInstance.GetSpaInvoiceSVCClient())
@@ -786,7 +790,7 @@ namespace QUADEDOR.SPA02
         /*导出报表*/
         private void ExportToTaxToExcel()
         {
-            if (dgvMaster.Rows.Count == 0)
+            if (dgvMaster.Rows.Count == 0 || dgvMaster.CurrentRow == null || dgvMaster.IsTotalSumRow(dgvMaster.CurrentRow))
                 return;
             QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey = this.GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
             List<string> Params = new List<string>();
@@ -927,7 +931,7 @@ namespace QUADEDOR.SPA02
                 return;
 
             // The target file is opened before the service is called. If the service returns no
-            // lines, the early return leaves the writer unclosed.
+            // lines, the writer is closed before the early return.
             StreamWriter streamWriter = WriteToFile(finalpath, ref output);
             using (SpaInvoiceSVCClient proxy = ProxyInstance.GetSpaInvoiceSVCClient())
             {
@@ -935,7 +939,10 @@ namespace QUADEDOR.SPA02
                 {
                     BindingList<string> result = proxy.SalInvcExptoRev(invoices, this.loginKey);
                     if (result.Count == 0)
+                    {
+                        streamWriter.Close();
                         return;
+                    }
                     // Each line returned by the service is written with a CRLF ending, in the
                     // order returned.
                     string output_1 = result[0] + "\r\n";
@@ -969,13 +976,13 @@ namespace QUADEDOR.SPA02
             {
                 Directory.CreateDirectory(path);
             }
-            // An existing file of the same name is appended to, not replaced. Both cases use the
-            // system default ANSI code page.
+            // An existing file of the same name is replaced. Both cases use the system default
+            // ANSI code page.
             filename = path + "\\" + filename + ".txt";
             StreamWriter sw;
             if (System.IO.File.Exists(filename))
             {
-                sw = new StreamWriter(filename, true, System.Text.Encoding.Default);
+                sw = new StreamWriter(filename, false, System.Text.Encoding.Default);
             }
             else
             {
@@ -1130,6 +1137,7 @@ namespace QUADEDOR.SPA02
                 try
                 {
                     WaitingHelper.ShowByRule("6094");//Wait for approving...
+                    bool allAbolished = true;
                     foreach (SalInvoiceC salInvC in abolishInvoices)
                     {
                         // Stops at the first invoice entered by another operator. Invoices earlier
@@ -1140,12 +1148,13 @@ namespace QUADEDOR.SPA02
                             return false;
                         }
 
-                        ret = proxy.AbolishSalInvc(salInvC.ID, this.loginKey);
+                        allAbolished = proxy.AbolishSalInvc(salInvC.ID, this.loginKey) && allAbolished;
+                        ret = allAbolished;
 
                     }
 
-                    // ret holds only the result of the last void call. The list is refreshed and
-                    // the success message shown only when that last call succeeded.
+                    // ret is true only when every void call succeeded. The list is refreshed and
+                    // the success message shown only then.
                     if (ret)
                     {
                         WaitingHelper.Close();
@@ -1357,7 +1366,7 @@ namespace QUADEDOR.SPA02
             // Discount share of the original price, as a percentage rounded to 5 places. For
             // example, a discount of -50 on an original sum of 1000 gives 5%. The label text
             // "折扣行数" is matched again below to find this row, so both places must change together.
-            heji0.VSpaName = "折扣行数 " + qtyCount + " (" + Math.Round(Math.Abs(disSum) / oriSum * 100, 5) + "%)";
+            heji0.VSpaName = "折扣行数 " + qtyCount + " (" + (oriSum == 0 ? 0 : Math.Round(Math.Abs(disSum) / oriSum * 100, 5)) + "%)";
             heji0.NDisAmt = disSum;
             from.Add(heji0);
 
