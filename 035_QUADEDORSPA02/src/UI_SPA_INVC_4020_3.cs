@@ -77,6 +77,7 @@ namespace QUADEDOR.SPA02
             this.HasRetrievePanel = false;
             this.WindowState = FormWindowState.Maximized;
             this.Load += new EventHandler(UI_SPA_INVC_4020_3_Load);
+            RegisterControls();
         }
 
         private void UI_SPA_INVC_4020_3_Load(object sender, EventArgs e)
@@ -205,7 +206,10 @@ namespace QUADEDOR.SPA02
                 {
                     // The client is closed in finally so the wait dialog is also closed after a
                     // failed call.
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                     SOLRIFEN.UI.Global.WaitingHelper.Close();
                 }
             }
@@ -382,10 +386,8 @@ namespace QUADEDOR.SPA02
                     }
                     else
                     {
-                        // Unchecked rows lose NAmt and NRAmt too. If such a row is checked again
-                        // later, NTAmt is computed as 0 - 0 = 0 until the data is loaded again.
-                        dgvMaintain.Rows[iSelectRow].Cells["NAmt"].Value = 0;
-                        dgvMaintain.Rows[iSelectRow].Cells["NRAmt"].Value = 0;
+                        // Unchecked rows keep NAmt and NRAmt, so NTAmt can be filled again when
+                        // the row is checked later.
                         dgvMaintain.Rows[iSelectRow].Cells["NTAmt"].Value = 0;
                         dgvMaintain.Rows[iSelectRow].Cells["NTAmt"].ReadOnly = true;
                     }
