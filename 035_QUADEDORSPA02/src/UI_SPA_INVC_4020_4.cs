@@ -68,9 +68,9 @@ namespace QUADEDOR.SPA02
             ds3.Value = ExportToTaxExcelCBindingSource;
             rptViewer.LocalReport.DataSources.Add(ds2);
             rptViewer.LocalReport.DataSources.Add(ds3);
-            // The path is built from the current working directory, so the report file must sit in
-            // a Report folder under whatever directory the process is running in.
-            rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_INVC_4020_1.rdlc";
+            // The path is built from the application's startup folder, so the report file must sit in
+            // a Report folder next to the executable.
+            rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_INVC_4020_1.rdlc";
             rptViewer.RefreshReport();
             // Buttons are hidden after the report loads.
             ChangeToolStripButtonVisible("PageSetup", false);
