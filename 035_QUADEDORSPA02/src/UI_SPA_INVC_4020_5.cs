@@ -64,9 +64,9 @@ namespace QUADEDOR.SPA02
             rptViewer.LocalReport.DataSources.Add(rds1);
             rptViewer.LocalReport.DataSources.Add(rds2);
             rptViewer.LocalReport.DataSources.Add(rds3);
-            // The report file is loaded from a Report folder under the current working directory,
-            // so it depends on where the process was started.
-            rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() +
+            // The report file is loaded from a Report folder under the program folder,
+            // so it does not depend on the current working directory.
+            rptViewer.LocalReport.ReportPath = Application.StartupPath +
 
             "\\Report\\" + "UI_SPA_INVC_4020_4_JF.rdlc";
             rptViewer.RefreshReport();
