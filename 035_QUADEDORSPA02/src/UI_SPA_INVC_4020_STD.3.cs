@@ -510,13 +510,13 @@ namespace QUADEDOR.SPA02 {
         /// 按当前发票查询税控导出数据并打开导出窗口
         /// </summary>
         private void ExportToTaxToExcel() {
-            if (this.dgvMaster.Rows.Count == 0) {
+            if (this.dgvMaster.Rows.Count == 0 || this.dgvMaster.CurrentRow == null || this.dgvMaster.IsTotalSumRow(this.dgvMaster.CurrentRow)) {
                 return;
             }
             var entity = base.GetLoginKey<QueryTemplate.LoginKey>();
             List<string> list = new List<string>();
-            // Only the current row's invoice is queried; CurrentRow must be set, or this throws
-            // even when rows exist.
+            // Only the current row's invoice is queried; with no current row, or the total sum
+            // row current, nothing is exported.
             list.Add(dgvMaster.Rows[dgvMaster.CurrentRow.Index].Cells["ID"].Value.ToString());
             list.Add(entity.LanguageCode);
             list.Add(entity.CompanyId.ToString());
