@@ -101,7 +101,7 @@ namespace QUADEDOR.SPA02
                 return;
             }
             // The writer is opened before the service call. It is closed at the end of this
-            // method, after the using block.
+            // method, after the using block, or before returning when no lines come back.
             StreamWriter objStreamWriter = WriteToFile(sDir, ref sFilename);
 
             using (SpaInvoiceSVCClient client = ProxyInstance.GetSpaInvoiceSVCClient())
@@ -113,6 +113,7 @@ namespace QUADEDOR.SPA02
                     BindingList<string> colValue = client.SalInvcExptoRev(invoices, loginKey);
                     if (colValue.Count == 0)
                     {
+                        objStreamWriter.Close();
                         return;
                     }
                     string strLine = colValue[0] + "\r\n";
@@ -153,12 +154,12 @@ namespace QUADEDOR.SPA02
             //判断文件是否存在
             filename = path + "\\" + filename + ".txt";
             StreamWriter objStreamWriter;
-            // If the file already exists, the new lines are appended after its current content
-            // rather than replacing it. Both branches use the system ANSI code page through
+            // If the file already exists, its current content is replaced by the new lines.
+            // Both branches use the system ANSI code page through
             // Encoding.Default.
             if (File.Exists(filename))
             {
-                objStreamWriter = new StreamWriter(filename, true, System.Text.Encoding.Default);
+                objStreamWriter = new StreamWriter(filename, false, System.Text.Encoding.Default);
             }
             else
             {
@@ -306,6 +307,7 @@ namespace QUADEDOR.SPA02
                 try
                 {
                     WaitingHelper.ShowByRule("6094");
+                    bool allAbolished = true;
                     foreach (SalInvoiceC _beSalInvcC in _beSalInvcCs)
                     {
                         // Only invoices created by the logged-in operator may be voided. The loop
@@ -318,9 +320,10 @@ namespace QUADEDOR.SPA02
                             MessageBoxHelper.MessageBoxWarning(AString, IDStr);
                             return false;
                         }
-                        // boolReturn keeps only the result of the last call. Success, the refresh
-                        // and the message all depend on that last invoice alone.
-                        boolReturn = client.AbolishSalInvc(_beSalInvcC.ID, loginKey);
+                        // boolReturn is true only when every call so far has succeeded. Success,
+                        // the refresh and the message depend on all invoices.
+                        allAbolished = client.AbolishSalInvc(_beSalInvcC.ID, loginKey) && allAbolished;
+                        boolReturn = allAbolished;
                     }
                     if (boolReturn)
                     {
@@ -393,6 +396,7 @@ namespace QUADEDOR.SPA02
                         PrintBillLabel lABEL = new PrintBillLabel();
                         lABEL.VCompany = sCompanyName;
                         lABEL.VInvcDate = _beSalInvcC.DInvc.ToString("yyyy年MM月dd日");
+                        lABELs.Clear();
                         lABELs.Add(lABEL);
                         BindingList<SalInvoiceC> mLabel = new BindingList<SalInvoiceC>();
 
@@ -442,8 +446,8 @@ namespace QUADEDOR.SPA02
 
                         //发票抬头
                         _beSalInvcC.VDLRName = _beSalInvcC.VDlrLongText + "(" + _beSalInvcC.VDLR + ")";
-                        // Only the first label gets the page count, even though a new label is
-                        // appended for every invoice.
+                        // The list holds only the current invoice's label, which gets the page
+                        // count.
                         lABELs[0].NTotalItemCount = iTotalItemCount;
                         BindingList<SalInvoiceDPrint> _beInfos2 = GetPrintData(_beInfos, _beSalInvcC.NTaxRate);//处理打印数据
                         decimal printCount = new decimal();
