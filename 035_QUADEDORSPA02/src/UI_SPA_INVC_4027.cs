@@ -493,6 +493,7 @@ namespace QUADEDOR.SPA02
                         PrintBillLabel beLabel = new PrintBillLabel();
                         beLabel.VCompany = this.sCompanyName;
                         beLabel.VInvcDate = beSalIvc.DInvc.ToString("yyyy年MM月dd日");
+                        beLabelList.Clear();
                         beLabelList.Add(beLabel);
 
                         BindingList<SalInvoiceC> beSalIvcs = new BindingList<SalInvoiceC>();
@@ -522,9 +523,8 @@ namespace QUADEDOR.SPA02
                         else { pagecount = beSalIvcD.Count / 42; }
 
                         beSalIvc.VDLRName = beSalIvc.VDlrLongText + "(" + beSalIvc.VDLR + ")";
-                        // Index 0 is always written, so the label of the first invoice gets each
-                        // invoice's page count in turn, while later labels keep the default.
-                        beLabelList[0].NTotalItemCount = pagecount;
+                        // Each invoice's own label gets that invoice's page count.
+                        beLabel.NTotalItemCount = pagecount;
                         BindingList<SalInvoiceDPrint> beSalIvcDPrint = GetPrintData(beSalIvcD, beSalIvc.NTaxRate);
 
                         decimal flag = 0;
@@ -539,8 +539,8 @@ namespace QUADEDOR.SPA02
                             {
                                 PrintReport report = new PrintReport();
 
-                                // The label list passed here is the running list for all invoices
-                                // so far, not only the current one.
+                                // The label list passed here holds only the current invoice's
+                                // label.
                                 using (UI_SPA_INVC_4027_1 reportForm = new UI_SPA_INVC_4027_1(beLabelList, beSalIvcs, beSalIvcDPrint))
                                 {
                                     this.PopUpForm(reportForm);
