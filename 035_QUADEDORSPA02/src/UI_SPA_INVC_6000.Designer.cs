@@ -355,7 +355,7 @@ namespace QUADEDOR.SPA02
             this.dtOprt.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.dtOprt.ControlDataCol = "DOPRT";
             this.dtOprt.ControlLabel = "操作日期1";
-            this.dtOprt.CustomFormat = "yyyy-MM-dd hh:mm:ss";
+            this.dtOprt.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtOprt.DisplayOnly = false;
             this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOprt.ErroCode = 0;
