@@ -648,8 +648,8 @@ namespace QUADEDOR.SPA02
             {
                 bool returnvalue = false;
                 WaitingHelper.ShowByRule("6094");
-                // returnvalue holds only the result of the last row submitted. The success message
-                // and re-query therefore follow the final call, not all calls. A failure on one
+                // returnvalue is true when any chosen row was submitted. The success message
+                // and re-query then follow. A failure on one
                 // row shows an error and the loop moves on to the next row.
                 foreach (DataGridViewRow dtr in dgvMaster.Rows)
                 {
@@ -663,7 +663,7 @@ namespace QUADEDOR.SPA02
                         {
                             try
                             {
-                                returnvalue = proxy.SubmissionBill(changedocid, "Submission", loginKey);
+                                returnvalue = proxy.SubmissionBill(changedocid, "Submission", loginKey) || returnvalue;
                             }
                             catch (Exception ex)
                             {
@@ -673,6 +673,7 @@ namespace QUADEDOR.SPA02
                         }
                     }
                 }
+                WaitingHelper.Close();
                 if (returnvalue == true)
                 {
                     MessageBoxHelper.MessageBoxOK("70474");
@@ -712,6 +713,11 @@ namespace QUADEDOR.SPA02
                         WaitingHelper.Close();
                         MessageBoxHelper.MessageBoxError(this, ex);
                     }
+                    finally
+                    {
+                        //关闭等待窗体
+                        WaitingHelper.Close();
+                    }
                 }
                 if (returnvalue == true)
                 {
@@ -730,9 +736,8 @@ namespace QUADEDOR.SPA02
                     {
                         gpbMaintain.Enabled = false;
                     }
-                    // The wait form is closed only on success. On failure it is closed by the
-                    // catch block, and when the call returns false it stays open, because there is
-                    // no finally here.
+                    // The wait form is also closed by the finally block, whatever the call
+                    // returns.
                     Reset();
                     MessageBoxHelper.MessageBoxOK("70474");
                 }
@@ -769,7 +774,7 @@ namespace QUADEDOR.SPA02
                         {
                             try
                             {
-                                returnvalue = proxy.SubmissionBill(changedocid, "UnSubmission", loginKey);
+                                returnvalue = proxy.SubmissionBill(changedocid, "UnSubmission", loginKey) || returnvalue;
                             }
                             catch (Exception ex)
                             {
@@ -779,6 +784,7 @@ namespace QUADEDOR.SPA02
                         }
                     }
                 }
+                WaitingHelper.Close();
                 if (returnvalue == true)
                 {
                     MessageBoxHelper.MessageBoxOK("60081");
