@@ -810,7 +810,7 @@ namespace QUADEDOR.SPA02
         private CheckBoxControl cbxSpa;
         #endregion
 
-        public string Status { get; set; }
+        public string Status { get { return status; } set { status = value; } }
         public BindingList<SPAQueryPriceFromERPD> OrderDetails
         {
             get { return orderdetails; }
