@@ -77,7 +77,7 @@ namespace QUADEDOR.SPA02
         }
         private void dgvMaintain_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (dgvMaintain.Rows.Count == 0||e.RowIndex<0)
+            if (dgvMaintain.Rows.Count == 0||e.RowIndex<0||e.ColumnIndex<0)
             {
                 return;
             }
