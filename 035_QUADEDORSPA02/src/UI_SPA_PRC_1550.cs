@@ -720,7 +720,7 @@ namespace QUADEDOR.SPA02
 								bool isRepeat = false;
 								foreach (DataGridViewRow oRow in dgvChildMaintain.Rows)
 								{
-									if (oRow.Cells["VOrderSpa"].Value.ToString() == sSpare && oRow.Cells["VVdr"].Value.ToString() == sVdr)
+									if (Convert.ToString(oRow.Cells["VOrderSpa"].Value) == sSpare && Convert.ToString(oRow.Cells["VVdr"].Value) == sVdr)
 									{
 										isRepeat = true;
 										break;
