@@ -259,7 +259,11 @@ namespace QUADEDOR.SPA02
             for (int i = 0; i < dgvBrowse.Rows.Count; i++)
             {
                 DataGridViewRow row = dgvBrowse.Rows[i];
-                if (nSpa == Convert.ToDecimal(row.Cells["NSpa"].Value))
+                if (nSpa == Convert.ToDecimal(row.Cells["NSpa"].Value)
+                    && (modFlag != "01"
+                        || (Convert.ToString(row.Cells["VOrderSpa"].Value) == Convert.ToString(dgvMaintain.Rows[rowIndex].Cells["VOrderSpa"].Value)
+                            && Convert.ToString(row.Cells["NVdr"].Value) == Convert.ToString(dgvMaintain.Rows[rowIndex].Cells["NVdr"].Value)
+                            && Convert.ToString(row.Cells["VColor"].Value) == Convert.ToString(dgvMaintain.Rows[rowIndex].Cells["VColor"].Value))))
                 { row.Cells["VChoose"].Value = false; break; }
             }
         }
@@ -544,7 +548,7 @@ namespace QUADEDOR.SPA02
                 {
                     return;
                 }
-                Type colType = dgvMaintain.Columns[args.ColumnIndex].ValueType;
+                Type colType = ((DataGridView)sender).Columns[args.ColumnIndex].ValueType;
                 // Numeric columns get the fixed message 9246 instead of the raw exception text.
                 if (colType == typeof(decimal) || colType == typeof(int))
                 {
