@@ -344,7 +344,7 @@ namespace QUADEDOR.SPA02
             if (chkIsTax.ControlValueBool)
             {
 
-                nuTax.ControlValue = 0;
+                nuTax.ControlValue = Convert.ToDecimal(SOLRIFEN.UI.Global.GlobalClass.GetParameter("SPASALDFTTAXRATE"));
             }
             else
             {
@@ -583,7 +583,11 @@ namespace QUADEDOR.SPA02
             // On the browse tab, the bill comes from the selected master row. On the maintain tab,
             // it comes from the bound edit fields.
             if (tabControl1.SelectedIndex == 0)
+            {
+                if (dgvMaster.CurrentRow == null)
+                    return false;
                 data = GetSingleDCFromGrid<SpaPriceSVCProxy.PriceApplBillC>(dgvMaster, dgvMaster.CurrentRow.Index);
+            }
             else
                 data = GetSingleDC<SpaPriceSVCProxy.PriceApplBillC>();
             //删除
