@@ -609,6 +609,10 @@ namespace QUADEDOR.SPA02
                     break;
                 }
             }
+
+            List<string> inputnames = new List<string> { "NSpa" };
+            List<string> inputvalues = new List<string> { this.dgvMaintain.Rows[rowIndex].Cells["NSpa"].Value.ToString() };
+            dgvMaintain.DeleteGridRow(inputnames, inputvalues);
         }
 
         /// <summary>
