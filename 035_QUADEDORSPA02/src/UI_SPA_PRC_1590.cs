@@ -239,6 +239,7 @@ global::SOLRIFEN.UI.Common.ToolButton.ExportToExcel,      /* global::SOLRIFEN.UI
         void dgvMaintain_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             DataGridViewColumn dc = this.dgvMaintain.CurrentCell.OwningColumn;
+            e.Control.KeyPress -= new KeyPressEventHandler(control_KeyPress);
             if (dc.Name == "NSTART" || dc.Name == "NEND" || dc.Name == "NRATE")
             {
                 if (e.Control.GetType().BaseType.Name == "TextBox")
