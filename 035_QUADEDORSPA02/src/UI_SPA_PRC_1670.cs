@@ -1300,6 +1300,8 @@ namespace QUADEDOR.SPA02
             
             dtOprt.ControlValue = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
 			txtCompanyID.ControlValue = loginKey.CompanyId;
+			chkIsTax.ControlValue = vIsTax;
+			cobCur.ControlValue = vCur;
 		}
 		private bool DoDelete()
 		{
@@ -1544,10 +1546,6 @@ namespace QUADEDOR.SPA02
                 MessageBoxHelper.MessageBoxOK("2003");
                 return false;
             }
-			// The cell-change handler is detached so the rows loaded from the sheet do not trigger
-			// price recalculation. The outer finally reattaches it on every exit path, including
-			// early returns.
-			this.dgvChildMaintain.CellValueChanged -= new DataGridViewCellEventHandler(dgvChildMaintain_CellValueChanged);
 			BindingList<string> tableElements = null;
 			string tableCode = qsPriceTable.CodeValue;
 			Dictionary<string, string> allPriceElement = null;
@@ -1580,6 +1578,10 @@ namespace QUADEDOR.SPA02
 			}
 
 
+			// The cell-change handler is detached so the rows loaded from the sheet do not trigger
+			// price recalculation. The outer finally reattaches it on every exit path, including
+			// early returns.
+			this.dgvChildMaintain.CellValueChanged -= new DataGridViewCellEventHandler(dgvChildMaintain_CellValueChanged);
 			System.Data.DataTable excelTB = new System.Data.DataTable();
 			SOLRIFEN.UI.Excel.ExcelLoader loader = new SOLRIFEN.UI.Excel.ExcelLoader();
 			{
