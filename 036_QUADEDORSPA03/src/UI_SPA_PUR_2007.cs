@@ -73,6 +73,7 @@ namespace QUADEDOR.SPA03
             // Replenishment defaults to "10"; choosing "20" disables CrePurPlan in
             // cobReplenish_ComboxSelectChange.
             this.cobReplenish.ControlValue = ("10");
+            this.cobReplenish.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(cobReplenish_ComboxSelectChange);
         }
 
         bool btnRetrieve_ButtonClick(object sender, EventArgs e)
