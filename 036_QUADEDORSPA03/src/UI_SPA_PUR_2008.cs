@@ -72,7 +72,7 @@ namespace QUADEDOR.SPA03
             vFlag = "2";
             //预测计算
             //执行维护工作表 预测月份 策略组 计算模型 vFlag=2
-            var vSPYCNY = dtDate.ControlValueDateTime.ToLongDateString().Replace("-", "").Substring(0, 6);
+            var vSPYCNY = dtDate.ControlValueDateTime.ToString("yyyyMM", System.Globalization.CultureInfo.InvariantCulture);
             var vISCLZDM = cbStaGroup.ControlValue.ToString();
             var vISJXCDM = cbCountModel.ControlValue.ToString();
             var f = new UI_SPA_PUR_2008_4(vSPYCNY, vISCLZDM, vISJXCDM, "2");
@@ -165,7 +165,7 @@ namespace QUADEDOR.SPA03
                 if (!bQTY) return bQTY;
             }
             var args = new string[9];
-            args[0] = (dtDate.ControlValueDateTime.ToLongDateString()).Replace("-", "").Substring(0, 6);
+            args[0] = dtDate.ControlValueDateTime.ToString("yyyyMM", System.Globalization.CultureInfo.InvariantCulture);
             // Values are wrapped in "%" for a LIKE match. An empty selection gives "%%", which
             // matches every group.
             args[1] = "%" + cbStaGroup.ControlValue + "%";
