@@ -1840,7 +1840,7 @@ namespace QUADEDOR.SPA03
                         }
                         else
                         {
-                            if (this.blSpaBase[0].NeedWH == "10")
+                            if (this.blSpaBase.Count > 0 && this.blSpaBase[0].NeedWH == "10")
                             {
                                 this.qsWh.MustFill = true;
                                 this.qsWh.ReloadLabel();
@@ -2547,11 +2547,11 @@ namespace QUADEDOR.SPA03
                         MessageBoxHelper.MessageBoxWarning("20102");
                         return false;
                     }
-                    // blSpaBase[0] is read without a count check, so this loop expects a business
-                    // config row to be loaded. When PurPackTimes is "10", NQty must be a whole
+                    // The pack checks apply only when a business config row is loaded.
+                    // When PurPackTimes is "10", NQty must be a whole
                     // multiple of the pack quantity. A zero pack quantity skips the check, which
                     // also keeps Remainder away from a division by zero.
-                    if (blSpaBase[0].PurPackTimes == "10")
+                    if (blSpaBase.Count > 0 && blSpaBase[0].PurPackTimes == "10")
                     {
                         if (s.NPackQty != 0 && decimal.Remainder(s.NQty, s.NPackQty) != 0)
                         {
@@ -2561,7 +2561,7 @@ namespace QUADEDOR.SPA03
                     }
                     // When CtrlMinPack is "10", NQty must be a multiple of the minimum sale
                     // quantity. A zero sale quantity skips the check.
-                    if (blSpaBase[0].CtrlMinPack == "10")
+                    if (blSpaBase.Count > 0 && blSpaBase[0].CtrlMinPack == "10")
                     {
                         if (s.NSalQty != 0 && decimal.Remainder(s.NQty, s.NSalQty) != 0)
                         {
