@@ -295,10 +295,12 @@ namespace QUADEDOR.SPA03
             //主表组织物料集合
             if (dtSave.Count != 0)
             {
-                blSave.Clear();
                 foreach (DataRow dr in dtSave)
                 {
                     PurSuggestC dc = new PurSuggestC();
+                    decimal nRowID = 0M;
+                    decimal.TryParse(dr["ID"].ToString(), out nRowID);
+                    dc.ID = nRowID;
                     decimal nSpa = 0M;
                     decimal nWh = 0M;
                     decimal nCompany = 0M;
@@ -335,6 +337,13 @@ namespace QUADEDOR.SPA03
                     {
                         decimal.TryParse(dr["NSalPakQty"].ToString(), out nSalPackQty);
                         dc.NSalPakQty = nSalPackQty;
+                    }
+                    for (int i = blSave.Count - 1; i >= 0; i--)
+                    {
+                        if (blSave[i].ID == nRowID)
+                        {
+                            blSave.RemoveAt(i);
+                        }
                     }
                     blSave.Add(dc);
                 }
@@ -709,6 +718,8 @@ namespace QUADEDOR.SPA03
             blSave.Clear();
             if (dgvMaster.Rows.Count == 0)
             {
+                dgvMaster.CurrentCellDirtyStateChanged += dgvMaster_CurrentCellDirtyStateChanged;
+                dgvMaster.CellValueChanged += dgvMaster_CellValueChanged;
                 return false;
             }
             dgvMaster.ShieldValueChange = true;
@@ -755,6 +766,10 @@ namespace QUADEDOR.SPA03
                             // carries the rounded value.
                             blSave.Add(GetSingleDCFromGrid<PurSuggestC>(dgvMaster, dgvr.Index));
                         }
+                        else if (Convert.ToBoolean(dgvr.Cells["BCheck"].Value))
+                        {
+                            blSave.Add(GetSingleDCFromGrid<PurSuggestC>(dgvMaster, dgvr.Index));
+                        }
                     }
                 }
             }
@@ -779,6 +794,8 @@ namespace QUADEDOR.SPA03
             blSave.Clear();
             if (dgvMaster.Rows.Count == 0)
             {
+                dgvMaster.CurrentCellDirtyStateChanged += dgvMaster_CurrentCellDirtyStateChanged;
+                dgvMaster.CellValueChanged += dgvMaster_CellValueChanged;
                 return false;
             }
             dgvMaster.ShieldValueChange = true;
