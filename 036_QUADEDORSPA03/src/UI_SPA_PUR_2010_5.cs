@@ -437,8 +437,8 @@ namespace QUADEDOR.SPA03
 
             if (dtSave.Count != 0)
             {
-                // blSave is rebuilt from the checked rows. Entries added earlier by select-all are
-                // dropped in this case.
+                // blSave is rebuilt from the checked rows, which include the rows checked by
+                // select-all.
                 blSave.Clear();
                 foreach (DataRow dRow in dtSave)
                 {
@@ -446,6 +446,9 @@ namespace QUADEDOR.SPA03
                     decimal nSpa =
                         0, nWh = 0, nVdr = 0, nPriceNoTax = 0, nQty = 0, nSugtQty = 0, nPackQty = 0, nSalPakQty = 0;
                     purSuggestCc.BCheck = true;
+                    decimal nId = 0;
+                    decimal.TryParse(dRow["ID"].ToString(), out nId);
+                    purSuggestCc.ID = nId;
                     // A value that will not parse leaves 0. For example, an empty NQty becomes 0
                     // and is then rejected by the NQty <= 0 check.
                     decimal.TryParse(dRow["NSpa"].ToString(), out nSpa);
@@ -736,15 +739,15 @@ namespace QUADEDOR.SPA03
         private bool DoSelectAllRow()
         {
            
+            // Select-all starts from empty lists. Rows that were already checked are added to
+            // dtSave again below.
+            dtSave.Clear();
+            blSave.Clear();
+            if (dgvMaster.Rows.Count == 0) return false;
             // The handlers are detached so the bulk writes below do not run the per-cell logic for
             // every row.
             dgvMaster.CurrentCellDirtyStateChanged -= dgvMaster_CurrentCellDirtyStateChanged;
             dgvMaster.CellValueChanged -= dgvMaster_CellValueChanged;
-            // Select-all starts from empty lists. Rows that were already checked are not added to
-            // blSave again.
-            dtSave.Clear();
-            blSave.Clear();
-            if (dgvMaster.Rows.Count == 0) return false;
             //设置控制器开关来控制数据值，避免数据频繁更改判断时间增加
             dgvMaster.ShieldValueChange = true;
             //实现按现有库存量、订货与库存计算建议订货量小于零时不处理
@@ -784,7 +787,14 @@ namespace QUADEDOR.SPA03
                         {
                             dRow.Cells["NQTY"].Value = 1;
                             dRow.Cells["BCheck"].Value = true;
+                            blSave.Add(GetSingleDCFromGrid<SpaPurBillSVCProxy.PurSuggestC>(dgvMaster, dRow.Index));
                         }
+                    }
+                    // Every checked row, also one checked before select-all, goes to dtSave,
+                    // from which DoSave rebuilds blSave.
+                    if (Convert.ToBoolean(dRow.Cells["BCheck"].Value))
+                    {
+                        dtSave.Add((dgvMaster.DataSource as DataView)[dRow.Index].Row);
                     }
                 }
             }
@@ -804,11 +814,11 @@ namespace QUADEDOR.SPA03
         private bool DoUnSelectAllRow()
         {
            
-            dgvMaster.CurrentCellDirtyStateChanged -= dgvMaster_CurrentCellDirtyStateChanged;
-            dgvMaster.CellValueChanged -= dgvMaster_CellValueChanged;
             dtSave.Clear();
             blSave.Clear();
             if (dgvMaster.Rows.Count == 0) return false;
+            dgvMaster.CurrentCellDirtyStateChanged -= dgvMaster_CurrentCellDirtyStateChanged;
+            dgvMaster.CellValueChanged -= dgvMaster_CellValueChanged;
             //设置控制器开关来控制数据值，避免数据频繁更改判断时间增加
             dgvMaster.ShieldValueChange = true;
 
