@@ -256,6 +256,8 @@ namespace QUADEDOR.SPA03
             cellExpComputes.Add(new CellExpCommon("NBO2", CellExpCommon.eExpression.Sum));
             cellExpComputes.Add(new CellExpCommon("NPACKQTY", CellExpCommon.eExpression.Sum));
 
+            dtSave.Clear();
+            blSave.Clear();
             dgvMaster.SetDataSource(DoCodeMasterGrid, bl, cellExpComputes);
 
             dgvMaster.SetColumnFormatCurrency(2, new String[1] { "NPRICENOTAX" });
@@ -270,6 +272,14 @@ namespace QUADEDOR.SPA03
                 {
                     this.gpbMaintain.SetChanged(true);
                     break;
+                }
+            }
+            DataView dvBound = dgvMaster.DataSource as DataView;
+            foreach (DataRowView drv in dvBound)
+            {
+                if (Convert.ToBoolean(drv["BCheck"]))
+                {
+                    dtSave.Add(drv.Row);
                 }
             }
             this.Activate();
@@ -348,15 +358,18 @@ namespace QUADEDOR.SPA03
             // grid shows at save time. Each row is rebuilt into a fresh PurSuggestC with BCheck
             // forced true; numeric cells that fail to parse become 0 and are then rejected by the
             // price and quantity checks below.
+            blSave.Clear();
             if (dtSave.Count != 0)
             {
-                blSave.Clear();
                 //这里不知道为什么无法赋值上NQTY，只能用datarow取值
                 foreach (DataRow drcoll in dtSave)
                 {
                     PurSuggestC purc = new PurSuggestC();
                     decimal nSpa = 0, nWh = 0, nvdr = 0, nPriceNoTax = 0, nQty = 0, nSugtQty = 0, nPackQty = 0;
                     purc.BCheck = true;
+                    decimal nId = 0;
+                    decimal.TryParse(drcoll["ID"].ToString(), out nId);
+                    purc.ID = nId;
                     decimal.TryParse(drcoll["NSpa"].ToString(), out nSpa);
                     purc.NSpa = nSpa;
                     decimal.TryParse(drcoll["NWh"].ToString(), out nWh);
@@ -601,18 +614,24 @@ namespace QUADEDOR.SPA03
         private bool DoSelectAllRow()
         {
             // Both handlers are detached during the bulk update so that per-row quantity
-            // defaulting and save-list tracking do not run. They are reattached at the end, but
-            // the early return on an empty grid leaves them detached.
+            // defaulting and save-list tracking do not run. They are reattached at the end, and
+            // also before the early return on an empty grid.
             this.dgvMaster.CurrentCellDirtyStateChanged -= new EventHandler(dgvMaster_CurrentCellDirtyStateChanged);
             this.dgvMaster.CellValueChanged -= new DataGridViewCellEventHandler(dgvMaster_CellValueChanged);
             dtSave.Clear();
             blSave.Clear();
             // The save lists are cleared before the empty-grid check, so "select all" on an empty
             // grid also throws away any earlier selection.
-            if (dgvMaster.Rows.Count == 0) return false;
+            if (dgvMaster.Rows.Count == 0)
+            {
+                this.dgvMaster.CurrentCellDirtyStateChanged += new EventHandler(dgvMaster_CurrentCellDirtyStateChanged);
+                this.dgvMaster.CellValueChanged += new DataGridViewCellEventHandler(dgvMaster_CellValueChanged);
+                return false;
+            }
             this.dgvMaster.ShieldValueChange = true;
             String isSystemParaVendor = GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_PUR_2010_04", this.loginkey.CompanyId);
             String strAutoUnSelect = GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_PUR_2010_05", this.loginkey.CompanyId);
+            DataView dvSel = dgvMaster.DataSource as DataView;
             foreach (DataGridViewRow dgvr in dgvMaster.Rows)
             {
                 if (dgvr.Index != -1 && dgvr.Cells["ID"].Value.ToString() != "")
@@ -640,9 +659,8 @@ namespace QUADEDOR.SPA03
                                 dgvr.Cells["NQTY"].Value = Convert.ToInt32(dgvr.Cells["NSUGTQTY"].Value);
                             }
                             dgvr.Cells["BCheck"].Value = true;
-                            // Only blSave is filled here and dtSave stays empty. DoSave rebuilds
-                            // blSave only when dtSave has rows, so this list is the one that gets
-                            // saved.
+                            // Ticked rows are also added to dtSave below, and DoSave rebuilds
+                            // blSave from dtSave before saving.
                             blSave.Add(this.GetSingleDCFromGrid<PurSuggestC>(dgvMaster, dgvr.Index));
 
                         }
@@ -655,6 +673,14 @@ namespace QUADEDOR.SPA03
                             dgvr.Cells["BCheck"].Value = true;
                         }
 
+                    }
+                    if (Convert.ToBoolean(dgvr.Cells["BCheck"].Value))
+                    {
+                        DataRow drSel = dvSel[dgvr.Index].Row;
+                        if (!dtSave.Contains(drSel))
+                        {
+                            dtSave.Add(drSel);
+                        }
                     }
 
                 }
@@ -676,7 +702,12 @@ namespace QUADEDOR.SPA03
             this.dgvMaster.CellValueChanged -= new DataGridViewCellEventHandler(dgvMaster_CellValueChanged);
             dtSave.Clear();
             blSave.Clear();
-            if (dgvMaster.Rows.Count == 0) return false;
+            if (dgvMaster.Rows.Count == 0)
+            {
+                this.dgvMaster.CurrentCellDirtyStateChanged += new EventHandler(dgvMaster_CurrentCellDirtyStateChanged);
+                this.dgvMaster.CellValueChanged += new DataGridViewCellEventHandler(dgvMaster_CellValueChanged);
+                return false;
+            }
             this.dgvMaster.ShieldValueChange = true;
             // The rows are reset directly in the underlying DataTable, not through grid cells, so
             // no cell events fire for them.
