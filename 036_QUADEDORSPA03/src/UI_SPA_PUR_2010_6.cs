@@ -419,14 +419,17 @@ namespace QUADEDOR.SPA03
                 return false;
             }
             // The entities are rebuilt from the checked DataRows on every save, so edits made
-            // after checking are picked up. TryParse leaves 0 in any field that is null or not
+            // after checking are picked up; each replaces the entry of the same ID, such as one
+            // added by select-all. TryParse leaves 0 in any field that is null or not
             // numeric.
             if (dtSave.Count != 0)
             {
-                blSave.Clear();
                 foreach (DataRow drSave in dtSave)
                 {
                     PurSuggestC vItem = new PurSuggestC();
+                    decimal vId = 0;
+                    decimal.TryParse(drSave["ID"].ToString(), out vId);
+                    vItem.ID = vId;
                     decimal vNspa = 0;
                     decimal vNwh = 0;
                     decimal vResult = 0;
@@ -448,6 +451,7 @@ namespace QUADEDOR.SPA03
                     vItem.NPriceNoTax = vpriceresult;
                     decimal.TryParse(drSave["NSALBILLQTY"].ToString(), out vqtyresult);
                     vItem.NQty = vqtyresult;
+                    vItem.NSALBILLQTY = vqtyresult;
                     decimal.TryParse(drSave["NSugtQty"].ToString(), out vsugtqtynresult);
                     vItem.NSugtQty = vsugtqtynresult;
                     // Unlike the numeric fields, the arrival date is converted directly, so a null
@@ -473,6 +477,13 @@ namespace QUADEDOR.SPA03
                         vItem.NSALBILLQTY = vNsalbillqty;
 
                         vItem.NQty = vNsalbillqty;
+                    }
+                    for (int i = blSave.Count - 1; i >= 0; i--)
+                    {
+                        if (blSave[i].ID == vId)
+                        {
+                            blSave.RemoveAt(i);
+                        }
                     }
                     blSave.Add(vItem);
                 }
@@ -803,6 +814,8 @@ namespace QUADEDOR.SPA03
 
             if (dgvMaster.Rows.Count == 0)
             {
+                dgvMaster.CurrentCellDirtyStateChanged += new EventHandler(dgvMaster_CurrentCellDirtyStateChanged);
+                dgvMaster.CellValueChanged += new DataGridViewCellEventHandler(dgvMaster_CellValueChanged);
                 return false;
             }
             dgvMaster.ShieldValueChange = true;
@@ -840,6 +853,10 @@ namespace QUADEDOR.SPA03
 
                             blSave.Add(GetSingleDCFromGrid<PurSuggestC>(dgvMaster, dgvr.Index));
                         }
+                        else
+                        {
+                            blSave.Add(GetSingleDCFromGrid<PurSuggestC>(dgvMaster, dgvr.Index));
+                        }
                     }
                     else//当建议量为0时候
                     {
@@ -849,6 +866,10 @@ namespace QUADEDOR.SPA03
                             // meets the "above zero" rule at save.
                             dgvr.Cells["NSALBILLQTY"].Value = 1;
                             dgvr.Cells["BCheck"].Value = true;
+                        }
+                        if (dgvr.Cells["BCheck"].Value.ToString().ToUpper() == "TRUE")
+                        {
+                            blSave.Add(GetSingleDCFromGrid<PurSuggestC>(dgvMaster, dgvr.Index));
                         }
 
                     }
@@ -872,6 +893,8 @@ namespace QUADEDOR.SPA03
 
             if (dgvMaster.Rows.Count == 0)
             {
+                dgvMaster.CurrentCellDirtyStateChanged += new EventHandler(dgvMaster_CurrentCellDirtyStateChanged);
+                dgvMaster.CellValueChanged += new DataGridViewCellEventHandler(dgvMaster_CellValueChanged);
                 return false;
             }
 
