@@ -245,9 +245,11 @@ namespace QUADEDOR.SPA03
                 spcBrowse2.Panel2Collapsed = false;
                 BindingList<HisSameTerm> outPut = new BindingList<HisSameTerm>();
                 decimal v_nSPA;
-                // The row is read through currrowIndex, which is never assigned in this class, so
-                // it stays at 0 unless set elsewhere. A cell that does not parse leaves v_nSPA at
+                // The row is read through currrowIndex, the master row whose key is masterKeyValue.
+                // A cell that does not parse leaves v_nSPA at
                 // 0, because the TryParse result is ignored.
+                if (GetMasterCurrentRowIndex(masterKeyValue) >= 0)
+                    currrowIndex = GetMasterCurrentRowIndex(masterKeyValue);
                 decimal.TryParse(dgvMaster.Rows[currrowIndex].Cells["NSPA"].Value.ToString(), out v_nSPA);
                 string v_vSPPLID;
                 v_vSPPLID = dgvMaster.Rows[currrowIndex].Cells["VSPA"].Value.ToString();
