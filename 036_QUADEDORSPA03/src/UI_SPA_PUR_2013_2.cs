@@ -114,6 +114,13 @@ namespace QUADEDOR.SPA03
             {
                 if (dgvRow_Right.Cells["VFLAG"].Value.ToString().ToUpper() == "TRUE")
                 {
+                    if (nQty > nStockQty)
+                    {
+                        dgvRight.CellValueChanged -= new DataGridViewCellEventHandler(dgvRight_CellValueChanged);
+                        dgvRow_Right.Cells["VFLAG"].Value = "false";
+                        dgvRight.CellValueChanged += new DataGridViewCellEventHandler(dgvRight_CellValueChanged);
+                        return;
+                    }
                     dgvRow_Left.Cells["NSTOCKQTY"].Value = nStockQty - nQty;
                     dgvRow_Left.Cells["NEXEQTY"].Value = nExeQty + nQty;
                     _List.Add(nID);
@@ -203,7 +210,14 @@ namespace QUADEDOR.SPA03
                 finally
                 {
                     WaitingHelper.Close();
-                    client.Close();
+                    try
+                    {
+                        client.Close();
+                    }
+                    catch (Exception)
+                    {
+                        // A faulted channel is already aborted by Close.
+                    }
                 }
             }
 
@@ -250,7 +264,14 @@ namespace QUADEDOR.SPA03
                 finally
                 {
                     WaitingHelper.Close();
-                    client.Close();
+                    try
+                    {
+                        client.Close();
+                    }
+                    catch (Exception)
+                    {
+                        // A faulted channel is already aborted by Close.
+                    }
                 }
             }
 
@@ -335,6 +356,7 @@ namespace QUADEDOR.SPA03
             if (bResult)
             {
                 MessageBoxHelper.MessageBoxOK("20610");
+                dgvLeftLastIndex = -1;
                 DoQueryL();
             }
 
