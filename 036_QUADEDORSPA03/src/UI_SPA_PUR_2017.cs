@@ -447,18 +447,24 @@ namespace QUADEDOR.SPA03
                     {
                         try
                         {
-                            svc.SavePurSettlementC(ref dORQT, loginKey);
+                            if (!svc.SavePurSettlementC(ref dORQT, loginKey))
+                            {
+                                workFlowBar.NeedContinue = false;
+                                return;
+                            }
                             SetValueToGrid(dORQT);
                         }
                         catch (Exception ex)
                         {
                             MessageBoxHelper.MessageBoxError(this, ex);
+                            workFlowBar.NeedContinue = false;
+                            return;
                         }
                        
                     }
 
-                    // If the save throws, the error is shown but DocId and Dtstamp are still
-                    // passed from the unsaved object, so the workflow continues with those values.
+                    // If the save throws, the error is shown and the workflow step is cancelled;
+                    // otherwise DocId and Dtstamp are passed from the saved object.
                     workFlowBar.DocId = dORQT.ID;
                     workFlowBar.Dtstamp = dORQT.DTSTAMP;
                 }
