@@ -44,9 +44,7 @@ namespace QUADEDOR.SPA03
         public UI_SPA_PUR_2017_1(PurSettlementC tempmainBe, BindingList<PurSettlementD> tempsubBEList)
             : this()
         {
-            // The chained constructor has already called InitializeComponent, so the designer
-            // setup runs twice on this path.
-            InitializeComponent();
+            // The chained constructor has already called InitializeComponent.
             this.mainBe = tempmainBe;
             this.subBEList = tempsubBEList;
             this.MyInit();
@@ -340,6 +338,7 @@ namespace QUADEDOR.SPA03
             //选择多个订单时候
             if (this.subBEList == null || this.subBEList.Count == 0)
             {
+                this.details.Clear();
                 for (i = 0; i < dgvMaintain.Rows.Count; i++)
                 {
                     row = this.dgvMaintain.Rows[i];
@@ -405,9 +404,7 @@ namespace QUADEDOR.SPA03
                             tempBE.VREMARK = row.Cells["VREMARK"].Value.ToString();
                         }
                         tempBE.NMAINID = iMainId;
-                        // Rows are appended to details, which is never cleared here. A confirm
-                        // that fails after this point leaves the already added rows in place, and
-                        // the next attempt adds them again.
+                        // Rows are appended to details, which is cleared before the loop.
                         this.details.Add(tempBE);
                         iRowsCount++;
                     }
