@@ -247,6 +247,10 @@ namespace QUADEDOR.SPA03
             {
                 gpbMaintain.Enabled = false;
             }
+            else
+            {
+                gpbMaintain.Enabled = true;
+            }
         }
 
         private void workFlowBar_BeforeToolBarButtonClick(object sender, ToolStripItemClickedEventArgs e)
@@ -288,13 +292,18 @@ namespace QUADEDOR.SPA03
                     {
                         try
                         { 
-                            client.SavePurSettlementC(ref purSettlementC, this.loginKey);
+                            if (!client.SavePurSettlementC(ref purSettlementC, this.loginKey))
+                            {
+                                this.workFlowBar.NeedContinue = false;
+                                return;
+                            }
 
                             this.SetValueToGrid(purSettlementC);
                         }
                         catch (Exception exception)
                         {
                             MessageBoxHelper.MessageBoxError(this, exception);
+                            this.workFlowBar.NeedContinue = false;
                         }
                         finally
                         {
