@@ -392,12 +392,18 @@ namespace QUADEDOR.SPA03
                     {
                         try
                         {
-                            proxy.SavePurSettlementC(ref pc, loginKey);
+                            if (!proxy.SavePurSettlementC(ref pc, loginKey))
+                            {
+                                workFlowBar.NeedContinue = false;
+                                return;
+                            }
                             SetValueToGrid<PurSettlementC>(pc);
                         }
                         catch (Exception ex)
                         {
                             MessageBoxHelper.MessageBoxError(this, ex);
+                            workFlowBar.NeedContinue = false;
+                            return;
                         }
                         finally
                         {
