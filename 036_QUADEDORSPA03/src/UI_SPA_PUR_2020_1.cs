@@ -102,6 +102,11 @@ namespace QUADEDOR.SPA03
             this.bShowSuess = this.BShowSuccess;
 
             DoQuery();
+            if (this.dcBillC == null)
+            {
+                this.Close();
+                return;
+            }
             // DoQuery must run first: it fills dcBillC, which the master grid binds here and
             // DoMyControl reads for area, warehouse, dealer and address defaults.
             this.l_blBillC.Add(this.dcBillC);
@@ -276,10 +281,10 @@ namespace QUADEDOR.SPA03
             else if (dgvChildMaintain.Columns[e.ColumnIndex].Name == "Checked")
             {
                 // A zero-price line cannot be ticked unless the business config flag NotNeedPrice
-                // is "10". This reads blSpaBase[0], so a business type must have been chosen
-                // first, which loads blSpaBase. After the warning the tick itself stays as the
+                // is "10". With no config loaded, zero-price lines are treated as not allowed.
+                // After the warning the tick itself stays as the
                 // user set it.
-                if (dgvChildMaintain.Rows[e.RowIndex].Cells["NPRICENOTAX"].Value.ToString() == "0" && blSpaBase[0].NotNeedPrice != "10")  //表头的‘供应商零价格允许存储’为否
+                if (dgvChildMaintain.Rows[e.RowIndex].Cells["NPRICENOTAX"].Value.ToString() == "0" && (blSpaBase.Count == 0 || blSpaBase[0].NotNeedPrice != "10"))  //表头的‘供应商零价格允许存储’为否
                 {
                     MessageBoxHelper.MessageBoxWarning("20177", dgvChildMaintain.Rows[e.RowIndex].Cells["VSPA"].Value.ToString());     //配件{0}不能对零价格的配件进行采购
                     return;
@@ -539,9 +544,9 @@ namespace QUADEDOR.SPA03
                         MessageBoxHelper.MessageBoxWarning("20209");     //采购数量大于单据数量（单据数量-已采购数量）
                         return false;
                     }
-                    // Zero or negative prices block saving unless NotNeedPrice is "10". This needs
-                    // blSpaBase to hold at least one item, as the tick handler does.
-                    if (Convert.ToDecimal(row.Cells["NPRICENOTAX"].Value) <= 0 && blSpaBase[0].NotNeedPrice != "10")
+                    // Zero or negative prices block saving unless NotNeedPrice is "10". With
+                    // no config loaded they are blocked too, as in the tick handler.
+                    if (Convert.ToDecimal(row.Cells["NPRICENOTAX"].Value) <= 0 && (blSpaBase.Count == 0 || blSpaBase[0].NotNeedPrice != "10"))
                     {
                         MessageBoxHelper.MessageBoxWarning("20152", row.Cells["VSPA"].Value.ToString());     //配件{0}单价不能小于等于0
                         return false;
@@ -554,7 +559,7 @@ namespace QUADEDOR.SPA03
                     // The pack-multiple rule applies only when the line has a pack quantity other
                     // than 0 and PurPackTimes is "10". For example, a quantity of 12 with a pack
                     // of 5 leaves a remainder of 2 and is rejected, while 15 passes.
-                    if (Convert.ToDecimal(row.Cells["NPackQty"].Value)!= 0 && blSpaBase[0].PurPackTimes == "10" && (decimal.Remainder(Convert.ToDecimal(row.Cells["NTHISQTY"].Value), Convert.ToDecimal(row.Cells["NPackQty"].Value)) != 0))
+                    if (Convert.ToDecimal(row.Cells["NPackQty"].Value)!= 0 && blSpaBase.Count > 0 && blSpaBase[0].PurPackTimes == "10" && (decimal.Remainder(Convert.ToDecimal(row.Cells["NTHISQTY"].Value), Convert.ToDecimal(row.Cells["NPackQty"].Value)) != 0))
                     {
                         MessageBoxHelper.MessageBoxWarning("20146", row.Cells["VSPA"].Value.ToString());     //配件{0}采购数量必须能整除包装量才可以保存!
                         return false;
