@@ -73,6 +73,7 @@ namespace QUADEDOR.SPA03
             if (CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify || SlaveryRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("20023");
+                workFlowBar.NeedContinue = false;
                 return;
             }
 
