@@ -641,9 +641,8 @@ namespace QUADEDOR.SPA03
                     {
                         MessageBoxHelper.MessageBoxWarning("20804");
                     }
-                    // Only CGDD, SHTZD and SHD have a save call. For any other bill type, BillDs
-                    // is sent nowhere, yet the new and modified flags are still cleared and the OK
-                    // message still shows.
+                    // Only CGDD, SHTZD and SHD have a save call. For any other bill type the
+                    // method returns leaving the grid and its marks as they are.
                     switch (_vBillType)
                     {
                         case "CGDD":
@@ -655,10 +654,15 @@ namespace QUADEDOR.SPA03
                         case "SHD":
                             BillDs = Proxy.SavePurReceivingD(BillDs, loginKey);
                             break;
+                        default:
+                            return;
                     }
                     this.dgvMaintain.ClearAttributeOfNewDataRow();
                     this.dgvMaintain.ClearAttributeOfModifiedDataRow();
                     MessageBoxHelper.MessageBoxOK("3001");
+                    // Only a successful save reloads the detail grid from the server, so the
+                    // stored lines replace the grid rows.
+                    SaveAfter(BillDs);
                 }
                 catch (Exception ex)
                 {
@@ -668,10 +672,6 @@ namespace QUADEDOR.SPA03
                 {
                     Proxy.Close();
                 }
-                // This runs after the finally block even when the save threw, so the detail grid
-                // is always reloaded from the server. Any unsaved edits are replaced by the stored
-                // lines.
-                SaveAfter(BillDs);
             }
         }
 
@@ -951,9 +951,9 @@ namespace QUADEDOR.SPA03
                 {
                     continue;
                 }
-                // bci[0] is read without a count check here, although the grid setup methods guard
-                // against an empty list; an empty business config list throws at this line.
-                if (bci[0].UpdPurPrice == "10")
+                // bci[0] is read only when the business config list is not empty, as in the grid
+                // setup methods.
+                if (bci.Count > 0 && bci[0].UpdPurPrice == "10")
                 {
                     if (billD.NPriceNoTax < 0)
                     {
@@ -964,7 +964,7 @@ namespace QUADEDOR.SPA03
                 // The pack-size check scans every row of dgvMaintain, not only billD, and runs
                 // again for each entry in BillDs. Any pink row makes the whole save fail, and no
                 // message is shown; the pink row colour is the only signal.
-                if (bci[0].PurPackTimes == "10")
+                if (bci.Count > 0 && bci[0].PurPackTimes == "10")
                 {
                     foreach (DataGridViewRow row in dgvMaintain.Rows)
                     {
@@ -1034,7 +1034,7 @@ namespace QUADEDOR.SPA03
                 }
                 if (_vStBstype != "CGTK" && _vStBstype != "CGTC" && _vStBstype != "FCGTK")
                 {
-                    if (billD.NQty <= 0 && bci[0].SpaPurNewProductFlag != "10")
+                    if (billD.NQty <= 0 && (bci.Count == 0 || bci[0].SpaPurNewProductFlag != "10"))
                     {
                         MessageBoxHelper.MessageBoxWarning("20146", new string[] { billD.VSpa });
                         return false;
@@ -1156,9 +1156,8 @@ namespace QUADEDOR.SPA03
                 decimal qty = Convert.ToDecimal(dgvMaintain.CurrentCell.OwningRow.Cells["NQTY"].Value == DBNull.Value ? 0 : dgvMaintain.CurrentCell.OwningRow.Cells["NQTY"].Value);
                 decimal OrgPrice = Convert.ToDecimal(dgvMaintain.CurrentCell.OwningRow.Cells["NOrgPrice"].Value == DBNull.Value ? 0 : dgvMaintain.CurrentCell.OwningRow.Cells["NOrgPrice"].Value);
                 decimal price = Convert.ToDecimal(dgvMaintain.CurrentCell.OwningRow.Cells["NPRICENOTAX"].Value == DBNull.Value ? 0 : dgvMaintain.CurrentCell.OwningRow.Cells["NPRICENOTAX"].Value);
-                // The amount uses NOrgPrice, the price copied when the row was added, not the
-                // edited NPRICENOTAX. Editing the price therefore does not change the amount.
-                dgvMaintain.CurrentCell.OwningRow.Cells["namtnotax"].Value = Math.Round(qty * OrgPrice, 2);
+                // The amount uses the current NPRICENOTAX, so editing the price changes the amount.
+                dgvMaintain.CurrentCell.OwningRow.Cells["namtnotax"].Value = Math.Round(qty * price, 2);
             }
 
         }
