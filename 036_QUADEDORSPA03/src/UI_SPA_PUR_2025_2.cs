@@ -126,10 +126,9 @@ namespace QUADEDOR.SPA03
                     list.VOperPrint = RunTimeInformation.UserName;
 
                     list.VDlr = BillC.VDLR + "  " + BillC.VDLRName;
-                    // The tax-rate text is fixed at 17% and does not follow BillC.NTax. If the
-                    // bill uses a different rate, this label will disagree with the computed tax
+                    // The tax-rate text follows BillC.NTax, the same rate used for the computed tax
                     // amounts.
-                    list.VPurTaxRate = "17%";
+                    list.VPurTaxRate = BillC.NTax.ToString("0.##") + "%";
                     list.VRemark = BillC.VRemark;
                     list.VWH = BillC.VWh;
                     list.VWHName = BillC.VWhName;
@@ -383,48 +382,48 @@ namespace QUADEDOR.SPA03
             this.rptViewer.LocalReport.DataSources.Add(dataLabel);
 
             // The layout chosen here must stay in step with the ReportName branches in the
-            // constructors. The file is loaded from a Report folder under the current working
-            // directory, so it breaks if the process starts from another directory.
+            // constructors. The file is loaded from a Report folder under the application's
+            // startup directory.
             if (isVendor == true)
             {
                 if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_PUR_2027_03", RunTimeInformation.CompanyId) == "1")
                 {
                     // For vendors, a setting other than "1", "2" or "3" sets no path, and the
                     // viewer keeps the embedded resource.
-                    this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\" + "UI_SPA_PUR_2025_P2.rdlc";
+                    this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\" + "UI_SPA_PUR_2025_P2.rdlc";
                 }
                 else if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_PUR_2027_03", RunTimeInformation.CompanyId) == "2")
                 {
-                    this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\" + "UI_SPA_PUR_2025_P3_QD.rdlc";
+                    this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\" + "UI_SPA_PUR_2025_P3_QD.rdlc";
                 }
                 else if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_PUR_2027_03", RunTimeInformation.CompanyId) == "3")
                 {
-                    this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\" + "UI_SPA_PUR_2025_P3_HQ.rdlc";
+                    this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\" + "UI_SPA_PUR_2025_P3_HQ.rdlc";
                 }
             }
             else
             {
                 if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_PUR_2027_03", RunTimeInformation.CompanyId) == "1")
                 {
-                    this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\" + "UI_SPA_PUR_2025_P3.rdlc";
+                    this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\" + "UI_SPA_PUR_2025_P3.rdlc";
                 }
                 else if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_PUR_2027_03", RunTimeInformation.CompanyId) == "2")
                 {
-                    this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\" + "UI_SPA_PUR_2025_P3_QD.rdlc";
+                    this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\" + "UI_SPA_PUR_2025_P3_QD.rdlc";
                 }
                 else if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_PUR_2027_03", RunTimeInformation.CompanyId) == "3")
                 {
-                    this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\" + "UI_SPA_PUR_2025_P3_HQ.rdlc";
+                    this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\" + "UI_SPA_PUR_2025_P3_HQ.rdlc";
                 }
                 else if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_PUR_2027_03", RunTimeInformation.CompanyId) == "14")
                 {
-                    this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\" + "UI_SPA_PUR_2025_P_XY.rdlc";
+                    this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\" + "UI_SPA_PUR_2025_P_XY.rdlc";
                 }
                 else
                 {
                     // Non-vendors always get a file path. The HQ case here uses the P3_HQ file,
                     // while the non-vendor constructor names P_HQ for setting "3".
-                    this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\" + "UI_SPA_PUR_2025_P.rdlc";
+                    this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\" + "UI_SPA_PUR_2025_P.rdlc";
                 }
             }
             // The data sources are added before the refresh. Refreshing first would render without
