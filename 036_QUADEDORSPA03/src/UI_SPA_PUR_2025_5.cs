@@ -540,7 +540,7 @@ namespace QUADEDOR.SPA03
                         // settings are on, the CtrlMinPack result overwrites the colour. Example:
                         // NQTY 7 with NPackQty 5 leaves a remainder of 2, so the row is painted
                         // blue.
-                        if (bci[0].PurPackTimes == "10")
+                        if (bci.Count > 0 && bci[0].PurPackTimes == "10")
                         {
                             if (NPackQty != 0)
                             {
@@ -558,7 +558,7 @@ namespace QUADEDOR.SPA03
                                 row.DefaultCellStyle.BackColor = Color.LightBlue;
                             }
                         }
-                        if (bci[0].CtrlMinPack == "10")
+                        if (bci.Count > 0 && bci[0].CtrlMinPack == "10")
                         {
                             if (NSaleQty != 0)
                             {
@@ -601,8 +601,7 @@ namespace QUADEDOR.SPA03
                     }
                     #endregion
                     // Only CGDD, SHTZD and SHD are saved. For any other bill type no service save
-                    // is called, yet the grid marks are cleared and a success message is still
-                    // shown.
+                    // is called, and the method returns leaving the grid and its marks as they are.
                     switch (_vBillType)
                     {
                         case "CGDD":
@@ -614,6 +613,8 @@ namespace QUADEDOR.SPA03
                         case "SHD":
                             BillDs = client.SavePurReceivingD(BillDs, loginKey);
                             break;
+                        default:
+                            return;
                     }
                     dgvMaintain.ClearAttributeOfNewDataRow();
                     dgvMaintain.ClearAttributeOfModifiedDataRow();
@@ -702,7 +703,7 @@ namespace QUADEDOR.SPA03
                 Qty = 0; decimal.TryParse(row.Cells["NQTY"].Value.ToString(), out Qty);
                 PackQty = 0; decimal.TryParse(row.Cells["NPackQty"].Value.ToString(), out PackQty);
                 SaleQty = 0; decimal.TryParse(row.Cells["NSALQTY"].Value.ToString(), out SaleQty);
-                if (bci[0].PurPackTimes == "10")
+                if (bci.Count > 0 && bci[0].PurPackTimes == "10")
                 {
                     if (PackQty != 0)
                     {
@@ -720,7 +721,7 @@ namespace QUADEDOR.SPA03
                         row.DefaultCellStyle.BackColor = Color.LightBlue;
                     }
                 }
-                if (bci[0].CtrlMinPack == "10")
+                if (bci.Count > 0 && bci[0].CtrlMinPack == "10")
                 {
                     if (SaleQty != 0)
                     {
@@ -928,7 +929,7 @@ namespace QUADEDOR.SPA03
                 {
                     // Price is checked only when the config allows price edits. A price of zero is
                     // accepted; only a negative price is rejected.
-                    if (bci[0].UpdPurPrice == "10")
+                    if (bci.Count > 0 && bci[0].UpdPurPrice == "10")
                     {
                         if (spa.NPriceNoTax < 0)
                         {
@@ -960,7 +961,7 @@ namespace QUADEDOR.SPA03
                             return false;
                         }
                     }
-                    else if (_vStBstype != "CGTK" && _vStBstype != "CGTC" && _vStBstype != "FCGTK" && spa.NQty <= 0 && bci[0].SpaPurNewProductFlag!="10")
+                    else if (_vStBstype != "CGTK" && _vStBstype != "CGTC" && _vStBstype != "FCGTK" && spa.NQty <= 0 && (bci.Count == 0 || bci[0].SpaPurNewProductFlag!="10"))
                     {
                         MessageBoxHelper.MessageBoxWarning("20146", new string[] { spa.VSpa });
                         return false;
