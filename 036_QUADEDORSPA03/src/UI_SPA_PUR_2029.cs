@@ -795,7 +795,7 @@ namespace QUADEDOR.SPA03
                             // keep the imported quantity, because that quantity is already above
                             // 0. An imported 0 leaves the row unchecked after the NTHISQTY handler
                             // runs.
-                            row.Cells["CHECKED"].Value = true;
+                            row.Cells["CHECKED"].Value = nQtyTemp > 0;
 
                         }
                     }
