@@ -1410,11 +1410,11 @@ namespace QUADEDOR.SPA03
                 }
 
             }
-            if (bci[0].PurBlnFlag == "10")
+            if (bci.Count > 0 && bci[0].PurBlnFlag == "10")
             {
                 pomC.VBlnFlag = "1";
             }
-            else
+            else if (bci.Count > 0)
             {
                 pomC.VBlnFlag = "0";
             }
@@ -1607,9 +1607,8 @@ namespace QUADEDOR.SPA03
             {
 
                 // Whether the price can be edited depends on the UpdPurPrice setting of the loaded
-                // business type. bci must therefore hold at least one item before a price cell is
-                // edited.
-                if (bci[0].UpdPurPrice == "10")
+                // business type. Without a loaded configuration the price cell stays locked.
+                if (bci.Count > 0 && bci[0].UpdPurPrice == "10")
                 {
                     dgvChildMaintain.CurrentCell.ReadOnly = false;
                 }
