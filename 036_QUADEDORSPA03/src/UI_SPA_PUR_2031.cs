@@ -151,6 +151,8 @@ namespace QUADEDOR.SPA03
                 {
                     SOLRIFEN.UI.Global.WaitingHelper.Close();
                     SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning(ex.Message);
+                    workFlowToolBar1.NeedContinue = false;
+                    return;
                 }
                 finally
                 {
@@ -422,6 +424,7 @@ namespace QUADEDOR.SPA03
                 {
                     SOLRIFEN.UI.Global.WaitingHelper.Close();
                     SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning(ex.Message);
+                    return;
                 }
                 finally
                 {
