@@ -33,8 +33,8 @@ namespace QUADEDOR.SPA03
         {
             this.Text = LabelText.GetFormLayoutControlText("UI_SPA_PUR_2031_1");
             string[] Conditions = new string[2];
-            // If the query throws, the error is shown and this empty DataSet stays, so Tables[0]
-            // below has no table to read.
+            // If the query throws, the error is shown and this DataSet gets one empty table, so
+            // Tables[0] below yields no rows.
             DataSet ds = new DataSet();
             using (QueryTemplateClient client = ProxyInstance.GetQueryTemplateClient())
             {
@@ -50,6 +50,7 @@ namespace QUADEDOR.SPA03
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxError(this, ex);
+                    ds.Tables.Add(new DataTable());
                 }
                 finally
                 {
