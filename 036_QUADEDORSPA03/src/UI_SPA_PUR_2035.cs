@@ -623,7 +623,7 @@ namespace QUADEDOR.SPA03
             _vRefBillNo = current.Cells["vBillNo"].Value.ToString();
             _vRefBillType = current.Cells["vBillType"].Value.ToString();
             _vRefStBsnsType = current.Cells["VSTDBSNSTYPE"].Value.ToString();
-            _nBlnVdr = Convert.ToDecimal(current.Cells["NBLNVDR"].Value.ToString());
+            _nBlnVdr = Convert.ToDecimal(current.Cells["NBLNVDR"].Value == DBNull.Value ? 0 : current.Cells["NBLNVDR"].Value);
             _vBlnVdr = current.Cells["VBLNVDR"].Value.ToString();
             _vBlnVdrName = current.Cells["VBLNVDRNAME"].Value.ToString();
             _vPlanym = current.Cells["vPlanYm"].Value.ToString();
