@@ -97,9 +97,9 @@ namespace QUADEDOR.SPA03
 
 
             this.rptViewer.LocalReport.DataSources.Add(rds);
-            // Path is relative to the current directory, so the report loads only when the process
-            // runs from the folder containing Report\UI_SPA_PUR_2036.rdlc.
-            this.rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2036.rdlc";
+            // Path is relative to the application's base directory, so the report loads from the
+            // install folder's Report\UI_SPA_PUR_2036.rdlc whatever the current directory is.
+            this.rptViewer.LocalReport.ReportPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Report\\UI_SPA_PUR_2036.rdlc");
 
             this.rptViewer.RefreshReport();
         }        
