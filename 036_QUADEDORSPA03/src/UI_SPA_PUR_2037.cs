@@ -642,8 +642,8 @@ namespace QUADEDOR.SPA03
                     dc.VSpa = ch.VSpa;
                     dc.VVdr = ch.VVdr;
                     // The printed quantity is the piece count covered by one label, e.g. NThisQty
-                    // 3 and NOutpackqty 10 give 30 on every one of the three labels.
-                    dc.NThisQty = ch.NThisQty * ch.NOutpackqty;
+                    // 3 and NOutpackqty 10 give 10 on every one of the three labels.
+                    dc.NThisQty = ch.NOutpackqty;
 
                     // Draws one code per printed label, each in [100000, 999998] and so always six
                     // digits; the upper bound is exclusive in NextSecureNumber.
