@@ -127,7 +127,14 @@ namespace QUADEDOR.SPA03
                 }
                 finally
                 {
-                    ts.Close();
+                    try
+                    {
+                        ts.Close();
+                    }
+                    catch (Exception)
+                    {
+                        // A faulted channel is already aborted by Close.
+                    }
                 }
             }
             if (blResult == true)

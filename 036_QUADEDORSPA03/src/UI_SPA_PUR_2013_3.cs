@@ -180,7 +180,14 @@ namespace QUADEDOR.SPA03
                 }
                 finally
                 {
-                    proxy.Close();
+                    try
+                    {
+                        proxy.Close();
+                    }
+                    catch (Exception)
+                    {
+                        // A faulted channel is already aborted by Close.
+                    }
                 }
             }
 
