@@ -68,9 +68,9 @@ namespace QUADEDOR.SPA02
             rptViewer.LocalReport.DataSources.Add(reportDataSource5);
             rptViewer.LocalReport.DataSources.Add(reportDataSource6);
 
-            // The path is relative to the current working directory, not the executable folder, so
-            // the Report folder must sit under whatever directory the process was started in.
-            rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + @"\Report\UI_SPA_INVC_4020_4_JF.rdlc";
+            // The path is relative to the executable folder, so the Report folder must sit beside
+            // the program.
+            rptViewer.LocalReport.ReportPath = Application.StartupPath + @"\Report\UI_SPA_INVC_4020_4_JF.rdlc";
             rptViewer.RefreshReport();
             this.SetDisplayMode(Microsoft.Reporting.WinForms.DisplayMode.PrintLayout);
         }

@@ -38,10 +38,10 @@ namespace QUADEDOR.SPA02
 
         private void UI_SPA_PRC_1560_2_Load(object sender, EventArgs e)
         {
-            // Loads the report file from the Report folder under the current working directory at
-            // run time, overriding the embedded resource set in the designer. The file must ship
-            // beside the program, and changing the working directory breaks this path.
-            this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PRC_1560.rdlc";
+            // Loads the report file from the Report folder under the program folder at run time,
+            // overriding the embedded resource set in the designer. The file must ship beside the
+            // program.
+            this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_PRC_1560.rdlc";
             this.rptViewer.RefreshReport();
         }
         private void UI_SPA_PRC_1560_2_Load_1(object sender, EventArgs e)
