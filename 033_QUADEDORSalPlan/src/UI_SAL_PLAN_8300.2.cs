@@ -167,6 +167,7 @@ namespace QUADEDOR.SalPlan
                     cellExpList.Add(new CellExpCommon("NAdjustQty2", CellExpCommon.eExpression.Sum));
                     cellExpList.Add(new CellExpCommon("NAdjustQty3", CellExpCommon.eExpression.Sum));
                     cellExpList.Add(new CellExpCommon("NAdjustQty4", CellExpCommon.eExpression.Sum));
+                    cellExpList.Add(new CellExpCommon("NAdjustQty5", CellExpCommon.eExpression.Sum));
                     cellExpList.Add(new CellExpCommon("NAdjustQty6", CellExpCommon.eExpression.Sum));
                     cellExpList.Add(new CellExpCommon("NAffirmQty1", CellExpCommon.eExpression.Sum));
                     cellExpList.Add(new CellExpCommon("NAffirmQty2", CellExpCommon.eExpression.Sum));
