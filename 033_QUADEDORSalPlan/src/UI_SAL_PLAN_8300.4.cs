@@ -208,6 +208,7 @@ namespace QUADEDOR.SalPlan
                     {
                         // Sales company staff split on whether the service links them to a sales
                         // office, which decides whether the adjustment buttons stay visible.
+                        personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(loginKey.OperatorId, "A10");
                         if (client.IsPersonBelongToSaleOffice(loginKey2))
                         {
                             identity = 1;
@@ -221,10 +222,6 @@ namespace QUADEDOR.SalPlan
                             ChangeToolStripButtonVisible("AdjustOutPlan", false);
                             ChangeToolStripButtonVisible("AllAdjust", false);
                         }
-                        // personOrgDealer is only assigned here, after the identity 2 branch above
-                        // has already read personOrgDealer.NPersonID, so that branch sees whatever
-                        // value the field held before this call.
-                        personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(loginKey.OperatorId, "A10");
                     }
                     else
                     {
