@@ -17,7 +17,7 @@ namespace QUADEDOR.SPA01
     public partial class UI_SPA_MDA_0011_1 : DGMF
     {
         /// <summary>
-        /// Holds the SALRESOURCEMODE parameter; "10" selects the VWH column of each selected row
+        /// Holds the SALRESOURCEMODE parameter; "1" selects the VWH column of each selected row
         /// and any other value selects VSTRATEGY, both when retrieving and when saving.
         /// </summary>
         private string vSaleresourcemode = "";//资源分配模式，10-车辆，20-客户
@@ -134,7 +134,7 @@ namespace QUADEDOR.SPA01
             // takes effect on the next query.
             vSaleresourcemode = GlobalClass.GetParameter("SALRESOURCEMODE");//资源分配模式，10-车辆，20-客户
             string vWhStrategy = "";
-            if (vSaleresourcemode == "10")
+            if (vSaleresourcemode == "1")
             {
                 vWhStrategy = bIsSelected[0].Cells["VWH"].Value.ToString();
             }
@@ -217,7 +217,7 @@ namespace QUADEDOR.SPA01
                         var vFlag = dr["VFLAG"].ToString();
                         var vDlr = Convert.ToDecimal(dr["NDLR"]);
                         var vBsnsType = dgvr.Cells["VBSNSTYPE"].Value.ToString();
-                        if (vSaleresourcemode == "10")
+                        if (vSaleresourcemode == "1")
                         {
                             vWhStrategy = dgvr.Cells["VWH"].Value.ToString();
                         }
