@@ -34,7 +34,7 @@ namespace QUADEDOR.SPA07
             formInfo.Add("SHTZD", "QUADEDOR.SPA03*UI_SPA_PUR_2030");
             formInfo.Add("SHD", "QUADEDOR.SPA03*UI_SPA_PUR_2042");
             formInfo.Add("SHDJCK", "QUADEDOR.SPA03.IE*UI_SPA_PUR_2042");
-            formInfo.Add("XSFP", "QUADEDOR.SPA02*UI_SPA_PUR_4020");
+            formInfo.Add("XSFP", "QUADEDOR.SPA02*UI_SPA_INVC_4020");
             formInfo.Add("CGFP", "QUADEDOR.SPA02*UI_SPA_INVC_4010");
             formInfo.Add("CGJGSQD", "QUADEDOR.SPA02*UI_SPA_PRC_1560");
             formInfo.Add("XSJGSQD", "QUADEDOR.SPA02*UI_SPA_PRC_1570");

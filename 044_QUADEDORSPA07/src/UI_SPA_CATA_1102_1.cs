@@ -55,8 +55,8 @@ namespace QUADEDOR.SPA07
         {
             // Hidden in Shown because the grid columns exist only after SetDataSource ran during
             // Load.
-            this.dgvBrowse.Columns["VStop"].Visible = false;
-            this.dgvBrowse.Columns["DStop"].Visible = false;
+            if (this.dgvBrowse.Columns["VStop"] != null) this.dgvBrowse.Columns["VStop"].Visible = false;
+            if (this.dgvBrowse.Columns["DStop"] != null) this.dgvBrowse.Columns["DStop"].Visible = false;
         }
 
         private void UI_SPA_CATA_1102_1_Load(object sender, EventArgs e)

@@ -495,6 +495,7 @@ namespace QUADEDOR.SPA07
                         catch (Exception ex)
                         {
                             MessageBoxHelper.MessageBoxError(this, ex);
+                            return;
                         }
                         finally
                         {
