@@ -86,7 +86,7 @@ namespace QUADEDOR.Sal
         /// <param name="quickSelect"></param>
         private void SetDealer(QuickSelect quickSelect)
         {
-            if (qsInst.ControlValue != null || !qsInst.ControlValue.Equals(""))
+            if (qsInst.ControlValue != null && !qsInst.ControlValue.Equals(""))
             {
                 vInstCode = qsInst.CodeValue;
                 string[] wParam = { vLanguageCode, vInstCode, nCompanyID.ToString() };        //组件参数

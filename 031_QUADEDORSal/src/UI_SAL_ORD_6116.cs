@@ -269,7 +269,7 @@ namespace QUADEDOR.Sal
 
             if (identify.Equals("0") || identify.Equals("2"))
             {
-                if (qsInst.ControlValue != null || !qsInst.ControlValue.Equals(""))
+                if (qsInst.ControlValue != null && !qsInst.ControlValue.Equals(""))
                 {
                     vInstCode = qsInst.CodeValue;
                     string[] sqlParam={vLanguageCode,vInstCode,nCompanyID.ToString()};
