@@ -633,7 +633,14 @@ namespace QUADEDOR.SalPlan
                             }
                             finally
                             {
-                                proxyQueryTemplate.Close();
+                                if (proxyQueryTemplate.State == System.ServiceModel.CommunicationState.Faulted)
+                                {
+                                    proxyQueryTemplate.Abort();
+                                }
+                                else
+                                {
+                                    proxyQueryTemplate.Close();
+                                }
                             }  
                             }
                         }
@@ -867,11 +874,11 @@ namespace QUADEDOR.SalPlan
         private void SetDealer1Value()
         {
             // Falls back to the organisation read in the last Load or area event when no area is
-            // picked; personOrgDealer must already be set, otherwise this throws.
-            string area = personOrgDealer.NOrgID.ToString();
-            if (!string.IsNullOrEmpty(qs_area.ControlValueString))
+            // picked; in that case personOrgDealer must already be set, otherwise this throws.
+            string area = qs_area.ControlValueString;
+            if (string.IsNullOrEmpty(area))
             {
-                area = qs_area.ControlValueString;
+                area = personOrgDealer.NOrgID.ToString();
             }
             // The parameter list depends on whether a sales domain is chosen: with none, query
             // 104763 gets language, area, the empty domain and the user id; with one, query 26543
