@@ -91,9 +91,9 @@ namespace QUADEDOR.SalPlan
                     // never include the current month.
                     ddate = GlobalClass.GetSysDate();  
 
-                    vdate = ddate.ToString("yyyy/MM/dd");
-                    vdate1 = GlobalClass.TruncDateTime(ddate.AddMonths(-3), DateTimeType.MonthBegin).ToString("yyyy/MM/dd");
-                    vdate2 = GlobalClass.TruncDateTime(ddate.AddMonths(-1), DateTimeType.MonthEnd).ToString("yyyy/MM/dd");
+                    vdate = ddate.ToString("yyyy\\/MM\\/dd");
+                    vdate1 = GlobalClass.TruncDateTime(ddate.AddMonths(-3), DateTimeType.MonthBegin).ToString("yyyy\\/MM\\/dd");
+                    vdate2 = GlobalClass.TruncDateTime(ddate.AddMonths(-1), DateTimeType.MonthEnd).ToString("yyyy\\/MM\\/dd");
                     // The detail list is replaced by a re-query rather than reusing the list sent
                     // to the service, so the grids show what the server holds after the save. Both
                     // the browse grid and the maintain grid are rebound from the same list.
