@@ -130,6 +130,103 @@ namespace QUADEDOR.Tests
         }
 
         /// <summary>
+        /// The delivery tracking screen (UI_SAL_PLAN_7000): a double-click on its grid before any query,
+        /// when no cell is current, opens nothing and throws nothing.
+        /// </summary>
+        [Fact]
+        public void DeliveryTrackingDoubleClickBeforeAnyQueryOpensNothing()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SalPlan", "UI_SAL_PLAN_7000");
+                GeneralGrid grid = Field<GeneralGrid>(screen, "dgvMaintain");
+                Assert.Null(grid.CurrentCell);
+                MethodInfo doubleClick = screen.GetType().GetMethod("dgvMaintain_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                doubleClick.Invoke(screen, new object[] { grid, EventArgs.Empty });
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// The area query of the sales plan (UI_SAL_PLAN_0446) for a headquarters user of the CGIRAN customer
+        /// group, who has no dealer organisation of their own: picking an area binds the dealer list to that
+        /// area (SetDealer1Value, query 104763 with the area as its second value).
+        /// </summary>
+        [Fact]
+        public void HeadquartersUserPickingAnAreaGetsThatAreasDealers()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            decimal oldGroup = QUADEDOR.Global.RunTimeInformation.CustomerGroupID;
+            decimal oldOrganisation = QUADEDOR.Global.RunTimeInformation.BusinessOrganizationID;
+            QUADEDOR.Global.RunTimeInformation.CustomerGroupID = (int)QUADEDOR.Global.CustGroup.CGIRAN;
+            QUADEDOR.Global.RunTimeInformation.BusinessOrganizationID = (int)QUADEDOR.Global.BusinessOrganization.HQ;
+            try
+            {
+                using (MainForm main = new MainForm())
+                {
+                    main.Show();
+                    DockContent screen = Open(main, "QUADEDOR.SalPlan", "UI_SAL_PLAN_0446");
+                    QuickSelect area = Field<QuickSelect>(screen, "qs_area");
+                    area.ControlValue = new string[] { "5", "area 5", "A5" };
+                    MethodInfo picked = screen.GetType().GetMethod("qs_area_AfterSelectedData", BindingFlags.NonPublic | BindingFlags.Instance);
+                    List<string> boxes = StartTests.CloseMessageBoxes(() => picked.Invoke(screen, new object[] { area, null }));
+                    Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+
+                    QuickSelect dealer = Field<QuickSelect>(screen, "qsNORGIDQ");
+                    Assert.Equal("104763", Field<string>(dealer, "tipRule"));
+                    Assert.Equal("5", Field<string[]>(dealer, "conditions")[1]);
+                    StartTests.CloseMain(main);
+                }
+            }
+            finally
+            {
+                QUADEDOR.Global.RunTimeInformation.CustomerGroupID = oldGroup;
+                QUADEDOR.Global.RunTimeInformation.BusinessOrganizationID = oldOrganisation;
+            }
+        }
+
+        /// <summary>
+        /// The plan authority tree (UI_SAL_PLAN_1309) is saved under the sales office it was queried for:
+        /// with the tree of office 7 loaded, choosing office 8 in the box before Save still sends office 7.
+        /// </summary>
+        [Fact]
+        public void PlanAuthorityTreeIsSavedUnderTheOfficeItWasQueriedFor()
+        {
+            DataObject("OrgAuthorityDC", "NOrgId", "VOrgCode", "VOrgName", "NParentOrgId", "ChooseFlag");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SalPlan", "UI_SAL_PLAN_1309");
+                DataTable offices = new DataTable();
+                offices.Columns.Add("VSalOfficeName");
+                offices.Columns.Add("NSalOfficeId");
+                offices.Rows.Add("office 7", "7");
+                offices.Rows.Add("office 8", "8");
+                ComboBoxControl office = Field<ComboBoxControl>(screen, "cbSaleOrg");
+                office.BindingSource(offices, "VSalOfficeName", "NSalOfficeId");
+                office.ControlValue = "7";
+                MethodInfo click = screen.GetType().GetMethod("ToolStripItemClick", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int) }, null);
+                List<string> boxes = StartTests.CloseMessageBoxes(() => click.Invoke(screen, new object[] { (int)ToolButton.Refresh }));
+
+                Field<TreeViewControl>(screen, "tvOrgAndDealer").Nodes.Add("11", "org 11").Checked = true;
+                office.ControlValue = "8";
+                boxes.AddRange(StartTests.CloseMessageBoxes(() => click.Invoke(screen, new object[] { (int)ToolButton.Save })));
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+
+                QUADEDOR.Proxy.YearSalPlanSVCProxy.OrgPlanAuthorityDC sent = Assert.Single(Field<BindingList<QUADEDOR.Proxy.YearSalPlanSVCProxy.OrgPlanAuthorityDC>>(screen, "reponse"));
+                Assert.Equal(11m, sent.NOrgId);
+                Assert.True(sent.NSalOfficeId == 7m, "office " + sent.NSalOfficeId + ": " + string.Join(" | ", boxes));
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
         /// Saving a monthly plan (SalePlan.SaveClick, plan mode "M"): a plan filled in March 2024 that
         /// begins twelve months later starts in March 2025, so an edited March quantity is sent for
         /// "202503", not for the fill month's own year.
@@ -152,6 +249,40 @@ namespace QUADEDOR.Tests
                 QUADEDOR.Proxy.ReqPlanSvcProxy.ReqPlanDDC saved = Assert.Single(planList);
                 Assert.Equal("202503", saved.VPlanYM);
                 Assert.Equal(20m, saved.NPlanQty);
+            }
+        }
+
+        /// <summary>
+        /// The quantity a plan can be moved by (UI_SAL_PLAN_1650.GetMoveQty, which the Move and Back buttons
+        /// hand to UI_SAL_PLAN_1653): only the pickups of periods 1 up to the asked period come off that
+        /// period's affirmed total, so a pickup booked in period 3 leaves period 1's movable count alone.
+        /// </summary>
+        [Fact]
+        public void MovableQuantityOfAnEarlyPeriodLeavesOutLaterPickups()
+        {
+            string[] columns = Enumerable.Range(1, 6).SelectMany(i => new[] { "NAffirmQty" + i, "NPickupQty" + i, "NFreeQty" + i, "NTaskQty" + i }).ToArray();
+            DataObject("PickPlanMoveQty", columns);
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (Form host = new Form())
+            using (QUADEDOR.SalPlan.UI_SAL_PLAN_1650 screen = new QUADEDOR.SalPlan.UI_SAL_PLAN_1650())
+            {
+                GeneralGrid week = Field<GeneralGrid>(screen, "dgvWeek");
+                host.Show();
+                week.BindingContext = host.BindingContext;
+                DataTable table = new DataTable("PickPlanMoveQty");
+                foreach (string column in columns)
+                    table.Columns.Add(column, typeof(decimal));
+                DataRow row = table.Rows.Add(columns.Select(c => (object)0m).ToArray());
+                row["NAffirmQty1"] = 10m;
+                row["NPickupQty1"] = 2m;
+                row["NPickupQty3"] = 5m;
+                table.AcceptChanges();
+                week.SetDataSource("PickPlanMoveQty", table, new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>());
+                week.Rows[0].Selected = true;
+
+                // affirmed 10 less the period-1 pickup of 2
+                Assert.Equal(8m, screen.GetMoveQty(1));
             }
         }
 

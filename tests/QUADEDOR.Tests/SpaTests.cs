@@ -100,6 +100,76 @@ namespace QUADEDOR.Tests
         }
 
         /// <summary>
+        /// Coupling parts (UI_SPA_MDA_1080, 034): a held coupling that is edited to a coupling part which
+        /// is another held record's part gets the screen's duplicate warning on Save, and the server
+        /// keeps the coupling as it was (SavSparePartAdditional is not called).
+        /// </summary>
+        [Fact]
+        public void CouplingEditedToAPartUsedByAnotherRecordIsNotSaved()
+        {
+            DataObject("DO_SparePartAdditional", "ID", "NMAINID", "VSPA", "VSPANAME", "NSUBSPA", "VSUBSPA", "VSUBSPANAME", "NQTY", "VSTOP", "DSTOP");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            string tag = "CP" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant();
+            // two couplings the server holds: part A with coupling part B, part C with coupling part D
+            BindingList<SpaMda.SparePartAdditional> couplings = new BindingList<SpaMda.SparePartAdditional>
+            {
+                new SpaMda.SparePartAdditional { NMainId = 1m, VSpa = tag + "A", VSpaname = "Part A", NSubSpa = 2m, VSubSpa = tag + "B", VSubSpaName = "Part B", NQty = 1m },
+                new SpaMda.SparePartAdditional { NMainId = 3m, VSpa = tag + "C", VSpaname = "Part C", NSubSpa = 4m, VSubSpa = tag + "D", VSubSpaName = "Part D", NQty = 1m }
+            };
+            using (SpaMda.SpaMdaSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSpaMdaSVCClient())
+                client.SavSparePartAdditional(ref couplings, new SpaMda.LoginKey());
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SPA01", "UI_SPA_MDA_1080");
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.STMM).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                GeneralGrid grid = Field<GeneralGrid>(screen, "dgvSTSPBrowse");
+
+                List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Refresh }));
+                DataGridViewRow rowC = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["VSPA"].Value) == tag + "C");
+                // the row entered shows in the maintain fields
+                typeof(SOLRIFEN.UI.TemplateForms.STMM).GetMethod("dgvBrowse_RowEnter", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(screen, new object[] { grid, new DataGridViewCellEventArgs(0, rowC.Index) });
+                // part C's coupling part becomes A, which is the part of the other coupling
+                Field<QuickSelect>(screen, "qsvSubSpa").ControlValue = new string[] { "1", "Part A", tag + "A" };
+                boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Save })));
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                Assert.Contains(boxes, b => b.Contains("存在相同的耦合件"));
+
+                // what the server holds: part C still has coupling part D
+                BindingList<SpaMda.SparePartAdditional> held;
+                using (SpaMda.SpaMdaSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSpaMdaSVCClient())
+                    held = client.GetSparePartAdditional("", "", new SpaMda.LoginKey());
+                Assert.Equal(tag + "D", held.Single(c => c.VSpa == tag + "C").VSubSpa);
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Logins of a retail customer (UI_SPA_MDA_1055_01, 034) opened from the menu, so with no customer
+        /// handed in: the screen opens, and its query (Refresh) only warns that no customer is attached.
+        /// </summary>
+        [Fact]
+        public void RetailCustomerLoginsScreenOpensFromTheMenuWithNoCustomer()
+        {
+            DataObject("DO_CustomUserInfo", "ID", "VPERSONCODE", "VUSERNAME", "VSTOPFLAG", "DSTOPDATE");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SPA01", "UI_SPA_MDA_1055_01");
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.STMM).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Refresh }));
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                Assert.Single(boxes);
+                Assert.Empty(Items(Field<GeneralGrid>(screen, "dgvSTSPBrowse")));
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
         /// Price ranges (UI_SPA_PRC_1590, 035): the tool strip's Add puts a row on the grid starting at
         /// 0.00, the filled-in range goes to the server through Save (SavePriceRangeList, after the
         /// screen's own range checks), and the screen's query (Refresh) shows the range the server holds.
@@ -144,6 +214,22 @@ namespace QUADEDOR.Tests
                 Assert.Contains(Items(grid), row => Convert.ToString(row["VCODE"]) == code && Convert.ToDecimal(row["NEND"]) == 100m);
                 StartTests.CloseMain(main);
             }
+        }
+
+        /// <summary>
+        /// The summary of purchase-invoice lines (UI_SPA_INVC_4010_2, 035; the invoice lines screen
+        /// UI_SPA_INVC_4010_1 opens it with the ticked lines, so it is not a menu screen): two lines of
+        /// the same part at the same original price add up to one summary row, also when their net
+        /// price differs from that original price.
+        /// </summary>
+        [Fact]
+        public void InvoiceLinesOfOnePartAndOriginalPriceAddUpInOneSummaryRow()
+        {
+            List<DataRow> summary = Summarized(new object[] { "SP-1", "Part 1", 1m, 10m, 2m, 9m, 18m, 2.34m },
+                                               new object[] { "SP-1", "Part 1", 1m, 10m, 3m, 9m, 27m, 3.51m });
+            Assert.Single(summary);
+            Assert.Equal(5m, Convert.ToDecimal(summary[0]["NQty"]));
+            Assert.Equal(45m, Convert.ToDecimal(summary[0]["NAmtNoTax"]));
         }
 
         /// <summary>
@@ -310,6 +396,39 @@ namespace QUADEDOR.Tests
             DateTime settled = DateTime.Now.AddSeconds(0.5);
             StartTests.Pump(() => DateTime.Now > settled);
             return screen;
+        }
+
+        /// <summary>
+        /// The summary rows UI_SPA_INVC_4010_2 shows for the given ticked invoice lines (part, part name,
+        /// part id, original price, quantity, net price, net amount, tax), opened as the invoice lines
+        /// screen opens it.
+        /// </summary>
+        private List<DataRow> Summarized(params object[][] lines)
+        {
+            DataObject("DO_UISPAINVC4010_SubSummary", "ID", "NMainId", "VBatchNO", "NSpa", "VSpa", "VSpaName", "NQty", "NPriceNoTax", "NAmtNoTax", "NTax", "NAmt");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            List<DataRow> shown = null;
+            List<string> boxes = StartTests.CloseMessageBoxes(() =>
+            {
+                using (DataGridView ticked = new DataGridView())
+                using (QUADEDOR.SPA02.UI_SPA_INVC_4010_1 invoiceLines = new QUADEDOR.SPA02.UI_SPA_INVC_4010_1())
+                {
+                    foreach (string column in new[] { "VSpa", "VSpaName", "NSpa", "NOrgPrice", "NQty", "NPrice", "NAmtNoTax", "NTax" })
+                        ticked.Columns.Add(column, column);
+                    List<DataGridViewRow> rows = lines.Select(l => ticked.Rows[ticked.Rows.Add(l)]).ToList();
+                    using (QUADEDOR.SPA02.UI_SPA_INVC_4010_2 summary = new QUADEDOR.SPA02.UI_SPA_INVC_4010_2(invoiceLines, "Summary", 1m, 13m, rows))
+                    {
+                        summary.Show();
+                        GeneralGrid grid = Field<GeneralGrid>(summary, "dgvMaintain");
+                        StartTests.Pump(() => grid.SourceTable != null);
+                        // the total row the summary adds below its rows is left out
+                        shown = Items(grid).Where(r => Convert.ToString(r["Flag"]) != "Total").ToList();
+                    }
+                }
+            });
+            Assert.True(shown != null, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+            return shown;
         }
 
         /// <summary>
