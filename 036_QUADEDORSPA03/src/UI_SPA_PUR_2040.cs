@@ -121,6 +121,7 @@ namespace QUADEDOR.SPA03
             RetrieveContainer.FirstFocusControl = cobRefBillType;
             RetrieveContainer.LastFocusControl = btnBaseRetrieve;
             Load += UI_SPA_PUR_2040_Load;
+            Shown += UI_SPA_PUR_2040_Shown;
             cobRefBillType.ComboxSelectChange += cobRefBillType_ComboxSelectChange;
             btnBaseRetrieve.ButtonClick += btnBaseRetrieve_ButtonClick;
             dgvMaster.CurrentCellDirtyStateChanged += dgvMaster_CurrentCellDirtyStateChanged;
