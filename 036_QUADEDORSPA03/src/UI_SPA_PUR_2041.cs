@@ -298,12 +298,14 @@ namespace QUADEDOR.SPA03
                 if (dgvChildMaintain.CurrentCell.ColumnIndex == e.ColumnIndex)
                 {
                     // Checking a row whose price is "0" is refused unless the type is QTRK or
-                    // QTTK, or the business config marks price as not needed ("10"). blSpaBase
-                    // must already be loaded and non-empty here, or indexing [0] throws.
-                    if (dgvChildMaintain.Rows[e.RowIndex].Cells["NPRICENOTAX"].Value.ToString() == "0" &&
-                        dcBillC.VStdBsnsType != "QTRK" && dcBillC.VStdBsnsType != "QTTK" && blSpaBase[0].NotNeedPrice != "10")
+                    // QTTK, or the business config marks price as not needed ("10"). An empty
+                    // blSpaBase counts as price needed.
+                    if (Convert.ToBoolean(dgvChildMaintain.Rows[e.RowIndex].Cells["Checked"].Value) &&
+                        dgvChildMaintain.Rows[e.RowIndex].Cells["NPRICENOTAX"].Value.ToString() == "0" &&
+                        dcBillC.VStdBsnsType != "QTRK" && dcBillC.VStdBsnsType != "QTTK" && (blSpaBase.Count == 0 || blSpaBase[0].NotNeedPrice != "10"))
                     {
                         MessageBoxHelper.MessageBoxWarning("20177", dgvChildMaintain.Rows[e.RowIndex].Cells["VSPA"].Value.ToString());
+                        dgvChildMaintain.Rows[e.RowIndex].Cells["Checked"].Value = false;
                         return;
                     }
                     if (Convert.ToBoolean(dgvChildMaintain.Rows[e.RowIndex].Cells["Checked"].Value))
@@ -313,6 +315,7 @@ namespace QUADEDOR.SPA03
                         // raises CellValueChanged for that column, but the current cell is still
                         // Checked at that point, so the quantity branch is skipped.
                         dgvChildMaintain.Rows[e.RowIndex].Cells["NThisQty"].Value = Convert.ToDecimal(dgvChildMaintain.Rows[e.RowIndex].Cells["NQTY"].Value) - Convert.ToDecimal(dgvChildMaintain.Rows[e.RowIndex].Cells["NIMPQTY"].Value);
+                        dgvChildMaintain.Rows[e.RowIndex].Cells["NAMTNOTAX"].Value = Convert.ToDecimal(dgvChildMaintain.Rows[e.RowIndex].Cells["NThisQty"].Value) * NCost;
 
                         // Focus moves to the quantity cell so the user can adjust the suggested
                         // amount straight away.
@@ -815,10 +818,13 @@ namespace QUADEDOR.SPA03
             {
                 DataSet dsVendor = null;
                 dsVendor = CommonControlSource.GetDataSourceByTipId("26347", arrValue3);
-                qsVdr.BindingSource(dsVendor.Tables[0], "nvdr", "vvdrname", "vvendorcode");
-                DataRow dr = dsVendor.Tables[0].Rows[0];
-                this.cobCur.ControlValue = dr["VCUR"];
-                this.nucTax.ControlValue = dr["ntax"];
+                if (dsVendor != null && dsVendor.Tables.Count > 0 && dsVendor.Tables[0].Rows.Count > 0)
+                {
+                    qsVdr.BindingSource(dsVendor.Tables[0], "nvdr", "vvdrname", "vvendorcode");
+                    DataRow dr = dsVendor.Tables[0].Rows[0];
+                    this.cobCur.ControlValue = dr["VCUR"];
+                    this.nucTax.ControlValue = dr["ntax"];
+                }
             }
             qsWh.DisplayOnly = false;
             if (blSpaBase.Count != 0)
@@ -1102,7 +1108,8 @@ namespace QUADEDOR.SPA03
                     nQty = Convert.ToDecimal(dgvRow.Cells["NQTY"].Value);
                     nImpQty = Convert.ToDecimal(dgvRow.Cells["NIMPQTY"].Value);
                     // If a part code appears on several sheet rows, the last valid one wins.
-                    // Because events stay attached, each write runs the quantity handler.
+                    // The grid handler is detached while a row is written, so the amount is
+                    // set here.
                     foreach (DataRow item in ds.Tables[0].Rows)
                     {
                         if (item["VSPA"].ToString() == vspa)
@@ -1119,8 +1126,11 @@ namespace QUADEDOR.SPA03
                                 MessageBoxHelper.MessageBoxWarning("20457", vspa, remainQty.ToString());
                                 return;
                             }
+                            dgvChildMaintain.CellValueChanged -= new DataGridViewCellEventHandler(dgvChildMaintain_CellValueChanged);
                             dgvRow.Cells["NTHISQTY"].Value = itemQty;
                             dgvRow.Cells["CHECKED"].Value = true;
+                            dgvRow.Cells["NAMTNOTAX"].Value = itemQty * Convert.ToDecimal(dgvRow.Cells["NPRICENOTAX"].Value);
+                            dgvChildMaintain.CellValueChanged += new DataGridViewCellEventHandler(dgvChildMaintain_CellValueChanged);
                         }
                     }
                 }
