@@ -90,9 +90,9 @@ namespace QUADEDOR.SPA03
 
             BillC.NBlnVdr = nBlnVdr;
 
-            // This reads bci[0] outside the count check above, so it relies on bci holding at
-            // least one entry.
-            if (bci[0].PurBlnFlag == "10")
+            // This reads bci[0] outside the count check above; with no entry in bci the flag is
+            // stored as "0".
+            if (bci.Count > 0 && bci[0].PurBlnFlag == "10")
             {
                 BillC.VBlnFlag = "1";
 
@@ -916,9 +916,8 @@ namespace QUADEDOR.SPA03
                             this.Activate();
                         }
                     }
-                    // If the query failed, ds has no tables, and Tables[0] then throws rather than
-                    // returning null.
-                    if (ds.Tables[0] != null)
+                    // If the query failed, ds has no tables and nothing is printed.
+                    if (ds.Tables.Count > 0 && ds.Tables[0] != null)
                     {
                         using (UI_SPA_PUR_2042_6 report1 = new UI_SPA_PUR_2042_6(ds))
                         {
@@ -956,7 +955,7 @@ namespace QUADEDOR.SPA03
                         this.Activate();
                     }
                 }
-                if (ds.Tables[0] != null)
+                if (ds.Tables.Count > 0 && ds.Tables[0] != null)
                 {
                    
                     using (UI_SPA_PUR_2042_6 report1 = new UI_SPA_PUR_2042_6(ds))
