@@ -48,7 +48,7 @@ namespace QUADEDOR.SPA03
             this.Text = LabelText.GetFormLayoutControlText("UI_SPA_PUR_2042_1");
             this.WindowState = FormWindowState.Maximized;
             _BillC = BillC;
-            // Only this constructor sets the warehouse and bill number. The XC branch here and in
+            // Both constructors set the warehouse and bill number. The XC branch here and in
             // the Load handler passes them to GetMGBoxFlag.
             this.nmgwh = BillC.NWh;
             this.vBillno = BillC.VBillNO;
@@ -354,6 +354,8 @@ namespace QUADEDOR.SPA03
             decimal j = 0;
             
             _BillC = BillC;
+            this.nmgwh = BillC.NWh;
+            this.vBillno = BillC.VBillNO;
             GetBusinessConfigItemR(_BillC.VBsnsType,_BillC.VBillType);
 
 
