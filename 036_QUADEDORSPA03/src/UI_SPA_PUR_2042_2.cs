@@ -88,13 +88,16 @@ namespace QUADEDOR.SPA03
                             ref be_Wh,
                             Billd.NSpa);
                         
-                        // be_SpaBasePack is kept from the previous line when the service returns
-                        // no pack, so a part with no pack data can show the previous part's
-                        // packing note.
+                        // be_SpaBasePack is cleared when the service returns no pack, so a part
+                        // with no pack data shows no packing note.
                         if (be_Pack.Count > 0)
                         {
                             be_SpaBasePack = be_Pack[0];
 
+                        }
+                        else
+                        {
+                            be_SpaBasePack = new SparePartPack();
                         }
 
 
