@@ -1009,9 +1009,9 @@ namespace QUADEDOR.SPA03
                             Activate();
                         }
                     }
-                    // Tables[0] is read even after a failed query. The DataSet is empty then, so
-                    // this indexing throws.
-                    if (excDs.Tables[0] != null)
+                    // Tables[0] is read only when the query returned a table. After a failed query
+                    // the DataSet is empty and nothing is printed.
+                    if (excDs.Tables.Count > 0 && excDs.Tables[0] != null)
                     {
                         using (UI_SPA_PUR_2042_6 financeForm = new UI_SPA_PUR_2042_6(excDs))
                         {
@@ -1046,7 +1046,7 @@ namespace QUADEDOR.SPA03
                         Activate();
                     }
                 }
-                if (excDs.Tables[0] != null)
+                if (excDs.Tables.Count > 0 && excDs.Tables[0] != null)
                 {
                     using (UI_SPA_PUR_2042_6 financeForm = new UI_SPA_PUR_2042_6(excDs))
                     {
