@@ -244,7 +244,7 @@ namespace QUADEDOR.SPA03
         /// </summary>
         void dgvMaintain_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (dgvMaintain.CurrentRow != null && String.Compare(dgvMaintain.Columns[e.ColumnIndex].Name.ToString().ToUpper(), "VCHECK") == 0)
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && dgvMaintain.CurrentRow != null && String.Compare(dgvMaintain.Columns[e.ColumnIndex].Name.ToString().ToUpper(), "VCHECK") == 0)
             {
                 if (Convert.ToBoolean(dgvMaintain.CurrentRow.Cells["VCHECK"].Value))
                 {
