@@ -60,21 +60,20 @@ namespace QUADEDOR.SPA03
             // default report on 发票纸.
             if (RunTimeInformation.CustGroupFlag == CustGroup.南雄客户)
             {
-                // The layout is loaded from the Report folder under the current working directory,
-                // so starting the program from another directory breaks the lookup.
-                rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2050_2_1.rdlc";
+                // The layout is loaded from the Report folder under the program's startup folder.
+                rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_PUR_2050_2_1.rdlc";
                 ReportName = "UI_SPA_PUR_2050_2_1.rdlc";
                 PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             }
             else if (RunTimeInformation.CustGroupFlag == CustGroup.广美控股)
             {
-                rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2050_2_1_GM.rdlc";
+                rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_PUR_2050_2_1_GM.rdlc";
                 ReportName = "UI_SPA_PUR_2050_2_1_GM.rdlc";
                 PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             }
             else
             {
-                rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2050_2_1.rdlc";
+                rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_PUR_2050_2_1.rdlc";
                 ReportName = "UI_SPA_PUR_2050_2_1.rdlc";
                 PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             }
