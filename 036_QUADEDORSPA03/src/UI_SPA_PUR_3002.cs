@@ -82,10 +82,10 @@ namespace QUADEDOR.SPA03
             PriceApplBillC vop_OpApplBill = new PriceApplBillC();
             BindingList<PriceApplBillD> vop_OpApplBillD = new BindingList<PriceApplBillD>();
 
-            // With no master rows there is no current bill, so the workflow bar keeps whatever
-            // document id and timestamp it held before.
+            // With no master rows there is no current bill, so the workflow step is stopped.
             if (dgvMaster.Rows.Count == 0) 
             {
+                workFlowBar.NeedContinue = false;
                 return;
             }
             vop_OpApplBill = GetSingleDCFromGrid<PriceApplBillC>(dgvMaster, dgvMaster.CurrentRow.Index);
