@@ -643,7 +643,7 @@ namespace QUADEDOR.SPA03
                 try
                 {
                     // The grid is refreshed only when the service returns true. When it returns
-                    // false, the bar still continues and nothing is reported to the user.
+                    // false, the workflow bar is told to stop.
                     iResult = client.WorkFlowBarBill(vBillId, vStepKeys, vDir, loginKey);
                 }
                 catch (Exception ex)
@@ -660,6 +660,10 @@ namespace QUADEDOR.SPA03
             {
                 MessageBoxHelper.MessageBoxOK("40123");
                 this.DoRetrieve();
+            }
+            else
+            {
+                this.workFlowBar.NeedContinue = false;
             }
         }
         #endregion
