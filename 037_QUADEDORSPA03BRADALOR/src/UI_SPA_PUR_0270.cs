@@ -31,6 +31,7 @@ namespace QUADEDOR.SPA03.BRADALOR
         /// </summary>
         private BindingList<decimal> BillCIDs;
         private bool isA60 = true;
+        private bool isDetailSaved = true;
         public UI_SPA_PUR_0270_XC()
         {
             InitializeComponent();
@@ -212,13 +213,12 @@ namespace QUADEDOR.SPA03.BRADALOR
                 {
                     try
                     {
-                        // The search uses tbc_oprid, the hidden header operator id, as the
-                        // operator filter. The qsOperator value read above is not used. The casts
-                        // need both date controls to hold a DateTime.
+                        // The search uses the qsOperator value read above as the operator
+                        // filter. The casts need both date controls to hold a DateTime.
                         List = proxy.GetSpab270CList((DateTime)dtc_begin.ControlValue, (DateTime)dtc_end.ControlValue,
                            cbc_status.ControlValue.ToString(),
                            cobVSpaAreaQ.ControlValueString, qs_vdr.ControlValueDecimal,
-                          tbc_billno.ControlValue.ToString(), tbc_oprid.ControlValueDecimal, loginKey);
+                          tbc_billno.ControlValue.ToString(), operatorId, loginKey);
                         base.SetDataSourceToMaster<Spab270C>(DoCodeMasterGrid, List);
                         dgvMaster.SetColumnFormatDateTime("DOPRT");
                     }
@@ -477,8 +477,8 @@ namespace QUADEDOR.SPA03.BRADALOR
                     else if (base.SlaveryRowState == ContainerState.Modify || base.SlaveryRowState == ContainerState.Add)
                     {
                         #region 保存表体
-                        // SaveDetailList always returns true, even when the service call fails and
-                        // an error box is shown.
+                        // SaveDetailList returns false when the service call fails and an error
+                        // box is shown.
                         return SaveDetailList("Upd");
                         #endregion
                     }
@@ -726,7 +726,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             SavSpab270Ds(l_blNew, l_blModify, l_blDelete);
 
 
-            return true;
+            return isDetailSaved;
         }
 
         /// <summary>
@@ -749,6 +749,7 @@ namespace QUADEDOR.SPA03.BRADALOR
                 {
 
                     proxy.SavSpab270Ds(l_blNew, l_blModify, l_blDelete, this.loginKey);
+                    isDetailSaved = true;
                     // Only the new and modified flags are cleared after a save. The delete flags
                     // are left as they are.
                     this.dgvChildMaintain.ClearAttributeOfNewDataRow();
@@ -756,6 +757,7 @@ namespace QUADEDOR.SPA03.BRADALOR
                 }
                 catch (Exception ex)
                 {
+                    isDetailSaved = false;
 
                     MessageBoxHelper.MessageBoxError(this, ex);
                 }
