@@ -275,7 +275,6 @@ namespace QUADEDOR.SPA03.BRADALOR
             {
                 this.dgvMaintain.CellValueChanged += new DataGridViewCellEventHandler(this.dgvMaintain_CellValueChanged);
             }
-            this.dgvMaintain.ResetGridState();
         }
 
         private void dgvBrowse_CellValueChanged(object sender, DataGridViewCellEventArgs e)
