@@ -105,9 +105,9 @@ namespace QUADEDOR.SPA04
             // wrap the same binding source.
             ReportDataSource tds = new ReportDataSource("SpaRtnAmtBillC_PrintValues", SalInvoiceIndexC2BindingSource);            
             this.rptViewer.LocalReport.DataSources.Add(tds);
-            // Resolved against the process working directory, not the executable folder, so a
-            // changed working directory breaks loading.
-            rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_SAL3401_NEW.rdlc";
+            // Resolved against the executable folder, so the process working directory does not
+            // affect loading.
+            rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_SAL3401_NEW.rdlc";
             base.ReportName = "UI_SPA_SAL3401_NEW.rdlc";
             // Set again in PrintReport so the paper size holds even if the base changed it after
             // load.
