@@ -845,7 +845,7 @@ namespace QUADEDOR.SPA04
                     cobFinishState.ControlValue = spab820C.VFINISHSTATE;
                 }
             }
-            return true;
+            return isSaveOk;
         }
 
         /// <summary>
@@ -894,6 +894,7 @@ namespace QUADEDOR.SPA04
                 }
             }
             #endregion
+            bool isSaveOk = false;
             //加载等待窗口
             using (SpaDisGatherSVCProxy.SpaDisGatherSVCClient proxy = ProxyInstance.GetSpaDisGatherSVCClient())
             {
@@ -902,7 +903,7 @@ namespace QUADEDOR.SPA04
                     WaitingHelper.ShowByRule("6094"); //显示.处理业务
                     // The list is passed by ref so the service can return the stored rows, for
                     // example with assigned ids.
-                    proxy.SaveSpab820DList(ref changedDetailDCs, loginKey);
+                    isSaveOk = proxy.SaveSpab820DList(ref changedDetailDCs, loginKey);
                 }
                 catch (Exception ex)
                 {
@@ -920,7 +921,7 @@ namespace QUADEDOR.SPA04
                 this.Activate();
             }
             //保存明细后不显示该明细的主表
-            return true;
+            return isSaveOk;
         }
         #endregion
         #endregion
