@@ -313,10 +313,12 @@ namespace QUADEDOR.SPA04
             {
                 // Any already transferred row in the modified set stops the whole run before the
                 // current invoice is written, while invoices committed earlier in this loop stay
-                // committed and the grid is not re-queried.
+                // committed and the grid is re-queried to show them.
                 if (row["vinterfaceflag"].ToString().ToUpper() == "TRUE")
                 {
                     MessageBoxHelper.MessageBoxWarning("9329");
+                    if (bSuccess)
+                        RetrieveInvoice(false);
                     return false;
                 }
                 // The select column is converted to bool, so its text form is "True"; only checked
