@@ -226,6 +226,13 @@ namespace QUADEDOR.SPA04
                 MessageBoxHelper.MessageBoxError(this, ex);
                 return itfCList;
             }
+            finally
+            {
+                if (dbInterface != null)
+                {
+                    dbInterface.Close();
+                }
+            }
             // The detail grid is filled here directly. The empty list returned gives the base form
             // nothing to bind.
             this.dgvChildBrowse.SetDataSource("DO_UI_SPA_SAL_1001_Detail", dt);
