@@ -443,6 +443,8 @@ namespace QUADEDOR.SPA04
                         catch (Exception ex)
                         {
                             MessageBoxHelper.MessageBoxError(this, ex);  //提醒报错信息                        
+                            workFlowBar.NeedContinue = false;
+                            return;
                         }
                         finally
                         {
@@ -575,6 +577,7 @@ namespace QUADEDOR.SPA04
                         }
 
                         //基础资料一览处于选中主表行当中
+                        RemoveDetailFromCache(lockqty.ID.ToString());
                         RetrieveDetail(lockqty.ID.ToString());
                         SetDataSourceToChildMaintainGrid();
                     }
