@@ -232,6 +232,8 @@ namespace QUADEDOR.SPA04
                         catch (Exception ex)
                         {
                             MessageBoxHelper.MessageBoxError(this, ex);
+                            this.workFlowBar.NeedContinue = false;
+                            return;
                         }
                         finally
                         {
@@ -240,7 +242,7 @@ namespace QUADEDOR.SPA04
                     }
 
                     // The workflow bar needs the post-save ID and stamp. If the save above failed,
-                    // these are still the values from before the save.
+                    // the step was stopped there and these lines are not reached.
                     this.workFlowBar.DocId = oMaster.ID;
                     this.workFlowBar.Dtstamp = oMaster.DTSTAMP;
                     //返回到workFlowBar_AfterToolBarButtonClick事件
