@@ -448,7 +448,7 @@ namespace QUADEDOR.SPA04
             this.txtID.Visible = false;
 
             this.dateTimeControl1.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
-            this.dateTimeControl1.ControlDataCol = "DOprt";
+            this.dateTimeControl1.ControlDataCol = "DAUDITING";
             this.dateTimeControl1.ControlLabel = "DAUDITING";
             this.dateTimeControl1.DisplayOnly = false;
             this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
