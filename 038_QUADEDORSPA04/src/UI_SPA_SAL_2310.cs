@@ -208,6 +208,8 @@ namespace QUADEDOR.SPA04
                         catch (Exception ex)
                         {
                             MessageBoxHelper.MessageBoxError(this, ex);
+                            this.workFlowBar.NeedContinue = false;
+                            return;
                         }
                         finally
                         {
