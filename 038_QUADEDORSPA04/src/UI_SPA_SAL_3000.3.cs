@@ -479,10 +479,10 @@ namespace QUADEDOR.SPA04
                 {
                     WaitingHelper.Close();
                     string msg = ex.Message;
-                    // IndexOf returns 0 when the code opens the message, so this branch runs only
-                    // when "20149" appears after the first character. Choosing Yes resubmits with
-                    // continueFlag "1" as a new recursive call; the outer call still returns true.
-                    if (ex.Message.IndexOf("20149") > 0)
+                    // The code is recognised anywhere in the message, including at its start.
+                    // Choosing Yes resubmits with continueFlag "1" as a new recursive call; the
+                    // outer call still returns true.
+                    if (ex.Message.IndexOf("20149") >= 0)
                     {
                         if (MessageBoxHelper.MessageBoxYesNo(msg) == DialogResult.Yes)
                         {
@@ -493,6 +493,10 @@ namespace QUADEDOR.SPA04
                     {
                         MessageBoxHelper.MessageBoxError(this, ex);
                     }
+                }
+                finally
+                {
+                    WaitingHelper.Close();
                 }
                 // The service can fill this list even when the call throws, so the messages form
                 // is shown whether or not a new state came back.
@@ -843,7 +847,10 @@ namespace QUADEDOR.SPA04
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
             }
             return request;
