@@ -503,9 +503,9 @@ namespace QUADEDOR.SPA04
                     {
                         if (!Convert.ToBoolean(dgvRowSource.Cells["VCHOOSE"].Value))
                         {
-                            // A row is ticked only when it was really added. A part whose price
-                            // check or service check fails stays unticked.
-                            if (AddRowToSelectedList(dgvRowSource))
+                            // A row is ticked when its part is already an order line or was really
+                            // added. A part whose price check or service check fails stays unticked.
+                            if (IsSpaInSelectedList(dgvRowSource) || AddRowToSelectedList(dgvRowSource))
                             {
                                 dgvRowSource.Cells["VCHOOSE"].Value = true;
                             }
@@ -702,6 +702,19 @@ namespace QUADEDOR.SPA04
                 // dealer price editing must stay enabled.
                 dgvSelectedItem_AfterSetPanel(dgvSelectedItem, new EventArgs());
                 return true;
+            }
+            return false;
+        }
+
+        private bool IsSpaInSelectedList(DataGridViewRow dgvRowSource)
+        {
+            string vSpa = dgvRowSource.Cells["VSPA"].Value.ToString();
+            foreach (DataGridViewRow dgvRowSelect in dgvSelectedItem.Rows)
+            {
+                if (dgvRowSelect.Cells["Vspa"].Value.ToString() == vSpa)
+                {
+                    return true;
+                }
             }
             return false;
         }
