@@ -51,8 +51,8 @@ namespace QUADEDOR.SPA04
         private string v_vdr = "";
         private string v_vdrname = "";
         /// <summary>
-        /// Business configuration rows loaded on Load; DoChoose reads bci[0], so an empty result
-        /// makes that pack check throw when it runs.
+        /// Business configuration rows loaded on Load; DoChoose reads bci[0] when present, and an
+        /// empty result leaves the pack check non-blocking.
         /// </summary>
         private BindingList<BusinessConfigItemL> bci = new BindingList<BusinessConfigItemL>();
         /// <summary>
@@ -450,7 +450,7 @@ namespace QUADEDOR.SPA04
                             // Only blocks when the caller is not UI_SPA_SAL_3001_JF and the
                             // business config pack control is "10"; in other cases the mismatch is
                             // allowed.
-                            if (vTransCode != "UI_SPA_SAL_3001_JF" && bci[0].SpaCtrlPackqty == "10")
+                            if (vTransCode != "UI_SPA_SAL_3001_JF" && bci.Count > 0 && bci[0].SpaCtrlPackqty == "10")
                             {
                                 MessageBoxHelper.MessageBoxOK("20123", new string[] { p_vspa });
                                 this.dgvSelectedItem.CurrentCell = itemRow.Cells["NQty"];
@@ -1002,10 +1002,10 @@ namespace QUADEDOR.SPA04
                     }
                     foreach (DataGridViewRow row1 in dgvSelectedItem.Rows)
                     {
-                        // This tests the current detail row, not row1, against the kit. isgoon
-                        // keeps only the result of the last row compared, and a true value means
-                        // the kit lines were updated in place.
-                        if (dgvSelectedItem.CurrentRow.Cells["NSUITEID"].Value.ToString() == row.Cells["NMAINID"].Value.ToString())
+                        // This tests each detail row against the kit. isgoon turns true once any
+                        // row belongs to the kit, and a true value means the kit lines were
+                        // updated in place.
+                        if (row1.Cells["NSUITEID"].Value.ToString() == row.Cells["NMAINID"].Value.ToString())
                         {
                             if (row1.Cells["NSPA"].Value.ToString() == row.Cells["NSUBSPA"].Value.ToString())
                             {
@@ -1017,10 +1017,6 @@ namespace QUADEDOR.SPA04
                                 row1.Cells["NQty"].ReadOnly=true;
                             }
                             isgoon = true;
-                        }
-                        else
-                        {
-                            isgoon = false;
                         }
                     }
                 }
@@ -1087,7 +1083,7 @@ namespace QUADEDOR.SPA04
                 }
                 foreach (DataGridViewRow row1 in dgvSelectedItem.Rows)
                 {
-                    if (dgvSelectedItem.CurrentRow.Cells["NSUITEID"].Value.ToString() == row.Cells["NMAINID"].Value.ToString())
+                    if (row1.Cells["NSUITEID"].Value.ToString() == row.Cells["NMAINID"].Value.ToString())
                     {
                         if (row1.Cells["NSPA"].Value.ToString() == row.Cells["NSUBSPA"].Value.ToString())
                         {
@@ -1096,10 +1092,6 @@ namespace QUADEDOR.SPA04
                             row1.Cells["NQty"].ReadOnly = true;
                         }
                         isgoon = true;
-                    }
-                    else
-                    {
-                        isgoon = false;
                     }
                 }
             }
@@ -1449,9 +1441,9 @@ namespace QUADEDOR.SPA04
                         }
                         catch (Exception err) { MessageBoxHelper.MessageBoxWarning(err.Message); }
                     }
-                    // The loop's replies differ: a part with no relation to the first entry is
-                    // added and returns at once, while original parts go on to check later
-                    // relations.
+                    // Every relation is checked; the part is added as itself after the loop unless
+                    // one of them led to a replacement.
+                    bool replaced = false;
                     foreach (SparePartRe spa in lsMain)
                     {
                         if (vspa == spa.VSpa)
@@ -1483,6 +1475,7 @@ namespace QUADEDOR.SPA04
                                         }
                                     }
                                 }
+                                replaced = true;
                                 continue;
 
                             }
@@ -1513,6 +1506,7 @@ namespace QUADEDOR.SPA04
                                                 }
                                             }
                                         }
+                                        replaced = true;
                                         continue;
 
                                     }
@@ -1537,20 +1531,22 @@ namespace QUADEDOR.SPA04
                                                 }
                                             }
                                         }
+                                        replaced = true;
                                     }
                                 }
                             }
                             else
                             {
-                                // Only reached for a part unrelated to the first relation checked,
-                                // so it is added as itself.
-                                if (!AddRowToSelectedList(dgvSpaList.Rows[e.RowIndex]))
-                                {
-                                    dgvSpaList.Rows[e.RowIndex].Cells["VCHOOSE"].Value = false;
-                                    return;
-                                }
-                                return;
+                                // Unrelated to this relation; the part is added as itself after
+                                // all relations are checked.
                             }
+                        }
+                    }
+                    if (!replaced)
+                    {
+                        if (!AddRowToSelectedList(dgvSpaList.Rows[e.RowIndex]))
+                        {
+                            dgvSpaList.Rows[e.RowIndex].Cells["VCHOOSE"].Value = false;
                         }
                     }
                 }
