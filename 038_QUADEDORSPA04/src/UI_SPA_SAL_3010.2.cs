@@ -427,9 +427,12 @@ namespace QUADEDOR.SPA04
                 }
                 finally
                 {
-                    // The explicit Close is followed by the using block's Dispose on the same
-                    // client.
-                    SPAPcVoucherSVCClient.Close();
+                    // The explicit Close (Abort when faulted) is followed by the using block's
+                    // Dispose on the same client.
+                    if (SPAPcVoucherSVCClient.State == CommunicationState.Faulted)
+                        SPAPcVoucherSVCClient.Abort();
+                    else
+                        SPAPcVoucherSVCClient.Close();
                 }
 
             }
