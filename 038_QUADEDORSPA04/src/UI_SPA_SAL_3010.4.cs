@@ -360,8 +360,6 @@ namespace QUADEDOR.SPA04
             string strState = string.Empty;
             BindingList<SaleBillMessage> retList = new BindingList<SaleBillMessage>();
 
-            // On the success path the waiting box is closed only when there are messages or a new
-            // state; this method has no finally that closes it.
             SOLRIFEN.UI.Global.WaitingHelper.ShowByRule("6094");
             using (SpaSalOrderSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSpaSalOrderSVCClient())
             {
@@ -375,9 +373,8 @@ namespace QUADEDOR.SPA04
                 {
                     SOLRIFEN.UI.Global.WaitingHelper.Close();
                     string strmessage = e.Message;
-                    // IndexOf must be greater than 0, so the code is not recognised when the
-                    // message starts with it.
-                    if (e.Message.IndexOf("20149") > 0)
+                    // The code is recognised anywhere in the message, including at its start.
+                    if (e.Message.IndexOf("20149") >= 0)
                     {
                         // Yes resubmits with continueFlag "1". The recursive call does its own
                         // state update, and this outer call still returns true with strState left
@@ -392,6 +389,10 @@ namespace QUADEDOR.SPA04
                         MessageBoxHelper.MessageBoxError(this, e);
                     }
 
+                }
+                finally
+                {
+                    SOLRIFEN.UI.Global.WaitingHelper.Close();
                 }
 
                 // The server can return messages through retList even when the call succeeds; they
