@@ -954,8 +954,8 @@ namespace QUADEDOR.SPA04
                         try
                         {
                             // Every replacement relation is fetched on each tick. If the call
-                            // fails, a warning is shown and the empty list is kept, so nothing is
-                            // added.
+                            // fails, a warning is shown and the empty list is kept, so only the
+                            // ticked part is added.
                             l_list = l.GetSparePartRe("", "", m_lk);
                         }
                         catch (Exception ex)
@@ -963,6 +963,7 @@ namespace QUADEDOR.SPA04
                             SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning(ex.Message);
                         }
                     }
+                    bool replaced = false;
                     foreach (SparePartRe item in l_list)
                     {
                         //备件和被替换件同时存在的情况
@@ -995,6 +996,7 @@ namespace QUADEDOR.SPA04
 
                                     }
                                 }
+                                replaced = true;
                                 continue;
                             }
                             else
@@ -1025,6 +1027,7 @@ namespace QUADEDOR.SPA04
 
                                         }
                                     }
+                                    replaced = true;
                                     continue;
                                 }
                                 else
@@ -1052,24 +1055,26 @@ namespace QUADEDOR.SPA04
 
                                         }
                                     }
+                                    replaced = true;
                                 }
                             }
 
                         }
                         else
                         {
-                            // This branch adds the ticked part and returns on the first relation
-                            // in the list whose VSpa and VRepSpa both differ from it. Relations
-                            // later in the list are not checked after that, and an empty relation
-                            // list adds nothing.
-                            if (!this.AddRowToSelectedList(this.dgvSpaList.Rows[e.RowIndex]))
-                            {
-                                this.dgvSpaList.Rows[e.RowIndex].Cells["VCHOOSE"].Value = false;
-                                return;
-                            }
-                            return;
+                            // A relation whose VSpa and VRepSpa both differ from the ticked part
+                            // is passed over.
+                            continue;
                         }
                     }
+                    // The ticked part itself is added once every relation has been checked, unless
+                    // one of them led to a replacement.
+                    if (!replaced && !this.AddRowToSelectedList(this.dgvSpaList.Rows[e.RowIndex]))
+                    {
+                        this.dgvSpaList.Rows[e.RowIndex].Cells["VCHOOSE"].Value = false;
+                        return;
+                    }
+                    return;
                 }
                 else
                 {
@@ -1588,7 +1593,7 @@ namespace QUADEDOR.SPA04
                 rowCur.Cells["VAdaptvehicle"].Value = dgvRowSource.Cells["VAdaptvehicle"].Value;
 
                 // The replacement flag is copied only when it is present and not DBNull.
-                if (dgvRowSource.Cells.Contains(rowCur.Cells["VREPFLAG"]) && !Convert.IsDBNull(dgvRowSource.Cells["VREPFLAG"].Value))
+                if (dgvRowSource.DataGridView.Columns.Contains("VREPFLAG") && !Convert.IsDBNull(dgvRowSource.Cells["VREPFLAG"].Value))
                 {
                     rowCur.Cells["VREPFLAG"].Value = dgvRowSource.Cells["VREPFLAG"].Value;
                 }
