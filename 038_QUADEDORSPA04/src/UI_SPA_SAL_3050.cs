@@ -51,7 +51,7 @@ namespace QUADEDOR.SPA04
 
         protected bool bUrgcFlag = false;                                   //紧急业务处理单业务类型
 
-        decimal dgvLastIndex = 0;
+        decimal dgvLastIndex = -1;
         protected string dealerFlag = "A";
         protected QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC person;
         protected QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC person_B20;
@@ -734,6 +734,7 @@ namespace QUADEDOR.SPA04
             }
             if (success)
             {
+                this.dgvLastIndex = -1;
                 base.SetDataSourceToMaster<SaleBillC>(DoCodeMasterGrid, salebillCList);
                 this.dgvMaster.SetColumnFormatCurrency("NAmt");
 
@@ -836,7 +837,10 @@ namespace QUADEDOR.SPA04
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
             }
 
