@@ -39,7 +39,7 @@ namespace QUADEDOR.SPA04
         {
             loginKey = this.GetLoginKey<QUADEDOR.Proxy.SpaDealSalOrderSVCProxy.LoginKey>();
 
-            this.Load += new EventHandler(UI_SPA_SAL_3050_1_Load);
+            this.Shown += new EventHandler(UI_SPA_SAL_3050_1_Load);
         }
 
         #endregion
@@ -93,12 +93,23 @@ namespace QUADEDOR.SPA04
                         // The value is set before s grows, so the bar trails the success count by
                         // one; s never exceeds the ticked rows, so it stays within Maximum.
                         pBar.Value = s;
-                        Thread.Sleep(5000);
+                        WaitWithEvents(5000);
+                        if (this.IsDisposed) return;
                         s = s + 1;
                     }
                 }
             }
 
+        }
+
+        private void WaitWithEvents(int milliseconds)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (DateTime.Now < end && !this.IsDisposed)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
         }
 
     }
