@@ -61,7 +61,7 @@ namespace QUADEDOR.SPA04
         /// Holds the last master row index handled by RowEnter, and is compared so the config
         /// lookup is skipped when the same row is entered again.
         /// </summary>
-        private decimal dgvLastIndex = 0m;
+        private decimal dgvLastIndex = -1m;
 
         /// <summary>
         /// This is the first custom button index and matches the first entry of SelfDefineButtons.
@@ -408,6 +408,7 @@ namespace QUADEDOR.SPA04
             }
             if (result)//主表
             {
+                dgvLastIndex = -1m;
                 // Under "JF" the list is rebuilt in two passes so that every X30-JJXS order comes
                 // first. Each group keeps its server order. For example, server rows A(other),
                 // B(X30-JJXS), C(other), D(X30-JJXS) are shown as B, D, A, C.
@@ -798,7 +799,10 @@ namespace QUADEDOR.SPA04
                 }
                 finally
                 {
-                    spaSaleOreder.Close();
+                    if (spaSaleOreder.State == System.ServiceModel.CommunicationState.Faulted)
+                        spaSaleOreder.Abort();
+                    else
+                        spaSaleOreder.Close();
                 }
             }
             // details_old is a fresh snapshot of the lines as loaded. BeforeSave compares edited
