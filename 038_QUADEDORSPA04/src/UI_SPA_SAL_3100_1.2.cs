@@ -75,6 +75,7 @@ namespace QUADEDOR.SPA04
             {
                 // Otherwise the branch list is checked and bound before it opens, so a dealer must
                 // be chosen first.
+                this.qs_branch.UserBeforeDoubleClick -= new TipControlEventHanlder1(this.qs_branch_UserBeforeDoubleClick);
                 this.qs_branch.UserBeforeDoubleClick += new TipControlEventHanlder1(this.qs_branch_UserBeforeDoubleClick);
             }
 
@@ -783,16 +784,21 @@ namespace QUADEDOR.SPA04
             WaitingHelper.ShowByRule("6094");
             string vbillno = txtID.ControlValueString;
             Proxy.SpaSalOrderSVC.SaleBillC list = GetSingleDC<Proxy.SpaSalOrderSVC.SaleBillC>();
-            // Starts at -1 so the pre-increment gives the first line NItem 0; 4 lines are numbered
-            // 0, 1, 2 and 3 in the order of the request list, which renumbers the lines on every
-            // detail save.
-            decimal num = -1m;
+            // Starts at the highest number of the stored lines (or -1 when there are none), so the
+            // new lines, which follow the modified lines in the request list, are numbered after
+            // every existing line; modified lines keep their numbers.
+            decimal num = this.dgvChildMaintain.GetAllRowsNotHaveSumRow2<Proxy.SpaSalOrderSVC.SaleBillD>().Where(x => x.Id != 0).Select(x => Convert.ToDecimal(x.NItem)).DefaultIfEmpty(-1m).Max();
+            int firstNew = request.Count - int.Parse(status.Split('_')[0]);
+            int idx = 0;
             foreach (Proxy.SpaSalOrderSVC.SaleBillD d in request)
             {
                 // Every line is tied to the header id currently in the form, so the header must be
                 // saved first; before that the id passed here is the header's unsaved value.
                 d.NMainId = list.Id;
-                d.NItem = ++num;
+                if (idx++ >= firstNew)
+                {
+                    d.NItem = ++num;
+                }
             }
 
             using (Proxy.SpaSalOrderSVC.SpaSalOrderSVCClient operate = ProxyInstance.GetSpaSalOrderSVCClient())
