@@ -159,10 +159,10 @@ namespace QUADEDOR.SPA04
                 saleBillC.VFinishState = result;
                 saleBillC.Vfinishstatdesc = this.cobstatus.DisplayValue;
                 // After reversal the whole list is fetched again instead of patching one row, then
-                // the old row position is selected; this assumes the row at that index still
-                // exists after the reload.
+                // the old row position is selected when a row at that index still exists after
+                // the reload.
                 this.RetrieveData();
-                if (dgvMaster.Rows.Count > 0) dgvMaster.Rows[index].Selected = true;
+                if (index < dgvMaster.Rows.Count) dgvMaster.Rows[index].Selected = true;
                 MessageBoxHelper.MessageBoxOK("30246!");
             }
             return true;
@@ -366,7 +366,10 @@ namespace QUADEDOR.SPA04
                 }
                 finally
                 {
-                    pClient.Close();
+                    if (pClient.State == System.ServiceModel.CommunicationState.Faulted)
+                        pClient.Abort();
+                    else
+                        pClient.Close();
                 }
             }
 
