@@ -557,15 +557,30 @@ namespace QUADEDOR.SPA04
 
                     decimal newdetailnprice = 0;
                     decimal.TryParse(dgvChildMaintain.Rows[e.RowIndex].Cells["nprice"].Value.ToString(), out newdetailnprice);
+                    // The cap is read from the promotion line that matches this row's part.
+                    decimal rowspa = 0;
+                    decimal.TryParse(Convert.ToString(dgvChildMaintain.Rows[e.RowIndex].Cells["NSPA"].Value), out rowspa);
+                    if (dsforspa.Tables.Count > 0 && dsforspa.Tables[0].Rows.Count > 0)
+                    {
+                        foreach (DataRow dr in dsforspa.Tables[0].Rows)
+                        {
+                            decimal dsforspaselect = 0;
+                            decimal.TryParse(dr["nspa"].ToString(), out dsforspaselect);
+                            if (rowspa == dsforspaselect)
+                            {
+                                decimal.TryParse(dr["nqty"].ToString(), out detailnqty);
+                            }
+                        }
+                    }
                     // The quantity is clamped to the promotion line's quantity. For example, with
                     // a cap of 10, an entry of 15 becomes 10.
                     if (newdetailnqty > detailnqty)
                     {
                         dgvChildMaintain.Rows[e.RowIndex].Cells["nqty"].Value = detailnqty;
                     }
-                    // The amount always uses the cap, detailnqty, not the entered quantity.
-                    // Entering 4 with a cap of 10 and a price of 3 gives 30, not 12.
-                    dgvChildMaintain.Rows[e.RowIndex].Cells["namt"].Value = detailnqty * newdetailnprice;
+                    // The amount uses the entered quantity, limited to the cap.
+                    // Entering 4 with a cap of 10 and a price of 3 gives 12.
+                    dgvChildMaintain.Rows[e.RowIndex].Cells["namt"].Value = Math.Min(newdetailnqty, detailnqty) * newdetailnprice;
                 }
             }
         }
