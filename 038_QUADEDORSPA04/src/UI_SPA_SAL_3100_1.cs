@@ -149,6 +149,7 @@ namespace QUADEDOR.SPA04
             this.ChildGridDOCode = "DO_SalOrderD_ST";
             this.ChildMaintainGridDOCode = "DO_SalOrderD_ST";
             this.BShowSuccess = false;
+            this.Load -= new EventHandler(UI_SPA_SAL_3000_HI_Load);
             this.Load += new EventHandler(UI_SPA_SAL_3000_HI_Load);
             // GetPerson must run before SetQueryControl, which reads isdligs, issecondwd and
             // person_dc to decide the dealer and branch defaults.
@@ -481,19 +482,31 @@ namespace QUADEDOR.SPA04
 
         private void qs_branch_TextChanged()
         {
-            // Contact, phone, receiver and address come from the first branch row returned for the
-            // current dealer.
+            // Contact, phone, receiver and address come from the branch row of the current dealer
+            // that matches the selected branch.
             if (this.qsdaili.ControlValueString != "")
             {
                 string[] strs = { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language, qsdaili.ControlValueString };
                 DataSet dbranch = SOLRIFEN.UI.Global.CommonControlSource.GetDataSourceByTipId("20961", strs);
+                DataRow branchRow = null;
                 if (dbranch != null && dbranch.Tables[0].Rows.Count > 0)
                 {
-                    this.txt_linkman.ControlValue = dbranch.Tables[0].Rows[0]["VLINKMAN"];
-                    this.txt_tel.ControlValue = dbranch.Tables[0].Rows[0]["VTEL"];
-                    this.txt_reciever.ControlValue = dbranch.Tables[0].Rows[0]["RECEIVER"];
-                    this.txt_addr.ControlValue = dbranch.Tables[0].Rows[0]["VADDR"];
-                    this.txt_linkTel.ControlValue = dbranch.Tables[0].Rows[0]["VMOBILE"];
+                    foreach (DataRow dr in dbranch.Tables[0].Rows)
+                    {
+                        if (dr["NBRANCH"].ToString() == this.qs_branch.ControlValueString)
+                        {
+                            branchRow = dr;
+                            break;
+                        }
+                    }
+                }
+                if (branchRow != null)
+                {
+                    this.txt_linkman.ControlValue = branchRow["VLINKMAN"];
+                    this.txt_tel.ControlValue = branchRow["VTEL"];
+                    this.txt_reciever.ControlValue = branchRow["RECEIVER"];
+                    this.txt_addr.ControlValue = branchRow["VADDR"];
+                    this.txt_linkTel.ControlValue = branchRow["VMOBILE"];
                 }
             }
         }
@@ -548,6 +561,7 @@ namespace QUADEDOR.SPA04
             else
             {
                 //	设置二级网点
+                qsBranch.UserBeforeDoubleClick -= new TipControlEventHanlder1(qsBranch_UserBeforeDoubleClick);
                 qsBranch.UserBeforeDoubleClick += new TipControlEventHanlder1(qsBranch_UserBeforeDoubleClick);
             }
 
