@@ -586,7 +586,7 @@ namespace QUADEDOR.SPA04
                         }
                         // An existing notice takes priority and shows its source order. A new
                         // notice falls back to saleOrderBillID.
-                        if (this.reqBillID > 0)
+                        if (this.reqBillID > 0 && this.reqMasterList != null && this.reqMasterList.Count > 0)
                         {
                             InDistBillId = this.reqMasterList[0].NRefBill;
                         }
@@ -796,7 +796,11 @@ namespace QUADEDOR.SPA04
                         // When the configuration value is "10", every line's quantity must be a
                         // whole multiple of its pack quantity. For example, quantity 25 with pack
                         // 10 leaves a remainder of 5 and blocks the save. Both values are
-                        // truncated to int first, and a pack quantity of 0 makes DivRem throw.
+                        // truncated to int first, and a line with pack quantity 0 is not checked.
+                        if (Convert.ToInt32(BillD.Npackqty) == 0)
+                        {
+                            continue;
+                        }
                         Math.DivRem(Convert.ToInt32(BillD.NQty), Convert.ToInt32(BillD.Npackqty), out vRest);
                         if (vRest > 0)
                         {
@@ -1891,7 +1895,7 @@ namespace QUADEDOR.SPA04
             string[] param = { };
             decimal id = 0;
             // When the program config flag is 1 and the screen is editable, a different query
-            // keyed by the sales order id is used. In that case saleBillC must not be null.
+            // keyed by the sales order id is used. Without saleBillC, the id comes from GetSaleBillID.
             if (SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3100_11", loginkey.CompanyId) == "1")
             {
                 if (isQuery)
@@ -1901,7 +1905,7 @@ namespace QUADEDOR.SPA04
                 }
                 else
                 {
-                    param = new string[] {qsServiceStation.ControlValueDecimal.ToString(),this.saleBillC.Id.ToString(), p_vdemo, cbc_creditAcct.ControlValue.ToString(), this.cbc_salArea1.ControlValue.ToString(),RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language,"Q" };
+                    param = new string[] {qsServiceStation.ControlValueDecimal.ToString(),(this.saleBillC != null ? this.saleBillC.Id : GetSaleBillID()).ToString(), p_vdemo, cbc_creditAcct.ControlValue.ToString(), this.cbc_salArea1.ControlValue.ToString(),RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language,"Q" };
                     id = 21091013;
                 }
             }
