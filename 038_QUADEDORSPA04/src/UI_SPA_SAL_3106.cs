@@ -23,6 +23,8 @@ namespace QUADEDOR.SPA04
     {
         private QUADEDOR.Proxy.SPADataSetSVCProxy.LoginKey loginkey;
 
+        private bool arrivalDateChanged;
+
         /// <summary>
         /// 配件呼叫下次预计到厂日期
         /// </summary>
@@ -38,6 +40,7 @@ namespace QUADEDOR.SPA04
             this.dt_to.ControlValue = DateTime.Now;
             cb_state.BindingSource("SPAMISSPARTSSTATE", false);
             grid_quary.CellValidated += grid_quary_CellValidated;
+            grid_quary.CellValueChanged += grid_quary_CellValueChanged;
             // The data source is set before the date column becomes a calendar cell, because that
             // column comes from the bound data object.
             grid_quary.SetDataSource("DO_SPAB300C_ArrivalTime");
@@ -62,6 +65,12 @@ namespace QUADEDOR.SPA04
         }
         #endregion
 
+        private void grid_quary_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && grid_quary.Columns[e.ColumnIndex].Name.ToLower() == "dexpectarrival")
+                arrivalDateChanged = true;
+        }
+
         private void grid_quary_CellValidated(object sender, DataGridViewCellEventArgs e)
         {
             if (grid_quary.CurrentRow == null)
@@ -70,6 +79,8 @@ namespace QUADEDOR.SPA04
             // The column name is compared in lower case, so it matches however the grid spells it.
             if ((grid_quary.Columns[e.ColumnIndex]).Name.ToLower() == "dexpectarrival")
             {
+                if (!arrivalDateChanged)
+                    return;
                 DateTime date = Convert.ToDateTime(grid_quary.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
                 string vspa = grid_quary.Rows[e.RowIndex].Cells["VSPA"].Value.ToString();
                 // A date typed into one row is copied to every later row with the same VSPA value;
@@ -82,6 +93,7 @@ namespace QUADEDOR.SPA04
                         row.Cells["dexpectarrival"].Value = date;
                     }
                 }
+                arrivalDateChanged = false;
             }
 
         }
