@@ -251,12 +251,14 @@ namespace QUADEDOR.SPA04
             {
                 if (order.VFinishState == "99")
                 {
+                    this.workFlowBar.NeedContinue = false;
                     SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("20917");
                     return;
                 }
 
                 if (SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxYesNo("20871") == DialogResult.No)
                 {
+                    this.workFlowBar.NeedContinue = false;
                     return;
                 }
             }
@@ -604,6 +606,10 @@ namespace QUADEDOR.SPA04
         private bool DoDelete()//删除
         {
             SpaDealSalOrderSVCProxy.SaleBillC order = new SpaDealSalOrderSVCProxy.SaleBillC();
+            if (this.dgvMaster.CurrentRow == null)
+            {
+                return false;
+            }
             order = this.GetSingleDCFromGrid<SpaDealSalOrderSVCProxy.SaleBillC>(this.dgvMaster, this.dgvMaster.CurrentRow.Index);
 
             // Only a notice in state "10" can be deleted. The delete applies to the current row
