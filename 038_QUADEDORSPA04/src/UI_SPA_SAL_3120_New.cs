@@ -127,9 +127,11 @@ namespace QUADEDOR.SPA04
         private void dgvMaster_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex == -1 || e.ColumnIndex == -1) return;
-            // Only orders whose state is "10" react to ticking. Every other state leaves the
-            // selection and the summary grid unchanged.
-            if (dgvMaster.Rows[e.RowIndex].Cells["VReplenishmentstate"].Value.ToString() != "10") return;//未提交
+            // Only orders whose state is "10" react to ticking. Unticking always removes the
+            // order's details from the selection, whatever the state.
+            if (dgvMaster.Rows[e.RowIndex].Cells["VReplenishmentstate"].Value.ToString() != "10"
+                && (e.ColumnIndex != dgvMaster.Columns["vchooseflag"].Index
+                    || dgvMaster.Rows[e.RowIndex].Cells["vchooseflag"].Value.ToString().ToUpper() == "TRUE")) return;//未提交
             if (e.ColumnIndex == dgvMaster.Columns["vchooseflag"].Index)
             {
                 // The detail rows come from the child grid, which shows the details of the current
@@ -188,30 +190,45 @@ namespace QUADEDOR.SPA04
                 billDSave.Add(D);
                 if (index == 0)
                 {
-                    billDNew.Add(D);
+                    billDNew.Add(CopyBillD(D));
                 }
                 else
                 {
                     // D is compared with the summary entries in order. A matching NSpa adds D's
-                    // quantity to that entry and the loop goes on. The first entry that does not
-                    // match makes D a new entry and stops the loop. Example: part A qty 2, then
-                    // part A qty 3, gives one A entry of 5.
+                    // quantity to that entry and stops the loop. When no entry matches, a copy of
+                    // D becomes a new entry. Example: part A qty 2, then part A qty 3, gives one
+                    // A entry of 5.
+                    bool found = false;
                     for (int i = 0; i < billDNew.Count; i++)
                     {
                         if (billDNew[i].NSpa == D.NSpa)
                         {
                             billDNew[i].NReplenishmentQty += D.NReplenishmentQty;
-                        }
-                        else
-                        {
-                            billDNew.Add(D);
+                            found = true;
                             break;
                         }
+                    }
+                    if (!found)
+                    {
+                        billDNew.Add(CopyBillD(D));
                     }
                 }
                 index++;
             }
             return billDNew;
+        }
+
+        private static SaleBillD CopyBillD(SaleBillD src)
+        {
+            SaleBillD copy = new SaleBillD();
+            foreach (System.Reflection.PropertyInfo p in typeof(SaleBillD).GetProperties())
+            {
+                if (p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0)
+                {
+                    p.SetValue(copy, p.GetValue(src, null), null);
+                }
+            }
+            return copy;
         }
         #region 工具栏设置
         protected override void GetButtons()
