@@ -51,6 +51,11 @@ namespace QUADEDOR.SPA04
         /// 未生成新补货单的销售订单明细
         /// </summary>
         List<string> idfornew = new List<string>();
+
+        /// <summary>
+        /// 正在进入的行
+        /// </summary>
+        private int rowEntered = -1;
         #endregion
 
 
@@ -107,6 +112,7 @@ namespace QUADEDOR.SPA04
         {
             if (e.RowIndex != -1)
             {
+                rowEntered = e.RowIndex;
                 GetChild();
             }
             // Only a click in the tick column goes on to change the merged list; entering a row in
@@ -231,13 +237,14 @@ namespace QUADEDOR.SPA04
             decimal idd = 0;
             // With no current row, the first row's id is used. An empty id on that row falls
             // through to CurrentRow, which is null at that point.
-            if (grid_query.Rows.Count > 0 && grid_query.CurrentRow == null && grid_query.Rows[0].Cells["id"].Value.ToString() != "")
+            if (rowEntered < 0 && grid_query.Rows.Count > 0 && grid_query.CurrentRow == null && grid_query.Rows[0].Cells["id"].Value.ToString() != "")
             {
                 idd = Convert.ToDecimal(grid_query.Rows[0].Cells["id"].Value.ToString());
             }
             else
             {
-                idd = Convert.ToDecimal(grid_query.CurrentRow.Cells["id"].Value.ToString());
+                DataGridViewRow row = (rowEntered >= 0 && rowEntered < grid_query.Rows.Count) ? grid_query.Rows[rowEntered] : grid_query.CurrentRow;
+                idd = Convert.ToDecimal(row.Cells["id"].Value.ToString());
             }
 
             // The previous order's lines are dropped before the call, so a failed call leaves
@@ -479,7 +486,7 @@ namespace QUADEDOR.SPA04
                 // first result row is opened.
                 decimal idd = 21041290;			//源销售单信息提示界面ID
                 DataSet ds = this.GetTipData(idd, new string[] { Eo_Checks.Id.ToString() });
-                if (ds.Tables[0].Rows.Count > 0)
+                if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
                     QUADEDOR.SPA01.CommonClass.ShowBillInfo(Convert.ToDecimal(ds.Tables[0].Rows[0]["id"].ToString()),Eo_Checks.VBillType, "0", "0", "", "0", "1", "0");
                 }
