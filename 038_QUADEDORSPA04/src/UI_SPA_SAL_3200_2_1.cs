@@ -41,7 +41,7 @@ namespace QUADEDOR.SPA04
             MyInit();
         }
         /// <summary>
-        /// Built this way, salebillc stays null, so the query on load fails on salebillc.Id.
+        /// Built this way, salebillc stays null, so the query on load is skipped.
         /// </summary>
         public UI_SPA_SAL_3200_2_1(BindingList<SaleBillD> billd)
         {
@@ -80,6 +80,8 @@ namespace QUADEDOR.SPA04
         /// </summary>
         private bool DoQuery()
         {
+            if (salebillc == null)
+                return false;
             WaitingHelper.ShowByRule("10205");
             DataSet results = new DataSet();
             string[] workparams = new string[1];
