@@ -141,9 +141,9 @@ namespace QUADEDOR.SPA04
             // listed here gets the default OutBill layout.
             if (RunTimeInformation.CustGroupFlag == CustGroup.DRADETEC)
             {
-                // Report paths are built from the current working directory, so the Report folder
-                // must sit under whatever directory the process runs in.
-                this.rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + "\\Report\\OutBill_XY.rdlc";
+                // Report paths are built from the application's startup folder, so the Report folder
+                // must sit under the folder the executable is installed in.
+                this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\OutBill_XY.rdlc";
                 this.ReportName = "OutBill_XY.rdlc";
                 this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
             }
@@ -152,20 +152,21 @@ namespace QUADEDOR.SPA04
                 DataSet dsMgboxflag = new DataSet();
                 //with(@csmgwh,@csvbillno,@ncompanyid)
                 dsMgboxflag = GetMGBoxFlag(nmgwh, vbillno);
-                // Reads the first row of the first table without checks, so an empty lookup result
-                // throws here instead of falling back to a layout.
-                vGMflag = dsMgboxflag.Tables[0].Rows[0]["VMGBOXFLAG"].ToString();
+                // Reads the first row of the first table when there is one; an empty lookup result
+                // leaves the flag empty and falls back to the plain layout.
+                if (dsMgboxflag.Tables.Count > 0 && dsMgboxflag.Tables[0].Rows.Count > 0)
+                    vGMflag = dsMgboxflag.Tables[0].Rows[0]["VMGBOXFLAG"].ToString();
                 // Only the exact string "1" selects the QR layout; any other value, including an
                 // empty one, uses the plain layout.
                 if (vGMflag == "1")
                 {
-                    this.rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + "\\Report\\OutBill_XC_QR.rdlc";
+                    this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\OutBill_XC_QR.rdlc";
                     this.ReportName = "OutBill_XC_QR.rdlc";
                     this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
                 }
                 else
                 {
-                    this.rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + "\\Report\\OutBill_XC.rdlc";
+                    this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\OutBill_XC.rdlc";
                     this.ReportName = "OutBill_XC.rdlc";
                     this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
                 }
@@ -173,7 +174,7 @@ namespace QUADEDOR.SPA04
             }
             else
             {
-                this.rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + "\\Report\\OutBill.rdlc";
+                this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\OutBill.rdlc";
                 this.ReportName = "OutBill.rdlc";
                 this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
             }
