@@ -49,9 +49,8 @@ namespace QUADEDOR.SPA04
             this.rptViewer.LocalReport.DataSources.Add(reportDataSource2);
             this.rptViewer.LocalReport.DataSources.Add(reportDataSource3);
 
-            // Loads the report file relative to the current working directory, so a changed
-            // working directory makes the file unfindable.
-            this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\MoreCreatePickBill.rdlc";
+            // Loads the report file relative to the program folder.
+            this.rptViewer.LocalReport.ReportPath = Path.Combine(Application.StartupPath, "Report\\MoreCreatePickBill.rdlc");
             this.ReportName = "MoreCreatePickBill.rdlc";
             this.rptViewer.RefreshReport();
             this.ChangeToolStripButtonVisible(ToolButton.Close, false);
