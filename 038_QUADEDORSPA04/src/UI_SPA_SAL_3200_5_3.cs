@@ -143,14 +143,13 @@ namespace QUADEDOR.SPA04
             // use the XSCK layout.
             if (v_flag == "YKCK")
             {
-                // The report file is read from the Report folder under the current working
-                // directory, not the executable's folder.
-                this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\CKreport_JQ_YKCK.rdlc";
+                // The report file is read from the Report folder under the executable's folder.
+                this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\CKreport_JQ_YKCK.rdlc";
                 this.ReportName = "CKreport_JQ_YKCK.rdlc";
             }
             else
             {
-                this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\CKreport_JQ_XSCK.rdlc";
+                this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\CKreport_JQ_XSCK.rdlc";
                 this.ReportName = "CKreport_JQ_XSCK.rdlc";
             }
 
