@@ -59,9 +59,9 @@ namespace QUADEDOR.SPA04
             this.rptViewer.LocalReport.DataSources.Add(reportDataSource1);
             this.rptViewer.LocalReport.DataSources.Add(reportDataSource2);
 
-            // The report file is resolved against the current working directory, not the
-            // executable's folder.
-            this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\PickBill_JQ.rdlc";
+            // The report file is resolved against the executable's folder, not the
+            // current working directory.
+            this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\PickBill_JQ.rdlc";
 
             this.ReportName = "PickBill_JQ.rdlc";
             PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
