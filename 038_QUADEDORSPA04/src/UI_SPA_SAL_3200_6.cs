@@ -129,7 +129,7 @@ namespace QUADEDOR.SPA04
             {
                 // Box text longer than 100 characters stops the whole save, so no row is sent
                 // until every row fits.
-                if (item.VBox.Length > 100)
+                if (item.VBox != null && item.VBox.Length > 100)
                 {
                     MessageBoxHelper.MessageBoxWarning("20482", item.Vspa,item.VBox);
                     return false;
