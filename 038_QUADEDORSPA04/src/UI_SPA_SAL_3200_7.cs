@@ -76,29 +76,29 @@ namespace QUADEDOR.SPA04
             {
                 if (SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3200_04", this.loginkey.CompanyId) == "BYQD")
                 {
-                     // The path is built from the current working directory, not the executable's
-                     // folder, so the Report folder must sit under whatever directory the process
-                     // is started in.
-                     this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_SAL_3200_7_THD_QD.rdlc";
+                     // The path is built from the executable's folder, not the current working
+                     // directory, so the Report folder must sit under the folder the program is
+                     // installed in.
+                     this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_SAL_3200_7_THD_QD.rdlc";
                 }
                 else
                 {
-                     this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_SAL_3200_7_THD_JF.rdlc";
+                     this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_SAL_3200_7_THD_JF.rdlc";
                 }
             }
             if (vflag == "BYWHPSN")
             {
-                    this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_SAL_3200_7_CKDOPER_JF.rdlc";
+                    this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_SAL_3200_7_CKDOPER_JF.rdlc";
             }
             if (vflag == "BYAREA")
             {
                 if (vstd == "YKCK")
                 {
-                    this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_SAL_3200_7_YKDAREA_JF.rdlc";
+                    this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_SAL_3200_7_YKDAREA_JF.rdlc";
                 }
                 else
                 {
-                    this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_SAL_3200_7_CKDAREA_JF.rdlc";
+                    this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_SAL_3200_7_CKDAREA_JF.rdlc";
                 }
             }
             // Must come after both data sources and the path are set, since it renders with
@@ -258,8 +258,8 @@ namespace QUADEDOR.SPA04
                     {
                         _listone.DCnfm = dr["dcnfm"].ToString();
                         _listone.VYKDBillNo = dr["VYKDBillNo"].ToString();
-                        _listone.VInWh = dr["vinwhname"].ToString();
-                        _listone.VInWhName = dr["vinwh"].ToString();
+                        _listone.VInWh = dr["vinwh"].ToString();
+                        _listone.VInWhName = dr["vinwhname"].ToString();
                         decimal.TryParse(dr["nsalqty"].ToString(), out vnsalqty);
                         decimal.TryParse(dr["nbox"].ToString(), out nmbqty);
                         _listone.NBox = nmbqty;
