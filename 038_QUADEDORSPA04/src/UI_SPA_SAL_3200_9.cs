@@ -1604,8 +1604,7 @@ namespace QUADEDOR.SPA04
             else
             {
                 string status = "0" + "_" + sdList.Count + "_0";
-                SaveSpaList(sdList, status);
-                return true;
+                return SaveSpaList(sdList, status);
             }
 
         }
