@@ -205,12 +205,14 @@ namespace QUADEDOR.SPA04
             List<SPADPBSVCP.SaleBillC> bList = dgvLeft.GetAllRowsNotHaveSumRow<SPADPBSVCP.SaleBillC>();
             string vSpaClass = "";
             string vSpaClassDesc = "";
-            // Reads the second detail row, so at least two rows are required. When there are
-            // fewer, the left grid keeps its old status.
+            // Reads the first detail row (the total row, wherever it stands, is passed over); with
+            // the total row, at least two rows are required. When there are fewer, the left grid
+            // keeps its old status.
             if (dgvRight.Rows.Count > 1)
             {
-                vSpaClass = dgvRight.Rows[1].Cells["vspaclassname"].Value.ToString();
-                vSpaClassDesc = dgvRight.Rows[1].Cells["vropydetail"].Value.ToString();
+                DataGridViewRow firstRow = dgvRight.IsTotalSumRow(dgvRight.Rows[0]) ? dgvRight.Rows[1] : dgvRight.Rows[0];
+                vSpaClass = firstRow.Cells["vspaclassname"].Value.ToString();
+                vSpaClassDesc = firstRow.Cells["vropydetail"].Value.ToString();
                 foreach (SPADPBSVCP.SaleBillC b in bList)
                 {
                     // Bills are matched to the current row by comparing IDs as strings. Only that
@@ -285,6 +287,11 @@ namespace QUADEDOR.SPA04
             BindingList<QUADEDOR.Proxy.SpaCreatePickBillSVCProxy.SaleBillD> BillDList = new BindingList<QUADEDOR.Proxy.SpaCreatePickBillSVCProxy.SaleBillD>();
             BillDList = this.dgvRight.GetAllRows2<SPACPBSVCP.SaleBillD>();
             if ((BillCList == null) || (BillDList == null)) { return; }
+            // Total rows added by AddTotalSumRow have Id 0 and are not printed.
+            for (int i = BillDList.Count - 1; i >= 0; i--)
+            {
+                if (BillDList[i].Id == 0) { BillDList.RemoveAt(i); }
+            }
 
             // A bill with no detail lines is not printed.
             if (BillDList.Count == 0) { return; }
@@ -293,7 +300,7 @@ namespace QUADEDOR.SPA04
 
             PrintLabel printLabel = new PrintLabel();
             printLabel.VCompanyName = bill.Vopername;
-            // The total is the sum of NAmt over every row read from the detail grid, written out
+            // The total is the sum of NAmt over every detail line read from the grid, written out
             // as money in capital form.
             printLabel.VUpperCurrency = GetSumAmt(BillDList);
             // Falls back to today's local date when no date is found (see GetTrcDateByID).
