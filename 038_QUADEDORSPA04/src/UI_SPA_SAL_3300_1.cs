@@ -170,7 +170,10 @@ namespace QUADEDOR.SPA04
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == System.ServiceModel.CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                     WaitingHelper.Close();
                 }
                 // The grid is re-queried only when the service returns true. On false, nothing is
