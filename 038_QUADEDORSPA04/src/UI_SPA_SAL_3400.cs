@@ -107,15 +107,14 @@ namespace QUADEDOR.SPA04
                     break;
                 case ToolButton.Save:
                     // Header and detail are saved one after the other when both are dirty. The
-                    // result returned is the detail save's, so a failed header save is hidden if
-                    // the detail save succeeds.
+                    // result returned is false if either save fails.
                     if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
                     {
                         isOK = this.Do_Save();
                     }
                     if (this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Modify)
                     {
-                        isOK = this.Do_SaveSub(null);
+                        isOK = this.Do_SaveSub(null) && isOK;
                     }
                     break;
                 case ToolButton.Delete:
@@ -516,12 +515,12 @@ namespace QUADEDOR.SPA04
                     {
                         // Outside the dealer group, any line whose actual rebate differs from the
                         // calculated rebate must have a VRemark2 explanation. One missing remark
-                        // blocks the whole save. A null VRemark2 is not equal to "" and so passes.
+                        // blocks the whole save. A null VRemark2 counts as missing.
                         if (RunTimeInformation.CustGroupFlag != CustGroup.DLR)
                         {
                             if (a.NActRtAmt != a.NRtnAmt)
                             {
-                                if (a.VRemark2 == "")
+                                if (string.IsNullOrEmpty(a.VRemark2))
                                 {
                                     MessageBoxHelper.MessageBoxWarning("20858");
                                     return false;
@@ -650,23 +649,31 @@ namespace QUADEDOR.SPA04
                 var configValue = GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3400_01", this.loginKey.CompanyId);
                 if (configValue != "1")
                 {
-                    foreach (System.Data.DataRow r in sheet.Rows)
+                    try
                     {
-                        if (!r.IsNull(0))
+                        foreach (System.Data.DataRow r in sheet.Rows)
                         {
-                            SpaRtnAmtBillD spaRtnAmtBillD = new SpaRtnAmtBillD();
-                            // These header names must exactly match the downloaded template's
-                            // columns, or DataRow throws ArgumentException for a missing column.
-                            spaRtnAmtBillD.VDlr = r["服务站代码"].ToString();
-                            spaRtnAmtBillD.VDlrName = r["服务站简称"].ToString();
-                            decimal nPickTaskAmt = new decimal(0);
-                            // A blank or non-numeric pick-task amount quietly becomes 0 instead of
-                            // rejecting the row.
-                            decimal.TryParse(r["提货任务金额"].ToString(), out nPickTaskAmt);
-                            spaRtnAmtBillD.NPickTaskAmt = nPickTaskAmt;
-                            spaRtnAmtBillD.NMainId = parms.ID;
-                            insertSpaRtnAmtBillDs.Add(spaRtnAmtBillD);
+                            if (!r.IsNull(0))
+                            {
+                                SpaRtnAmtBillD spaRtnAmtBillD = new SpaRtnAmtBillD();
+                                // These header names must exactly match the downloaded template's
+                                // columns, or DataRow throws ArgumentException for a missing column.
+                                spaRtnAmtBillD.VDlr = r["服务站代码"].ToString();
+                                spaRtnAmtBillD.VDlrName = r["服务站简称"].ToString();
+                                decimal nPickTaskAmt = new decimal(0);
+                                // A blank or non-numeric pick-task amount quietly becomes 0 instead of
+                                // rejecting the row.
+                                decimal.TryParse(r["提货任务金额"].ToString(), out nPickTaskAmt);
+                                spaRtnAmtBillD.NPickTaskAmt = nPickTaskAmt;
+                                spaRtnAmtBillD.NMainId = parms.ID;
+                                insertSpaRtnAmtBillDs.Add(spaRtnAmtBillD);
+                            }
                         }
+                    }
+                    catch
+                    {
+                        WaitingHelper.Close();
+                        throw;
                     }
                 }
                 // The parsed rows replace everything shown in the grid. When the flag is "1", no
@@ -1197,21 +1204,21 @@ namespace QUADEDOR.SPA04
             {
                 if (this.dgvChildMaintain.Columns[args.ColumnIndex].Name.ToString().ToUpper() == "NPICKTASKAMT") 
                 {
-                    // The CurrentCell's row is used rather than args.RowIndex, so this relies on
-                    // the edited cell being current.
-                    decimal nTotalAmt = Convert.ToDecimal(this.dgvChildMaintain.CurrentCell.OwningRow.Cells["NTOTALAMT"].Value == DBNull.Value ? 0 : this.dgvChildMaintain.CurrentCell.OwningRow.Cells["NTOTALAMT"].Value);
-                    decimal pickAmt = Convert.ToDecimal(this.dgvChildMaintain.CurrentCell.OwningRow.Cells["NPICKTASKAMT"].Value == DBNull.Value ? 0 : this.dgvChildMaintain.CurrentCell.OwningRow.Cells["NPICKTASKAMT"].Value);
+                    // The row of the changed cell (args.RowIndex) is used, so every changed row
+                    // gets its own rate.
+                    decimal nTotalAmt = Convert.ToDecimal(row.Cells["NTOTALAMT"].Value == DBNull.Value ? 0 : row.Cells["NTOTALAMT"].Value);
+                    decimal pickAmt = Convert.ToDecimal(row.Cells["NPICKTASKAMT"].Value == DBNull.Value ? 0 : row.Cells["NPICKTASKAMT"].Value);
                     // NRate = NTOTALAMT / NPICKTASKAMT, rounded to 4 places. For example, 1234.5 /
                     // 5000 = 0.2469, shown as a percentage. A zero task amount sets the rate to 0
                     // instead of dividing by zero.
                     if (pickAmt != 0)
                     {
-                        this.dgvChildMaintain.CurrentCell.OwningRow.Cells["NRate"].Value = Math.Round(nTotalAmt / pickAmt, 4);
+                        row.Cells["NRate"].Value = Math.Round(nTotalAmt / pickAmt, 4);
 
                     }
                     else
                     {
-                        this.dgvChildMaintain.CurrentCell.OwningRow.Cells["NRate"].Value = decimal.Round(0, 2);
+                        row.Cells["NRate"].Value = decimal.Round(0, 2);
                     }
                     dgvChildMaintain.SetColumnFormatNumber100Percent("NRate");
                 }
@@ -1219,7 +1226,7 @@ namespace QUADEDOR.SPA04
                 {
                     decimal nRtmAmt = Convert.ToDecimal(this.dgvChildMaintain.CurrentCell.OwningRow.Cells["NRTNAMT"].Value == DBNull.Value ? 0 : this.dgvChildMaintain.CurrentCell.OwningRow.Cells["NRTNAMT"].Value);
                     decimal nActRtmAmt = Convert.ToDecimal(this.dgvChildMaintain.CurrentCell.OwningRow.Cells["NACTRTAMT"].Value == DBNull.Value ? 0 : this.dgvChildMaintain.CurrentCell.OwningRow.Cells["NACTRTAMT"].Value);
-                    string vRemark2 = this.dgvChildMaintain.CurrentCell.OwningRow.Cells["VREMARK2"].Value.ToString();
+                    string vRemark2 = Convert.ToString(this.dgvChildMaintain.CurrentCell.OwningRow.Cells["VREMARK2"].Value);
                 }
             }
         }
