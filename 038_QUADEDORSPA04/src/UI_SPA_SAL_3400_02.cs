@@ -348,8 +348,7 @@ namespace QUADEDOR.SPA04
         /// Re-runs the station query when the rebate-class row changes, pairing it with the area
         /// class of the area grid's current row. The area class is re-read here and not taken from
         /// the cached field, so the query always matches what the area grid shows. vSpaRtnAmtClass
-        /// is not updated here, so Refresh afterwards still uses the last rebate class stored
-        /// elsewhere.
+        /// is updated here as well, so Refresh afterwards uses the same rebate class.
         /// </summary>
         private void dgvR_RtnClass_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
@@ -375,15 +374,16 @@ namespace QUADEDOR.SPA04
             GeneralGrid senderGrid = sender as GeneralGrid;
             {
                 DataGridViewRow row = senderGrid.Rows[e.RowIndex];
-                this.Do_QueryByView(this.nMainId, this.vAreaClass, row.Cells["VRtnAmtClass"].Value.ToString());
+                this.vSpaRtnAmtClass = row.Cells["VRtnAmtClass"].Value.ToString();
+                this.Do_QueryByView(this.nMainId, this.vAreaClass, this.vSpaRtnAmtClass);
             }
            
         }
 
         /// <summary>
         /// Mirror of dgvR_RtnClass_RowEnter: the area class comes from the entered row and the
-        /// rebate class from the rebate grid's current row. vSpaRtnAmtClass is refreshed but
-        /// vAreaClass is not, so Refresh keeps the previously stored area class.
+        /// rebate class from the rebate grid's current row. vSpaRtnAmtClass and vAreaClass are
+        /// both refreshed, so Refresh uses the same area class.
         /// </summary>
         private void dgvR_AreaClass_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
@@ -406,7 +406,8 @@ namespace QUADEDOR.SPA04
             GeneralGrid senderGrid = sender as GeneralGrid;
             {
                 DataGridViewRow row = senderGrid.Rows[e.RowIndex];
-                this.Do_QueryByView(this.nMainId, row.Cells["VAreaClass"].Value.ToString(), this.vSpaRtnAmtClass);
+                this.vAreaClass = row.Cells["VAreaClass"].Value.ToString();
+                this.Do_QueryByView(this.nMainId, this.vAreaClass, this.vSpaRtnAmtClass);
             }
         }
         #endregion
