@@ -322,8 +322,8 @@ namespace QUADEDOR.SPA04
         {
             DataGridViewRow selectedRow= this.dgvChildBrowse.CurrentRow;
             // The rebate detail form needs the main ID and dealer of one child line. Without a
-            // selection the user is warned and nothing opens.
-            if (selectedRow == null)
+            // selection, or on a line lacking either value, the user is warned and nothing opens.
+            if ((selectedRow == null) || (Convert.ToString(selectedRow.Cells["NMainId"].Value) == "") || (Convert.ToString(selectedRow.Cells["NDlr"].Value) == ""))
             {
                 string btText = LabelText.GetToolButtonText("QueryRebateDetail");
                 MessageBoxHelper.MessageBoxWarning("请先选择[子表记录]再进行[" + btText + "]操作!");
