@@ -180,7 +180,7 @@ namespace QUADEDOR.SPA04
             {
                 // This needs the userAuth from GetUserAuth. Only OEM, dealer and head-center users
                 // get one.
-                if (userAuth.VSubSaleFlag == "1")//为经销商
+                if (userAuth != null && userAuth.VSubSaleFlag == "1")//为经销商
                 {
                     // A dealer sends "30" and its own organisation id. Other users send "0" for
                     // both.
@@ -219,7 +219,7 @@ namespace QUADEDOR.SPA04
             {
                 this.qsM_VWhStrategy.ControlDataCol = "NWh|VWhName|VWh";
                 this.qsM_VInWhStrategy.ControlDataCol = "NInWh|VInWhName|VInWh";
-                if (userAuth.VSubSaleFlag == "1")//为经销商
+                if (userAuth != null && userAuth.VSubSaleFlag == "1")//为经销商
                 {
 
                     qsM_VWhStrategy.BindingSource("103877", new string[] { "30", nDlr_HdAuth.ToString(), RunTimeInformation.Userid.ToString(), loginKey.CompanyId.ToString(), loginKey.LanguageCode }, "nwh", "vwhName", "VWH");
@@ -901,7 +901,7 @@ namespace QUADEDOR.SPA04
         {
             bool bResult = false;
             SaleBillCByYKCK beInfo = GetSingleDC<SaleBillCByYKCK>();
-            if (beInfo == null || !VaildByArgs(beInfo.Vfinishstate, "0"))
+            if (beInfo == null || !VaildByArgs("VFinishState", "0"))
                 return bResult;
             // This refreshes vConfigItem for this header's business and bill type before the
             // package check.
@@ -991,7 +991,7 @@ namespace QUADEDOR.SPA04
 
 
             SaleBillCByYKCK beInfo = GetSingleDC<SaleBillCByYKCK>();
-            if (beInfo == null || !VaildByArgs(beInfo.Vfinishstate, "0"))
+            if (beInfo == null || !VaildByArgs("VFinishState", "0"))
                 return bResult;
 
             GetBusinessConfigItemR(beInfo.Vbsnstype, beInfo.Vbilltype, "SPACTRLPACKQTY");
