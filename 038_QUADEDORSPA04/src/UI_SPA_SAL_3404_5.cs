@@ -203,9 +203,9 @@ namespace QUADEDOR.SPA04
                 int isalqty = 0;
                 foreach (DataGridViewRow dgvRow in dgvMaintain.Rows)
                 {
-                    // Row index 0 is always skipped, so the first grid row is never checked
-                    // against the package multiple even when it is ticked.
-                    if (dgvRow.Index == 0)
+                    // Only the placeholder new row is skipped; every ticked data row is checked
+                    // against the package multiple.
+                    if (dgvRow.IsNewRow)
                     {
                         continue;
                     }
@@ -362,9 +362,8 @@ namespace QUADEDOR.SPA04
             /*替换件检查 END*/
 
             result = Do_DealByZNDH(true, beInfosAdd);
-            // Deletion of unticked stored lines runs whatever the save result. The method returns
-            // the delete result when deletions exist, otherwise the save result, so a failed save
-            // can still be reported as success.
+            // Deletion of unticked stored lines runs whatever the save result. A failed save is
+            // reported as failure even when the deletion succeeds.
             if (result)
             {
                 if (beInfosDelAll.Count > 0)
@@ -376,7 +375,7 @@ namespace QUADEDOR.SPA04
             {
                 if (beInfosDelAll.Count > 0)
                 {
-                    result = Do_DealByZNDH(false, beInfosDelAll);
+                    Do_DealByZNDH(false, beInfosDelAll);
                 }
 
             }
