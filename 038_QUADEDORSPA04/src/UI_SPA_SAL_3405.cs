@@ -52,6 +52,7 @@ namespace QUADEDOR.SPA04
             // Must run before any util.TipId call below, because it creates util and registers the
             // tip ids.
             ManageIds();
+            GetUserAuth();
             Load += new EventHandler(Page_Load);
             btnBaseRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnBaseRetrieve_ButtonClick);
 
