@@ -334,15 +334,16 @@ namespace QUADEDOR.SPA04
 
         private void dgvRight_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            if (dgvLeft.Rows.Count == 0 || dgvRight.Rows.Count == 0)
+            if (e.RowIndex < 0 || dgvLeft.Rows.Count == 0 || dgvRight.Rows.Count == 0)
             {
                 return;
             }
             var aModifiedSaleBill = this.GetSingleDCFromGrid<SaleBillC>(dgvLeft, dgvLeft.CurrentRow.Index);    //暂时取左边单头与用户控件对应公司，和部门数据
             BindingList<SaleBillDByYKCK> SaleBillDList = this.GetAllRowsFromGrid2<SaleBillDByYKCK>(dgvRight);
-            foreach (SaleBillDByYKCK item in SaleBillDList)
+            SaleBillDByYKCK item = dgvRight.Rows[e.RowIndex].DataBoundItem as SaleBillDByYKCK;
+            if (item != null)
             {
-                item.Nthisqty = Convert.ToDecimal(dgvRight.Rows[dgvLeft.CurrentRow.Index].Cells["nthisqty"].Value.ToString());
+                item.Nthisqty = Convert.ToDecimal(dgvRight.Rows[e.RowIndex].Cells["nthisqty"].Value.ToString());
             }
         }
 
