@@ -641,7 +641,11 @@ namespace QUADEDOR.SPA04
                 {
                     try
                     {
-                        proxy.SavReqCList(ref order, actiontype, loginKey);
+                        if (!proxy.SavReqCList(ref order, actiontype, loginKey))
+                        {
+                            SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("3002");
+                            return false;
+                        }
                     }
                     catch (Exception ex)
                     {
@@ -1083,7 +1087,13 @@ namespace QUADEDOR.SPA04
                 return;
             }
 
-            UI_SPA_SAL_3601_3 shgl = new UI_SPA_SAL_3601_3(Convert.ToDecimal(dgvChildMaintain.Rows[e.RowIndex].Cells["NSPA"].Value.ToString()), dgvChildMaintain.Rows[e.RowIndex].Cells["VSPA"].Value.ToString());
+            object nSpaValue = dgvChildMaintain.Rows[e.RowIndex].Cells["NSPA"].Value;
+            if (nSpaValue == null || nSpaValue.ToString() == "")
+            {
+                return;
+            }
+
+            UI_SPA_SAL_3601_3 shgl = new UI_SPA_SAL_3601_3(Convert.ToDecimal(nSpaValue.ToString()), Convert.ToString(dgvChildMaintain.Rows[e.RowIndex].Cells["VSPA"].Value));
 
             this.PopUpForm(shgl);
         }
