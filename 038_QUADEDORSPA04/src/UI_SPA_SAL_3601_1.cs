@@ -365,7 +365,7 @@ namespace QUADEDOR.SPA04
                         }
                     }
                 }
-                if (row.Cells["VWHATTR"].ToString() == "40")
+                if (Convert.ToString(row.Cells["VWHATTR"].Value) == "40")
                 {
                     if (decimal.TryParse(row.Cells["DBQTY"].Value.ToString(), out jjqty) && jjqty > 0)
                     {
@@ -808,8 +808,8 @@ namespace QUADEDOR.SPA04
             // Only lines with Id > 0, meaning lines that already exist on the order, are handed
             // back. status becomes "0_0_n", so the caller treats every returned line as a
             // deletion.
-            orderdetails.Clear();
             BindingList<SaleBillD> updateList = this.dgvSelectedItem.GetAllRows2<SaleBillD>();
+            orderdetails.Clear();
             foreach (SaleBillD sbd in updateList)
             {
                 if (sbd.Id > 0)
@@ -1576,6 +1576,15 @@ namespace QUADEDOR.SPA04
                             }
                         }
 
+                        if (lsmain.Count == 0)
+                        {
+                            if (!AddRowToSelectedList(dgvSpaList.Rows[e.RowIndex]))
+                            {
+                                dgvSpaList.Rows[e.RowIndex].Cells["VCHOOSE"].Value = false;
+                            }
+                            return;
+                        }
+
                         foreach (SparePartRe spartmp in lsmain)
                         {
                             // If the ticked part is the replaced part and the user confirms, its
@@ -1654,7 +1663,7 @@ namespace QUADEDOR.SPA04
                                     }
                                 }
                             }
-                            else
+                            else if (!lsmain.Any(s => VSP == s.VSpa || VSP == s.VRepSpa))
                             {
                                 if (!AddRowToSelectedList(dgvSpaList.Rows[e.RowIndex]))
                                 {
