@@ -69,6 +69,10 @@ namespace QUADEDOR.SPA04
             // fields keep their current values.
             if (strValues[0] != null && strValues.Length == 1)
             {
+                if (strValues[0] != "YKCK")
+                {
+                    RestoreDealerCounterparty();
+                }
                 // A sales return only forces the reference bill type and stops here. The
                 // counterparty, tax and price fields are left as they are.
                 if (strValues[0] == "XSTK")
@@ -174,6 +178,7 @@ namespace QUADEDOR.SPA04
                 if (strValues[0] == "YKCK")      //遥控出库
                 {
                     qs_wxz.Clear();
+                    qs_wxz.UserBeforeDoubleClick -= new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(qs_wxz_UserBeforeDoubleClick);
                     qs_wxz.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(qs_wxz_UserBeforeDoubleClick);
                     isRegistServiceStation = true;
                     cbc_creditAcct.MustFill = false;
@@ -214,26 +219,6 @@ namespace QUADEDOR.SPA04
                     return true;
                 }
 
-                // On leaving remote outbound, this restores the required flags, label key and
-                // dealer data columns set while it was active. The flag ensures it happens only
-                // once per switch.
-                if (isRegistServiceStation)
-                {
-                    isRegistServiceStation = false;
-                    qs_wxz.UserBeforeDoubleClick -= new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(qs_wxz_UserBeforeDoubleClick);
-                    cbc_creditAcct.MustFill = true;
-                    cbc_creditAcct.ReloadLabel();
-                    cbc_salArea1.MustFill = true;
-                    cbc_salArea1.ReloadLabel();
-                    cbc_priceStry.MustFill = true;
-                    cbc_priceStry.ReloadLabel();
-                    qs_branch.MustFill = true;
-                    qs_branch.ReloadLabel();
-                    qs_wxz.LanguageColumn = "wxz";
-                    qs_wxz.ControlDataCol = "NDLR|Vdlrname|Vdlr";
-                    qs_wxz.ReloadLabel();
-                }
-
                 if (bfxs)
                 {  //分销商
                     qs_wxz.BindingSource("20956", new string[] { this.person_dc.NOrgID.ToString(), RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language }, "NDLRId", "VDLRName", "VDLR");
@@ -247,6 +232,29 @@ namespace QUADEDOR.SPA04
             return true;
         }
 
+        private void RestoreDealerCounterparty()
+        {
+            // On leaving remote outbound, this restores the required flags, label key and
+            // dealer data columns set while it was active. The flag ensures it happens only
+            // once per switch.
+            if (isRegistServiceStation)
+            {
+                isRegistServiceStation = false;
+                qs_wxz.UserBeforeDoubleClick -= new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(qs_wxz_UserBeforeDoubleClick);
+                cbc_creditAcct.MustFill = true;
+                cbc_creditAcct.ReloadLabel();
+                cbc_salArea1.MustFill = true;
+                cbc_salArea1.ReloadLabel();
+                cbc_priceStry.MustFill = true;
+                cbc_priceStry.ReloadLabel();
+                qs_branch.MustFill = true;
+                qs_branch.ReloadLabel();
+                qs_wxz.LanguageColumn = "wxz";
+                qs_wxz.ControlDataCol = "NDLR|Vdlrname|Vdlr";
+                qs_wxz.ReloadLabel();
+            }
+        }
+
         #region/***********往来账户下拉框替换为经销商弹出框**********/;
 
         /// <summary>
@@ -255,7 +263,7 @@ namespace QUADEDOR.SPA04
         /// </summary>
         private bool qs_wxz_UserBeforeDoubleClick()
         {
-            string[] strValues = comBusinessType.GetAssignColumnValues(new string[] { "vdisdlrflag" });
+            string[] strValues = comBusinessType.GetAssignColumnValues(new string[] { "VSTDBSNSTYPE" });
             decimal disdlr = new decimal(0);
             if (!this.qs_disDlr.ControlValue.ToString().Equals(""))
             {
