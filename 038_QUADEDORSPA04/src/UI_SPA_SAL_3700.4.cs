@@ -255,10 +255,10 @@ namespace QUADEDOR.SPA04
 
             //如果是分销商，含税零售价允许编辑
             string[] returnValues = this.comBusinessType.GetAssignColumnValues(new string[] { "VSTDBSNSTYPE" });
-            // Indexes returnValues[0] without a null or length check, unlike GetCreditAcct. When
+            // Checks returnValues for null and length before indexing, like GetCreditAcct. When
             // the business type is "FXSLS", the tax-inclusive price becomes editable cell by cell
             // on every row present at this point.
-            if (returnValues[0] == "FXSLS")
+            if (returnValues != null && returnValues.Length > 0 && returnValues[0] == "FXSLS")
             {
                 foreach (DataGridViewRow drow in dgvChildMaintain.Rows)
                 {
