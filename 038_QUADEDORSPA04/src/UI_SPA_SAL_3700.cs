@@ -74,6 +74,9 @@ namespace QUADEDOR.SPA04
             loginKey = base.GetLoginKey<QUADEDOR.Proxy.SpaPickBillSVCProxy.LoginKey>();
             dstLoginKey = base.GetLoginKey<QUADEDOR.Proxy.DataSetSVCProxy.LoginKey>();
             base.BShowSuccess = false;
+            this.Load -= new EventHandler(UI_SPA_SAL_3700_Load);
+            workFlowBar.BeforeToolBarButtonClick -= new WorkFlowToolBar.BeforeToolBarButtonClickEventHander(workFlowBar_BeforeToolBarButtonClick);
+            this.Shown -= new EventHandler(UI_SPA_SAL_3700_Shown);
             dlr = new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString() };
             this.Load += new EventHandler(UI_SPA_SAL_3700_Load);           
             workFlowBar.BeforeToolBarButtonClick += new WorkFlowToolBar.BeforeToolBarButtonClickEventHander(workFlowBar_BeforeToolBarButtonClick);
@@ -319,8 +322,10 @@ namespace QUADEDOR.SPA04
                                          ,"NDLRId","VDLRName","VDLR");
                 txtServiceName.ControlValue = qs_wxz.ControlValue;
             }
+            this.qs_branch.UserBeforeDoubleClick -= new TipControlEventHanlder1(qs_branch_UserBeforeDoubleClick);
             this.qs_branch.UserBeforeDoubleClick += new TipControlEventHanlder1(qs_branch_UserBeforeDoubleClick);
             cbc_status.BindingSource("SPASALPICKSTAT");
+            this.qs_wh.UserBeforeDoubleClick -= new TipControlEventHanlder1(qs_wh_UserBeforeDoubleClick);
             this.qs_wh.UserBeforeDoubleClick += new TipControlEventHanlder1(qs_wh_UserBeforeDoubleClick);            
         }
         protected virtual void SetBustype()
@@ -424,7 +429,9 @@ namespace QUADEDOR.SPA04
             {
                 string vspa = this.dgvChildMaintain.Rows[nRow].Cells["VSPA"].Value.ToString();
                 string vvdr = this.qs_disDlr.CodeValue.ToString();
-                decimal price = Convert.ToDecimal(this.dgvChildMaintain.Rows[nRow].Cells["NPRICENTAX"].Value.ToString());
+                string priceText = Convert.ToString(this.dgvChildMaintain.Rows[nRow].Cells["NPRICENTAX"].Value);
+                if (priceText == null || priceText.Trim() == "") return;
+                decimal price = Convert.ToDecimal(priceText);
                 decimal cntr_price = 0;
                 cntr_price = GetCntrPrice(vvdr, vspa);
                 if (cntr_price > 0)
