@@ -582,8 +582,8 @@ namespace QUADEDOR.SPA04
         {
             // The caller's list is emptied here. When the constructor passed a list in, this is
             // that same list object.
-            orderdetails.Clear();
             var newRows = dgvSelectedItem.GetAllRows2<SaleBillD>();
+            orderdetails.Clear();
             foreach (var orderitem in newRows)
             {
                 if (orderitem.Id > 0)
@@ -1327,9 +1327,7 @@ namespace QUADEDOR.SPA04
                                         }
                                     }
                                 }
-                                // After the replacement is added, the loop goes on to check the
-                                // remaining relations.
-                                continue;
+                                return;
                             }
                             else
                             {
@@ -1382,21 +1380,19 @@ namespace QUADEDOR.SPA04
                                     }
                                 }
                             }
+                            return;
                         }
                         else
                         {
-                            // The first relation that involves neither side of this part adds the
-                            // ticked row itself and ends the handler. A failed add unticks it.
-                            if (!AddRowToSelectedList(dgvSpaList.Rows[e.RowIndex]))
-                            {
-                                dgvSpaList.Rows[e.RowIndex].Cells["VCHOOSE"].Value = false;
-                                return;
-                            }
-                            else
-                            {
-                                return;
-                            }
+                            // A relation that involves neither side of this part is skipped.
+                            continue;
                         }
+                    }
+                    // No relation involves this part (or none was returned), so the ticked row
+                    // itself is added. A failed add unticks it.
+                    if (!AddRowToSelectedList(dgvSpaList.Rows[e.RowIndex]))
+                    {
+                        dgvSpaList.Rows[e.RowIndex].Cells["VCHOOSE"].Value = false;
                     }
                     return;
                     #endregion
