@@ -1111,6 +1111,7 @@ namespace QUADEDOR.SPA04
                                 {
                                     return;     //不添加替代件，直接返回
                                 }
+                                return;
                             }
                             else if (l_spa == tmpItem.VRepSpa)   //替换件
                             {
@@ -1158,23 +1159,25 @@ namespace QUADEDOR.SPA04
                                         }
                                     }
                                 }
+                                return;
                             }
                             else
                             {
-                                // The first pair that does not involve this part causes an add and
-                                // a return, so a part is added directly only when the first pair
-                                // returned does not match it. With no pairs returned at all, the
-                                // loop body never runs.
-                                if (!AddRowToSelectedList(dgvSpaList.Rows[e.RowIndex]))
-                                {
-                                    dgvSpaList.Rows[e.RowIndex].Cells["VCHOOSE"].Value = false;
-                                    return;
-                                }
-                                else
-                                {
-                                    return;
-                                }
+                                // A pair that does not involve this part is skipped.
+                                continue;
                             }
+                        }
+
+                        // No pair involves this part, so it is added directly. This also covers
+                        // an empty pair list.
+                        if (!AddRowToSelectedList(dgvSpaList.Rows[e.RowIndex]))
+                        {
+                            dgvSpaList.Rows[e.RowIndex].Cells["VCHOOSE"].Value = false;
+                            return;
+                        }
+                        else
+                        {
+                            return;
                         }
                     }
                     else
@@ -1321,10 +1324,9 @@ namespace QUADEDOR.SPA04
         private void DeleteSpaItem()
         {
             // orderdetails may be the caller's own list, because the constructor keeps the
-            // reference, so clearing it also clears what the caller holds.
-            this.orderdetails.Clear();
-
+            // reference, so the grid rows are read first and a new list is returned.
             BindingList<SpaPickBill.SaleBillD> allrow = this.dgvSelectedItem.GetAllRows2<SpaPickBill.SaleBillD>();
+            this.orderdetails = new BindingList<SpaPickBill.SaleBillD>();
             foreach (SpaPickBill.SaleBillD item in allrow)
             {
                 // Only rows with a positive Id, meaning already stored, are returned. The status
