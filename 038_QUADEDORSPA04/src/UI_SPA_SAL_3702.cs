@@ -135,6 +135,9 @@ namespace QUADEDOR.SPA04
           
             // Init has already run once through this(). This second run repeats the setup using
             // the documentID and maintainFlag given here.
+            this.Load -= UI_SPA_SAL_3702_Load;
+            workFlowBar.BeforeToolBarButtonClick -= new WorkFlowToolBar.BeforeToolBarButtonClickEventHander(workFlowBar_BeforeToolBarButtonClick);
+            btnBaseRetrieve.ButtonClick -= btnBaseRetrieve_ButtonClick;
             Init();
             this.gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             this.ShowWorkFlowBar = false;
