@@ -50,9 +50,8 @@ namespace QUADEDOR.SPA04
             rptViewer.LocalReport.DataSources.Add(rdsLable);
             rptViewer.LocalReport.DataSources.Add(rds);
             rptViewer.LocalReport.DataSources.Add(rdsD);
-            // Resolved from the current working directory, not the executable folder, so it breaks
-            // if the working directory changes.
-            rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + @"\Report\OutBill.rdlc";
+            // Resolved from the executable folder, so it does not depend on the working directory.
+            rptViewer.LocalReport.ReportPath = Application.StartupPath + @"\Report\OutBill.rdlc";
             ReportName = "OutBill.rdlc";
             PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
             rptViewer.RefreshReport();
