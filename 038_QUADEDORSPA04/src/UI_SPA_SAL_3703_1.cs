@@ -1287,10 +1287,12 @@ namespace QUADEDOR.SPA04
                 if (dc.Name == "NThisQty")
                 {
                     var textBox = (DataGridViewTextBoxEditingControl)e.Control;
-                    // Rows with VPDA set keep NThisQty locked. The flag is read with
-                    // Convert.ToBoolean, so a DBNull or empty value counts as false and the cell
-                    // stays editable.
-                    bool blnVPDA = Convert.ToBoolean(dgvDetail1.Rows[dgvDetail1.CurrentCell.RowIndex].Cells["VPDA"].Value);
+                    // Rows with VPDA set keep NThisQty locked. A null, DBNull or empty flag
+                    // counts as false and the cell stays editable; other values are read with
+                    // Convert.ToBoolean.
+                    var vpda = dgvDetail1.Rows[dgvDetail1.CurrentCell.RowIndex].Cells["VPDA"].Value;
+                    bool blnVPDA = vpda != null && vpda != DBNull.Value
+                        && Convert.ToString(vpda) != "" && Convert.ToBoolean(vpda);
                     if (blnVPDA)
                     {
                         dgvDetail1.CurrentCell.ReadOnly = true;
