@@ -254,12 +254,14 @@ namespace QUADEDOR.SPA04
                 // "VRemark" below finds the "Vremark" column.
                 if (dtTmp.Columns.Count != 3)
                 {
+                    WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxWarning("20425");
                     return false;
                 }
 
                 if (!dtTmp.Columns.Contains("VBillNo") || !dtTmp.Columns.Contains("DRcv") || !dtTmp.Columns.Contains("Vremark"))
                 {
+                    WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxWarning("20425");
                     return false;
                 }
@@ -271,6 +273,7 @@ namespace QUADEDOR.SPA04
 
                 if (dtTmp.Rows.Count == 0)
                 {
+                    WaitingHelper.Close();
                     return false;
                 }
 
