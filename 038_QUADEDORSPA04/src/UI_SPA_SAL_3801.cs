@@ -237,8 +237,8 @@ namespace QUADEDOR.SPA04
         {
 
 
-            // The grid rows are collected here, but the export below reads the detail lines from
-            // the cache for the current bill, not from the grid.
+            // The grid rows are collected here, and the export below reads the detail lines of the
+            // shown bill from the grid.
             dgvChildBrowse.GetAllRows2<SaleBillD>();
             if (dgvChildBrowse.Rows == null || dgvChildBrowse.Rows.Count == 0)
                 return;
@@ -255,7 +255,9 @@ namespace QUADEDOR.SPA04
                 table.Columns.Add("vInvoiceNo", typeof(string));
             }
 
-            BindingList<SaleBillD> dList = FindDetailFromCache2<SaleBillD>(be.Id.ToString());
+            BindingList<SaleBillD> dList = QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Dallelor
+                ? dgvChildBrowse.GetAllRowsNotHaveSumRow2<SaleBillD>()
+                : dgvChildBrowse.GetAllRows2<SaleBillD>();
             nPriceTable = Convert.ToDecimal(SOLRIFEN.UI.Global.GlobalClass.GetParameter("SPASALDFTTAXRATE"));
 
             foreach (SaleBillD b in dList)
