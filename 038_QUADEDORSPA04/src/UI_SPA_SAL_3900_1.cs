@@ -231,7 +231,7 @@ namespace QUADEDOR.SPA04
                 // While the edit is uncommitted, remember the last parsable value; l_dTemp keeps
                 // its previous value if parsing fails, because TryParse writes zero only into its
                 // out argument on failure here it overwrites to 0.
-                decimal.TryParse(dgvMaintain.CurrentCell.Value.ToString(), out l_dTemp);
+                decimal.TryParse(Convert.ToString(dgvMaintain.CurrentCell.Value), out l_dTemp);
             }
             else
             {
@@ -239,7 +239,7 @@ namespace QUADEDOR.SPA04
 
                 // Only runs once the edit is committed; non-numeric text (for example the check
                 // box column) is ignored.
-                if (decimal.TryParse(dgvMaintain.CurrentCell.Value.ToString(), out txtTemp))
+                if (decimal.TryParse(Convert.ToString(dgvMaintain.CurrentCell.Value), out txtTemp))
                 {
                     if (txtTemp < 0)
                     {
