@@ -431,11 +431,14 @@ namespace QUADEDOR.SPA04
             if (tabSTDP.SelectedIndex == 0)
             {
                 listSCI = GetAllRowsFromGrid2<SpaCreateItemSVCProxy.SpaCreateItem>(dgvSTDPBrowse);
+                if (listSCI.Any(x => x.Bcheck && (x.VFinishstate.Trim() != "") && (x.VFinishstate.Trim() != "10")))
+                {
+                    MessageBoxHelper.MessageBoxWarning("20088"); //审核的记录不能删除.
+                    return false;
+                }
 
-                // When checked rows exist, only the first item in grid order is handled, whether
-                // or not it is checked, because each branch returns from inside the loop. If that
-                // first item is checked, its own Id is deleted. If it is not checked, the grid's
-                // current row is deleted instead. No later checked rows are reached.
+                // When checked rows exist, every checked item is deleted by its own Id. When no
+                // row is checked, the grid's current row is deleted instead.
                 foreach (SpaCreateItem _item in listSCI)
                 {
                     if (_item.Bcheck)
@@ -461,10 +464,10 @@ namespace QUADEDOR.SPA04
                                     DoQuery();
                                 }
                             }
-                            return success;
+                            if (!success) { return false; }
                         }
                     }
-                    else
+                    else if (!listSCI.Any(x => x.Bcheck))
                     {
                         using (SpaCreateItemSVCProxy.SpaCreateItemSVCClient _proxy = ProxyInstance.GetSpaCreateItemSVCClient())
                         {
@@ -515,8 +518,8 @@ namespace QUADEDOR.SPA04
 
                 }
             }
-            // This line is reached only on the browse tab when the grid has no items, because
-            // every other path returns earlier.
+            // This line is reached on the browse tab after every checked item has been deleted,
+            // or when the grid has no items.
             return true;
         }
 
