@@ -262,9 +262,8 @@ namespace QUADEDOR.SPA04
                         break;
                     }
 
-                    // The ToString calls here require both confirmed-part cells to be non-null for
-                    // every row scanned.
-                    if (dgvSTDPBrowse.Rows[i].Cells["vCnfmSpa"].Value.ToString() != "" && dgvSTDPBrowse.Rows[i].Cells["vCnfmSpaName"].Value.ToString() != "")
+                    // A null confirmed-part cell is read as empty text here.
+                    if (Convert.ToString(dgvSTDPBrowse.Rows[i].Cells["vCnfmSpa"].Value) != "" && Convert.ToString(dgvSTDPBrowse.Rows[i].Cells["vCnfmSpaName"].Value) != "")
                     {
                         var modifiedList = dgvSTDPBrowse.GetModifiedRows2<SpaCreateItem>();
                         if (modifiedList.Count > 0)
@@ -441,22 +440,19 @@ namespace QUADEDOR.SPA04
                     page.Nopt = loginkey.OperatorId;
                     page.Dopt = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
                 }
-                // The try/catch/finally is the sole statement of the using block, so the client is
-                // disposed after the finally block has already shown 3001 and requeried.
+                // The try/catch is the sole statement of the using block, so the client is
+                // disposed after a successful save has already shown 3001 and requeried.
                 using (SpaCreateItemSVCProxy.SpaCreateItemSVCClient client = ProxyInstance.GetSpaCreateItemSVCClient())
                     try
                     {
                         client.SavCreateItem_CL(ref dc, loginkey);
+                        SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOK("3001");
+                        DoQuery();
                     }
                     catch (Exception exp)
                     {
                         SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError(this, exp);
                         return false;
-                    }
-                    finally
-                    {
-                        SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOK("3001");
-                        DoQuery();
                     }
                 return true;
             }
@@ -489,16 +485,13 @@ namespace QUADEDOR.SPA04
                     try
                     {
                         client.SavCreateItem_CL(ref dc, loginkey);
+                        SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOK("3001");
+                        DoQuery();
                     }
                     catch (Exception exp)
                     {
                         SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError(this, exp);
                         return false;
-                    }
-                    finally
-                    {
-                        SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOK("3001");
-                        DoQuery();
                     }
                 return true;
             }
