@@ -175,9 +175,9 @@ namespace QUADEDOR.SPA04
 
         void dgvChildBrowse_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            // Edits on the first grid row return here, before any quantity check or recalculation
+            // Edits outside the data rows return here, before any quantity check or recalculation
             // runs.
-            if (e.RowIndex == 0)
+            if (e.RowIndex < 0 || dgvChildBrowse.IsTotalSumRow(dgvChildBrowse.Rows[e.RowIndex]))
             {
                 return;
             }
@@ -464,9 +464,10 @@ namespace QUADEDOR.SPA04
                 catch (Exception e)
                 {
                     MessageBoxHelper.MessageBoxError(this, e);
+                    return;
                 }
 
-                // This reads Tables[0] even when the address query failed, and the first row's
+                // This reads Tables[0] only after the address query succeeded, and the first row's
                 // vAddress is used as the remark on every label.
                 if (dstAddress.Tables[0].Rows.Count > 0)
                 {
@@ -649,6 +650,14 @@ namespace QUADEDOR.SPA04
 
                     BindingList<QUADEDOR.Proxy.SpaSalOrderSVC.SaleBillD> dcnewlist = new BindingList<QUADEDOR.Proxy.SpaSalOrderSVC.SaleBillD>();
                     int intItem = 1;
+                    int intTotal = 0;
+                    foreach (QUADEDOR.Proxy.SpaOutWhSVCProxy.SaleBillD item in dlistnew)
+                    {
+                        if (item.Id != new decimal(0))
+                        {
+                            intTotal++;
+                        }
+                    }
                     foreach (QUADEDOR.Proxy.SpaOutWhSVCProxy.SaleBillD item in dlistnew)
                     {
                         if (item.Id != new decimal(0))
@@ -657,9 +666,8 @@ namespace QUADEDOR.SPA04
                             dc1.Id = item.Id; dc1.NMainId = item.NMainId; dc1.Varea = item.Varea; dc1.Vareaname = item.Vareaname; dc1.NItem = item.NItem;
                             dc1.Vspa = item.Vspa; dc1.VOrderSpa = item.VOrderSpa; dc1.Vspaname = item.Vspaname; dc1.Vadaptvehicle = item.Vadaptvehicle;
                             // The box text reads "position/total", for example "1/3". The position
-                            // counts only lines with a non-zero Id, but the total is the size of
-                            // the whole list.
-                            dc1.Vloc = item.Vloc; dc1.NQty = item.NQty; dc1.NAmt = item.NAmt; dc1.VBox = intItem.ToString() + "/" + dlistnew.Count.ToString();
+                            // counts only lines with a non-zero Id, and so does the total.
+                            dc1.Vloc = item.Vloc; dc1.NQty = item.NQty; dc1.NAmt = item.NAmt; dc1.VBox = intItem.ToString() + "/" + intTotal.ToString();
                             dcnewlist.Add(dc1);
                             intItem++;
                         }
@@ -1538,6 +1546,10 @@ namespace QUADEDOR.SPA04
 
         protected virtual void DoPrintPickBill()
         {
+            if (dgvMaster.CurrentRow == null)
+            {
+                return;
+            }
             int i = dgvMaster.CurrentRow.Index;
             SaleBillC dc = new SaleBillC();
             if (i > -1)
@@ -1550,14 +1562,16 @@ namespace QUADEDOR.SPA04
                 // rest only for customer group 13.
                 if (!string.IsNullOrEmpty(vaFlag))
                 {
+                    this.Nid = 0;
                     GetTHDByID(vaFlag);
                     if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CustGroup13)
                     {
+                        vMGBoxFLag = "0";
                         CreatePickBill_GetNo(nwh, vbillno);//且返回值是否为1判断是否弹出生成配件里程单窗口
-                        // The flag is a field that carries over between calls. If the lookup
-                        // returns no rows, the previous bill's value decides whether the mileage
-                        // form opens.
-                        if (vMGBoxFLag.Equals("1"))
+                        // The flag is a field and is reset before each lookup. If the lookup
+                        // returns no rows, or no bill id was found, the mileage form does not
+                        // open.
+                        if (vMGBoxFLag.Equals("1") && this.Nid != 0)
                         {
                             DateTime time = dt_drcv.ControlValueDateTime;
                             UI_SPA_SAL_5000_1 f = new UI_SPA_SAL_5000_1(this.Nid, time);
