@@ -65,8 +65,12 @@ namespace QUADEDOR.SPA04
         void UI_SPA_SAL_5000_1_Load(object sender, EventArgs e)
         {
             this.RetrieveData(nBillID);
-            // This assumes the master grid has a current row after loading. If the bill returns no
-            // rows, CurrentRow is null and this line throws.
+            // If the bill returns no rows, the master grid has no current row and no detail is
+            // loaded.
+            if (this.dgvMaster.CurrentRow == null)
+            {
+                return;
+            }
             int EnterRowIndex1 = this.dgvMaster.CurrentRow.Index;
             WarehouseOperation dcWarehouse = GetSingleDCFromGrid<WarehouseOperation>(this.dgvMaster, EnterRowIndex1);
             // The detail grid is filled straight from the first master row, bypassing
