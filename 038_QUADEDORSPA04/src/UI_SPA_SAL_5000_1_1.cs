@@ -51,9 +51,8 @@ namespace QUADEDOR.SPA04
             this.rptViewer.LocalReport.DataSources.Add(rds);
             this.rptViewer.LocalReport.DataSources.Add(rds1);
             this.rptViewer.LocalReport.DataSources.Add(rds2);
-            // Loaded from the Report folder under the current working directory, not the
-            // executable's folder, so a changed working directory breaks loading.
-            this.rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_5000_2_QR_XC.rdlc";
+            // Loaded from the Report folder under the executable's folder.
+            this.rptViewer.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath + "\\Report\\UI_SPA_PUR_5000_2_QR_XC.rdlc";
             this.ReportName = "UI_SPA_PUR_5000_2_QR_XC.rdlc";
             PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
             this.rptViewer.RefreshReport();
