@@ -312,7 +312,7 @@ namespace QUADEDOR.SPA04
             //检索表头数据
             tmpHeadDC = be;
             //检索表体数据
-            dList = dgvDetail1.GetAllRows2<QUADEDOR.Proxy.SpaOutWhSVCProxy.SaleBillD>();
+            dList = dgvDetail1.GetAllRowsNotHaveSumRow2<QUADEDOR.Proxy.SpaOutWhSVCProxy.SaleBillD>();
 
             //转化为复制3200的idc
             SpaDealPickBillSVCProxy.SaleBillC hd = new SpaDealPickBillSVCProxy.SaleBillC();
@@ -1123,7 +1123,7 @@ namespace QUADEDOR.SPA04
                 {
                     //控制是否可编辑单元格
                     DataGridViewTextBoxEditingControl control = (DataGridViewTextBoxEditingControl)e.Control;
-                    if (Convert.ToBoolean(dgvDetail1.Rows[dgvDetail1.CurrentCell.RowIndex].Cells["VPDA"].Value) == true)
+                    if (dgvDetail1.Rows[dgvDetail1.CurrentCell.RowIndex].Cells["VPDA"].Value != DBNull.Value && Convert.ToBoolean(dgvDetail1.Rows[dgvDetail1.CurrentCell.RowIndex].Cells["VPDA"].Value) == true)
                     {
                         dgvDetail1.CurrentCell.ReadOnly = true;
                     }
