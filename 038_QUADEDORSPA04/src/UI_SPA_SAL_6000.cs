@@ -295,7 +295,7 @@ namespace QUADEDOR.SPA04
             }
 
             //当配装模式为是SPA本部的，将传出去的Vspadlrcode设置为1
-            if (this.dgvLeft.CurrentRow.Cells["Vspadlrcode"].Value.ToString() == "1")
+            if (this.dgvLeft.CurrentRow != null && this.dgvLeft.CurrentRow.Cells["Vspadlrcode"].Value.ToString() == "1")
             {
                 foreach (DisAndDlr tmpRow in modifiedRows)
                 {
