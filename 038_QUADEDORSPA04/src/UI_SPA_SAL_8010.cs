@@ -478,6 +478,7 @@ namespace QUADEDOR.SPA04
             decimal num = CreatePickBill_Create(reqBillListByChooseFlag);
             if (num != 0m && QUADEDOR.Global.RunTimeInformation.CustGroupFlag == (QUADEDOR.Global.CustGroup)13)
             {
+                CreatePickBill_GetNo(reqBillListByChooseFlag[0].NWH, reqBillListByChooseFlag[0].Vbillno);
                 UI_SPA_SAL_8010_2 form = new UI_SPA_SAL_8010_2(num, vMGBoxFLag, "");
                 PopUpForm(form);
                 RetrieveData();
@@ -486,11 +487,11 @@ namespace QUADEDOR.SPA04
 
         /// <summary>
         /// This looks up vMGBoxFLag for one warehouse and bill number. When there are several rows,
-        /// the last row wins. When there are no rows, or the call fails, the previous value is
-        /// kept.
+        /// the last row wins. When there are no rows, or the call fails, the flag is "0".
         /// </summary>
         private void CreatePickBill_GetNo(decimal nwh, string vbillno)
         {
+            vMGBoxFLag = "0";
             WaitingHelper.ShowByRule("10205");
             try
             {
