@@ -402,8 +402,7 @@ namespace QUADEDOR.SPA04
             // The status string is "0_" plus the number of modified rows plus "_0". For example, 3
             // modified rows give "0_3_0".
             string status = "0" + "_" + request.Count + "_" + "0";
-            SaveSpaList(request, status);
-            return true;
+            return SaveSpaList(request, status);
 
         }
         /// <summary>
