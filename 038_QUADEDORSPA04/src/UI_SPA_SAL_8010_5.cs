@@ -622,9 +622,7 @@ namespace QUADEDOR.SPA04
                 return false;
             // Status text is "0_" + line count + "_0". For example, 3 modified lines give "0_3_0".
             string status = "0_" + dlist.Count + "_0";
-            SaveSpaList(dlist, status);
-
-            return true;
+            return SaveSpaList(dlist, status);
         }
 
         /// <summary>
