@@ -62,16 +62,15 @@ namespace QUADEDOR.SPA04
         /// <param name="e"></param>
         private void UI_SPA_SAL_8020_1_PrintOutBill_Load(object sender, EventArgs e)
         {
-            // Each pass overwrites the binding source with one record and adds another data source
-            // of the same name, so only the last record's state is current when the viewer
-            // refreshes.
+            // Each pass binds the whole record list to the binding source and adds another data
+            // source of the same name, so every record is current when the viewer refreshes.
             foreach (Proxy.SpaOutWhSVCProxy.HandSetLocationAdmin saleBillC in orderdetails)
             {
-                HandSetLocationAdminBindingSource.DataSource = saleBillC; //初始化订单头
+                HandSetLocationAdminBindingSource.DataSource = orderdetails; //初始化订单头
                 var reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("QUADEDOR_Proxy_SpaOutWhSVCProxy_HandSetLocationAdmin");
                 reportDataSource.Value = HandSetLocationAdminBindingSource;
                 rptViewer.LocalReport.DataSources.Add(reportDataSource);
-                rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + @"\Report\UI_SPA_PUR_8020_1_QR_XC.rdlc";
+                rptViewer.LocalReport.ReportPath = Application.StartupPath + @"\Report\UI_SPA_PUR_8020_1_QR_XC.rdlc";
                 ReportName = "UI_SPA_PUR_8020_1_QR_XC.rdlc";
                 // The paper size is cast from a raw number rather than a named UserPaperSize
                 // member.
