@@ -856,7 +856,7 @@ namespace QUADEDOR.SPA04
                         {
                             isSucsess = false;
                         }
-                        else
+                        else if (isSucsess)
                         {
                             MessageBoxHelper.MessageBoxOK("3001");
                         }
