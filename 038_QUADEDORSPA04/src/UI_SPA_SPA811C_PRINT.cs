@@ -62,9 +62,8 @@ namespace QUADEDOR.SPA04
             // Added alongside the designer's embedded data source; the report file loaded below
             // picks the set named "DataSet1".
             this.rptViewer.LocalReport.DataSources.Add(r1);
-            // Resolved against the process working directory, so the report is found only if the
-            // app runs from its install folder.
-            rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_SPA811C_PRINT.rdlc";
+            // Resolved against the folder holding the executable, whatever the working directory.
+            rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_SPA811C_PRINT.rdlc";
             ReportName = "UI_SPA_SPA811C_PRINT.rdlc";
             PaperType = UserPaperSize.Other;
             // 刷新报表、显示数据
