@@ -221,6 +221,10 @@ namespace QUADEDOR.SPA04 {
             if (e.ColumnIndex < 0 || e.RowIndex < 0) {
                 return;
             }
+            // Changes to the choose column itself are the user's own tick or untick.
+            if (e.ColumnIndex == this.dgvMaintain.Rows[e.RowIndex].Cells["VCHOOSEFLAG"].ColumnIndex) {
+                return;
+            }
 
             this.dgvMaintain.Rows[e.RowIndex].Cells["VCHOOSEFLAG"].Value = true;
         }
