@@ -253,6 +253,7 @@ namespace QUADEDOR.SPA04
                 this.qsVOPRT.ControlValue = new string[] { RunTimeInformation.Userid.ToString(), RunTimeInformation.UserName, RunTimeInformation.UserCode };
                 this.dtcDOPRT.ControlValue = GlobalClass.GetSysDate();
                 this.dtcQRRQ.ControlValue = GlobalClass.GetSysDate();
+                sp = GetSingleDC<SPAC310>();
             }
 
 
@@ -313,6 +314,10 @@ namespace QUADEDOR.SPA04
         protected virtual void ChangeToolStripButtonState()
         {
             SPAC310 single = GetSingleDC<SPAC310>();
+            if (single == null)
+            {
+                return;
+            }
 
             // Only "00" and "10" are handled. Any other status leaves the Confirm button and the
             // edit modes as they were.
