@@ -1351,9 +1351,8 @@ namespace QUADEDOR.SPA04
                         int iNsalqty = 0;
                         foreach (DataGridViewRow dr in g.Rows)
                         {
-                            // Row 0 is skipped. AfterSubDelete treats row 0 as where the total row
-                            // sits.
-                            if (dr.Index == 0)
+                            // The total row is skipped, wherever the grid shows it.
+                            if (g.IsTotalSumRow(dr))
                                 continue;
 
                             iNsalqty = 1;
@@ -1382,7 +1381,6 @@ namespace QUADEDOR.SPA04
                         break;
                 }
 
-                ret = true;
                 if (ret == false)
                 {
                     break;
@@ -1929,7 +1927,7 @@ namespace QUADEDOR.SPA04
             bool ret = false;
 
             SaleBillCByWCYK dc = GetSingleDC<SaleBillCByWCYK>();
-            if (dc == null || !VaildByArgs(dc.Vfinishstate, "0"))
+            if (dc == null || !VaildByArgs("VFinishState", "0"))
                 return ret;
 
             this.GetBusinessConfigItemR(dc.Vbsnstype, dc.Vbilltype, "SPACTRLPACKQTY");
@@ -1953,7 +1951,7 @@ namespace QUADEDOR.SPA04
                 int iNsalqty = 0;
                 foreach (DataGridViewRow dr in dgvChildMaintain.Rows)
                 {
-                    if (dr.Index == 0)
+                    if (dgvChildMaintain.IsTotalSumRow(dr))
                         continue;
 
                     iNsalqty = 1;
@@ -2025,7 +2023,7 @@ namespace QUADEDOR.SPA04
             bool ret = false;
 
             SaleBillCByWCYK dc = GetSingleDC<SaleBillCByWCYK>();
-            if (dc == null || !VaildByArgs(dc.Vfinishstate, "0"))
+            if (dc == null || !VaildByArgs("VFinishState", "0"))
                 return ret;
 
             this.GetBusinessConfigItemR(dc.Vbsnstype, dc.Vbilltype, "SPACTRLPACKQTY");
@@ -2043,7 +2041,7 @@ namespace QUADEDOR.SPA04
                 int iNsalqty = 0;
                 foreach (DataGridViewRow dr in dgvChildMaintain.Rows)
                 {
-                    if (dr.Index == 0)
+                    if (dgvChildMaintain.IsTotalSumRow(dr))
                         continue;
 
                     iNsalqty = 1;
