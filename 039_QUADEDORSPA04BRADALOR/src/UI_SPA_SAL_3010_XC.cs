@@ -737,6 +737,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             if (qsRefBill.ControlValueString != "0")
             {
                 MessageBoxHelper.MessageBoxWarningText("该单据已有参考单据，不能导入EXCEL");
+                return;
             }
             // The filter is cleared so the grid shows every line once it is refreshed.
             dgvChildMaintain.FilterReset();
