@@ -317,7 +317,7 @@ namespace QUADEDOR.SPA04.BRADALOR
                 // Quantity is component qty times kit count, and amount is price times both. Qty
                 // 2, count 3, price 10 gives NQty 6 and Namt 60, unrounded.
                 foreach (DataGridViewRow dr1 in dgvSelectedItem.Rows)
-                    if (dgvSelectedItem.CurrentRow.Cells["NSUITEID"].Value.ToString() == dr.Cells["NMAINID"].Value.ToString())
+                    if (dr1.Cells["NSUITEID"].Value.ToString() == dr.Cells["NMAINID"].Value.ToString())
                     {
                         if (dr1.Cells["NSPA"].Value.ToString() == dr.Cells["NSUBSPA"].Value.ToString())
                         {
@@ -328,14 +328,10 @@ namespace QUADEDOR.SPA04.BRADALOR
                         }
                         b = true;
                     }
-                    else
-                    {
-                        b = false;
-                    }
             }
 
-            // b holds only the last comparison. When it is true, rows were updated in place and no
-            // new rows are added.
+            // b turns true once any selected row belongs to the kit. When it is true, rows were
+            // updated in place and no new rows are added.
             if (b)
                 return;
 
