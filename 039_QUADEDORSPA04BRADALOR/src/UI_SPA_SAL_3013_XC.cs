@@ -448,7 +448,8 @@ namespace QUADEDOR.SPA04.BRADALOR
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted) client.Abort();
+                    else client.Close();
                     WaitingHelper.Close();
                 }
             }
@@ -525,8 +526,7 @@ namespace QUADEDOR.SPA04.BRADALOR
                 // Each record overwrites every control, so with several results the last one wins.
                 foreach (QUADEDOR.Proxy.SpaSalOrderSVC.SpaDJSQD spaDJSQD in l_blSpaDJSQD)
                 {
-                    // Only these fields are loaded back. Transport mode, style, responsible unit,
-                    // requester and dispatch number are not set from the record.
+                    // Every field that GetDJSQD reads is loaded back from the record.
                     dtOprt.ControlValue = spaDJSQD.DOPRT;
                     dtReqDate.ControlValue = spaDJSQD.DREQDATE;
                     dSubDate.ControlValue = spaDJSQD.DSUBDATE;
@@ -553,6 +553,12 @@ namespace QUADEDOR.SPA04.BRADALOR
                     cbxDJ1.ControlValue = spaDJSQD.VSTATEDJCL1;
                     cbxDJ2.ControlValue = spaDJSQD.VSTATEDJCL2;
                     dtstamp.ControlValue = spaDJSQD.DTSTAMP;
+                    txtCDDW.ControlValue = spaDJSQD.VCDCompany;
+                    txtNeedPerson.ControlValue = spaDJSQD.VNeedPerson;
+                    txtPGBillno.ControlValue = spaDJSQD.VPGBillno;
+                    cbxStyle1.ControlValue = spaDJSQD.VStyle1;
+                    cbxStyle2.ControlValue = spaDJSQD.VStyle2;
+                    cobVVEHICLEMODE.ControlValue = spaDJSQD.VVehiclemode;
                 }
             }
         }
@@ -589,7 +595,8 @@ namespace QUADEDOR.SPA04.BRADALOR
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted) client.Abort();
+                    else client.Close();
                     WaitingHelper.Close();
                 }
             }
