@@ -755,7 +755,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dtReqDate.LanguageTable = "UI_SPA_SAL_3013_XC";
             this.dtReqDate.Location = new System.Drawing.Point(45, 62);
             this.dtReqDate.MaxLength = 318;
-            this.dtReqDate.MustFill = false;
+            this.dtReqDate.MustFill = true;
             this.dtReqDate.Name = "dtReqDate";
             this.dtReqDate.ShowUpDown = false;
             this.dtReqDate.Size = new System.Drawing.Size(318, 27);
