@@ -188,16 +188,18 @@ namespace QUADEDOR.SPA04.BRADALOR
             {
                 if (rowIndex < 0)
                     return;
-                // Unticking removes the order line by part id alone, without the supplier id that
-                // the add path also checks.
+                // Unticking removes the order line by part id and supplier id, the same pair that
+                // the add path checks.
                 if (!Convert.ToBoolean(dgvBrowse.Rows[rowIndex].Cells[colIndex].Value))//维护list列表
                 {
                     if (rowIndex >= 0)
                     {
                         List<string> keys=new List<string>();
                         keys.Add("nspa");
+                        keys.Add("nvdr");
                         List<string> values=new List<string>();
                         values.Add(dgvBrowse.Rows[rowIndex].Cells["nspa"].Value.ToString());
+                        values.Add(dgvBrowse.Rows[rowIndex].Cells["nvdr"].Value.ToString());
                         this.dgvMaintain.DeleteGridRow(keys, values);
                     }
                 }
@@ -231,7 +233,6 @@ namespace QUADEDOR.SPA04.BRADALOR
                     this.dgvMaintain.Rows[newRowNumber].Cells["VVDR"].Value = GetValueFromGrid("VVDR", rowIndex);//供应商编码
                     this.dgvMaintain.Rows[newRowNumber].Cells["VVDRNAME"].Value = GetValueFromGrid("VVDRNAME", rowIndex);//供应商描述
                     this.dgvMaintain.Rows[newRowNumber].Cells["npricentax"].Value = GetValueFromGrid("npricentax", rowIndex);//含税销售价
-                    this.dgvMaintain.Rows[newRowNumber].Cells["nprice"].Value = GetValueFromGrid("nprice", rowIndex);//销售价格
                 
                     // A blank sales factor is stored as 1.
                     if (dgvBrowse.Rows[rowIndex].Cells["NSALQTY"].Value.ToString().Equals(""))
@@ -271,6 +272,7 @@ namespace QUADEDOR.SPA04.BRADALOR
                         dgvBrowse.Rows[e.RowIndex].Cells["nqty"].Value = "1";
                     }
 
+                    this.dgvMaintain.Rows[newRowNumber].Cells["nprice"].Value = GetValueFromGrid("nprice", rowIndex);//销售价格
                     this.dgvMaintain.Rows[newRowNumber].Cells["nqty"].Value = GetValueFromGrid("NQTY", rowIndex);//销售数量
                     dgvMaintain.Rows[newRowNumber].Cells["namt"].Value = Convert.ToDecimal(dgvMaintain.Rows[newRowNumber].Cells["nprice"].Value) * Convert.ToDecimal(dgvMaintain.Rows[newRowNumber].Cells["nqty"].Value);//金额
 
