@@ -373,8 +373,8 @@ namespace QUADEDOR.SPA04.BRADALOR
                                                                Global.RunTimeInformation.UserCode };
             dsOption = new string[] { this.loginKey.LanguageCode, this.loginKey.CompanyId.ToString(), "WH" };
             // userAuth is set only by GetUserAuth, and only for the three organization kinds it
-            // handles. It is dereferenced here without a null check.
-            if (userAuth.VSubSaleFlag == "1")
+            // handles. A null userAuth takes the else branch.
+            if (userAuth != null && userAuth.VSubSaleFlag == "1")
             {
                 this.qsR_VInWhStrategy.BindingSource("104207", new string[] { "30", nDlr_HdAuth.ToString(), Global.RunTimeInformation.Userid.ToString(), this.loginKey.CompanyId.ToString(), this.loginKey.LanguageCode }, "nwh", "vwhName", "VWH");
                 this.qsR_VWhStrategy.BindingSource("103882", new string[] { "30", nDlr_HdAuth.ToString(), this.loginKey.CompanyId.ToString(), this.loginKey.LanguageCode }, "nwh", "vwhName", "VWH");
@@ -397,7 +397,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             dsOption = new string[] { this.loginKey.LanguageCode, this.loginKey.CompanyId.ToString(), this.nDlr_HdAuth.ToString() };
             this.qsM_VWhStrategy.ControlDataCol = "NWh|VWhName|VWh";
             this.qsM_VInWhStrategy.ControlDataCol = "NInWh|VInWhName|VInWh";
-            if (userAuth.VSubSaleFlag == "1")
+            if (userAuth != null && userAuth.VSubSaleFlag == "1")
             {
                 this.qsM_VInWhStrategy.BindingSource("104207", new string[] { "30", nDlr_HdAuth.ToString(), Global.RunTimeInformation.Userid.ToString(), this.loginKey.CompanyId.ToString(), this.loginKey.LanguageCode }, "nwh", "vwhName", "VWH");
                 this.qsM_VWhStrategy.BindingSource("103882", new string[] { "30", nDlr_HdAuth.ToString(), this.loginKey.CompanyId.ToString(), this.loginKey.LanguageCode }, "nwh", "vwhName", "VWH");
@@ -718,7 +718,7 @@ namespace QUADEDOR.SPA04.BRADALOR
         {
             bool bResult = false;
             SaleBillCByYKCK beInfo = this.GetSingleDC<SaleBillCByYKCK>();
-            if (beInfo == null || !this.VaildByArgs(beInfo.Vfinishstate, "0"))
+            if (beInfo == null || !this.VaildByArgs("VFinishState", "0"))
             {
                 return bResult;
             }
@@ -814,7 +814,7 @@ namespace QUADEDOR.SPA04.BRADALOR
         {
             bool bResult = false;
             SaleBillCByYKCK beInfo = this.GetSingleDC<SaleBillCByYKCK>();
-            if (beInfo == null || !this.VaildByArgs(beInfo.Vfinishstate, "0"))
+            if (beInfo == null || !this.VaildByArgs("VFinishState", "0"))
             {
                 return bResult;
             }
