@@ -311,6 +311,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             BindingList<QUADEDOR.Proxy.SpaSalOrderSVC.SpaBottom> listBottom = dgvMaintain.GetModifiedRows2<QUADEDOR.Proxy.SpaSalOrderSVC.SpaBottom>();
 
             bool bResult = false;
+            bool bFailed = false;
 
             WaitingHelper.ShowByRule("6094");
 
@@ -325,10 +326,10 @@ namespace QUADEDOR.SPA04.BRADALOR
                     {
                         try
                         {
-                            // Each entry is confirmed in its own service call. bResult keeps only
-                            // the result of the last call, so an earlier false can be hidden by a
-                            // later true.
-                            bResult = proxy.SubmissionBottom(vBottom.ID, "Confirm", loginKey);
+                            // Each entry is confirmed in its own service call. Once any call
+                            // returns false, bResult stays false.
+                            bResult = proxy.SubmissionBottom(vBottom.ID, "Confirm", loginKey) && !bFailed;
+                            bFailed = !bResult;
                         }
                         catch (Exception ex)
                         {
