@@ -692,7 +692,7 @@ namespace QUADEDOR.SPA04.BRADALOR
         /// </summary>
         private void UI_SPA_SAL_3010_XC_Load(object sender, EventArgs e)
         {
-            this.gpbMaintain.Enabled = false;
+            this.gpbMaintain.Enabled = true;
         }
         /// <summary>
         /// 重写：根据业务类型获得该业务类型的参数（需判断list中是否存在符合条件的值）
