@@ -496,6 +496,10 @@ namespace QUADEDOR.SPA04.BRADALOR
                     foreach (SaleBillD reqB in lstSaleReqB)
                     {
                         //检查数量是否是箱量的整数倍
+                        if (Convert.ToInt32(reqB.Npackqty) == 0)
+                        {
+                            continue;
+                        }
                         Math.DivRem(Convert.ToInt32(reqB.NQty), Convert.ToInt32(reqB.Npackqty), out iVlue);
                         if (iVlue > 0)
                         {
@@ -551,7 +555,10 @@ namespace QUADEDOR.SPA04.BRADALOR
                 saveSuccess = true;
                 this.pastedValidate = true;
 
-                dgvWH_RowEnter(dgvWH, new DataGridViewCellEventArgs(0, dgvWH.CurrentRow.Index));
+                if (dgvWH.CurrentRow != null)
+                {
+                    dgvWH_RowEnter(dgvWH, new DataGridViewCellEventArgs(0, dgvWH.CurrentRow.Index));
+                }
 
                 //设置限量可以编辑
                 if (dgvBottomLeft.Rows.Count > 0)
