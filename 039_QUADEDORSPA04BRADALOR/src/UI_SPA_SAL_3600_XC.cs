@@ -310,9 +310,12 @@ namespace QUADEDOR.SPA04.BRADALOR
             else
             {
                 operatorType = TDS.OperatorType_UPDATE;
-                // The state check result is overwritten by the save call below, so a failed check
-                // shows its warning but does not stop the update.
+                // A failed state check has already shown its warning and stops the update.
                 result = Do_BillStateCheck();
+                if (!result)
+                {
+                    return false;
+                }
             }
             using (SpaRepBillSVCClient proxy = QUADEDOR.Proxy.ProxyInstance.GetSpaRepBillSVCClient())
             {
@@ -322,8 +325,9 @@ namespace QUADEDOR.SPA04.BRADALOR
                 }
                 catch (Exception ex)
                 {
-                    // Service exceptions are shown as warnings; result stays as set before, so the
+                    // Service exceptions are shown as warnings; result is cleared, so the
                     // generic failure message still follows.
+                    result = false;
                     MessageBoxHelper.MessageBoxWarning(ex.Message); //非验证错误转换为警告提示
                 }
                 finally
