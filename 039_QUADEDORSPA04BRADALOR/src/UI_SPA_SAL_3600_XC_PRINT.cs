@@ -44,9 +44,9 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.rptViewer.LocalReport.DataSources.Add(reportDataSource);
             this.rptViewer.LocalReport.DataSources.Add(reportDataSource1);
             
-            // The path is built from the current working directory, not the program folder, so the
-            // report is found only while that directory holds Report.
-            this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\FHTZD_XC.rdlc";
+            // The path is built from the program folder, so the report is found whatever the
+            // current working directory is.
+            this.rptViewer.LocalReport.ReportPath = Path.Combine(Application.StartupPath, "Report\\FHTZD_XC.rdlc");
             this.ReportName = "FHTZD_XC.rdlc";
 
             this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
