@@ -386,8 +386,7 @@ namespace QUADEDOR.SPA05
                     BindingList<QUADEDOR.Proxy.SpaCheckSVCProxy.CheckBillD> events = dgvMaintain.GetModifiedRows2<QUADEDOR.Proxy.SpaCheckSVCProxy.CheckBillD>();
 
                     // Unsaved edits are offered for saving first. Choosing No aborts the
-                    // operation, and nothing is sent. The result of the save is not checked before
-                    // the operation continues.
+                    // operation, and nothing is sent. A failed save also aborts the operation.
                     if (events.Count > 0)
                     {
                         if (MessageBoxHelper.MessageBoxYesNo("20936") == DialogResult.No)
@@ -396,7 +395,10 @@ namespace QUADEDOR.SPA05
                         }
 
                         //保存表格填写的数据
-                          Do_Save();
+                        if (!Do_Save())
+                        {
+                            return result;
+                        }
                     }
 
                     // Only on submit ("1") are rows whose counted quantity differs from book
