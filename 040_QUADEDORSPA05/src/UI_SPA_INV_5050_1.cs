@@ -247,7 +247,15 @@ namespace QUADEDOR.SPA05
                             ilo.VRemark = dr["锁定备注"].ToString();
                             // A non-numeric or empty quantity throws here. The exception reaches
                             // ToolStripItemClick, which shows it and returns false.
-                            ilo.NThisQty = Convert.ToDecimal(dr["本次数量"].ToString());
+                            try
+                            {
+                                ilo.NThisQty = Convert.ToDecimal(dr["本次数量"].ToString());
+                            }
+                            catch
+                            {
+                                WaitingHelper.Close();
+                                throw;
+                            }
                             ilo.VLockRsnName = dr["锁定原因"].ToString();
                             // Reason names other than these three leave VLockRsn unset.
                             if (ilo.VLockRsnName == "预留")
@@ -272,16 +280,12 @@ namespace QUADEDOR.SPA05
                         return true;
                     }
                     
-                    foreach (DataRow dr in source.Tables[0].Rows)
+                    // Stock is loaded for every warehouse code named in the sheet. A code with
+                    // no matching warehouse loads no stock, so its rows find no record.
+                    List<string> lsWh = new List<string>();
+                    foreach (InvLock il in ilLock)
                     {
-                        // The warehouse id is taken from the first imported row only. All later
-                        // rows are matched against that one warehouse's stock. If no code matches,
-                        // nwh keeps its previous value.
-                        if (dr["VWH"].ToString() == ilLock[0].VWh)
-                        {
-                            nwh = Convert.ToDecimal(dr["ID"].ToString());
-                            break;
-                        }
+                        if (!lsWh.Contains(il.VWh)) { lsWh.Add(il.VWh); }
                     }
 
                     BindingList<InvLock> lstInvLock = new BindingList<InvLock>();
@@ -289,7 +293,20 @@ namespace QUADEDOR.SPA05
                     {
                         try
                         {
-                            lstInvLock = sc.GetAvailableLockInfo(nwh, "", "", "", loginkey);
+                            foreach (string sWh in lsWh)
+                            {
+                                foreach (DataRow dr in source.Tables[0].Rows)
+                                {
+                                    if (dr["VWH"].ToString() == sWh)
+                                    {
+                                        foreach (InvLock il in sc.GetAvailableLockInfo(Convert.ToDecimal(dr["ID"].ToString()), "", "", "", loginkey))
+                                        {
+                                            lstInvLock.Add(il);
+                                        }
+                                        break;
+                                    }
+                                }
+                            }
                         }
                         catch (Exception ex)
                         {
@@ -305,16 +322,17 @@ namespace QUADEDOR.SPA05
                         blHave = false;
                         foreach (InvLock ii in lstInvLock)
                         {
-                            // Rows are matched on part code alone, and the first stock line for
-                            // that part wins. If a part appears twice in the sheet, both entries
-                            // write into the same stock object and it is added to the save list
-                            // twice.
-                            if (ii.VSpa == ie.VSpa)
+                            // Rows are matched on warehouse and part code, and the first stock line
+                            // for that pair wins. If a part appears twice in the sheet, the
+                            // quantities are summed into the same stock object, which is added to
+                            // the save list once.
+                            if (ii.VSpa == ie.VSpa && ii.VWh == ie.VWh)
                             {
                                 blHave = true;
+                                bool blAdded = ilLock_new.Contains(ii);
 
                                 ii.VRemark = ie.VRemark;
-                                ii.NThisQty = ie.NThisQty;
+                                ii.NThisQty = blAdded ? ii.NThisQty + ie.NThisQty : ie.NThisQty;
                                 ii.VLockRsn = ie.VLockRsn;
                                 // The whole import stops at the first part whose requested
                                 // quantity exceeds usable stock. Nothing is saved until every row
@@ -325,7 +343,7 @@ namespace QUADEDOR.SPA05
                                     MessageBoxHelper.MessageBoxErrorText("备件:" + ie.VSpa + " 可用数量不足!不能锁定!请重新修改Excel!");
                                     return false;
                                 }
-                                ilLock_new.Add(ii);
+                                if (!blAdded) { ilLock_new.Add(ii); }
                                 break;
                             }
                         }
