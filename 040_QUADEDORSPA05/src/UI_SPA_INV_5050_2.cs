@@ -116,7 +116,14 @@ namespace QUADEDOR.SPA05
                         rowTemp.VSpa = row["备件代码"].ToString();
                         rowTemp.VWh = row["仓库代码"].ToString();
                         rowTemp.VRemark = row["锁定备注"].ToString();
-                        rowTemp.NThisQty = Convert.ToDecimal(row["本次数量"].ToString());
+                        decimal dThisQty;
+                        if (!decimal.TryParse(row["本次数量"].ToString(), out dThisQty))
+                        {
+                            WaitingHelper.Close();
+                            MessageBoxHelper.MessageBoxErrorText("备件:" + rowTemp.VSpa + " 本次数量无效!请重新修改Excel!");
+                            return false;
+                        }
+                        rowTemp.NThisQty = dThisQty;
                         rowTemp.VLockRsnName = row["锁定原因"].ToString();
                         if (rowTemp.VLockRsnName == "预留")
                         {
@@ -152,11 +159,24 @@ namespace QUADEDOR.SPA05
                         }
                     }
                     BindingList<InvLock> bTemp = new BindingList<InvLock>();
+                    Dictionary<string, BindingList<InvLock>> dicAvail = new Dictionary<string, BindingList<InvLock>>();
                     using (SpaINVSVCClient client = ProxyInstance.GetSpaINVSVCClient())
                     {
                         try
                         { 
-                            bTemp = client.GetAvailableLockInfo(nwh,"","","", loginkey);
+                            foreach (InvLock item in templist)
+                            {
+                                if (dicAvail.ContainsKey(item.VWh)) continue;
+                                dicAvail[item.VWh] = new BindingList<InvLock>();
+                                foreach (DataRow row in ds.Tables[0].Rows)
+                                {
+                                    if (row["VWH"].ToString() == item.VWh)
+                                    {
+                                        dicAvail[item.VWh] = client.GetAvailableLockInfo(Convert.ToDecimal(row["ID"].ToString()),"","","", loginkey);
+                                        break;
+                                    }
+                                }
+                            }
                         }
                         catch (Exception ee)
                         {
@@ -169,13 +189,15 @@ namespace QUADEDOR.SPA05
                     foreach (InvLock item in templist)
                     {
                         bfind = false;
+                        bTemp = dicAvail[item.VWh];
                         foreach (InvLock rowinfo in bTemp)
                         {
                             if (rowinfo.VSpa == item.VSpa)
                             {
                                 bfind = true;
+                                bool bAdded = bndLockInfo.Contains(rowinfo);
                                 rowinfo.VRemark = item.VRemark;//备注
-                                rowinfo.NThisQty = item.NThisQty;//本次数量
+                                rowinfo.NThisQty = bAdded ? rowinfo.NThisQty + item.NThisQty : item.NThisQty;//本次数量
                                 rowinfo.VLockRsn = item.VLockRsn;//锁定原因
                                 if (rowinfo.NThisQty > rowinfo.NLockedQty)
                                 {
@@ -183,7 +205,7 @@ namespace QUADEDOR.SPA05
                                     MessageBoxHelper.MessageBoxErrorText("备件:" + item.VSpa + " 锁定数量不足!不能解锁!请重新修改Excel!");
                                     return false;
                                 }
-                                bndLockInfo.Add(rowinfo);
+                                if (!bAdded) { bndLockInfo.Add(rowinfo); }
                                 break;
                             }
                         }
@@ -271,6 +293,16 @@ namespace QUADEDOR.SPA05
                 }
                 foreach(InvLock v in bndLockInfo)
                 {
+                    if (string.IsNullOrEmpty(v.VLockRsn))
+                    {
+                        MessageBoxHelper.MessageBoxWarning("20507"); //请输入解锁原因！
+                        return false;
+                    }
+                    if (v.NThisQty > v.NLockedQty)
+                    {
+                        MessageBoxHelper.MessageBoxOK("20199");//本次数量不能大于锁定数量！
+                        return false;
+                    }
                     if(v.NThisQty <= 0)
                     {
                         MessageBoxHelper.MessageBoxOK("20097");//解锁数量不能为负数！
