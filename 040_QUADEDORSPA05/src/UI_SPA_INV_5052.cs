@@ -271,8 +271,8 @@ namespace QUADEDOR.SPA05
             // Header cells report a negative row or column index; those events are ignored.
             if (e.RowIndex < 0 || e.ColumnIndex < 0)
             { return; }
-            if (this.dgvSTSPBrowse.SelectedRows.Count == 0) return;
-            DataGridViewRow objRow = this.dgvSTSPBrowse.SelectedRows[0];
+            if (this.dgvSTSPBrowse.Rows.Count <= e.RowIndex) return;
+            DataGridViewRow objRow = this.dgvSTSPBrowse.Rows[e.RowIndex];
             // The totals row added by the SUM expressions in DoQuery has no part or warehouse, so
             // entering it changes nothing.
             if (!this.dgvSTSPBrowse.IsTotalSumRow(objRow))
@@ -461,7 +461,7 @@ namespace QUADEDOR.SPA05
             this.DoQuery();
             if (this.dgvSTSPBrowse.Rows.Count > 0)
             {
-                this.dgvSTSPBrowse.Rows[index].AccessibilityObject.Select(AccessibleSelection.TakeSelection);
+                this.dgvSTSPBrowse.Rows[Math.Min(index, this.dgvSTSPBrowse.Rows.Count - 1)].AccessibilityObject.Select(AccessibleSelection.TakeSelection);
             }
         }
         #endregion
