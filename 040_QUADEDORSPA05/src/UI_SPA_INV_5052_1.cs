@@ -135,6 +135,10 @@ namespace QUADEDOR.SPA05
             select_InvWH = GetSingleDCFromGrid<InvWH>(this.dgvMaintain, dgvMaintain.CurrentRow.Index);
 
             SpaPrint select_SpaPrint = new SpaPrint();
+            if (select_InvWH == null || string.IsNullOrEmpty(select_InvWH.VSpa))
+            {
+                return;
+            }
             
             // A "#" in the location code is printed as "/"; "A#01" becomes "A/01".
             if (select_InvWH.VSpa.Contains("#"))
@@ -184,7 +188,7 @@ namespace QUADEDOR.SPA05
         /// </summary>
         void dgvMaintain_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (this.dgvMaintain.Rows.Count == 0)
+            if (this.dgvMaintain.Rows.Count == 0 || e.ColumnIndex < 0)
             {
                 return;
             }
@@ -215,7 +219,7 @@ namespace QUADEDOR.SPA05
             {
                 // A location is looked up within an area, so the user is stopped with message
                 // 20167 until an area is set.
-                if (dgvMaintain.Rows[e.RowIndex].Cells["VAREA"].Value.ToString().Equals(""))
+                if (Convert.ToString(dgvMaintain.Rows[e.RowIndex].Cells["VAREA"].Value).Equals(""))
                 {
                     SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOK("20167");
                     return;
