@@ -646,9 +646,9 @@ namespace QUADEDOR.SPA05
             BindingList<SpaOutWhSVCProxy.SpaFillBoxD> saveList = new BindingList<SpaOutWhSVCProxy.SpaFillBoxD>();
             foreach (SpaOutWhSVCProxy.SpaFillBoxD item in listSpaFillBoxD)
             {
-                // Rows with zero quantity are not sent, so unticked rows are not stored as empty
-                // links.
-                if (item.NBox > 0)
+                // New rows with zero quantity are not sent, so unticked rows are not stored as new
+                // empty links; saved rows are always sent so their quantity is updated.
+                if (item.NBox > 0 || item.ID != 0)
                 {
                     saveList.Add(item);
                 }
