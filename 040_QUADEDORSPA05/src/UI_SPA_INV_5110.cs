@@ -199,6 +199,11 @@ namespace QUADEDOR.SPA05
                 {
                     proxy.TransportCoForBranch_GetTrcData(out lstSpa020, loginKey);
                     dgvLeft.SetDataSource<QUADEDOR.Proxy.SpawhoperationSVCProxy.TransportCoForBranch>(s_LDataObject, lstSpa020);
+                    if (dgvLeft.CurrentRow != null)
+                    {
+                        vOperation = dgvLeft.CurrentRow.Cells["NTRC"].Value.ToString();
+                        dgvLeftLastIndex = dgvLeft.CurrentRow.Index;
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -439,8 +444,8 @@ namespace QUADEDOR.SPA05
 
         private void UI_SPA_INV_5110_Load(object sender, EventArgs e)
         {
-            // The load loads the carriers first. The right grid stays empty until a carrier row is
-            // entered, because vOperation is still empty at this point.
+            // The load loads the carriers first, then the branches of the carrier row that is
+            // current after the bind.
             this.DoRetrieve();
         }
     }
