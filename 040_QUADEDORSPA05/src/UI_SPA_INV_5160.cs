@@ -142,7 +142,8 @@ namespace QUADEDOR.SPA05
             // Row enter also fires again for the same row when focus comes back to the grid.
             // Comparing with the last index stops the right grid from reloading and dropping
             // unsaved ticks.
-            if (this.dgvLeft.Rows.Count == 0 || dgvLeftLastIndex == e.RowIndex)
+            if (this.dgvLeft.Rows.Count == 0 || (dgvLeftLastIndex == e.RowIndex
+                && vOperation == Convert.ToString(dgvLeft.Rows[e.RowIndex].Cells["Nwh"].Value)))
                 return;
             DataGridViewRow row = dgvLeft.Rows[e.RowIndex];
             if (row != null)
