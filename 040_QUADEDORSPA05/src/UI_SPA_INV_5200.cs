@@ -501,23 +501,27 @@ namespace QUADEDOR.SPA05
                 // extra column is rejected with the same warning as a missing one.
                 if (dt.Columns.Count != 3)
                 {
+                    SOLRIFEN.UI.Global.WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxWarning("20425");
                     return false;
                 }
 
                 if (!dt.Columns.Contains("VBillNo") || !dt.Columns.Contains("NWeight") || !dt.Columns.Contains("NCompAmt"))
                 {
+                    SOLRIFEN.UI.Global.WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxWarning("20425");
                     return false;
                 }
 
                 if (dt == null)
                 {
+                    SOLRIFEN.UI.Global.WaitingHelper.Close();
                     return false;
                 }
 
                 if (dt.Rows.Count == 0)
                 {
+                    SOLRIFEN.UI.Global.WaitingHelper.Close();
                     return false;
                 }
 
@@ -528,6 +532,7 @@ namespace QUADEDOR.SPA05
                     // runs on that row.
                     if (dr["VBillNo"].ToString().Length > 20)
                     {
+                        SOLRIFEN.UI.Global.WaitingHelper.Close();
                         MessageBoxHelper.MessageBoxWarning("20491", new String[] { dr["VBillNo"].ToString() });
                         return false;
                     }
@@ -537,6 +542,7 @@ namespace QUADEDOR.SPA05
                     b = decimal.TryParse(dr["NWeight"].ToString(), out l_vWeight);
                     if (!b)
                     {
+                        SOLRIFEN.UI.Global.WaitingHelper.Close();
                         MessageBoxHelper.MessageBoxWarning("20492", new String[] { dr["VBillNo"].ToString(), dr["NWeight"].ToString() });
                         return false;
                     }
@@ -546,6 +552,7 @@ namespace QUADEDOR.SPA05
                     // before anything is sent.
                     if (l_vWeight < 0 || l_vWeight > 10000000 || l_vWeight == 10000000)
                     {
+                        SOLRIFEN.UI.Global.WaitingHelper.Close();
                         MessageBoxHelper.MessageBoxWarning("20492", new String[] { dr["VBillNo"].ToString(), dr["NWeight"].ToString() });
                         return false;
                     }
@@ -557,6 +564,7 @@ namespace QUADEDOR.SPA05
                     c = decimal.TryParse(dr["NCompAmt"].ToString(), out l_vCompTra);
                     if (!c)
                     {
+                        SOLRIFEN.UI.Global.WaitingHelper.Close();
                         MessageBoxHelper.MessageBoxWarning("20493", new String[] { dr["VBillNo"].ToString(), dr["NCompAmt"].ToString() });
                         return false;
                     }
@@ -566,6 +574,7 @@ namespace QUADEDOR.SPA05
                     // value in the warning.
                     if (l_vCompTra < 0 || l_vCompTra > 100000000000 || l_vCompTra == 100000000000)
                     {
+                        SOLRIFEN.UI.Global.WaitingHelper.Close();
                         MessageBoxHelper.MessageBoxWarning("20493", new String[] { dr["VBillNo"].ToString(), dr["NCompAmt"].ToString() });
                         return false;
                     }
@@ -591,12 +600,16 @@ namespace QUADEDOR.SPA05
                     }
                 }
 
-                // When the service returns false, the waiting bar is not closed here and no
-                // message is shown. The grid is still refreshed on the next line.
+                // When the service returns false, no message is shown. The grid is still
+                // refreshed on the next line.
                 if (b_Result)
                 {
                     SOLRIFEN.UI.Global.WaitingHelper.Close();//执行成功关闭等待条窗口
                     MessageBoxHelper.MessageBoxOK("103042");
+                }
+                else
+                {
+                    SOLRIFEN.UI.Global.WaitingHelper.Close();
                 }
                 this.DataRetrieve();
 
@@ -666,8 +679,8 @@ namespace QUADEDOR.SPA05
                         dgvMaintain.Rows[e.RowIndex].Cells["NTRC"].Value = l_dTrc.ToString();
                         // The display code goes into VTRC and the name into Vtrcname. This is the
                         // same layout as qsNtrc in SetControlData.
-                        dgvMaintain.Rows[e.RowIndex].Cells["VTRC"].Value = l_vTrcName;
-                        dgvMaintain.Rows[e.RowIndex].Cells["Vtrcname"].Value = l_vTrc;
+                        dgvMaintain.Rows[e.RowIndex].Cells["VTRC"].Value = l_vTrc;
+                        dgvMaintain.Rows[e.RowIndex].Cells["Vtrcname"].Value = l_vTrcName;
                     }
                     else
                     {
@@ -740,8 +753,8 @@ namespace QUADEDOR.SPA05
                     if (l_bTrc)
                     {
                         dgvMaintain.Rows[e.RowIndex].Cells["NOUTTRC"].Value = l_dTrc.ToString();
-                        dgvMaintain.Rows[e.RowIndex].Cells["VOUTTRC"].Value = l_vTrcName;
-                        dgvMaintain.Rows[e.RowIndex].Cells["VOUTtrcname"].Value = l_vTrc;
+                        dgvMaintain.Rows[e.RowIndex].Cells["VOUTTRC"].Value = l_vTrc;
+                        dgvMaintain.Rows[e.RowIndex].Cells["VOUTtrcname"].Value = l_vTrcName;
                     }
                     else
                     {
@@ -1014,8 +1027,8 @@ namespace QUADEDOR.SPA05
             }
 
             // The pricing mode is read before the edited column is checked, so every value change
-            // on a real cell, whatever its column, dereferences this cell's value.
-            string l_vBlnMode = dgvMaintain.Rows[l_rowIndex].Cells["vBlnMode"].Value.ToString();
+            // on a real cell, whatever its column, reads this cell's value.
+            string l_vBlnMode = Convert.ToString(dgvMaintain.Rows[l_rowIndex].Cells["vBlnMode"].Value);
 
             //重量 或 里程 改变的话，重新计算承运商确认金额
             if (dgvMaintain.Columns[l_columnIndex].Name.ToUpper() == "NMILE" || dgvMaintain.Columns[l_columnIndex].Name.ToUpper() == "NWEIGHT")
