@@ -163,6 +163,11 @@ namespace QUADEDOR.SPA05
                 {
                     // The list is passed by ref, so the service may replace its contents.
                     flag = client.SpaTrafInfor_UpdateState(p, ref list, l_loginkey);
+                    if (flag)
+                    {
+                        base.SetValueToGrid<SpaTraf>(list[0]);
+                        this.l_be = list[0];
+                    }
                 }
                 catch (Exception exception)
                 {
@@ -266,7 +271,7 @@ namespace QUADEDOR.SPA05
                 }
             }
 
-            return true;
+            return flag;
         }
 
         private void SetControlData()
