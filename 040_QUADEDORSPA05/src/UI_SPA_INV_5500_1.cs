@@ -188,7 +188,9 @@ namespace QUADEDOR.SPA05
                 }
 
             }
-            if (pubList.Count == 0)
+            // Without the settlement (bill-id constructor) the carrier whose amounts go into the
+            // details is unknown, so nothing is confirmed.
+            if (pubList.Count == 0 || cBE == null)
             { 
                 return false;
             }
