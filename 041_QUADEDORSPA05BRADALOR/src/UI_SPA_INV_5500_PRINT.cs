@@ -48,9 +48,9 @@ namespace QUADEDOR.SPA05.BRADALOR
             rptViewer.LocalReport.DataSources.Add(rdsC);
             rptViewer.LocalReport.DataSources.Add(rdsD);
 
-            // Resolved against the current working directory, not the executable's folder, so the
-            // template is missed if that directory changes.
-            rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + @"\Report\FreightSettle_XC.rdlc";
+            // Resolved against the executable's folder, so the template is found whatever the
+            // current working directory is.
+            rptViewer.LocalReport.ReportPath = Application.StartupPath + @"\Report\FreightSettle_XC.rdlc";
 
             this.ReportName = "FreightSettle_XC.rdlc";
             this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
