@@ -181,9 +181,11 @@ namespace QUADEDOR.SPA05.BRADALOR
                     // not seen by it; that is why the checks above require a saved header and no
                     // pending detail changes.
                     isSub = client.SubmissionBill(dc.Id, "Submission", loginKey);
+                    WaitingHelper.Close();
                 }
                 catch (Exception ex)
                 {
+                    WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxError(this, ex);
                 }
             }
@@ -192,7 +194,6 @@ namespace QUADEDOR.SPA05.BRADALOR
             // as they were.
             if (!string.IsNullOrEmpty(isSub))
             {
-                WaitingHelper.Close();
                 // The new state code goes through cobState first so that DisplayValue yields the
                 // matching description for VFinishStateDesc; keep this order.
                 cobState.ControlValue = isSub;
@@ -247,16 +248,17 @@ namespace QUADEDOR.SPA05.BRADALOR
                     // Sending back uses the same service call as submission, told apart by the
                     // "UnSubmission" action string.
                     isSub = client.SubmissionBill(dc.Id, "UnSubmission", loginKey);
+                    WaitingHelper.Close();
                 }
                 catch (Exception ex)
                 {
+                    WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxError(this, ex);
                 }
             }
 
             if (!string.IsNullOrEmpty(isSub))
             {
-                WaitingHelper.Close();
                 cobState.ControlValue = isSub;
                 dc.VFinishState = isSub;
                 dc.VFinishStateDesc = cobState.DisplayValue;
