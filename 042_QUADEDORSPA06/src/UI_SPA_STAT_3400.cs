@@ -74,7 +74,7 @@ namespace QUADEDOR.SPA06
                 // the indexer throws KeyNotFoundException.
                 this.qsR_VDlr.BindingSource(
                     tipIds["TIP_SPA_MDA_0023"].ToString(),  // 查询权限
-                    param, "VDlr", "VDlrName", "NDlrId");
+                    param, "NDlrId", "VDlrName", "VDlr");
                 this.qsR_VDlr.Enabled = true;
             }
         
