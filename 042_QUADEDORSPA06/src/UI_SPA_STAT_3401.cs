@@ -247,11 +247,11 @@ namespace QUADEDOR.SPA06
             string dlrVname = QUADEDOR.Global.RunTimeInformation.UserCode;
 
             // When person is null both header cells fall back to RunTimeInformation.UserCode, so
-            // the name and code cells show the same value. A non-zero NOrgID means the operator's
+            // the name and code cells show the same value. A non-zero nDlr means the operator's
             // own station is used; zero means the station picked in qsR_VDlr is used.
             if ((object)person != null)
             {
-                if (person.NOrgID != 0)
+                if (nDlr != 0)
                 {
                     dlrVcode = person.VOrgCode;
                     dlrVname = person.VOrgName;
