@@ -492,11 +492,9 @@ namespace QUADEDOR.SPA06
                         // Cancelling leaves the stored count unchanged.
                         if (UI_SPA_PUR_2042_1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                         {
-                            // NPrnTimes started from the grid cell, not from decPrintTimes. If the
-                            // grid is stale, the value written back is one more than the grid
-                            // value, not one more than the server value. For example, grid 0 and
-                            // server 2 saves 1.
-                            modelC.NPrnTimes = modelC.NPrnTimes + 1;
+                            // The saved count is one more than the server value in decPrintTimes,
+                            // so a stale grid cell does not lower it.
+                            modelC.NPrnTimes = decPrintTimes + 1;
                             sc.UpdPurBillPrintTimes(modelC, loginKey);
                         }
                     }
