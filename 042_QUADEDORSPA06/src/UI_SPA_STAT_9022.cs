@@ -103,8 +103,8 @@ namespace QUADEDOR.SPA06
                     this.Activate();
                 }
             }
-            // Indexing Tables[0] assumes the returned DataSet has at least one table.
-            if (dsReturn.Tables[0] == null)
+            // Tables[0] is read only when the returned DataSet has at least one table.
+            if (dsReturn == null || dsReturn.Tables.Count == 0 || dsReturn.Tables[0] == null)
             {
                 return;
 
