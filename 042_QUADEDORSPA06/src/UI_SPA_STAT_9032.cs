@@ -580,7 +580,7 @@ namespace QUADEDOR.SPA06
             }
             else
             {
-                if (displayMode.ControlValue.ToString() == "1")
+                if (nqueryMode.ToString() == "0")
                 {
                     dataObjectName = "DO_CreditAcctbj_NotD0F0";
                 }
