@@ -459,17 +459,13 @@ namespace QUADEDOR.SPA06
         }
 
         /// <summary>
-        /// Runs a first query as soon as the form appears, then checks access. A user who is
-        /// neither company, sub-dealer nor supplier sees warning 20163 and the form closes. The
-        /// query has still run once before that check.
+        /// Checks access as soon as the form appears, then runs a first query. A user who is
+        /// neither company, sub-dealer nor supplier sees warning 20163 and the form closes
+        /// without querying.
         /// </summary>
         void UI_SPA_STAT_9041_Shown(object sender, EventArgs e)
         {
             base.ShowQueryProgress = false;
-            // Calls the overrides directly, in the same before/run/after order the toolbar uses.
-            this.BeforeRefresh_Click();//执行查询
-            base.RefreshClick();
-            this.AfterRefresh_Click();
 
             //判断授权
             #region 业务权限
@@ -489,6 +485,7 @@ namespace QUADEDOR.SPA06
                         {
                             MessageBoxHelper.MessageBoxWarning("20163");
                             this.Close();
+                            return;
  
                         }
                     
@@ -497,6 +494,10 @@ namespace QUADEDOR.SPA06
  
                 }
             #endregion
+            // Calls the overrides directly, in the same before/run/after order the toolbar uses.
+            this.BeforeRefresh_Click();//执行查询
+            base.RefreshClick();
+            this.AfterRefresh_Click();
         }
         #endregion
         
@@ -544,23 +545,27 @@ namespace QUADEDOR.SPA06
             {
                 if (groupflagStr == "BYSPA")
                 {
-                    // The key column depends on the grouping. A total row with an empty key makes
-                    // Convert.ToDecimal of DBNull throw. If no grouping matches, nID stays 0.
+                    // The key column depends on the grouping. A total row with an empty key opens
+                    // no detail form. If no grouping matches, nID stays 0.
+                    if (Convert.IsDBNull(generalGrid1.Rows[e.RowIndex].Cells["NSPA"].Value)) return;
                     nID = Convert.ToDecimal(generalGrid1.Rows[e.RowIndex].Cells["NSPA"].Value);
                     dataObjectName = "DO_PSpa90PurDR";
                 }
                 else if (groupflagStr == "BYVDR")
                 {
+                    if (Convert.IsDBNull(generalGrid1.Rows[e.RowIndex].Cells["NVDR"].Value)) return;
                     nID = Convert.ToDecimal(generalGrid1.Rows[e.RowIndex].Cells["NVDR"].Value);
                     dataObjectName = "DO_PSpa90PurDRVDR";
                 }
                 else if (groupflagStr == "BYBUYER")
                 {
+                    if (Convert.IsDBNull(generalGrid1.Rows[e.RowIndex].Cells["NBUYER"].Value)) return;
                     nID = Convert.ToDecimal(generalGrid1.Rows[e.RowIndex].Cells["NBUYER"].Value);
                     dataObjectName = "DO_PSpa90PurDRBUYER";
                 }
                 else if (groupflagStr == "BYWH")
                 {
+                    if (Convert.IsDBNull(generalGrid1.Rows[e.RowIndex].Cells["NWH"].Value)) return;
                     nID = Convert.ToDecimal(generalGrid1.Rows[e.RowIndex].Cells["NWH"].Value);
                     dataObjectName = "DO_PSpa90PurDRWH";
                 }
