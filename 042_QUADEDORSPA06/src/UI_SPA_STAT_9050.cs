@@ -343,6 +343,7 @@ namespace QUADEDOR.SPA06
                     List<ExpGroupColumn> expGroupColumnList = new List<ExpGroupColumn>();
                     List<CellExpCompute> expColumnCompute = new List<CellExpCompute>(); 
                     dgvMaintain.SetDataSource("DO_UI_SPA_STAT_9050_10", ds.Tables[0], expColumnCompute, expGroupColumnList, false);
+                    selfOrderList.Clear();
                     
                     if (cobDisplayMode1.ControlValueString == "10")
                     {
@@ -395,6 +396,7 @@ namespace QUADEDOR.SPA06
                     List<CellExpCompute> expColumnCompute = new List<CellExpCompute>();
                     List<ExpGroupColumn> expGroupColumnList = new List<ExpGroupColumn>();
                     dgvMaintain.SetDataSource("DO_UI_SPA_STAT_9050_20", ds.Tables[0], expColumnCompute, expGroupColumnList, false);
+                    selfOrderList.Clear();
 
                     defaultOrderList.Clear();
                     defaultOrderList.Add("vgroup".ToUpper(), GeneralGrid.eOrderColumnStyle.Asc);
@@ -446,6 +448,7 @@ namespace QUADEDOR.SPA06
                     List<CellExpCompute> expColumnCompute = new List<CellExpCompute>();
                     List<ExpGroupColumn> expGroupColumnList = new List<ExpGroupColumn>();
                     dgvMaintain.SetDataSource("DO_UI_SPA_STAT_9050_30", ds.Tables[0], expColumnCompute, expGroupColumnList, false);
+                    selfOrderList.Clear();
 
                     defaultOrderList.Clear();
                     defaultOrderList.Add("vgroup".ToUpper(), GeneralGrid.eOrderColumnStyle.Asc);
@@ -503,6 +506,7 @@ namespace QUADEDOR.SPA06
                 if (ds != null && ds.Tables.Count > 0)
                 {
                     dgvMaintain.SetDataSource("DO_UI_SPA_STAT_9050_40", ds.Tables[0]);
+                    selfOrderList.Clear();
 
                     if (cobDisplayMode1.ControlValueString == "10")
                     {
