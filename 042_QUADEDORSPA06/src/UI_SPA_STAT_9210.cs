@@ -167,7 +167,7 @@ namespace QUADEDOR.SPA06
             // A level-2 branch user is locked to their own branch, and the picker is disabled.
             if (IsWY())
             {
-                qsBranch.ControlValue = new string[] { dBraID.ToString(), strBraCode, strBraName };
+                qsBranch.ControlValue = new string[] { dBraID.ToString(), strBraName, strBraCode };
                 qsBranch.Enabled = false;
             }
             else
@@ -289,13 +289,14 @@ namespace QUADEDOR.SPA06
             }
         }
         /// <summary>
-        /// dgvTop2 only holds warehouse results, so it passes the saved parameters unchanged.
+        /// dgvTop2 only holds warehouse results, so it passes the saved parameters narrowed by the clicked warehouse.
         /// Unlike dgvTop1, it does not check the column index or whether the row is a sum row.
         /// </summary>
         private void dgvTop2_GeneralGridCellDoubleClickEvent(object obj, GroupSumRowEventArgs e)
         {
             if (dgvTop2.Rows.Count > 0 && e.RowIndex != -1)
             {
+                sWH = Convert.ToString(dgvTop2.Rows[e.RowIndex].Cells["VWH"].Value);
                 UI_SPA_STAT_9210_1 sub = new UI_SPA_STAT_9210_1(strdtBegin, strdtEnd, strckDis, strqsDis, strqsDlr, strqsType, strqsBranch,
                  strcbStat, strckDetail, strcbList, sSpa, sWH);
                 PopUpForm(sub);
