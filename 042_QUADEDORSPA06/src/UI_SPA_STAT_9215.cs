@@ -77,6 +77,7 @@ namespace QUADEDOR.SPA06
             this.Load += new EventHandler(UI_SPA_STAT_9215_Load);
 
             dtYear1.ValueChanged += new EventHandler(dtYear1_ValueChanged);
+            dtYear1_ValueChanged(dtYear1, EventArgs.Empty);
         }
 
         private bool btQuery_ButtonClick(object sender, EventArgs e)
@@ -155,7 +156,7 @@ namespace QUADEDOR.SPA06
         {
             // A double-click on the column header reports RowIndex -1, so no breakdown opens for
             // it.
-            if (e.RowIndex < 0)
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
                 return;
 
             string vColName = dgvBrowse.Columns[e.ColumnIndex].Name;
