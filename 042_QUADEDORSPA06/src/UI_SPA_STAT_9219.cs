@@ -102,7 +102,7 @@ namespace QUADEDOR.SPA06
                 default:
                     // Item index 91 is not one of the standard buttons; it opens the detail for
                     // the column of the current cell, the same as a double-click.
-                    if (itemIndex == 91)
+                    if (itemIndex == 91 && dgvBrowse.CurrentCell != null)
                     {
                         PopForm(dgvBrowse.Columns[dgvBrowse.CurrentCell.ColumnIndex].Name.ToUpper());
                     }
@@ -121,7 +121,7 @@ namespace QUADEDOR.SPA06
         private void dgvBrowse_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             // A header click gives a row index of -1, which has no year to open.
-            if (e.RowIndex < 0)
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
             {
                 return;
             }
