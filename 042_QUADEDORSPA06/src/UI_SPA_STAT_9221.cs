@@ -121,12 +121,11 @@ namespace QUADEDOR.SPA06
                 default:
                     // Custom buttons have no ToolButton value, so the region-distribution button
                     // is matched by its raw index here.
-                    if (itemIndex == 91)//区域分布button
+                    if (itemIndex == 91 && dgvBrowse.CurrentCell != null)//区域分布button
                     {
                         // The region-distribution button drills into whichever column holds the
                         // current cell, so it only opens a detail form when a month cell is
-                        // selected; it reads CurrentCell without a null check, so the grid must
-                        // have a current cell.
+                        // selected; with no current cell it does nothing.
                         this.PopForm(dgvBrowse.Columns[dgvBrowse.CurrentCell.ColumnIndex].Name.ToUpper());
                     }
                     break;
@@ -156,7 +155,7 @@ namespace QUADEDOR.SPA06
         #region dgv双击****************************************
         private void dgvBrowse_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex < 0)
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
             {
                 return;
             }
