@@ -80,7 +80,7 @@ namespace QUADEDOR.SPA06
         private void dgvMaintain_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             // A double-click on the header row (index -1) opens nothing.
-            if (e.RowIndex < 0)
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
             {
                 return;
             }
@@ -244,6 +244,7 @@ namespace QUADEDOR.SPA06
             if (nLayer == 3)
                 return;
 
+            if (this.dgvMaintain.CurrentCell == null) return;
             int r = this.dgvMaintain.CurrentCell.RowIndex;
             if (r >= 0)
             {
