@@ -601,9 +601,8 @@ namespace QUADEDOR.SPA06
             if (IsWY())
             {
                 // A maintenance-point user is pinned to their own branch and cannot change it.
-                // Note that the order is code before name here, while the dealer fields use name
-                // before code.
-                qsBranch.ControlValue = new string[] { dBraID.ToString(), strBraCode, strBraName };
+                // The order is name before code here, as in the dealer fields.
+                qsBranch.ControlValue = new string[] { dBraID.ToString(), strBraName, strBraCode };
                 this.qsBranch.Enabled = false;
             }
             else
