@@ -562,6 +562,10 @@ namespace QUADEDOR.SPA06
             // On a service failure, both lookups show a message and return an empty list. An empty
             // detail list stops printing without any further message.
             BindingList<SaleBillC> cList = RetrieveData(billId);
+            if (cList.Count > 0)
+            {
+                saleC = cList[0];
+            }
             BindingList<SaleBillD> dList = this.RetrieveDetailList(billId, "");
             if (dList.Count == 0)
             {
