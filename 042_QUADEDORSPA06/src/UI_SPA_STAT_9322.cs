@@ -154,6 +154,7 @@ namespace QUADEDOR.SPA06
 
                     if (excelTable == null)
                     {
+                        excelTable = new DataTable();
                         return;
                     }
 
@@ -167,6 +168,10 @@ namespace QUADEDOR.SPA06
                 if (isColumnFlag)
                 {                   
                     this.dgvMaintain.SetDataSource("DO_UI_SPA_STAT_9322", excelTable);
+                }
+                else
+                {
+                    excelTable.Clear();
                 }
             }
             catch (Exception ex)
