@@ -111,7 +111,7 @@ namespace QUADEDOR.SPA06
             arg[4] = qs_wh.ControlValueDecimal.ToString();        //移出仓库
             arg[5] = qs_Inwh.ControlValueDecimal.ToString();      //移入仓库
             arg[6] = qsSpa.ControlValueDecimal.ToString();        //备件代码
-            arg[7] = qsSpaname.CodeValue.ToString();              //备件名称
+            arg[7] = qsSpaname.ControlValueString;                //备件名称
             arg[8] = cobState.ControlValueString;                 //调拨单状态
             arg[9] = txtDbbillno.ControlValueString;               //调拨申请单号
             arg[10] = loginkey.CompanyId.ToString();
