@@ -243,36 +243,36 @@ namespace QUADEDOR.SPA06
             else if (rjd.Checked)
             {
                 cstype = "jd";
-                // Each quarter maps to a month range in the current system year as "yyyyMM"
+                // Each quarter maps to a month range in the year entered beside it as "yyyyMM"
                 // strings. For example, quarter "2" in year Y gives start "Y04" and end "Y06". Any
                 // value other than "1", "2" or "3" falls to the fourth quarter.
                 if (cobjd.ControlValue.Equals("1"))
                 {
-                    starttime = GlobalClass.GetSysDate().Year + "01";
-                    endtime = GlobalClass.GetSysDate().Year + "03";
+                    starttime = numJD.ControlValue.ToString() + "01";
+                    endtime = numJD.ControlValue.ToString() + "03";
                 }
                 else if (cobjd.ControlValue.Equals("2"))
                 {
-                    starttime = GlobalClass.GetSysDate().Year + "04";
-                    endtime = GlobalClass.GetSysDate().Year + "06";
+                    starttime = numJD.ControlValue.ToString() + "04";
+                    endtime = numJD.ControlValue.ToString() + "06";
                 }
                 else if (cobjd.ControlValue.Equals("3"))
                 {
-                    starttime = GlobalClass.GetSysDate().Year + "07";
-                    endtime = GlobalClass.GetSysDate().Year + "09";
+                    starttime = numJD.ControlValue.ToString() + "07";
+                    endtime = numJD.ControlValue.ToString() + "09";
                 }
                 else
                 {
-                    starttime = GlobalClass.GetSysDate().Year + "10";
-                    endtime = GlobalClass.GetSysDate().Year + "12";
+                    starttime = numJD.ControlValue.ToString() + "10";
+                    endtime = numJD.ControlValue.ToString() + "12";
                 }
             }
             //年份
             else
             {
                 cstype = "n";
-                starttime = GlobalClass.GetSysDate().Year + "01";
-                endtime = GlobalClass.GetSysDate().Year + "12";
+                starttime = numNF.ControlValue.ToString() + "01";
+                endtime = numNF.ControlValue.ToString() + "12";
             }
              // The dealer is whatever text tb_DLR holds, which after a lookup is the dealer name.
              // Empty means no dealer filter is sent.
