@@ -114,7 +114,7 @@ namespace QUADEDOR.SPA06
             // 
             this.qs_unit.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.qs_unit.ChildControlName = "none";
-            this.qs_unit.ControlDataCol = "ninwh|nivwhnamenivwh";
+            this.qs_unit.ControlDataCol = "ninwh|nivwhname|nivwh";
             this.qs_unit.ControlLabel = "[qs_unit]";
             this.qs_unit.DisplayOnly = false;
             this.qs_unit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
