@@ -308,9 +308,9 @@ namespace QUADEDOR.SPA06
 
                     int totalrows = this.dgvMaintain.Rows.Count;
 
-                    // Starts at 1, so row 0 of the grid never gets rate cells; the rest, including
-                    // the group subtotal rows SetDataSource adds, get all five rates.
-                    for (int i = 1; i <= totalrows - 1; i++)
+                    // Every row, including the group subtotal rows SetDataSource adds, gets all
+                    // five rates.
+                    for (int i = 0; i <= totalrows - 1; i++)
                     {
                         decimal NJCTC, NQJTC;
                         NJCTC = Convert.ToDecimal(this.dgvMaintain.Rows[i].Cells["NJCTC"].Value);
@@ -333,7 +333,7 @@ namespace QUADEDOR.SPA06
                         }
                     }
 
-                    for (int i = 1; i <= totalrows - 1; i++)
+                    for (int i = 0; i <= totalrows - 1; i++)
                     {
                         decimal NJCTC, NQJTC, N24;
                         NJCTC = Convert.ToDecimal(this.dgvMaintain.Rows[i].Cells["NJCTC"].Value);
@@ -355,7 +355,7 @@ namespace QUADEDOR.SPA06
                         }
                     }
 
-                    for (int i = 1; i <= totalrows - 1; i++)
+                    for (int i = 0; i <= totalrows - 1; i++)
                     {
                         decimal NJCTC, NQJTC, N48;
                         NJCTC = Convert.ToDecimal(this.dgvMaintain.Rows[i].Cells["NJCTC"].Value);
@@ -373,7 +373,7 @@ namespace QUADEDOR.SPA06
                         }
                     }
 
-                    for (int i = 1; i <= totalrows - 1; i++)
+                    for (int i = 0; i <= totalrows - 1; i++)
                     {
                         decimal NJCTC, NQJTC, N72;
                         NJCTC = Convert.ToDecimal(this.dgvMaintain.Rows[i].Cells["NJCTC"].Value);
@@ -391,7 +391,7 @@ namespace QUADEDOR.SPA06
                         }
                     }
 
-                    for (int i = 1; i <= totalrows - 1; i++)
+                    for (int i = 0; i <= totalrows - 1; i++)
                     {
                         decimal NJCTC, NQJTC, N96;
                         NJCTC = Convert.ToDecimal(this.dgvMaintain.Rows[i].Cells["NJCTC"].Value);
