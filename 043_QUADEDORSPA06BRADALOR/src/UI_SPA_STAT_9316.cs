@@ -97,7 +97,7 @@ namespace QUADEDOR.SPA06.BRADALOR
                     // after the catch branch has already closed it; Activate brings this form back
                     // to the front once the dialog is gone.
                     SOLRIFEN.UI.Global.WaitingHelper.Close();
-                    proxy.Close();
+                    if (proxy.State == System.ServiceModel.CommunicationState.Faulted) proxy.Abort(); else proxy.Close();
                     this.Activate();
                 }
             }
