@@ -254,13 +254,13 @@ namespace QUADEDOR.SPA06.BRADALOR
 
             string SpaList = "";
             string[] SpaListArr;
-            // Pasted lines may end in "\t\n" or just "\n". Only one separator is used per box, so
-            // mixing both in one box leaves stray tabs in the values.
+            // Pasted lines may end in "\t\n" or just "\n". When a box holds "\t\n", lines without a
+            // tab are split on "\n" in the same pass.
             if (this.rtxVSPA.ControlValueString.Contains("\t\n"))
             {
                 // Empty entries are dropped, so blank lines add no empty item. Example:
                 // "A\t\nB\t\n" gives "A,B".
-                SpaListArr = this.rtxVSPA.ControlValueString.Split(new string[] { "\t\n" }, StringSplitOptions.RemoveEmptyEntries);
+                SpaListArr = this.rtxVSPA.ControlValueString.Split(new string[] { "\t\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
                 for (int i = 0; i < SpaListArr.Length; i++)
                 {
                     if (i != SpaListArr.Length - 1)
@@ -293,7 +293,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             string groupNO = "";
             if (this.rtxGROUPNO.ControlValueString.Contains("\t\n"))
             {
-                SpaListArr = this.rtxGROUPNO.ControlValueString.Split(new string[] { "\t\n" }, StringSplitOptions.RemoveEmptyEntries);
+                SpaListArr = this.rtxGROUPNO.ControlValueString.Split(new string[] { "\t\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
                 for (int i = 0; i < SpaListArr.Length; i++)
                 {
                     if (i != SpaListArr.Length - 1)
@@ -354,7 +354,14 @@ namespace QUADEDOR.SPA06.BRADALOR
                     // The waiting dialog is closed in finally so it never stays open after a
                     // failed call.
                     WaitingHelper.Close();
-                    proxy.Close();
+                    if (proxy.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        proxy.Abort();
+                    }
+                    else
+                    {
+                        proxy.Close();
+                    }
                 }
             }
             if (ds.Tables.Count > 0 && ds.Tables[0] != null)
