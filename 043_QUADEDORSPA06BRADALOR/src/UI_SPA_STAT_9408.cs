@@ -65,11 +65,11 @@ namespace QUADEDOR.SPA06.BRADALOR
 			WaitingHelper.ShowByRule("10205");
 			string materTypeNo = "";
 			// Pasted lines may end in "\t\n" (a tab before each newline); splitting on that keeps
-			// the tabs out of the part numbers. If only some lines carry a tab, the "\n" branch
-			// runs and the tabs stay in.
+			// the tabs out of the part numbers. Lines without a tab are split on "\n" in the same
+			// pass.
 			if (rtxVSPA.ControlValueString.Contains("\t\n"))
 			{
-				string[] parts = rtxVSPA.ControlValueString.Split(new string[] { "\t\n" },StringSplitOptions.RemoveEmptyEntries);
+				string[] parts = rtxVSPA.ControlValueString.Split(new string[] { "\t\n", "\n" },StringSplitOptions.RemoveEmptyEntries);
 				for (int i = 0; i < parts.Length; i++)
 				{
 					if (i != parts.Length - 1)
@@ -104,7 +104,7 @@ namespace QUADEDOR.SPA06.BRADALOR
 			// Same splitting as for part numbers, joined with commas into VABC.
 			if (rtxGROUPNO.ControlValueString.Contains("\t\n"))
 			{
-				string[] parts = rtxGROUPNO.ControlValueString.Split(new string[] { "\t\n" }, StringSplitOptions.RemoveEmptyEntries);
+				string[] parts = rtxGROUPNO.ControlValueString.Split(new string[] { "\t\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
 				for (int i = 0; i < parts.Length; i++)
 				{
 					if (i != parts.Length - 1)
@@ -164,7 +164,14 @@ namespace QUADEDOR.SPA06.BRADALOR
 				{
 					WaitingHelper.Close();
 					// Runs before the using block disposes the client.
-					client.Close();
+					if (client.State == CommunicationState.Faulted)
+					{
+						client.Abort();
+					}
+					else
+					{
+						client.Close();
+					}
 				}
 			}
 			if (ds.Tables.Count > 0 && ds.Tables[0] != null)
