@@ -302,7 +302,14 @@ namespace QUADEDOR.SPA06.BRADALOR
                     // Closing the waiting indicator in finally keeps it from staying up when the
                     // call throws.
                     WaitingHelper.Close();
-                    proxy.Close();
+                    if (proxy.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        proxy.Abort();
+                    }
+                    else
+                    {
+                        proxy.Close();
+                    }
                 }
             }
             if (ds.Tables.Count > 0 && ds.Tables[0] != null)
