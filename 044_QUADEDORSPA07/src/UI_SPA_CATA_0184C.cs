@@ -173,9 +173,11 @@ namespace QUADEDOR.SPA07
                 finally
                 {
                     // Close runs here and Dispose runs again at the end of the using block; a
-                    // faulted channel can throw from Close, and that exception is not caught by
-                    // this method.
-                    proxy.Close();
+                    // faulted channel is aborted instead, since Close would throw on it.
+                    if (proxy.State == System.ServiceModel.CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
             }
             return result;
@@ -205,7 +207,10 @@ namespace QUADEDOR.SPA07
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == System.ServiceModel.CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
             }
             return result;
