@@ -68,6 +68,8 @@ namespace QUADEDOR.SPA07
 		{
 			if (e.RowIndex < 0 || e.ColumnIndex < 0)
 				return;
+			if (this.dgvGridMiddle.CurrentRow == null || tc_jixing.SelectedNode == null)
+				return;
 
 			//  1 清除旧的已选择零件
 
@@ -297,7 +299,8 @@ namespace QUADEDOR.SPA07
 
 			// VDEC is the node text, ID becomes the node tag and NPARENTID links each row to its
 			// parent.
-			this.tc_jixing.BindingSource(dsjixing.Tables[0], "VDEC", "ID", "NPARENTID");
+			if (dsjixing.Tables.Count > 0)
+				this.tc_jixing.BindingSource(dsjixing.Tables[0], "VDEC", "ID", "NPARENTID");
 
 			dgvGridMiddle.SetDataSource<SPAC184I>("DO_SPAC184I", new BindingList<SPAC184I>()); 
 		}
@@ -359,7 +362,10 @@ namespace QUADEDOR.SPA07
 				{ MessageBoxHelper.MessageBoxError(this, ex); }
 				finally
 				{
-					_client.Close();
+					if (_client.State == System.ServiceModel.CommunicationState.Faulted)
+						_client.Abort();
+					else
+						_client.Close();
 				}
 			}
 		}
@@ -420,6 +426,8 @@ namespace QUADEDOR.SPA07
 				}
 				finally { this.Activate(); }
 			}
+			if (_resultDS.Tables.Count == 0)
+				return false;
 			List<string> colNames = new List<string>();
 			colNames.Add("VSELECTFLAG"); 
 			DataTable _dataSource = _resultDS.Tables[0];
