@@ -218,6 +218,7 @@ SELECT ' ' AS 备件代码, ' ' AS 备件名称, 0 AS 订货数量
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxError(this, ex);
+                    return;
                 }
                 finally
                 {
@@ -225,8 +226,8 @@ SELECT ' ' AS 备件代码, ' ' AS 备件名称, 0 AS 订货数量
                 }
             }
 
-            // If the query above failed, dsTemp is still the empty DataSet made at the start, so
-            // Tables[0] throws here after the error box has been shown.
+            // If the query above failed, the constructor has already returned after the error box
+            // was shown, so Tables[0] is only read here when the query succeeded.
             foreach (Proxy.SpaCataSVCProxy.SubAssembly list in ls)//加载购物车中的备件
             {
                 // NewRow takes the column schema from the query, so each column name set below
