@@ -153,8 +153,15 @@ namespace QUADEDOR.SPA07
                 return false;
             }
             this.gpbMaintain.SetChanged(true);
+            string sOldStatus = vStatus;
             bDelete = true;
-            if (SaveData())
+            bool bDeleted = SaveData();
+            bDelete = false;
+            if (!bDeleted)
+            {
+                vStatus = sOldStatus;
+            }
+            if (bDeleted)
             {
 
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOK("10090");
