@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
+using System.ServiceModel;
 
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
@@ -98,9 +99,12 @@ namespace QUADEDOR.SPA07
                 }
                 finally
                 {
-                    // Close runs before Dispose at the end of the using block; both run even when
-                    // the call failed.
-                    client.Close();
+                    // Close (or Abort for a faulted channel) runs before Dispose at the end of the
+                    // using block; both run even when the call failed.
+                    if (client.State == CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
         }
@@ -139,7 +143,10 @@ namespace QUADEDOR.SPA07
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
 
