@@ -140,11 +140,17 @@ namespace QUADEDOR.SPA07
             // Marks the group as changed, because SaveData returns early when nothing is edited
             // and a delete would otherwise never be sent.
             gpbMaintain.SetChanged(true);
+            string sOldStatus = vStatus;
             bDelete = true;
             if (SaveData())
             {
                 MessageBoxHelper.MessageBoxOK("10090");
                 DialogResult = DialogResult.OK;
+            }
+            else
+            {
+                bDelete = false;
+                vStatus = sOldStatus;
             }
             return true;
         }
