@@ -175,8 +175,9 @@ namespace QUADEDOR.SPA07
 
         private bool DeleteMaster()
         {
-            // The flag is never cleared afterwards. If the user answers No to the confirmation,
-            // later master saves from this form are still sent as Delete.
+            // The flag and the status are restored when the delete does not go through, so later
+            // master saves from this form run as before.
+            string oldStatus = this.vStatus;
             this.bDelete = true;
 
             if (this.SaveMaster())
@@ -185,6 +186,11 @@ namespace QUADEDOR.SPA07
                 // delete happened.
                 MessageBoxHelper.MessageBoxOK("10090");
                 this.DialogResult = DialogResult.OK;
+            }
+            else
+            {
+                this.bDelete = false;
+                this.vStatus = oldStatus;
             }
             return true;
         }
@@ -325,13 +331,13 @@ namespace QUADEDOR.SPA07
 
             if (vStatus == "Add")
             {
-                be.NParentid = this.InBE.NParentid;
+                be.NParentid = this.InBE.ID;
 
-                be.VParentCode = this.InBE.VParentCode;
-                be.VParentName = this.InBE.VParentName;
+                be.VParentCode = this.InBE.VCode;
+                be.VParentName = this.InBE.VName;
 
                 be.VStatus = "00";
-                be.NLevel = this.InBE.NLevel;
+                be.NLevel = this.InBE.NLevel + 1;
 
             }
             else if (vStatus == "Modify")
