@@ -86,8 +86,8 @@ namespace QUADEDOR.SPA04
                 catch (Exception ex)
                 {
                     WaitingHelper.Close();
-                    // "20149" after the start of the message asks whether to submit anyway.
-                    if (operationCode == "Submission" && ex.Message.IndexOf("20149") > 0)
+                    // "20149" anywhere in the message asks whether to submit anyway.
+                    if (operationCode == "Submission" && ex.Message.IndexOf("20149") >= 0)
                     {
                         if (MessageBoxHelper.MessageBoxYesNo(ex.Message) == DialogResult.Yes)
                         {
