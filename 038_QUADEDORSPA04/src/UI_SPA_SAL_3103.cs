@@ -181,7 +181,10 @@ namespace QUADEDOR.SPA04
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
             return bindingList;
