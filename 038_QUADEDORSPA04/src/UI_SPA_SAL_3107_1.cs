@@ -71,7 +71,7 @@ namespace QUADEDOR.SPA04
             this.rptViewer.LocalReport.DataSources.Add(dataset2);
 
             //表报内容
-            this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_SAL_3107.rdlc";
+            this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_SAL_3107.rdlc";
             this.rptViewer.RefreshReport();
         }
 

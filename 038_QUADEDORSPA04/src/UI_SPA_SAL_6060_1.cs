@@ -73,13 +73,13 @@ namespace QUADEDOR.SPA04
                 // Only the XY group sets a paper size; other groups keep whatever PaperType the
                 // base form already holds.
                 this.PaperType = UserPaperSize.A4;
-                // The path resolves against the process's current working directory at load time,
-                // not the executable's folder.
-                this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\PrintBalnce_XY.rdlc";
+                // The path resolves against the executable's folder, not the process's current
+                // working directory.
+                this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\PrintBalnce_XY.rdlc";
                 this.ReportName = "PrintBalnce_XY.rdlc";
             }
             else {
-                this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\PrintBalnce.rdlc";
+                this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\PrintBalnce.rdlc";
                 this.ReportName = "PrintBalnce.rdlc";
             }
             

@@ -145,9 +145,9 @@ namespace QUADEDOR.SPA04
             this.rptViewer.LocalReport.DataSources.Add(tds);
             this.rptViewer.LocalReport.DataSources.Add(tds1);
             this.rptViewer.LocalReport.DataSources.Add(tds2);
-            // Loaded from the working directory's Report folder; the path replaces the embedded
+            // Loaded from the program folder's Report folder; the path replaces the embedded
             // OutBill layout.
-            rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_8010_2_QR_XC.rdlc";
+            rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_PUR_8010_2_QR_XC.rdlc";
             base.ReportName = "UI_SPA_PUR_8010_2_QR_XC.rdlc";
             base.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
             this.rptViewer.RefreshReport();
