@@ -66,14 +66,14 @@ namespace QUADEDOR.SPA04
             // empty default, uses the SW layout.
             if (VSpaArea == "XY-XS")
             {
-                // The path is built from the current working directory, so the Report folder must
-                // sit under whatever directory the process runs in.
-                this.rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + @"\Report\SPALABELXY.rdlc";
+                // The path is built from the executable's folder, so the Report folder sits beside
+                // the program whatever the working directory.
+                this.rptViewer.LocalReport.ReportPath = Application.StartupPath + @"\Report\SPALABELXY.rdlc";
                 ReportName = "SPALABELXY.rdlc";
             }
             else
             {
-                this.rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + @"\Report\SPALABELSW.rdlc";
+                this.rptViewer.LocalReport.ReportPath = Application.StartupPath + @"\Report\SPALABELSW.rdlc";
                 ReportName = "SPALABELSW.rdlc";
             }
             // Both layouts print on the same paper size.

@@ -56,7 +56,7 @@ namespace QUADEDOR.SPA04
             this.rptViewer.LocalReport.DataSources.Add(rptPrintLabel);
             this.rptViewer.LocalReport.DataSources.Add(rptPickC);
             this.rptViewer.LocalReport.DataSources.Add(rptDeal);
-            this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + @"\Report\MoreCreatePickBill.rdlc";
+            this.rptViewer.LocalReport.ReportPath = Application.StartupPath + @"\Report\MoreCreatePickBill.rdlc";
             this.ReportName = "MoreCreatePickBill.rdlc";
             this.rptViewer.RefreshReport();//刷新报表
         }

@@ -69,7 +69,7 @@ namespace QUADEDOR.SPA04
             datasource2.Value = this.bs_label;
             rptViewer.LocalReport.DataSources.Add(datasource1);
             rptViewer.LocalReport.DataSources.Add(datasource2);
-            rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + @"\Report\UI_SPA_INV_5090_QD.rdlc";
+            rptViewer.LocalReport.ReportPath = Application.StartupPath + @"\Report\UI_SPA_INV_5090_QD.rdlc";
             rptViewer.RefreshReport();
         }
         /// <summary>
