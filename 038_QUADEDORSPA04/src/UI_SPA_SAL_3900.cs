@@ -903,7 +903,7 @@ namespace QUADEDOR.SPA04
             // change from 5 to -3 is restored to 5.
             if (dgvChildMaintain.IsCurrentCellDirty)
             {
-                decimal.TryParse(dgvChildMaintain.CurrentCell.Value.ToString(), out l_dTemp);
+                decimal.TryParse(Convert.ToString(dgvChildMaintain.CurrentCell.Value), out l_dTemp);
 
             }
             else
@@ -912,7 +912,7 @@ namespace QUADEDOR.SPA04
 
                 // Values that do not parse as decimal are not checked here and are kept as
                 // entered.
-                if (decimal.TryParse(dgvChildMaintain.CurrentCell.Value.ToString(), out dNow))
+                if (decimal.TryParse(Convert.ToString(dgvChildMaintain.CurrentCell.Value), out dNow))
                 {
                     if (dNow < 0)
                     {
