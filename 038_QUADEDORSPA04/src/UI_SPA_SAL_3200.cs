@@ -679,6 +679,7 @@ namespace QUADEDOR.SPA04
         #region 获取是否需要拣货确认
         private void CreatePickBill_GetNo(decimal nwh, string vbillno)
         {
+            vMGBoxFLag = "0";
             SOLRIFEN.UI.Global.WaitingHelper.ShowByRule("10205");
             try
             {
@@ -707,7 +708,7 @@ namespace QUADEDOR.SPA04
             catch (Exception ex)
             {
                 // A failure is shown as a warning and not rethrown, so the caller goes on with
-                // whatever vMGBoxFLag currently holds.
+                // vMGBoxFLag "0".
                 SOLRIFEN.UI.Global.WaitingHelper.Close();
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning(ex.Message);
             }
