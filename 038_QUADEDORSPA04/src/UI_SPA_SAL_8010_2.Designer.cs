@@ -831,7 +831,7 @@ namespace QUADEDOR.SPA04
             this.txtVADDR.LanguageColumn = "VADDR";
             this.txtVADDR.LanguageTable = "SaleBillC";
             this.txtVADDR.Location = new System.Drawing.Point(3, 249);
-            this.txtVADDR.MaxLength = 10;
+            this.txtVADDR.MaxLength = 32767;
             this.txtVADDR.MustFill = false;
             this.txtVADDR.Name = "txtVADDR";
             this.txtVADDR.PassWordChar = '\0';
