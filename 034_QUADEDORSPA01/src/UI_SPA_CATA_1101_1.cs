@@ -88,7 +88,10 @@ namespace QUADEDOR.SPA01 {
                 } catch (Exception ex) {
                     MessageBoxHelper.MessageBoxError(this, ex);
                 } finally {
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
         }
@@ -113,7 +116,10 @@ namespace QUADEDOR.SPA01 {
                 } catch (Exception ex) {
                     MessageBoxHelper.MessageBoxError(this, ex);
                 } finally {
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
 

@@ -125,7 +125,10 @@ namespace QUADEDOR.SPA01
                 }
                 finally
                 {
-                    spaCataSVCClient.Close();
+                    if (spaCataSVCClient.State == CommunicationState.Faulted)
+                        spaCataSVCClient.Abort();
+                    else
+                        spaCataSVCClient.Close();
                 }
             }
         }
@@ -236,7 +239,10 @@ namespace QUADEDOR.SPA01
                     MessageBoxHelper.MessageBoxError(this,e);
                 }
                 finally {
-                    ssvc.Close();
+                    if (ssvc.State == CommunicationState.Faulted)
+                        ssvc.Abort();
+                    else
+                        ssvc.Close();
                 }
             }
             return dpc;
