@@ -1088,7 +1088,7 @@ namespace QUADEDOR.SPA03
                 }
                 // The count is incremented and saved only when the user confirms the print dialog;
                 // Cancel returns false with nothing saved.
-                if (ds2990re.Tables[0] != null)//无数据直接不打印
+                if (ds2990re.Tables.Count > 0 && ds2990re.Tables[0] != null)//无数据直接不打印
                 {
                     using (UI_SPA_PUR_2042_6 frm = new UI_SPA_PUR_2042_6(ds2990re))//打印
                     {
@@ -1127,7 +1127,7 @@ namespace QUADEDOR.SPA03
                         this.Activate();
                     }
                 }
-                if (ds2990.Tables[0] != null)//无数据直接不打印
+                if (ds2990.Tables.Count > 0 && ds2990.Tables[0] != null)//无数据直接不打印
                 {
                     using (UI_SPA_PUR_2042_6 frm = new UI_SPA_PUR_2042_6(ds2990))//打印
                     {
