@@ -100,27 +100,27 @@ namespace QUADEDOR.SPA03
             // checked only when that setting is not "01".
             if (SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_PUR_2050_01", QUADEDOR.Global.RunTimeInformation.CompanyId) == "01")
             {
-                rptViewer.LocalReport.ReportPath = Environment.CurrentDirectory + "\\Report\\" + "UI_SPA_PUR_2050_2_2_JF.rdlc"; //加载报表样式
+                rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\" + "UI_SPA_PUR_2050_2_2_JF.rdlc"; //加载报表样式
                 this.ReportName = "UI_SPA_PUR_2050_2_2_JF.rdlc";
             }
             else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FAWXY)  //--XY
             {
-                rptViewer.LocalReport.ReportPath = Environment.CurrentDirectory + "\\Report\\" + "UI_SPA_PUR_2050_2_2_XY.rdlc"; //加载报表样式
+                rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\" + "UI_SPA_PUR_2050_2_2_XY.rdlc"; //加载报表样式
                 this.ReportName = "UI_SPA_PUR_2050_2_2_XY.rdlc";
             }
             else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.XC)  //--XC
             {
-                rptViewer.LocalReport.ReportPath = Environment.CurrentDirectory + "\\Report\\" + "UI_SPA_PUR_2050_2_2_XC.rdlc"; //加载报表样式
+                rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\" + "UI_SPA_PUR_2050_2_2_XC.rdlc"; //加载报表样式
                 this.ReportName = "UI_SPA_PUR_2050_2_2_XC.rdlc";
             }
             else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ)  //--HQ
             {
-                rptViewer.LocalReport.ReportPath = Environment.CurrentDirectory + "\\Report\\" + "UI_SPA_PUR_2050_2_2_HQ.rdlc"; //加载报表样式
+                rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\" + "UI_SPA_PUR_2050_2_2_HQ.rdlc"; //加载报表样式
                 this.ReportName = "UI_SPA_PUR_2050_2_2_HQ.rdlc";
             }
             else
             {
-                rptViewer.LocalReport.ReportPath = Environment.CurrentDirectory + "\\Report\\" + "UI_SPA_PUR_2050_2_2.rdlc"; //加载报表样式
+                rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\" + "UI_SPA_PUR_2050_2_2.rdlc"; //加载报表样式
                 this.ReportName = "UI_SPA_PUR_2050_2_2.rdlc";
             }
 
