@@ -141,6 +141,7 @@ namespace QUADEDOR.SPA03
             {
                 if (this.dgvMaster.Rows.Count == 0)
                 {
+                    this.workFlowBar.NeedContinue = false;
                     return;
                 }
                 billC = GetSingleDCFromGrid<PriceApplBillC>(this.dgvMaster, this.dgvMaster.CurrentRow.Index);
