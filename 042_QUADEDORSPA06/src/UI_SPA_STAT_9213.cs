@@ -325,7 +325,7 @@ namespace QUADEDOR.SPA06
             // control is disabled.
             if (IsWY())
             {
-                qsBranch.ControlValue = new string[] { dBraID.ToString(), strBraCode, strBraName };
+                qsBranch.ControlValue = new string[] { dBraID.ToString(), strBraName, strBraCode };
                 qsBranch.Enabled = false;
             }
             else
