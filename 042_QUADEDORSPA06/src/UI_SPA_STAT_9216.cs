@@ -118,7 +118,7 @@ namespace QUADEDOR.SPA06
         }
         void dgvMaintain_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex < 0) return;
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             string vColName = dgvMaintain.Columns[e.ColumnIndex].Name;
             PopFrom(vColName);
         }
@@ -318,9 +318,8 @@ namespace QUADEDOR.SPA06
                     SOLRIFEN.UI.Global.WaitingHelper.Close();
                     this.Activate();
                 }
-                // Indexing Tables[0] throws when the result has no tables; this check only covers
-                // a null entry.
-                if (ds.Tables[0] == null) return;
+                // Tables[0] is read only when the result has at least one table.
+                if (ds == null || ds.Tables.Count == 0 || ds.Tables[0] == null) return;
                 DataTable dt = ds.Tables[0];
                 dgvMaintain.SetDataSource("DO_UI_SPA_STAT_9040_1", dt);
                 dgvMaintain.SetColumnFormatCurrency(new string[]{"NPRICENOTAX"});

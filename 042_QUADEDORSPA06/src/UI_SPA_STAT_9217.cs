@@ -91,8 +91,8 @@ namespace QUADEDOR.SPA06
                     break;
                 default:
                     // Item 91 opens the detail for the current cell's column, the same as a
-                    // double-click. CurrentCell is dereferenced here.
-                    if (itemIndex == 91)
+                    // double-click; with no current cell it does nothing.
+                    if (itemIndex == 91 && this.dgvBrowse.CurrentCell != null)
                     {
                         PopForm(this.dgvBrowse.Columns[this.dgvBrowse.CurrentCell.ColumnIndex].Name.ToUpper());
                     }
@@ -112,7 +112,7 @@ namespace QUADEDOR.SPA06
         void dgvBrowse_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             // A negative RowIndex means the header row was double-clicked, which has no data.
-            if (e.RowIndex < 0)
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
                 return;
             string col = this.dgvBrowse.Columns[e.ColumnIndex].Name;
             PopForm(col);
