@@ -379,7 +379,7 @@ namespace QUADEDOR.SPA06
                     Activate();
                 }
             }
-            if (dataSet.Tables[0] == null)
+            if (dataSet == null || dataSet.Tables.Count == 0 || dataSet.Tables[0] == null)
                 return false;
             // The result table is shown under the "DO_PURPLANTRACK" layout. Column names used by
             // the detail handlers come from this result.

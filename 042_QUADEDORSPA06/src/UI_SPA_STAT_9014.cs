@@ -599,7 +599,7 @@ namespace QUADEDOR.SPA06
 
             // Only the first table is read; an empty result still has a table here, so this
             // returns false just when the query yields no table at position 0.
-            if (ds.Tables[0] == null)
+            if (ds == null || ds.Tables.Count == 0 || ds.Tables[0] == null)
             {
                 return false;
             }

@@ -202,9 +202,8 @@ namespace QUADEDOR.SPA06
                 }
             }
 
-            // Tables[0] assumes the service returns at least one table. An empty DataSet throws
-            // here instead of returning false.
-            if (ds.Tables[0] == null)
+            // An empty DataSet returns false here, as a null first table does.
+            if (ds == null || ds.Tables.Count == 0 || ds.Tables[0] == null)
             {
                 return false;
             }
@@ -308,7 +307,7 @@ namespace QUADEDOR.SPA06
                     this.Activate();
                 }
             }
-            if (ds.Tables[0] == null)
+            if (ds == null || ds.Tables.Count == 0 || ds.Tables[0] == null)
             {
                 return false;
             }

@@ -148,9 +148,9 @@ namespace QUADEDOR.SPA06
                     this.Activate();
                 }
             }
-            // On the first call dsList is the empty DataSet created above. Tables[0] throws if the
-            // call returned no table, so this check only helps when the slot itself is null.
-            if (dsList.Tables[0] == null)
+            // On the first call dsList is the empty DataSet created above. Tables[0] is read only
+            // when the call returned at least one table.
+            if (dsList == null || dsList.Tables.Count == 0 || dsList.Tables[0] == null)
             {
                 return;
             }

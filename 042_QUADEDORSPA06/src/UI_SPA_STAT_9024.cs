@@ -162,7 +162,7 @@ namespace QUADEDOR.SPA06
 
             // Only a null first table is skipped; an empty table still rebinds the grid and clears
             // it.
-            if (ds.Tables[0] == null)
+            if (ds == null || ds.Tables.Count == 0 || ds.Tables[0] == null)
             { return; }
 
             DataTable dtResult = ds.Tables[0];

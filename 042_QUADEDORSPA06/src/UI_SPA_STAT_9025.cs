@@ -226,9 +226,8 @@ namespace QUADEDOR.SPA06
                     this.Activate();
                 }
             }
-            // Tables[0] throws when the DataSet has no tables, so this check only stops a null
-            // entry.
-            if (dsRet.Tables[0] == null)
+            // Tables[0] is read only when the DataSet has at least one table.
+            if (dsRet == null || dsRet.Tables.Count == 0 || dsRet.Tables[0] == null)
             {
                 return;
             }

@@ -180,8 +180,8 @@ namespace QUADEDOR.SPA06
                 }
             }
 
-            // Tables[0] throws if the set holds no table, so this only covers a null entry.
-            if (dsResult.Tables[0] == null)
+            // Tables[0] is read only when the set holds at least one table.
+            if (dsResult == null || dsResult.Tables.Count == 0 || dsResult.Tables[0] == null)
             {
                 return;
             }

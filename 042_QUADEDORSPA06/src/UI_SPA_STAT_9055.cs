@@ -138,7 +138,7 @@ namespace QUADEDOR.SPA06
             }
 
             // Returns false without touching the grid, so the previous result stays visible.
-            if (aDataSet.Tables[0] == null)
+            if (aDataSet == null || aDataSet.Tables.Count == 0 || aDataSet.Tables[0] == null)
             {
                 return false;
             }

@@ -181,7 +181,7 @@ namespace QUADEDOR.SPA06
                 }
             }
             //结果为空
-            if (ds.Tables[0] == null)
+            if (ds == null || ds.Tables.Count == 0 || ds.Tables[0] == null)
             {
                 return false;
             }

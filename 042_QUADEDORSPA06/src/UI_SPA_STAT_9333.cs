@@ -281,9 +281,8 @@ namespace QUADEDOR.SPA06
             }
             // Brings the form back to the front after the waiting dialog closes.
             this.Activate();
-            // ds.Tables[0] throws rather than returning null when the service returns a DataSet
-            // with no tables.
-            if (ds.Tables[0] == null) return false;
+            // Tables[0] is read only when the returned DataSet has at least one table.
+            if (ds == null || ds.Tables.Count == 0 || ds.Tables[0] == null) return false;
             DataTable dt = ds.Tables[0];
             dgvMaintain.SetDataSource("DO_UI_SPA_STAT_9333", dt, sumCols, groupCols, true);
 
