@@ -637,7 +637,7 @@ namespace QUADEDOR.SPA06
                     {
                         // The finally block closes the proxy even when ExecuteSql throws, and the
                         // using block disposes it after that.
-                        proxy.Close();
+                        if (proxy.State == System.ServiceModel.CommunicationState.Faulted) proxy.Abort(); else proxy.Close();
                     }
                 }
 

@@ -120,7 +120,7 @@ namespace QUADEDOR.SPA06
             }
             finally
             {
-                proxy.Close();
+                if (proxy.State == System.ServiceModel.CommunicationState.Faulted) proxy.Abort(); else proxy.Close();
             }
 
             if (ds != null)

@@ -228,7 +228,7 @@ namespace QUADEDOR.SPA06.BRADALOR
                 finally
                 {
                     WaitingHelper.Close();
-                    proxy.Close();
+                    if (proxy.State == System.ServiceModel.CommunicationState.Faulted) proxy.Abort(); else proxy.Close();
                 }
             }
 

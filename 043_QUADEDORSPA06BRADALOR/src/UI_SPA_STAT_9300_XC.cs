@@ -229,7 +229,7 @@ namespace QUADEDOR.SPA06.BRADALOR
                     // The finally block always closes the waiting dialog and the proxy and gives
                     // focus back to the form, whether or not the query succeeded.
                     WaitingHelper.Close();
-                    proxy.Close();
+                    if (proxy.State == System.ServiceModel.CommunicationState.Faulted) proxy.Abort(); else proxy.Close();
                     this.Activate();
                 }
             }

@@ -177,7 +177,7 @@ namespace QUADEDOR.SPA06.BRADALOR
                     // The waiting dialog and the client are closed whether the call succeeds or
                     // fails.
                     WaitingHelper.Close();
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted) client.Abort(); else client.Close();
                 }
             }
 

@@ -72,7 +72,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             {
                 // RemoveEmptyEntries drops blank lines, so "A\t\n\t\nB" becomes "A,B". An empty
                 // box gives an empty array and leaves sTr as "".
-                string[] lines = rtxVSPA.ControlValueString.Split(new string[] { "\t\n" }, System.StringSplitOptions.RemoveEmptyEntries);
+                string[] lines = rtxVSPA.ControlValueString.Split(new string[] { "\t\n", "\n" }, System.StringSplitOptions.RemoveEmptyEntries);
 
                 for (int i = 0; i < lines.Length; i++)
                 {
@@ -100,7 +100,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             string sTr1 = "";
             if (rtxVBILLNO.ControlValueString.Contains("\t\n"))
             {
-                string[] lines = rtxVBILLNO.ControlValueString.Split(new string[] { "\t\n" }, System.StringSplitOptions.RemoveEmptyEntries);
+                string[] lines = rtxVBILLNO.ControlValueString.Split(new string[] { "\t\n", "\n" }, System.StringSplitOptions.RemoveEmptyEntries);
 
                 for (int i = 0; i < lines.Length; i++)
                 {
@@ -125,7 +125,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             string sTr2 = "";
             if (rtxVech.ControlValueString.Contains("\t\n"))
             {
-                string[] lines = rtxVech.ControlValueString.Split(new string[] { "\t\n" }, System.StringSplitOptions.RemoveEmptyEntries);
+                string[] lines = rtxVech.ControlValueString.Split(new string[] { "\t\n", "\n" }, System.StringSplitOptions.RemoveEmptyEntries);
 
                 for (int i = 0; i < lines.Length; i++)
                 {
@@ -164,7 +164,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             string sTr4 = "";
             if (rtxVRefBillNo.ControlValueString.Contains("\t\n"))
             {
-                string[] lines = rtxVRefBillNo.ControlValueString.Split(new string[] { "\t\n" }, System.StringSplitOptions.RemoveEmptyEntries);
+                string[] lines = rtxVRefBillNo.ControlValueString.Split(new string[] { "\t\n", "\n" }, System.StringSplitOptions.RemoveEmptyEntries);
 
                 for (int i = 0; i < lines.Length; i++)
                 {
@@ -190,7 +190,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             string sTr5 = "";
             if (rtxVGroupNo.ControlValueString.Contains("\t\n"))
             {
-                string[] lines = rtxVGroupNo.ControlValueString.Split(new string[] { "\t\n" }, System.StringSplitOptions.RemoveEmptyEntries);
+                string[] lines = rtxVGroupNo.ControlValueString.Split(new string[] { "\t\n", "\n" }, System.StringSplitOptions.RemoveEmptyEntries);
 
                 for (int i = 0; i < lines.Length; i++)
                 {
@@ -250,7 +250,7 @@ namespace QUADEDOR.SPA06.BRADALOR
                     // The waiting indicator is closed in finally so it is dismissed both on
                     // success and after an error.
                     WaitingHelper.Close();
-                    proxy.Close();
+                    if (proxy.State == System.ServiceModel.CommunicationState.Faulted) proxy.Abort(); else proxy.Close();
                 }
             }
             /*赋值到表格中*/

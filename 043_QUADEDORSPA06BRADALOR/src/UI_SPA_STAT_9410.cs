@@ -295,7 +295,7 @@ namespace QUADEDOR.SPA06.BRADALOR
 					// This runs after the catch block has already closed the waiting box, so the
 					// box is closed twice on failure.
 					WaitingHelper.Close();
-					spaSVC.Close();
+					if (spaSVC.State == System.ServiceModel.CommunicationState.Faulted) spaSVC.Abort(); else spaSVC.Close();
 					this.Activate();
 				}
 			}
