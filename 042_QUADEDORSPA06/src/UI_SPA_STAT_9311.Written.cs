@@ -175,8 +175,8 @@ namespace QUADEDOR.SPA06
                                     loginkey.CompanyId.ToString()}, "nunit", "vunitname", "vunit");
                
 
-              // Both part-class pickers are bound here, including the one used on tab 4, so it is
-              // ready whichever tab is opened first.
+              // Both part-class pickers are bound here. The one used on tab 4 is also bound when
+              // that tab is opened, so it is ready whichever tab is opened first.
               qsVSPACLASS.BindingSource("VITEMNAME", "VITEMCODE", "vparentcode", "20826",
                  new string[] { loginkey.LanguageCode, "SPAMAINCLASS", loginkey.CompanyId.ToString() },
                  "VITEMCODE");
@@ -198,7 +198,7 @@ namespace QUADEDOR.SPA06
                 {
                     tab2_bs.Visible = true;
                     tab2_fxs.Visible = true;
-                    tab2_fxs.Visible = false;
+                    tab2_cobstac.Visible = true;
                     qsVSPACLASS.Visible = false;
                 }
             }
@@ -252,6 +252,9 @@ namespace QUADEDOR.SPA06
                                        loginkey.LanguageCode,
                                        loginkey.CompanyId.ToString()}, "nunit", "vunitname", "vunit");
                 tab4_cobstac.BindingSource("SPASTATCLASS", true);
+                tb4_qscspaclass.BindingSource("VITEMNAME", "VITEMCODE", "vparentcode", "20826",
+                  new string[] { loginkey.LanguageCode, "SPAMAINCLASS", loginkey.CompanyId.ToString() },
+                  "VITEMCODE");
                 // Group _11 users get the part-class tree in place of the statistic-class combo,
                 // as on tab 2.
                 if (RunTimeInformation.CustGroupFlag == CustGroup._11)
