@@ -1304,10 +1304,9 @@ namespace QUADEDOR.SPA04
                 }
                 foreach (DataGridViewRow dr1 in this.dgvSelectedItem.Rows)
                 {
-                    // This test looks at the grid's current row and not at dr1. So flag ends up
-                    // describing only the last chosen row in the loop, and every chosen row with a
-                    // matching NSPA is rescaled.
-                    if (this.dgvSelectedItem.CurrentRow.Cells["NSUITEID"].Value.ToString() == dr.Cells["NMAINID"].Value.ToString())
+                    // This tests each chosen row against the kit. flag turns true once any chosen
+                    // row belongs to the kit, and its rows with a matching NSPA are rescaled.
+                    if (dr1.Cells["NSUITEID"].Value.ToString() == dr.Cells["NMAINID"].Value.ToString())
                     {
                         //套件中的备件如果已经被选择在订单中的则只改变其数量不改变订购量
                         if (dr1.Cells["NSPA"].Value.ToString() == dr.Cells["NSUBSPA"].Value.ToString())
@@ -1322,10 +1321,6 @@ namespace QUADEDOR.SPA04
                         }
 
                         flag = true;
-                    }
-                    else
-                    {
-                        flag = false;
                     }
                 }
             }

@@ -1141,7 +1141,7 @@ namespace QUADEDOR.SPA04
                     }
                     foreach (DataGridViewRow r2 in this.dgvSelectedItem.Rows)
                     {
-                        if (dgvSelectedItem.CurrentRow.Cells["NSUITEID"].Value.ToString() == r.Cells["NMAINID"].Value.ToString())
+                        if (r2.Cells["NSUITEID"].Value.ToString() == r.Cells["NMAINID"].Value.ToString())
                         {
                             if (r2.Cells["NSPA"].Value.ToString() == r.Cells["NSUBSPA"].Value.ToString())
                             {
@@ -1155,8 +1155,6 @@ namespace QUADEDOR.SPA04
                             }
                             isContain = true;
                         }
-                        else
-                            isContain = false;
                     }
                 }
                 if (isContain)
@@ -1220,7 +1218,7 @@ namespace QUADEDOR.SPA04
                 }
                 foreach (DataGridViewRow r2 in this.dgvSelectedItem.Rows)
                 {
-                    if (dgvSelectedItem.CurrentRow.Cells["NSUITEID"].Value.ToString() == r.Cells["NMAINID"].Value.ToString())
+                    if (r2.Cells["NSUITEID"].Value.ToString() == r.Cells["NMAINID"].Value.ToString())
                     {
                         if (r2.Cells["NSPA"].Value.ToString() == r.Cells["NSUBSPA"].Value.ToString())
                         {
@@ -1231,8 +1229,6 @@ namespace QUADEDOR.SPA04
                         }
                         isContain = true;
                     }
-                    else
-                        isContain = false;
                 }
             }
             if (isContain)

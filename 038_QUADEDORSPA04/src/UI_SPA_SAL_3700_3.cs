@@ -865,7 +865,7 @@ namespace QUADEDOR.SPA04
                         }
                         foreach (DataGridViewRow r2 in dgvSelectedItem.Rows)
                         {
-                            if (dgvSelectedItem.CurrentRow.Cells["NSUITEID"].Value.ToString() == r.Cells["NMAINID"].Value.ToString())
+                            if (r2.Cells["NSUITEID"].Value.ToString() == r.Cells["NMAINID"].Value.ToString())
                             {
                                 if (r2.Cells["NSPA"].Value.ToString() == r.Cells["NSUBSPA"].Value.ToString())
                                 {
@@ -878,14 +878,10 @@ namespace QUADEDOR.SPA04
                                 }
                                 bb = true;
                             }
-                            else
-                            {
-                                bb = false;
-                            }
                         }
                     }
                 }
-                // bb holds the result of the last selected row compared. When true, the existing
+                // bb turns true once any selected row belongs to the kit. When true, the existing
                 // kit lines were updated in place and no new lines are added.
                 if (bb)
                 {
@@ -947,7 +943,7 @@ namespace QUADEDOR.SPA04
                     }
                     foreach (DataGridViewRow r2 in dgvSelectedItem.Rows)
                     {
-                        if (dgvSelectedItem.CurrentRow.Cells["NSUITEID"].Value.ToString() == r.Cells["NMAINID"].Value.ToString())
+                        if (r2.Cells["NSUITEID"].Value.ToString() == r.Cells["NMAINID"].Value.ToString())
                         {
                             if (r2.Cells["NSPA"].Value.ToString() == r.Cells["NSUBSPA"].Value.ToString())
                             {
@@ -956,10 +952,6 @@ namespace QUADEDOR.SPA04
                                 r2.Cells["NQty"].ReadOnly = true;
                             }
                             bb = true;
-                        }
-                        else
-                        {
-                            bb = false;
                         }
                     }
                 }
