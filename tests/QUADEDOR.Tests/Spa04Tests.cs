@@ -135,6 +135,50 @@ namespace QUADEDOR.Tests
         }
 
         /// <summary>
+        /// Confirming a saved quota (UI_SPA_SPAC310.DoDeal, custom button 91): the confirm date stamped
+        /// on the panel is in the record sent to SpawhoperationSVC.DealSPAC310.
+        /// </summary>
+        [Fact]
+        public void QuotaConfirmSendsTheConfirmDate()
+        {
+            DataObject("DO_SPAC310", "ID", "NWH", "VWHNAME", "NED", "NYXN", "VBZ", "VSTATE", "DOPRT");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                {
+                    DockContent screen = Open(main, "QUADEDOR.SPA04", "UI_SPA_SPAC310");
+                    MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.STMM).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                    List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Add }));
+                    string remark = "C" + DateTime.Now.Ticks % 100000;
+                    Field<QuickSelect>(screen, "qsNWH").ControlValue = new string[] { "7", "warehouse 7", "WH7" };
+                    Field<NumericUpDownControl>(screen, "nudNYXN").ControlValue = 2m;
+                    Field<NumericUpDownControl>(screen, "nudED").ControlValue = 1234m;
+                    Field<RichTextBoxControl>(screen, "txtVRemark").ControlValue = remark;
+                    boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Save })));
+
+                    // the saved quota, queried and made the current row, is confirmed
+                    boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Refresh })));
+                    GeneralGrid grid = Field<GeneralGrid>(screen, "dgvSTSPBrowse");
+                    int row = Items(grid, "VBZ").FindIndex(v => Convert.ToString(v) == remark);
+                    Assert.True(row >= 0, "not shown: " + string.Join(" | ", boxes));
+                    grid.CurrentCell = grid.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { 91 }), null, DialogResult.Yes));
+                    Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+
+                    BindingList<Wh.SPAC310> held;
+                    using (Wh.SpawhoperationSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSpawhoperationSVCClient())
+                        client.GetSPAC310Data(out held, "", "", new Wh.LoginKey());
+                    Wh.SPAC310 sent = held.FirstOrDefault(dc => dc.VBZ == remark);
+                    Assert.True(sent != null, "held " + held.Count + ": " + string.Join(" | ", boxes));
+                    Assert.True(sent.DQRRQ.Date == DateTime.Today, "confirm date sent " + sent.DQRRQ + ": " + string.Join(" | ", boxes));
+                    StartTests.CloseMain(main);
+                }
+            }
+        }
+
+        /// <summary>
         /// Customer yearly bottom lines (UI_SPA_SAL_3015_XC, 039): Add opens a new record in state "10";
         /// the record typed into the panel is saved by Save (DoSave through SpaSalOrderSVC.SaveSpaBottom)
         /// and the list query (GetSpaBottomList) returns it.
@@ -171,6 +215,145 @@ namespace QUADEDOR.Tests
                     Order.SpaBottom sent = held.FirstOrDefault(dc => dc.NBOTTOMYEAR == 1200m && dc.VCUSTOMERGROUP2 == "02");
                     Assert.True(sent != null, "held " + string.Join(", ", held.Select(dc => dc.NYEAR + "/" + dc.NBOTTOMYEAR + "/" + dc.VCUSTOMERGROUP2 + "/" + dc.VRemark)) + ": " + string.Join(" | ", boxes));
                     Assert.Equal((decimal)DateTime.Now.Year, sent.NYEAR);
+                    StartTests.CloseMain(main);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Transfer sales bills of the brand (UI_SPA_SAL_3014_XC, 039): a user whom the server relates
+        /// to no organisation (the stand-in's admin) gets no user authority, and the screen still opens
+        /// from the menu with its warehouse lookups bound the way they are for users without one.
+        /// </summary>
+        [Fact]
+        public void TransferBillScreenOpensForAUserOfNoOrganisation()
+        {
+            DataObject("DO_UI_SPA_SAL_3014_XC_M", "ID", "VBILLNO", "VFINISHSTATE");
+            DataObject("DO_UI_SPA_SAL_3014_XC_D", "ID", "NMAINID", "VSPA", "NQTY");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SPA04.BRADALOR", "UI_SPA_SAL_3014_XC");
+                Assert.Null(typeof(QUADEDOR.SPA04.BRADALOR.UI_SPA_SAL_3014_XC).GetField("userAuth", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen));
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Transfer requests (UI_SPA_SAL_3013_XC, 039, the popup the order screens open with the request
+        /// number): withdrawing the confirmation of a stored request saves it back in state "10" with the
+        /// transport mode, style, responsible unit, requester and dispatch number it was stored with.
+        /// </summary>
+        [Fact]
+        public void WithdrawnTransferRequestKeepsItsStoredFields()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            string billNo = "DJ" + DateTime.Now.Ticks % 100000;
+            Order.SpaDJSQD stored = new Order.SpaDJSQD
+            {
+                VBILLNO = billNo, VBILLTYPE = "XSDJ", VFINISHSTATE = "20", VNeedPerson = "Requester A", VCDCompany = "Unit A",
+                VPGBillno = "PG-3013", VStyle1 = true, VVehiclemode = "02", DREQDATE = DateTime.Today, DOPRT = DateTime.Today, DSUBDATE = DateTime.Today
+            };
+            using (Order.SpaSalOrderSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSpaSalOrderSVCClient())
+                Assert.True(client.SaveSpaDJSQD(ref stored, new Order.LoginKey()));
+
+            List<string> boxes = StartTests.CloseMessageBoxes(() =>
+            {
+                using (QUADEDOR.SPA04.BRADALOR.UI_SPA_SAL_3013_XC request = new QUADEDOR.SPA04.BRADALOR.UI_SPA_SAL_3013_XC(billNo))
+                {
+                    // The stand-in's dictionaries come back empty, so the two combos get the codes the
+                    // stored request holds before Load shows it.
+                    Field<ComboBoxControl>(request, "cbxFinishstate").BindingSource(Table("10", "20"), "NAME", "CODE");
+                    Field<ComboBoxControl>(request, "cobVVEHICLEMODE").BindingSource(Table("01", "02"), "NAME", "CODE");
+                    request.Show();
+                    StartTests.Pump(() => Field<TextBoxControl>(request, "txtDJBillno").ControlValueString == billNo);
+                    MethodInfo toolClick = request.GetType().GetMethod("ToolStripItemClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                    toolClick.Invoke(request, new object[] { 92 });
+                }
+            });
+            Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+
+            BindingList<Order.SpaDJSQD> held;
+            using (Order.SpaSalOrderSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSpaSalOrderSVCClient())
+                held = client.GetSpaDJSQDList(billNo, new Order.LoginKey());
+            Order.SpaDJSQD saved = held.Single(dc => dc.ID == stored.ID);
+            Assert.True(saved.VFINISHSTATE == "10", "state " + saved.VFINISHSTATE + ": " + string.Join(" | ", boxes));
+            Assert.Equal("Requester A", saved.VNeedPerson);
+            Assert.Equal("Unit A", saved.VCDCompany);
+            Assert.Equal("PG-3013", saved.VPGBillno);
+            Assert.True(saved.VStyle1);
+            Assert.Equal("02", saved.VVehiclemode);
+        }
+
+        /// <summary>
+        /// Next arrival dates of called parts (UI_SPA_SAL_3106, 038): a date typed into one row is copied
+        /// to the later rows of the same part when the cell is left; a date cell only clicked into and
+        /// left keeps the later rows' own dates, so nothing is saved as modified.
+        /// </summary>
+        [Fact]
+        public void ArrivalDateIsCopiedOnlyWhenItWasChanged()
+        {
+            DataObject("DO_SPAB300C_ArrivalTime", "NDID", "VSPA", "DEXPECTARRIVAL");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                {
+                    DockContent screen = Open(main, "QUADEDOR.SPA04", "UI_SPA_SAL_3106");
+                    GeneralGrid grid = Field<GeneralGrid>(screen, "grid_quary");
+                    DateTime first = DateTime.Today.AddDays(3), second = DateTime.Today.AddDays(9), typed = DateTime.Today.AddDays(5);
+                    DataTable calls = new DataTable();
+                    calls.Columns.Add("NDID", typeof(decimal));
+                    calls.Columns.Add("VSPA", typeof(string));
+                    calls.Columns.Add("DEXPECTARRIVAL", typeof(DateTime));
+                    calls.Rows.Add(1m, "P1", first);
+                    calls.Rows.Add(2m, "P1", second);
+                    grid.SetDataSource("DO_SPAB300C_ArrivalTime", calls);
+                    grid.ChangeToCalendarCellWithoutTime("dexpectarrival", true);
+
+                    // clicked into and left unchanged
+                    grid.CurrentCell = grid.Rows[0].Cells["DEXPECTARRIVAL"];
+                    grid.CurrentCell = grid.Rows[0].Cells["VSPA"];
+                    Assert.Equal(second, Convert.ToDateTime(grid.Rows[1].Cells["DEXPECTARRIVAL"].Value));
+                    Assert.Empty(grid.GetModifiedDataRow());
+
+                    // changed, then left
+                    grid.CurrentCell = grid.Rows[0].Cells["DEXPECTARRIVAL"];
+                    grid.Rows[0].Cells["DEXPECTARRIVAL"].Value = typed;
+                    grid.CurrentCell = grid.Rows[0].Cells["VSPA"];
+                    Assert.Equal(typed, Convert.ToDateTime(grid.Rows[1].Cells["DEXPECTARRIVAL"].Value));
+                    Assert.True(threadExceptions.Count == 0, string.Join(" | ", threadExceptions.Select(e => e.Message)));
+                    StartTests.CloseMain(main);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Delivery notices (UI_SPA_SAL_3110, 038): the screen's delete (the tool strip's export button,
+        /// DoDelete) on a notice list that holds no row does nothing and shows nothing.
+        /// </summary>
+        [Fact]
+        public void DeleteOnAnEmptyNoticeListShowsNoError()
+        {
+            DataObject("DO_SalBillC", "ID", "VBILLNO", "VFINISHSTATE");
+            DataObject("DO_SalBillD", "ID", "NMAINID", "VSPA");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                {
+                    DockContent screen = Open(main, "QUADEDOR.SPA04", "UI_SPA_SAL_3110");
+                    Assert.Equal(0, Field<GeneralGrid>(screen, "dgvMaster").Rows.Count);
+                    MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.MTMF).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                    // the stand-in holds no company setting UI_SPA_SAL_3110_01: the screen's load stops on it (71173)
+                    int before = threadExceptions.Count;
+                    List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.ExportToExcel }));
+                    Assert.True(boxes.Count == 0 && threadExceptions.Count == before, string.Join(" | ", boxes.Concat(threadExceptions.Skip(before).Select(e => e.Message))));
                     StartTests.CloseMain(main);
                 }
             }

@@ -13,6 +13,7 @@ using SOLRIFEN.UI.UserControls;
 using WeifenLuo.WinFormsUI.Docking;
 using Xunit;
 using ColumnInfoDC = QUADEDOR.Proxy.CommonServiceProxy.ColumnInfoDC;
+using SpaCata = QUADEDOR.Proxy.SpaCataSVCProxy;
 
 namespace QUADEDOR.Tests
 {
@@ -238,6 +239,40 @@ namespace QUADEDOR.Tests
                 Assert.Equal("Body parts", shown.VTYPENAME);
                 Assert.Equal("044", shown.VREMARK);
                 StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Parts classes (044 UI_SPA_CATA_1102), as the catalogue's "add child" (UI_SPA_CATA_2000
+        /// AddSubAssembly) pops it up on the chosen record: the class saved in Add mode (SavCataAttr) is
+        /// a child of that record, one level below it.
+        /// </summary>
+        [Fact]
+        public void ClassAddedUnderACatalogueRecordIsSavedAsItsChild()
+        {
+            DataObject("DO_Assembly", "ID", "NMAINID", "NITEMSEQ", "VGRADE", "VGRADENAME");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            SpaCata.Assembly parent = new SpaCata.Assembly { ID = 1102300m, NParentid = 1102200m, NLevel = 3m, VCode = "G1102", VName = "Engine group", VParentCode = "V1102", VParentName = "Engine vehicle" };
+            using (QUADEDOR.SPA07.UI_SPA_CATA_1102 form = new QUADEDOR.SPA07.UI_SPA_CATA_1102("UI_SPA_CATA_2000", "Add", 3m, parent))
+            {
+                List<string> boxes = StartTests.CloseMessageBoxes(() => form.Show());
+                Assert.True(threadExceptions.Count == 0 && boxes.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                Field<TextBoxControl>(form, "txtCode").ControlValue = "C1102";
+                Field<TextBoxControl>(form, "txtName").ControlValue = "Pistons";
+                Field<TextBoxControl>(form, "txtSeq").ControlValue = "1";
+                Field<TextBoxControl>(form, "txtPicNo").ControlValue = "P1102";
+                // Save shows the form's own success message
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.FreeBaseForm).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(form, new object[] { (int)ToolButton.Save }));
+                Assert.True(threadExceptions.Count == 0 && boxes.Count == 1, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+            }
+            using (SpaCata.SpaCataSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSpaCataSVCClient())
+            {
+                SpaCata.Assembly saved = client.GetCataeditList("NEW", 0m, "", new SpaCata.LoginKey()).SingleOrDefault(a => a.VCode == "C1102");
+                Assert.NotNull(saved);
+                Assert.Equal(parent.ID, saved.NParentid);
+                Assert.Equal(4m, saved.NLevel);
             }
         }
 

@@ -171,6 +171,52 @@ namespace QUADEDOR.Tests
             }
         }
 
+        /// <summary>
+        /// Security-code query (042 UI_SPA_STAT_9022): it queries once as it is created; a
+        /// query answer with no table leaves the grid empty and the screen opens.
+        /// </summary>
+        [Fact]
+        public void ReportOpensWhenTheQueryAnswersNoTable()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            Held(new DataSet());
+            using (QueryTemplate.QueryTemplateClient client = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
+                Assert.Equal(0, client.GetQueryResultsByQueryID(20503785, new string[0], new QueryTemplate.LoginKey()).Tables.Count);
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SPA06", "UI_SPA_STAT_9022");
+                Assert.Equal(0, Field<GeneralGrid>(screen, "dgvMaintain").Rows.Count);
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Year-on-year statistics (042 UI_SPA_STAT_9219 and UI_SPA_STAT_9221): their own detail
+        /// button (item 91) pressed before any query, with no current cell, opens nothing and shows
+        /// no error.
+        /// </summary>
+        [Fact]
+        public void DetailButtonBeforeAnyQueryOpensNothing()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.FreeBaseForm).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                foreach (string name in new[] { "UI_SPA_STAT_9219", "UI_SPA_STAT_9221" })
+                {
+                    DockContent screen = Open(main, "QUADEDOR.SPA06", name);
+                    Assert.Null(Field<GeneralGrid>(screen, "dgvBrowse").CurrentCell);
+                    List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { 91 }));
+                    Assert.True(threadExceptions.Count == 0 && boxes.Count == 0, name + ": " + string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                }
+                StartTests.CloseMain(main);
+            }
+        }
+
         // ---- helpers ----
 
         /// <summary>Puts a DataSet on the stand-in through the query template service.</summary>
