@@ -81,10 +81,10 @@ namespace QUADEDOR.SPA03
             reportDataSource.Value = _printList;
             this.rptViewer.LocalReport.DataSources.Add(reportDataSource);
 
-            // Loads the report definition from the Report folder under the working directory, in
+            // Loads the report definition from the Report folder under the program's folder, in
             // place of the embedded resource set in InitializeComponent. The file must exist there
             // at run time.
-            this.rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + @"\Report\UI_SPA_PUR_2030_1.rdlc";
+            this.rptViewer.LocalReport.ReportPath = Application.StartupPath + @"\Report\UI_SPA_PUR_2030_1.rdlc";
             this.rptViewer.RefreshReport();
         }
         #endregion

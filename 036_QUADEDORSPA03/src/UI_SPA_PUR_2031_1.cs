@@ -182,9 +182,9 @@ namespace QUADEDOR.SPA03
             reportDataSource3.Value = this.PrintSPAPurBalanceLabelBindingSource;
             this.rptViewer.LocalReport.DataSources.Add(reportDataSource2);
             this.rptViewer.LocalReport.DataSources.Add(reportDataSource3);
-            // The report is loaded from a file under the working directory, so that Report folder
-            // must exist where the program is started.
-            this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2031_1.rdlc";
+            // The report is loaded from a file under the program's folder, so that Report folder
+            // must exist beside the program.
+            this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_PUR_2031_1.rdlc";
             this.rptViewer.RefreshReport();
         }
         #endregion

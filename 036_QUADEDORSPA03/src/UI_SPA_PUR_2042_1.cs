@@ -489,11 +489,11 @@ namespace QUADEDOR.SPA03
             this.rptViewer.LocalReport.DataSources.Add(RDS2);
                                 
             if (RunTimeInformation.CustGroupFlag == CustGroup.FAWGM)
-                this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_P_GM.rdlc";
+                this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_PUR_2042_P_GM.rdlc";
             else if (RunTimeInformation.CustGroupFlag == CustGroup.GMBulu)
-                this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_P_GM_NEW.rdlc";
+                this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_PUR_2042_P_GM_NEW.rdlc";
             else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWSY)
-                this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_P_SY.rdlc";
+                this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_PUR_2042_P_SY.rdlc";
             else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJF)
             {
                 // For JF the layout depends on the transaction code passed to the four-argument
@@ -501,25 +501,25 @@ namespace QUADEDOR.SPA03
                 // plain JF layout is used.
                 if (vtranscode == "UI_SPA_STAT_9013_SHD_JF")
                 {
-                    this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_P_JF_BLN.rdlc";
+                    this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_PUR_2042_P_JF_BLN.rdlc";
                 }
                 else
-                    this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_P_JF.rdlc";
+                    this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_PUR_2042_P_JF.rdlc";
             }
             else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJQ)
             {
                 if (_BillC.VStdBsnsType == "YKRK")
                 {
-                    this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_P_JQ_YK.rdlc";
+                    this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_PUR_2042_P_JQ_YK.rdlc";
                 }
                 else
                 {
-                    this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_P_JQ.rdlc";
+                    this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_PUR_2042_P_JQ.rdlc";
                 }
             }
             else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWXY)
             {
-                this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_P_XY.rdlc";
+                this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_PUR_2042_P_XY.rdlc";
             }
             else if (RunTimeInformation.CustGroupFlag == CustGroup.XC)
             {
@@ -530,21 +530,21 @@ namespace QUADEDOR.SPA03
                 vGMflag = ds.Tables[0].Rows[0]["VMGBOXFLAG"].ToString();
                 if (vGMflag == "1")
                 {
-                    this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_P_QR_XC.rdlc";
+                    this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_PUR_2042_P_QR_XC.rdlc";
                 }
                 else
                 {
-                    this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_P_XC.rdlc";
+                    this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_PUR_2042_P_XC.rdlc";
                 }
                
             }
 
             else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ)
             {
-                this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_P_HQ.rdlc";
+                this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_PUR_2042_P_HQ.rdlc";
             }
             else
-                this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_P.rdlc";
+                this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_PUR_2042_P.rdlc";
 
             // The report is refreshed only after all three data sources and the path are set.
             this.rptViewer.RefreshReport();

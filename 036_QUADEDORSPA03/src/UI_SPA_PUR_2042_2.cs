@@ -160,7 +160,7 @@ namespace QUADEDOR.SPA03
             this.rptViewer.LocalReport.DataSources.Add(dataSource);
             this.rptViewer.LocalReport.DataSources.Add(dataSource1);
 
-            this.rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_2_NEW.rdlc";
+            this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_PUR_2042_2_NEW.rdlc";
             this.rptViewer.RefreshReport();
         }
 

@@ -392,18 +392,18 @@ namespace QUADEDOR.SPA03
 
             if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Tdsjf)
             {
-                // The report file is loaded from the working directory at run time and takes
+                // The report file is loaded from the program's folder at run time and takes
                 // precedence over the embedded resource set in the designer; the Report folder
-                // must sit under the current directory.
-                this.rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_3_JF.rdlc";
+                // must sit under the program's folder.
+                this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_PUR_2042_3_JF.rdlc";
             }
             else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Tdsjq)
             {
-                this.rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_3_JQ.rdlc";
+                this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_PUR_2042_3_JQ.rdlc";
             }
             else
             {
-                this.rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_3.rdlc";
+                this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_PUR_2042_3.rdlc";
             }
             //刷新页面
             this.rptViewer.RefreshReport();

@@ -288,13 +288,13 @@ namespace QUADEDOR.SPA03
 
             if (GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_PUR_2042_01", loginKeyQuery.CompanyId) == "1")
             {
-                // The path is relative to the current directory, so the Report folder must sit
-                // beside the working directory at run time.
-                rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_4_JF.rdlc";
+                // The path is built from the program's folder, so the Report folder must sit
+                // beside the program at run time.
+                rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_PUR_2042_4_JF.rdlc";
             }
             else
             {
-                this.rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_4_1.rdlc";
+                this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_PUR_2042_4_1.rdlc";
             }
 
             rptViewer.RefreshReport();

@@ -198,9 +198,9 @@ namespace QUADEDOR.SPA03
             this.rptViewer.LocalReport.DataSources.Add(rd1);
             this.rptViewer.LocalReport.DataSources.Add(rd2);
 
-            // The report file is resolved from the process's current working directory, not the
-            // executable's folder, so a changed working directory makes the report fail to load.
-            this.rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_P_HQ.rdlc";
+            // The report file is resolved from the executable's folder, so a changed working
+            // directory does not stop the report from loading.
+            this.rptViewer.LocalReport.ReportPath = Application.StartupPath + "\\Report\\UI_SPA_PUR_2042_P_HQ.rdlc";
             this.rptViewer.RefreshReport();
 
             this.SetDisplayMode(DisplayMode.PrintLayout);
