@@ -264,6 +264,7 @@ namespace QUADEDOR.SPA07
                     catch (Exception ex)
                     {
                         MessageBoxHelper.MessageBoxError(this, ex);
+                        return true;
                     }
                     finally
                     {
