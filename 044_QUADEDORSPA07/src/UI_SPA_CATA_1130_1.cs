@@ -119,7 +119,7 @@ namespace QUADEDOR.SPA07
                     else if (itemIndex == 92)
                     {
                         // The success message and bSuccessed are set only when every row uploaded
-                        // without throwing; an empty grid returns false quietly.
+                        // without throwing and was accepted; an empty grid returns false quietly.
                         if (BatchSaveData())
                         {
                             MessageBoxHelper.MessageBoxOK("20032");
@@ -158,6 +158,7 @@ namespace QUADEDOR.SPA07
                 return false;
             }
             string sCode = string.Empty;
+            bool allSaved = true;
             using (SpaCataSVCProxy.SpaCataSVCClient client = ProxyInstance.GetSpaCataSVCClient())
             {
                 try
@@ -185,6 +186,10 @@ namespace QUADEDOR.SPA07
                         {
                             this.SetSuccessFlag(item.VPicNo);
                         }
+                        else
+                        {
+                            allSaved = false;
+                        }
                     }
                 }
                 catch (Exception)
@@ -200,7 +205,7 @@ namespace QUADEDOR.SPA07
 
             }
 
-            return true;
+            return allSaved;
         }
 
         /// <summary>
@@ -216,11 +221,10 @@ namespace QUADEDOR.SPA07
             }
             foreach (System.Windows.Forms.DataGridViewRow dr in dgvMaintain.Rows)
             {
-                // The stored VPicNo is already upper case, so the incoming code must be upper case
-                // too or a duplicate is missed. ChooseDirectory passes it unchanged, so "abc.jpg"
-                // is not matched against an existing "ABC" row.
+                // The stored VPicNo is already upper case, so the incoming code is upper-cased
+                // before comparing, and "abc.jpg" matches an existing "ABC" row.
                 string currentPicNo = dr.Cells["VPicNo"].Value.ToString().ToUpper();
-                if (code == currentPicNo)
+                if (code.ToUpper() == currentPicNo)
                 {
                     return true;
                 }
