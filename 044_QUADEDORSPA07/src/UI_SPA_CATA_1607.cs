@@ -88,6 +88,10 @@ SELECT ' ' AS 备件代码, ' ' AS 备件名称, 0 AS 订货数量
                 catch (Exception e)
                 {
                     MessageBoxHelper.MessageBoxError(this, e);
+                    DataTable table = this.dsfor.Tables.Add();
+                    table.Columns.Add("备件代码", typeof(string));
+                    table.Columns.Add("备件名称", typeof(string));
+                    table.Columns.Add("订货数量", typeof(decimal));
                 }
 
                 finally
@@ -97,7 +101,7 @@ SELECT ' ' AS 备件代码, ' ' AS 备件名称, 0 AS 订货数量
             }
             // The query's WHERE 1 = 2 returns no rows, so this only fetches an empty table with
             // the columns 备件代码, 备件名称 and 订货数量 for Do_AddinCart to fill. If the call above throws,
-            // dsfor is still the empty DataSet from the start and Tables[0] fails here.
+            // the catch adds an empty table with the same columns to dsfor instead.
             this.dgvMaintain.SetDataSource(dsfor.Tables[0]);
             this.dgvMaintain.Columns["FLAG4"].Visible = false; ;
             this.dgvMaintain.ReadOnly = true;
