@@ -105,6 +105,13 @@ namespace QUADEDOR.SPA07
                 // still the empty DataSet, which has no tables.
                 if (tc != null) { ((IDisposable)tc).Dispose(); }
             }
+            if (DSQuery.Tables.Count == 0)
+            {
+                System.Data.DataTable empty = new System.Data.DataTable();
+                empty.Columns.Add("VNAME");
+                empty.Columns.Add("VCODE");
+                return empty;
+            }
             return DSQuery.Tables[0];
         }
 
@@ -348,7 +355,7 @@ namespace QUADEDOR.SPA07
 
         bool SaveMaster()
         {
-            string vstatus = "";
+            string vstatus = this.vStatus;
             bool result = false;
             // Validation failure returns false before any service call. This enforces the MustFill
             // rules on code, Seq, name and drawing number.
