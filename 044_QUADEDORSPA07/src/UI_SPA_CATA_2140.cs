@@ -253,6 +253,7 @@ namespace QUADEDOR.SPA07 {
                         // GetTipData returns an empty DataSet with no tables on a service error,
                         // so this line needs at least one table.
                         if (set.Tables[0].Rows.Count == 0) {
+                            WaitingHelper.Close();
                             MessageBoxHelper.MessageBoxWarningText("未查询到有效数据!");
                         } else {
                             UI_SPA_CATA_2140_02 queryForm = new UI_SPA_CATA_2140_02(set);
@@ -299,6 +300,7 @@ namespace QUADEDOR.SPA07 {
                             this.SelectTreeViewNodeTag(this.tc_jixing.Nodes, UpNodeMark);
                             this.SelectTreeViewNodeTag(this.tc_mulu.Nodes, UpNodeMark);
                         }
+                        WaitingHelper.Close();
                     } else {
                         string companyVcxInfo = "";
                         using (SpaCataSVCClient client = ProxyInstance.GetSpaCataSVCClient()) {
@@ -359,6 +361,9 @@ namespace QUADEDOR.SPA07 {
                     this.nPicId = 0M;
                 }
                 DataSet set = this.GetTipData(new decimal(21089561), new string[] { this.nPicId.ToString() });
+                if (set.Tables.Count == 0) {
+                    return;
+                }
                 this.cbx_picSelect.BindingSource(set.Tables[0], "picname", "NPIC", false);
             }
         }
@@ -392,7 +397,11 @@ namespace QUADEDOR.SPA07 {
                     WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxError(this, exp);
                 } finally {
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted) {
+                        client.Abort();
+                    } else {
+                        client.Close();
+                    }
                 }
             }
             return dc;
