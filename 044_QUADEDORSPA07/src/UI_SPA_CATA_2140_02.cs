@@ -145,14 +145,14 @@ namespace QUADEDOR.SPA07
             }
             // Vfather is set before the walk, so it is always the direct parent, not the Level 3
             // ancestor.
-            vfather = tc_Quary.SelectedNode.Parent.Name;
+            vfather = tc_Quary.SelectedNode.Parent != null ? tc_Quary.SelectedNode.Parent.Name : null;
             TreeNode tn_Change = tc_Quary.SelectedNode;
             // Level is zero-based, so this climbs to the fourth tier. For a leaf at Level 5 it
-            // steps up twice and stops at its Level 3 ancestor; a leaf already at Level 3 is its
+            // steps up twice and stops at its Level 3 ancestor; a leaf at Level 0 to 3 is its
             // own root.
             for (int i = tn_Change.Level; i >= 0; i--)
             {
-                if (tn_Change.Level == 3) break;
+                if (tn_Change.Level <= 3) break;
                 tn_Change = tn_Change.Parent;
             }
             vroot = tn_Change.Name;
