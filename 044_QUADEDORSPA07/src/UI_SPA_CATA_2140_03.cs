@@ -73,10 +73,11 @@ namespace QUADEDOR.SPA07
             DataSet dss = GetTipData(21032590, new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString() });
             // With no part rows there is nothing to check imported codes against, so the screen
             // warns and closes.
-            if (dss.Tables[0].Rows.Count == 0)
+            if (dss.Tables.Count == 0 || dss.Tables[0].Rows.Count == 0)
             {
                 MessageBoxHelper.MessageBoxWarningText("为查询到对应的配件信息!");
-                this.Close();
+                this.Load += (s, e) => this.Close();
+                return;
             }
             else
             {
@@ -297,6 +298,7 @@ namespace QUADEDOR.SPA07
                             }
                             else
                             {
+                                WaitingHelper.Close();
                                 return false;
                             }
                         }
@@ -325,6 +327,7 @@ namespace QUADEDOR.SPA07
             }
             catch (Exception)
             {
+                WaitingHelper.Close();
                 
                 return ls;
             }
@@ -387,6 +390,7 @@ namespace QUADEDOR.SPA07
                 // The copy is read from the current row and appended to the bound list. It then
                 // goes to the server with the next save.
                 var ch = dgvMaintain.GetSingleDCFromGrid<ChangeTpyeInfo>(this.dgvMaintain.CurrentRow.Index);
+                ch.Id = 0;
 
                 this.ls.Add(ch);
                 dgvMaintain.SetDataSource<ChangeTpyeInfo>("DO_SPAC188", ls);
