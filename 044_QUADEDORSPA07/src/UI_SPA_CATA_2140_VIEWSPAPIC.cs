@@ -31,6 +31,10 @@ namespace QUADEDOR.SPA07
         {//绑定数据
             DataSet btypeds;
             btypeds = GetTipData(21089561m, new string[] { nspa.ToString() });
+            if (btypeds == null || btypeds.Tables.Count == 0)
+            {
+                return;
+            }
             this.cbx_picSelect.BindingSource(btypeds.Tables[0], "picname", "NPIC", false);
         }
         bool cbx_picSelect_ComboxSelectChange(object sender, EventArgs e)
@@ -88,6 +92,7 @@ namespace QUADEDOR.SPA07
                 {
                     this.ax_pic.Visible = true;
                     string path_check = Path.Combine(this.localDictionary, id.ToString() + "_EPC.DAT");
+                    Directory.CreateDirectory(this.localDictionary);
                     // The cache file is written before the viewer loads it, because the viewer
                     // takes a file path, not bytes.
                     File.WriteAllBytes(path_check, (byte[])dic.BPic);
@@ -129,7 +134,14 @@ namespace QUADEDOR.SPA07
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
             return dpd;
