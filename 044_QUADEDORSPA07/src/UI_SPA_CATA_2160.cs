@@ -339,6 +339,10 @@ namespace QUADEDOR.SPA07
         /// </summary>
         void dgvMaintain_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (dgvMaintain.CurrentRow == null)
+            {
+                return;
+            }
             if (ls_cj == "1")
             {
                 ls_cj = "2";
