@@ -141,7 +141,7 @@ namespace QUADEDOR.SPA07
                     }
                     if (tb.Rows.Count == 0)
                     {
-                        break;
+                        continue;
                     }
                     // The header list used here must match the isfirstpage value that SaveData
                     // later sends to the service.
@@ -232,8 +232,9 @@ namespace QUADEDOR.SPA07
         {
             if (grid_main.Rows.Count >0)
             {
-                foreach (DataGridViewRow dr in grid_main.Rows)
+                for (int i = grid_main.Rows.Count - 1; i >= 0; i--)
                 {
+                    DataGridViewRow dr = grid_main.Rows[i];
                     if(dr.Cells["成功标识"].Value.ToString() == "1")
                     {
                         grid_main.DeleteDataRow(dr.Index);
@@ -262,7 +263,8 @@ namespace QUADEDOR.SPA07
         /// </summary>
         private void GetPath()
         {
-            fbd_main.ShowDialog();
+            if (fbd_main.ShowDialog() != DialogResult.OK)
+                return;
             // SelectedPath stays empty when no folder has been chosen, and then the current grid
             // rows are left as they are.
             if(fbd_main.SelectedPath !="")
@@ -291,7 +293,7 @@ namespace QUADEDOR.SPA07
             {
                 // Cells are set by index, so they follow the column order set in the designer:
                 // flag, number, name, path.
-                grid_main.Rows[i].Cells[0].Value = "1";//成功标识
+                grid_main.Rows[i].Cells[0].Value = "0";//成功标识
                 grid_main.Rows[i].Cells[1].Value = (i + 1).ToString();//文件顺序
                 grid_main.Rows[i].Cells[2].Value = files[i].Name;//文件名称
                 // This full path is what ImportExcel opens through the 路径 cell.
@@ -310,7 +312,7 @@ namespace QUADEDOR.SPA07
             List<FileInfo> auditfiles = new List<FileInfo>();        
             DirectoryInfo dir = new DirectoryInfo(strDir);
             FileInfo[] dires = null;
-            dires = dir.GetFiles("*.xls");
+            dires = Array.FindAll(dir.GetFiles("*.xls"), f => f.Extension.Equals(".xls", StringComparison.OrdinalIgnoreCase));
             auditfiles.AddRange(dires);
             dires = dir.GetFiles("*.xlsx");
             auditfiles.AddRange(dires);
