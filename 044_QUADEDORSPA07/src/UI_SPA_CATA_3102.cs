@@ -572,6 +572,7 @@ namespace QUADEDOR.SPA07
             }
             // The selected node's Name holds the BOM ID that the tree was bound with.
             dsforBOM = GetTipData(21036406, new String[1] { e.Node.Name });
+            if (dsforBOM.Tables.Count == 0) return;
             grid_bom.Columns.Clear();
             grid_bom.SetDataSource(dsforBOM.Tables[0]);
             grid_bom.ChangeToCheckBoxCell("易损件标识");
@@ -702,7 +703,7 @@ namespace QUADEDOR.SPA07
                 try
                 {
                     // Any exception is shown to the user and an empty DataSet is returned. Callers
-                    // that then read Tables[0] will get no table.
+                    // check for a table before reading Tables[0].
                     dataset = client.GetQueryResultsByQueryID(TipID, conditions, loginkey);
                 }
                 catch (Exception ex)
@@ -734,6 +735,7 @@ namespace QUADEDOR.SPA07
                     return;
                 }
                 DataSet dataset = GetTipData(21036405, new String[] { tx_cartype.ControlValue.ToString(), tx_Vin.ControlValue.ToString(), tx_dipan.ControlValue.ToString() });
+                if (dataset.Tables.Count == 0) return;
                 // This builds the tree from the flat rows. ID is the node key, PAR is the parent
                 // key and VBOMNAME is the label. tv_main_AfterSelect later reads that ID back from
                 // Node.Name.
@@ -752,6 +754,7 @@ namespace QUADEDOR.SPA07
                          ,qs_gongyingshagn.CodeValue
                         ,qs_gongyingshagn.ControlValue.ToString()});
 
+                if (dsforMain.Tables.Count == 0) return;
                 // Columns are cleared before rebinding. Without this, column settings and checkbox
                 // cells from the previous result would carry over.
                 grid_main.Columns.Clear();
@@ -804,6 +807,12 @@ namespace QUADEDOR.SPA07
                 {
                     // ID is always 0 here. The rows to change are not passed by this form.
                     flag = client.Save_BomInfo(ope, isFirstPage,use, ID,  loginkeyforup);
+                }
+                if (!flag)
+                {
+                    MessageBoxHelper.MessageBoxWarningText("保存失败!");
+                    isediting = true;
+                    return flag;
                 }
                 MessageBoxHelper.MessageBoxOKText("保存成功!");
                 // The grid is reloaded after a successful save, then the edit flag is cleared. If
