@@ -969,9 +969,12 @@ namespace QUADEDOR.SPA10
                 }
                 finally
                 {
-                    // Closed explicitly in finally even though using also disposes it. Close still
-                    // runs when the call above threw.
-                    proxy.Close();
+                    // Closed explicitly in finally even though using also disposes it. The channel
+                    // is still closed, or aborted if faulted, when the call above threw.
+                    if (proxy.State == CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
             }
             return value;
@@ -1005,7 +1008,10 @@ namespace QUADEDOR.SPA10
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
             }
             return value;
