@@ -108,8 +108,16 @@ namespace QUADEDOR.SPA10
             }
             finally
             {
-                // The client is closed in every path, including when the call throws.
-                client.Close();
+                // The client is released in every path, including when the call throws; a faulted
+                // channel is aborted because it cannot be closed.
+                if (client.State == CommunicationState.Faulted)
+                {
+                    client.Abort();
+                }
+                else
+                {
+                    client.Close();
+                }
             }
             return result;
         }
@@ -146,8 +154,12 @@ namespace QUADEDOR.SPA10
         private bool DoDelete()
         {
             bool result = true;
-            // Assumes a current row exists; the null check only covers a row that cannot be read
-            // as an ElementCode.
+            // Without a current row there is nothing to delete; the null check below covers a row
+            // that cannot be read as an ElementCode.
+            if (dgvSTSPBrowse.CurrentRow == null)
+            {
+                return false;
+            }
             ElementCode data = this.GetSingleDCFromGrid<ElementCode>(dgvSTSPBrowse, dgvSTSPBrowse.CurrentRow.Index);
             if (data == null)
             {
