@@ -548,15 +548,22 @@ namespace QUADEDOR.SPA10
                 {
                     codeDisIntervalsList[0].NValue2 = codeDisInterval.NValue2;
                 }
-                // With two rows, the edit is written to row 0's end and row 1's start only for an
-                // A or B interval. For a C interval nothing is changed here, because its upper
-                // limit must already be 100.
+                // With two rows, an A or B interval in row 0 writes row 0's end and row 1's start;
+                // a B interval in row 1 writes only row 1's end. For a C interval nothing is
+                // changed here, because its upper limit must already be 100.
                 if (codeDisIntervalsList.Count == 2)
                 {
                     if (codeDisInterval.VDiscode == "A" || codeDisInterval.VDiscode == "B")
                     {
-                        codeDisIntervalsList[0].NValue2 = codeDisInterval.NValue2;
-                        codeDisIntervalsList[1].NValue1 = codeDisInterval.NValue2;
+                        if (codeDisIntervalsList[0].VDiscode == codeDisInterval.VDiscode)
+                        {
+                            codeDisIntervalsList[0].NValue2 = codeDisInterval.NValue2;
+                            codeDisIntervalsList[1].NValue1 = codeDisInterval.NValue2;
+                        }
+                        else
+                        {
+                            codeDisIntervalsList[1].NValue2 = codeDisInterval.NValue2;
+                        }
 
                     }
                 }
