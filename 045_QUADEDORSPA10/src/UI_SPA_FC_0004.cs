@@ -191,8 +191,15 @@ namespace QUADEDOR.SPA10
                 finally
                 {
                     // Close is also reached through Dispose when the using block ends, so the
-                    // client is closed on both the success and the error path.
-                    client.Close();
+                    // client is closed, or aborted when faulted, on both the success and the error path.
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
 
@@ -230,7 +237,14 @@ namespace QUADEDOR.SPA10
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
 
