@@ -221,6 +221,10 @@ namespace QUADEDOR.SPA10
             bool result = true;
             // The current grid row is read before anything else, so this needs a selected row in
             // the browse grid.
+            if (dgvSTSPBrowse.CurrentRow == null)
+            {
+                return false;
+            }
             SetOrderFactor modelPara = GetSingleDCFromGrid<SetOrderFactor>(dgvSTSPBrowse, dgvSTSPBrowse.CurrentRow.Index);
             if (modelPara == null)
             {
