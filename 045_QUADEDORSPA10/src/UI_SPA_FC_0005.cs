@@ -79,13 +79,13 @@ namespace QUADEDOR.SPA10
                     break;
                 //保存
                 case ToolButton.Save:
-                    // The master is saved before its detail rows. When both are pending, the value
-                    // returned is the detail save's result, which replaces the master's.
+                    // The master is saved before its detail rows. If the master save fails, the
+                    // detail save is skipped and the failure is returned.
                     if (CurrentRowState == ContainerState.Modify || CurrentRowState == ContainerState.Add)
                     {
                         result = DoSave();
                     }
-                    if (SlaveryRowState == ContainerState.Modify || SlaveryRowState == ContainerState.Add)
+                    if (result && (SlaveryRowState == ContainerState.Modify || SlaveryRowState == ContainerState.Add))
                     {
                         result = DoSaveSub();
                     }
@@ -121,14 +121,18 @@ namespace QUADEDOR.SPA10
                     result = client.SaveSatisfiedCoefficient(ref soSatisfiedCoefficient, loginKey);
                     if (result)
                     {
-                        // After a master save, the detail rows are reloaded from the service by
+                        // After a master save with no pending detail edits, the detail rows are
+                        // reloaded from the service by
                         // the saved Id. They are copied from the browse grid into the maintain
                         // grid, then the master row is refreshed, so both grids show the stored
                         // state.
-                        RetrieveDetail(soSatisfiedCoefficient.Id.ToString());
+                        if (SlaveryRowState != ContainerState.Modify && SlaveryRowState != ContainerState.Add)
+                        {
+                            RetrieveDetail(soSatisfiedCoefficient.Id.ToString());
 
-                        BindingList<SatisfiedSub> liSub = dgvChildBrowse.GetAllRows2<SatisfiedSub>();
-                        dgvChildMaintain.SetDataSource<SatisfiedSub>(liSub);
+                            BindingList<SatisfiedSub> liSub = dgvChildBrowse.GetAllRows2<SatisfiedSub>();
+                            dgvChildMaintain.SetDataSource<SatisfiedSub>(liSub);
+                        }
                         SetValueToGrid<SatisfiedCoefficient>(soSatisfiedCoefficient);
 
                     }
@@ -140,7 +144,14 @@ namespace QUADEDOR.SPA10
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
             return result;
