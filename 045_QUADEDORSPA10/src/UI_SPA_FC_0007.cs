@@ -228,8 +228,12 @@ namespace QUADEDOR.SPA10
         private bool DoDelete()
         {
             bool blErr = true;
-            // This reads CurrentRow.Index directly, so it needs a selected grid row. A null record
-            // returns false without calling the service.
+            // This reads CurrentRow.Index, so it returns false when no grid row is selected. A null
+            // record returns false without calling the service.
+            if (dgvSTSPBrowse.CurrentRow == null)
+            {
+                return false;
+            }
             QUADEDOR.Proxy.SpaForecastSVCProxy.EventClassify dc = GetSingleDCFromGrid<QUADEDOR.Proxy.SpaForecastSVCProxy.EventClassify>(dgvSTSPBrowse, dgvSTSPBrowse.CurrentRow.Index);
             if (dc == null)
             {
