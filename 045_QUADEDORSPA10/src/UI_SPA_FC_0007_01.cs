@@ -113,7 +113,14 @@ namespace QUADEDOR.SPA10
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
             return blValue;
@@ -139,7 +146,14 @@ namespace QUADEDOR.SPA10
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }            
             return blValue;
