@@ -61,10 +61,9 @@ namespace QUADEDOR.SPA10
 						result = DoSave();
 					}
 					// The master save runs before the detail save, so an added range gets its Id
-					// from the service before its detail rows copy that Id. If both run, the value
-					// returned is the detail save's result, and a failed master save is not
-					// reported by it.
-					if (this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Modify)
+					// from the service before its detail rows copy that Id. If the master save
+					// fails, the detail save is skipped and the failure is returned.
+					if (result && (this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Modify))
 					{
 						result = DoSaveSub();
 					}
@@ -255,7 +254,7 @@ namespace QUADEDOR.SPA10
 			bool bResult = true;
 
             WaveSpaScope singleMaster = GetSingleDC<WaveSpaScope>();
-			WaveSpaScopeSub singleSub = GetSingleDCFromGrid<WaveSpaScopeSub>(this.dgvChildMaintain, this.dgvChildMaintain.CurrentRow.Index);
+			WaveSpaScopeSub singleSub = this.dgvChildMaintain.CurrentRow == null ? null : GetSingleDCFromGrid<WaveSpaScopeSub>(this.dgvChildMaintain, this.dgvChildMaintain.CurrentRow.Index);
 
 			if (singleMaster == null)
 			{
