@@ -193,6 +193,10 @@ namespace QUADEDOR.SPA10
             var blnResult = true;
 
             //当前选中行的对象
+            if (dgvSTSPBrowse.CurrentRow == null)
+            {
+                return false;
+            }
             var sdc = base.GetSingleDCFromGrid<BasicTypeInfo>(dgvSTSPBrowse, dgvSTSPBrowse.CurrentRow.Index);
             if (sdc == null)
             {
