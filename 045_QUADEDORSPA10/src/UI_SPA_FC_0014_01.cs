@@ -111,9 +111,9 @@ namespace QUADEDOR.SPA10
                 }
                 finally
                 {
-                    // The client is closed in finally so the channel is released even when the
-                    // call or the binding throws.
-                    c.Close();
+                    // The client is closed (or aborted if faulted) in finally so the channel is
+                    // released even when the call or the binding throws.
+                    if (c.State == System.ServiceModel.CommunicationState.Faulted) c.Abort(); else c.Close();
                     WaitingHelper.Close();
                     this.Activate();
                 }
