@@ -139,13 +139,14 @@ namespace QUADEDOR.SPA10
                 catch (System.Exception ex)
                 {
                     MessageBox.Show(ex.Message);
+                    return false;
                 }
                 finally
                 {
                     Service.Close();
                 }
             }
-            // Returns true even when the service call threw, since the exception is only shown.
+            // Returns true only when the service call completed; a thrown exception is shown and false is returned.
             return true;
         }
         /// <summary>
