@@ -54,7 +54,8 @@ namespace QUADEDOR.SPA10
                     MessageBoxHelper.MessageBoxError(this, ex);
                 }
             }
-            cb_ABC.BindingSource(tmpDataSet.Tables[0], "VNAME", "VCODE", true);
+            if (tmpDataSet.Tables.Count > 0)
+                cb_ABC.BindingSource(tmpDataSet.Tables[0], "VNAME", "VCODE", true);
 
             v_YM_Calculate = "";
             this.Load += Page_Load;
@@ -75,6 +76,7 @@ namespace QUADEDOR.SPA10
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxError(this, ex);
+                    return;
                 }
             }
             if (tmpDataSet1.Tables[0].Rows.Count > 0)
@@ -97,7 +99,8 @@ namespace QUADEDOR.SPA10
             // The ValueChanged handler is attached above, before this value is set. If the control
             // raises ValueChanged here, the batch list is loaded and the current batch is
             // preselected.
-            dt_ycdate.ControlValue = Convert.ToDateTime(_vym.Substring(0, 4) + "-" + _vym.Substring(4, 2) + "-01");
+            if (_vym != null)
+                dt_ycdate.ControlValue = Convert.ToDateTime(_vym.Substring(0, 4) + "-" + _vym.Substring(4, 2) + "-01");
         }
 
         /// <summary>
@@ -118,6 +121,7 @@ namespace QUADEDOR.SPA10
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxError(this, ex);
+                    return;
                 }
             }
             ddlb_batch.BindingSource(tmpDataSet.Tables[0], "nbatch", "nbatch", false);
@@ -240,6 +244,11 @@ namespace QUADEDOR.SPA10
             {
                 //计算
                 case 91:
+                    if (_vym == null)
+                    {
+                        MessageBoxHelper.MessageBoxWarningText("没有取到月预测批次信息，请先维护后重试！");
+                        break;
+                    }
                     DialogResult result = MessageBoxHelper.MessageBoxYesNoText("当前可以预测 " + _vym + " 月 " + _vbatch + " 批次的数据,确认开始预测吗?");
                     if (result == DialogResult.Yes)
                     {
