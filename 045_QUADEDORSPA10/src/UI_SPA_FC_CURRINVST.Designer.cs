@@ -339,7 +339,10 @@ namespace QUADEDOR.SPA10
             }
 
            
-            cobVABC.BindingSource(ds.Tables[0], "VNAME", "VCODE",true);
+            if (ds.Tables.Count > 0)
+            {
+                cobVABC.BindingSource(ds.Tables[0], "VNAME", "VCODE",true);
+            }
 
 
             string[] param = new string[] { loginKey.CompanyId.ToString() };
@@ -357,7 +360,7 @@ namespace QUADEDOR.SPA10
                 }
             }
 
-            if (dsbacth.Tables[0].Rows.Count > 0)
+            if (dsbacth.Tables.Count > 0 && dsbacth.Tables[0].Rows.Count > 0)
             {
                 if (dsbacth.Tables[0].Rows[0]["THISYM"].ToString().Equals(""))
                 {
@@ -368,7 +371,10 @@ namespace QUADEDOR.SPA10
                 _vbatch = _vym.Substring(6,1);
                 _vym = _vym.Substring(0, 6);
             }
-            dt_ycdate.ControlValue = Convert.ToDateTime(_vym.Substring(0,4) + "-" + _vym.Substring(4,2) + "-01");
+            if (!string.IsNullOrEmpty(_vym))
+            {
+                dt_ycdate.ControlValue = Convert.ToDateTime(_vym.Substring(0,4) + "-" + _vym.Substring(4,2) + "-01");
+            }
         }
 
         private void dt_ycdate_ValueChanged(object sender,EventArgs e)
@@ -388,7 +394,10 @@ namespace QUADEDOR.SPA10
                 }
             }
 
-            ddlb_batch.BindingSource(ds.Tables[0], "nbatch", "nbatch",false);
+            if (ds.Tables.Count > 0)
+            {
+                ddlb_batch.BindingSource(ds.Tables[0], "nbatch", "nbatch",false);
+            }
 
             if (Convert.ToDateTime(dt_ycdate.ControlValue).ToString("yyyyMM") == _vym )
             {
@@ -433,14 +442,22 @@ namespace QUADEDOR.SPA10
 
             if (btnIndex == 91 )
             {
+                if (string.IsNullOrEmpty(_vym))
+                {
+                    MessageBoxHelper.MessageBoxWarningText("没有取到月预测批次信息，请先维护后重试！");
+                    return blnRet;
+                }
                
                 DialogResult dr = MessageBoxHelper.MessageBoxYesNoText("当前可以预测 " + _vym + " 月 " + _vbatch + " 批次的数据,确认开始预测吗?");
                 if (dr == DialogResult.Yes)
                 {
                     dt_ycdate.ControlValue = Convert.ToDateTime( _vym.Substring(0, 4) + "-" + _vym.Substring(4, 2) + "-01");
                     blnRet = Do_CalcuLate(SOLRIFEN.UI.Global.GlobalClass.GetSysDate().AddMonths(1).ToString("yyyy-MM"));
-                    UI_SPA_FC_CURRINVST_DP frm = new UI_SPA_FC_CURRINVST_DP(_nqueryId);
-                    this.PopUpForm(frm);
+                    if (blnRet)
+                    {
+                        UI_SPA_FC_CURRINVST_DP frm = new UI_SPA_FC_CURRINVST_DP(_nqueryId);
+                        this.PopUpForm(frm);
+                    }
                 }
             }
             if (btnIndex == 92)
@@ -571,6 +588,7 @@ namespace QUADEDOR.SPA10
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message);
+                    return false;
                 }
                 finally
                 {
