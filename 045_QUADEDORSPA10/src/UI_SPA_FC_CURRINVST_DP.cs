@@ -123,10 +123,18 @@ namespace QUADEDOR.SPA10
             catch (Exception ex)
             {
                 r = false;
-                // Closes any waiting mask left open before showing the error; the timer keeps
-                // running, so the error can come back every tick.
+                // Closes any waiting mask left open before showing the error; the timer is held
+                // while the error is shown and resumes afterwards.
                 WaitingHelper.Close(); //关闭遮幕
+                if (tReceiverMessage != null)
+                {
+                    tReceiverMessage.Stop();
+                }
                 MessageBoxHelper.MessageBoxError(this, ex);
+                if (tReceiverMessage != null && !this.IsDisposed)
+                {
+                    tReceiverMessage.Start();
+                }
             }
 
             return r;
