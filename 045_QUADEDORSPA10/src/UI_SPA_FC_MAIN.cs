@@ -114,11 +114,12 @@ namespace QUADEDOR.SPA10
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxError(this, ex);
+                    return;
                 }
             }
 
-            // This reads Tables[0] even when the query above failed and the error was only shown,
-            // so an empty DataSet reaches this line.
+            // This reads Tables[0] only after the query above succeeded; on failure the handler
+            // returns once the error is shown.
             ddlb_batch.BindingSource(dsTemp.Tables[0], "nbatch", "nbatch", false);
             // The batch is only preset when the chosen month is the forecastable month; for other
             // months the list is rebound and left without a forced selection.
@@ -193,6 +194,11 @@ namespace QUADEDOR.SPA10
             {
                 case 91: //试算 生成中间底稿  供维护用
                     DialogResult result;
+                    if (string.IsNullOrEmpty(_vym))
+                    {
+                        MessageBoxHelper.MessageBoxWarningText("没有取到月预测批次信息，请先维护后重试！");
+                        break;
+                    }
                     // The confirmation names _vym and _vbatch, which come from the constructor
                     // query, not from what the user picked in the month and batch boxes.
                     if ((result = MessageBoxHelper.MessageBoxYesNoText("当前可以预测 " + _vym + " 月 " + _vbatch + " 批次的数据,确认开始预测吗?")) == DialogResult.Yes)
@@ -206,9 +212,9 @@ namespace QUADEDOR.SPA10
                         if (blnReturn)
                         {
                             ChangeToolStripButtonEnabled(ToolButton.Save, true);
+                            var frmSpa = new UI_SPA_FC_CURRINVST_DP(this._nqueryId);
+                            this.PopUpForm(frmSpa);
                         }
-                        var frmSpa = new UI_SPA_FC_CURRINVST_DP(this._nqueryId);
-                        this.PopUpForm(frmSpa);
                     }
                     break;
                 case 92: //维护
@@ -242,13 +248,14 @@ namespace QUADEDOR.SPA10
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message);
+                    return false;
                 }
                 finally
                 {
                     client.Close();
                 }
             }
-            // The result is true even when the call failed, so callers cannot tell success from an
+            // The result is false when the call failed, so callers can tell success from an
             // error.
             return true;
         }//end
