@@ -318,7 +318,10 @@ namespace QUADEDOR.SPA10
                     finally
                     {
                         WaitingHelper.Close();
-                        client.Close();
+                        if (client.State == CommunicationState.Faulted)
+                            client.Abort();
+                        else
+                            client.Close();
                         this.Activate();
                     }
                 }
