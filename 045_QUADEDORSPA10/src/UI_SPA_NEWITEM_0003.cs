@@ -268,6 +268,10 @@ namespace QUADEDOR.SPA10
                     cobProduct3.ControlValueString, cobProduct4.ControlValueString, cobProduct5.ControlValueString, cobProduct6.ControlValueString,
                     cobProduct7.ControlValueString, cobProduct8.ControlValueString, cobProduct9.ControlValueString, cobProduct10.ControlValueString,
                     cobProduct11.ControlValueString);
+                    if (dsProduct.Tables.Count == 0)
+                    {
+                        return false;
+                    }
                     foreach (DataRow dr in dsProduct.Tables[0].Rows)
                     {
                         pid.Add(dr["nProductID"].ToString());
@@ -283,6 +287,10 @@ namespace QUADEDOR.SPA10
                     cobProduct3.ControlValueString, cobProduct4.ControlValueString, cobProduct5.ControlValueString, cobProduct6.ControlValueString,
                     cobProduct7.ControlValueString, cobProduct8.ControlValueString, cobProduct9.ControlValueString, cobProduct10.ControlValueString,
                     cobProduct11.ControlValueString);
+            if (dsProduct.Tables.Count == 0)
+            {
+                return false;
+            }
             foreach (DataRow dr in dsProduct.Tables[0].Rows)
             {
                 pid.Add(dr["nProductID"].ToString());
@@ -524,6 +532,11 @@ namespace QUADEDOR.SPA10
                           cobProduct9.ControlValue = dc.VProduct9;
                           cobProduct10.ControlValue = dc.VProduct10;
                           cobProduct11.ControlValue = dc.VProduct11;
+                          // Products cached for another code are not reused for this one.
+                          if (dc.VStdCode != txtSTDCode.ControlValueString)
+                          {
+                              dsProduct = null;
+                          }
                           txtSTDCode.ControlValue = dc.VStdCode;
                           txtRemark.ControlValue = dc.VRemark;
                           dtBegin.ControlValue = dc.VBeginDate;
@@ -535,6 +548,7 @@ namespace QUADEDOR.SPA10
                        // The institutions stored for the code are added to multiInst, so a later
                        // save sends them again together with any new selections.
                        DataSet dsInst = GetInst(txtSTDCode.ControlValueString);
+                       if (dsInst.Tables.Count > 0)
                        foreach (DataRow dr in dsInst.Tables[0].Rows)
                        {
                        multiInst.AddValues(dr["VINSTCODE"].ToString(), dr["VINSTNAME"].ToString());
