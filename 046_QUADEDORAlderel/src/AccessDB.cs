@@ -176,6 +176,7 @@ namespace QUADEDOR.Alderel
                     cmd.Transaction.Rollback();
                 }
                 MessageBoxHelper.MessageBoxError(this, ex);
+                return false;
             } finally {
                 // The connection is closed after every call, success or failure, so the next call
                 // reopens it through CreateConnection.
@@ -195,7 +196,7 @@ namespace QUADEDOR.Alderel
                     cb.Dispose();
                 }
             }
-            // Returns true on both paths. Failures only show up through the error message box.
+            // Returns true on success. Failures show the error message box and return false.
             return true;
         }
         /// <summary>
