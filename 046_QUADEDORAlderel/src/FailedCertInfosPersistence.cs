@@ -88,7 +88,10 @@ namespace QUADEDOR.Alderel
                         XmlSerializer s = new XmlSerializer(typeof(BindingList<CertificateSVCProxy.CertUpload>));
 
                         //反序列化 BindingList<CertificateSVCProxy.CertUpload> 对象
-                        certs = (BindingList<CertificateSVCProxy.CertUpload>)s.Deserialize(fs);
+                        BindingList<CertificateSVCProxy.CertUpload> loaded = (BindingList<CertificateSVCProxy.CertUpload>)s.Deserialize(fs);
+                        if (loaded != null)
+                            foreach (CertificateSVCProxy.CertUpload cert in loaded)
+                                certs.Add(cert);
                         if (fs != null)
                             fs.Close();
                     }
