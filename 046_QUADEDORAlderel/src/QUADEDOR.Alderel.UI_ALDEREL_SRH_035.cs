@@ -63,9 +63,12 @@ namespace QUADEDOR.Alderel
         {
             this.chkOutWHDateOfLeave.Checked = true;
             this.cobSalCorpOfLeave.ControlValue = QUADEDOR.Global.RunTimeInformation.CompanyId;
-            // Clearing here also applies to a selector locked at start-up, so its fixed company is
-            // not restored by reset.
-            this.qsTrcOfLeave.Clear();
+            // A selector locked at start-up keeps its fixed company; only an open selector is
+            // cleared.
+            if (this.qsTrcOfLeave.Enabled)
+            {
+                this.qsTrcOfLeave.Clear();
+            }
             //集货日期
             this.dtBeginOutWHOfLeave.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
             this.dtEndOutWHOfLeave.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayEnd);
@@ -304,9 +307,12 @@ namespace QUADEDOR.Alderel
         {
             this.chkPlanDateOfPrepare.Checked = true;
             this.cobSalCorpOfPrepare.ControlValue = QUADEDOR.Global.RunTimeInformation.CompanyId;
-            // Clearing here also applies to a selector locked at start-up, so its fixed company is
-            // not restored by reset.
-            this.qsTrcOfPrepare.Clear();
+            // A selector locked at start-up keeps its fixed company; only an open selector is
+            // cleared.
+            if (this.qsTrcOfPrepare.Enabled)
+            {
+                this.qsTrcOfPrepare.Clear();
+            }
             //计划日期
             this.dtBeginPlanOfPrepare.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
             this.dtEndPlanOfPrepare.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayEnd);
