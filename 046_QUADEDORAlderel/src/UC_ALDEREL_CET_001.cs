@@ -80,7 +80,7 @@ namespace QUADEDOR.Alderel
                     {
                         // On failure list stays null and the grid below is left unbound; the error
                         // is shown to the user instead.
-                        client.Close();
+                        client.Abort();
                         MessageBoxHelper.MessageBoxError(this, ex);
                     }
                 }
