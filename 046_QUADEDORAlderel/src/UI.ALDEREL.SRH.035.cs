@@ -436,8 +436,8 @@ namespace QUADEDOR.Alderel
             this.cobSalType.BindingSource(
                 "6069",
                 new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), "%" },
-                "VSalType",
                 "VSalTypeText",
+                "VSalType",
                 true);
             return true;
         }
@@ -494,7 +494,7 @@ namespace QUADEDOR.Alderel
             if (vShow == "1")
             {
                 // 过滤掉 vseqflag 为 99 的行
-                rowFilter = rowFilter + "and vseqflag <> '99'";
+                rowFilter = rowFilter + " and vseqflag <> '99'";
             }
             grid.FilterByString(rowFilter);
         }
