@@ -315,9 +315,12 @@ namespace QUADEDOR.Alderel
             {
                 this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
             }
-            this.SetMaintainEditMode();
 
-            // CurrentRow must be non-null here, because this assumes a row is selected.
+            // With no current row there is no record to show.
+            if (this.dgvSTDPBrowse.CurrentRow == null)
+            {
+                return;
+            }
             Certificate dc = this.GetSingleDCFromGrid<Certificate>(this.dgvSTDPBrowse, this.dgvSTDPBrowse.CurrentRow.Index);
             string operateType = this.cobOperateType.ControlValueString;
             string para = GetParaByOperateType2(operateType);
@@ -326,9 +329,10 @@ namespace QUADEDOR.Alderel
             {
                 this.cobCertType_M.BindingSource("23392", new string[] { QUADEDOR.Global.RunTimeInformation.Language, NCompany, para }, "VTEXT", "VITEMCODE");
             }
-            // Edit modes are set before the values are loaded, so SetMaintainEditMode uses the
-            // certificate type still showing from the previous row.
+            // Values are loaded before the edit modes are set, so SetMaintainEditMode uses the
+            // state and certificate type of this row.
             this.gpbSTDPMaintain.SetValueToUserControl<Certificate>(dc);
+            this.SetMaintainEditMode();
             this.ResetState();
         }
 
@@ -568,7 +572,7 @@ namespace QUADEDOR.Alderel
                 }
                 catch (Exception ex)
                 {
-                    client.Close();
+                    client.Abort();
                     WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxError(ex.Message);
                 }
@@ -1267,7 +1271,7 @@ namespace QUADEDOR.Alderel
                 }
                 catch (Exception ex)
                 {
-                    client.Close();
+                    client.Abort();
                     WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxError(ex.Message);
                     return "";
