@@ -107,9 +107,9 @@ namespace QUADEDOR.Alderel
                 }
                 catch (Exception ex)
                 {
-                    // The proxy is closed on the failure path too, and the error is shown instead
+                    // The proxy is aborted on the failure path, and the error is shown instead
                     // of the form data.
-                    proxy.Close();
+                    proxy.Abort();
                     WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxError(ex.Message);
                     return;
@@ -191,7 +191,7 @@ namespace QUADEDOR.Alderel
                 }
                 catch (Exception ex)
                 {
-                    proxy.Close();
+                    proxy.Abort();
                     WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxError(ex.Message);
                     return false;
@@ -295,6 +295,7 @@ namespace QUADEDOR.Alderel
                 return true;
             }
 
+            WaitingHelper.Close();
             return false;
         }
 
@@ -459,6 +460,7 @@ namespace QUADEDOR.Alderel
                 }
                 else
                 {
+                    WaitingHelper.Close();
                     return false;
                 }
             }
