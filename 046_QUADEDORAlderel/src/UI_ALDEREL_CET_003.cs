@@ -310,8 +310,8 @@ namespace QUADEDOR.Alderel
             string[] value = new string[] { value1, value2, value3, value4, value5, value6, value7, value8, value9, value10, value11, value12, value13 };
             DataSet ds = null;
             QueryTemplateClient cliet = ProxyInstance.GetQueryTemplateClient();
-            // Close is called in finally and the using block disposes the client as well, so the
-            // channel is released on both success and error.
+            // Close (or Abort when the channel is faulted) is called in finally and the using block
+            // disposes the client as well, so the channel is released on both success and error.
             using (cliet)
             {
                 try
@@ -325,7 +325,7 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    cliet.Close();
+                    if (cliet.State == CommunicationState.Faulted) cliet.Abort(); else cliet.Close();
                 }
             }
 
