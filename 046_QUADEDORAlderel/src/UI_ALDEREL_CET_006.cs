@@ -320,10 +320,20 @@ namespace QUADEDOR.Alderel
 
                     //未能更新状态的记录也须进行序列化
 
+                    Exception uploadError = null;
                     foreach (CertUpload c in certifications)
                     {
                         BindingList<CertUpload> failu = null;
-                        OperateResult r = UploadInsert_Ent(new CertUpload[] { c }, out failu);
+                        OperateResult r;
+                        try
+                        {
+                            r = UploadInsert_Ent(new CertUpload[] { c }, out failu);
+                        }
+                        catch (Exception ex)
+                        {
+                            uploadError = ex;
+                            break;
+                        }
                         returned.Add(r);
                         if (failu != null)
                         {
@@ -331,9 +341,10 @@ namespace QUADEDOR.Alderel
                         }
                     }
 
-                    // Slot 0 holds the insert results and slot 1 holds the records whose status
-                    // update failed. RunWorkerCompleted reads them by these positions.
-                    e.Result = new object[] { returned, failUpdateCertInfos };
+                    // Slot 0 holds the insert results, slot 1 holds the records whose status
+                    // update failed and slot 2 holds the error that stopped the loop, if any.
+                    // RunWorkerCompleted reads them by these positions.
+                    e.Result = new object[] { returned, failUpdateCertInfos, uploadError };
 
                     this.bgwUpload.ReportProgress(50);
                 }
@@ -405,13 +416,18 @@ namespace QUADEDOR.Alderel
 
                             MessageBoxHelper.MessageBoxError(sb.ToString());
                         }
+
+                        Exception uploadError = result.Length > 2 ? result[2] as Exception : null;
+                        if (uploadError != null)
+                        {
+                            MessageBoxHelper.MessageBoxError(uploadError.Message);
+                        }
                     }
                     else
                     {
-                        // When the worker fails, the method returns early. The progress bar and
-                        // status text are not reset, and the UploadCert button stays disabled.
+                        // When the worker fails, the error is shown and the progress bar, status
+                        // text and UploadCert button are then reset below.
                         MessageBoxHelper.MessageBoxError(e.Error.Message);
-                        return;
                     }
                 }
 
@@ -468,9 +484,9 @@ namespace QUADEDOR.Alderel
             }
             catch (Exception ex)
             {
-                // If the status update throws after a successful insert, the exception bubbles out
-                // of DoWork. The upload worker then only shows e.Error, and nothing is saved for
-                // retry.
+                // If the status update throws after a successful insert, the exception reaches the
+                // upload loop, which stops there and shows the error; this certificate is not
+                // saved for retry.
                 if (returned != null)
                 {
                     returned.Clear();
