@@ -319,16 +319,28 @@ namespace QUADEDOR.Alderel
                 List<CertUpload> failUpdateCertInfos = new List<CertUpload>();
                 // Each certificate goes in its own call, so there is one result per certificate,
                 // in selection order. An exception for one certificate ends the loop and reaches
-                // the completion handler as e.Error, and the results gathered so far are lost.
-                foreach (CertUpload certInfo in certInfos)
+                // the completion handler as e.Error; the certificates gathered so far as uploaded
+                // but not status-updated are stored first for the next load.
+                try
                 {
-                    BindingList<CertUpload> single = null;
-                    CertificateRequestService.OperateResult overTimeResult = ReuploadCert_Ent(new CertUpload[] { certInfo }, reuploadRemark, out single);
-                    overTimeResultList.Add(overTimeResult);
-                    if (single != null)
+                    foreach (CertUpload certInfo in certInfos)
                     {
-                        failUpdateCertInfos.AddRange(single);
+                        BindingList<CertUpload> single = null;
+                        CertificateRequestService.OperateResult overTimeResult = ReuploadCert_Ent(new CertUpload[] { certInfo }, reuploadRemark, out single);
+                        overTimeResultList.Add(overTimeResult);
+                        if (single != null)
+                        {
+                            failUpdateCertInfos.AddRange(single);
+                        }
                     }
+                }
+                catch
+                {
+                    if (failUpdateCertInfos.Count > 0)
+                    {
+                        FailedCertInfosPersistence.SerializeFailedCertInfos(new BindingList<CertUpload>(failUpdateCertInfos));
+                    }
+                    throw;
                 }
                 // [0] holds the service results and [1] the certificates that were uploaded but
                 // not status-updated; the completion handler reads them back by index.
@@ -393,12 +405,18 @@ namespace QUADEDOR.Alderel
 
                             }
                             MessageBoxHelper.MessageBoxError(sb.ToString());
+                            toolStripProgressBar1.Value = 100;
+                            toolStripStatusLabel2.Text = CommonControlSource.ReturnInfoByCode("70637");
+                            ChangeToolStripButtonEnabled("ReuploadCert", true);
                             return;
                         }
                     }
                     else
                     {
                         MessageBoxHelper.MessageBoxError(e.Error.Message);
+                        toolStripProgressBar1.Value = 0;
+                        toolStripStatusLabel2.Text = "";
+                        ChangeToolStripButtonEnabled("ReuploadCert", true);
                         return;
                     }
                 }
@@ -430,7 +448,14 @@ namespace QUADEDOR.Alderel
                 {
                     successUploadBindingList.Add(ybbc);
                 }
-                update = UpdateUploadedCertificateInfo(successUploadBindingList);
+                try
+                {
+                    update = UpdateUploadedCertificateInfo(successUploadBindingList);
+                }
+                catch (Exception)
+                {
+                    update = successUploadBindingList;
+                }
             }
             catch (System.Net.WebException ex)
             {
