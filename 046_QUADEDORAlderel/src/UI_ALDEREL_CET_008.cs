@@ -470,6 +470,9 @@ namespace QUADEDOR.Alderel
                     else
                     {
                         MessageBoxHelper.MessageBoxError(e.Error.Message);
+                        this.toolStripProgressBar1.Value = 100;
+                        this.toolStripStatusLabel2.Text = CommonControlSource.ReturnInfoByCode("70637");
+                        ChangeToolStripButtonEnabled("Update", true);
                         return;
                     }
                 }
