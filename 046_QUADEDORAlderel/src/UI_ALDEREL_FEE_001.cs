@@ -638,7 +638,7 @@ namespace QUADEDOR.Alderel
                     // A new record starts with the ration freight checkbox unchecked, so its
                     // amount field is disabled to match.
                     num_rationFreigt.Enabled = false;
-                    dt_DStartUp.ControlValue = GlobalClass.GetSysDate().ToShortTimeString();
+                    dt_DStartUp.ControlValue = GlobalClass.GetSysDate();
                     break;
             }
             return base.ToolStripItemClick(toolIndex);
