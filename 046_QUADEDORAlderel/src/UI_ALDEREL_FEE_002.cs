@@ -90,6 +90,10 @@ namespace QUADEDOR.Alderel
                                             // set.
                                             for (int j = i; j < dgvMaintain.Rows.Count; j++)//循环下传费用值
                                             {
+                                                if (dgvMaintain.Rows[j].IsNewRow)
+                                                {
+                                                    continue;
+                                                }
                                                 dgvMaintain.Rows[j].Cells["NFEEPRICE"].ReadOnly = false;
                                                 dgvMaintain.Rows[j].Cells["NFEEPRICE"].Value = nFeePrice;
                                             }
@@ -187,7 +191,14 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                    {
+                        proxy.Abort();
+                    }
+                    else
+                    {
+                        proxy.Close();
+                    }
                 }
             }
         }
