@@ -471,9 +471,9 @@ namespace QUADEDOR.Alderel
                     ChangeToolStripButtonEnabled("PrintFreightBill", true);
                     break;
                 case "35"://财务退单
-                    // In state 35 this changes visibility, not the enabled flag as the other cases
-                    // do.
-                    ChangeToolStripButtonVisible("ConfirmReturnAuditCW", false);//确认退单
+                    // In state 35 this enables the finance confirm-return button, as the other
+                    // cases do for their actions.
+                    ChangeToolStripButtonEnabled("ConfirmReturnAuditCW", true);//确认退单
                     ChangeToolStripButtonEnabled("PrintFreightBill", true);
                     break;
                 case "40"://财务审核
