@@ -456,6 +456,7 @@ namespace QUADEDOR.Alderel
             }
             else if (state == "99")
             { //作废
+                this.gpbSTSPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
                 this.ChangeToolStripButtonEnabled("Audit", false);
                 this.ChangeToolStripButtonEnabled("BlankOut", false);
             }
@@ -526,8 +527,6 @@ namespace QUADEDOR.Alderel
                     fp2List.Add(fp2);
                     fp2IdList.Add(fp2.Id);
                 }
-
-                fp2.VState = "1";
             }
             // If no selected row is in state "0", the method returns false without contacting the
             // service.
@@ -541,6 +540,13 @@ namespace QUADEDOR.Alderel
                 try
                 {
                     succeed = proxy.AuditMorePrice2(fp2IdList, loginkey);
+                    if (succeed)
+                    {
+                        foreach (QUADEDOR.Proxy.TransportFeeSVCProxy.FeePrice2 fp2 in fp2List)
+                        {
+                            fp2.VState = "1";
+                        }
+                    }
                     // After the batch call the grid is re-queried so it shows the states the
                     // service stored.
                     this.DoQuery();
@@ -587,8 +593,6 @@ namespace QUADEDOR.Alderel
                     fp2List.Add(fp2);
                     fp2IdList.Add(fp2.Id);
                 }
-
-                fp2.VState = "99";
             }
             // If no selected row is in state "1", the method returns false without contacting the
             // service.
@@ -602,6 +606,13 @@ namespace QUADEDOR.Alderel
                 try
                 {
                     succeed = proxy.BlankOutPrice(fp2IdList, loginkey);
+                    if (succeed)
+                    {
+                        foreach (QUADEDOR.Proxy.TransportFeeSVCProxy.FeePrice2 fp2 in fp2List)
+                        {
+                            fp2.VState = "99";
+                        }
+                    }
                     // After voiding, the grid is re-queried so voided rows show state "99" and
                     // their selection checkboxes become locked.
                     this.DoQuery();
