@@ -487,7 +487,7 @@ namespace QUADEDOR.Alderel
                         // turns it back into "2024/01/05"-style text, so the string form is always
                         // slash-separated.
                         finsFree.VOperateDate = GlobalClass.GetSysDate().ToString("yyyy/MM/dd").Replace("-", "/");
-                        finsFree.VBillDate = GlobalClass.GetSysDate().ToString("yyyy/MM/dd").Replace("-", "/");
+                        finsFree.VBillDate = this.dtBillDate.ControlValueDateTime.ToString("yyyy/MM/dd").Replace("-", "/");
                         finsFree.DOperateDate = GlobalClass.GetSysDate();
                         // SaveALDERELFeeM takes the header by ref, so finsFree comes back with the
                         // server's Id and values before the grid is updated.
@@ -683,6 +683,10 @@ namespace QUADEDOR.Alderel
         private bool SubDelete_Click()
         {
             bool result = true;
+            if (this.dgvChildMaintain.CurrentRow == null)
+            {
+                return false;
+            }
             System.Windows.Forms.DialogResult msgShow = MessageBoxHelper.MessageBoxYesNo("9111", new string[] { (this.dgvChildMaintain.CurrentRow.Index + 1).ToString() });
             if (msgShow == System.Windows.Forms.DialogResult.Yes)
             {
