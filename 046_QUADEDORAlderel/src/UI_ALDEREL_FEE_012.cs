@@ -164,7 +164,14 @@ namespace QUADEDOR.Alderel
                         }
                         finally
                         {
-                            client.Close();
+                            if (client.State == CommunicationState.Faulted)
+                            {
+                                client.Abort();
+                            }
+                            else
+                            {
+                                client.Close();
+                            }
 
                             WaitingHelper.Close();
                         }
