@@ -171,6 +171,7 @@ namespace QUADEDOR.Alderel
                 }
                 catch (Exception ex)
                 {
+                    proxy.Abort();
                     MessageBoxHelper.MessageBoxError(this, ex);
                 }
                 finally
@@ -375,6 +376,7 @@ namespace QUADEDOR.Alderel
                 }
                 catch (Exception ex)
                 {
+                    proxy.Abort();
                     MessageBoxHelper.MessageBoxError(this, ex);
                 }
                 finally
@@ -400,6 +402,7 @@ namespace QUADEDOR.Alderel
                 }
                 catch (Exception ex)
                 {
+                    proxy.Abort();
                     MessageBoxHelper.MessageBoxError(this, ex);
                     return false;
                 }
