@@ -387,14 +387,18 @@ namespace QUADEDOR.Alderel
         private void UI_ALDEREL_ITF_002_Load(object sender, EventArgs e)
         {
              txtServerIP.ControlValue = PublicClass.GetString("tds_lj", "DatabaseSetting", "Server");
-             cobDBType.ControlValue = PublicClass.GetString("tds_lj", "DatabaseSetting", "DBType");
              txtDBName.ControlValue =PublicClass.GetString("tds_lj", "DatabaseSetting", "Database");
              txtUserName.ControlValue = PublicClass.GetString("tds_lj", "DatabaseSetting", "Uid");
              txtPassword.ControlValue = PublicClass.GetString("tds_lj", "DatabaseSetting", "Pwd");
-             // The values read from the config file are set before the list is bound, and index 0
-             // is then selected, so the saved database type may not be the one shown.
+             // The list is bound and index 0 selected first; the saved database type, when
+             // present, is then applied so that it is the one shown.
              cobDBType.BindingSource("DB_TYPE");
              cobDBType.SelectedIndex = 0;
+             string savedDBType = PublicClass.GetString("tds_lj", "DatabaseSetting", "DBType");
+             if (!string.IsNullOrEmpty(savedDBType))
+             {
+                 cobDBType.ControlValue = savedDBType;
+             }
             GetTDSV2ITFInfo();
         }
 
