@@ -137,7 +137,7 @@ namespace QUADEDOR.Alderel
         private BindingList<string> GetItfItemList()
         {
             BindingList<string> list = new BindingList<string>();
-            if (GlobalClassTDS.IsExistPersonRelatingOperationAuthority(QUADEDOR.Global.RunTimeInformation.Userid, "TDSINTERFACE", "09") && GlobalClassTDS.IsExistPersonRelatingDataControlAuthority(QUADEDOR.Global.RunTimeInformation.Userid, "TDSINTERFACE", "HT08"))
+            if (GlobalClassTDS.IsExistPersonRelatingOperationAuthority(QUADEDOR.Global.RunTimeInformation.Userid, "TDSINTERFACE", "09") && GlobalClassTDS.IsExistPersonRelatingDataControlAuthority(QUADEDOR.Global.RunTimeInformation.Userid, "TDSINTERFACE", "HT09"))
             {
                 list.Add("HT09");
             }
