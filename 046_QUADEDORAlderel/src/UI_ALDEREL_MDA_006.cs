@@ -1221,7 +1221,7 @@ namespace QUADEDOR.Alderel
             {
                 // The print special barcode button is enabled only for rows whose VExternal is
                 // "02". Header rows (index -1) leave it unchanged.
-                if (dgvSTDPBrowse.Rows[e.RowIndex].Cells["VExternal"].Value.ToString() == "02")
+                if (Convert.ToString(dgvSTDPBrowse.Rows[e.RowIndex].Cells["VExternal"].Value) == "02")
                 {
                     ChangeToolStripButtonEnabled("printSpecialBarcode", true);
 
