@@ -1530,9 +1530,10 @@ namespace QUADEDOR.Alderel
         private void ChangeFlatcarStateEnable()
         {
             // On the maintain tab an authenticated car is editable only with the
-            // SPTFLATCARINDICATING right. Without it the whole maintain group is disabled. Nothing
-            // here re-enables the group, so it stays disabled even after moving to a record that
+            // SPTFLATCARINDICATING right. Without it the whole maintain group is disabled. The
+            // group is enabled first, so it becomes editable again after moving to a record that
             // is not authenticated.
+            this.gpbSTDPMaintain.Enabled = true;
             if (tabSTDP.SelectedIndex == 1 && c_b_vAuthenticateFlag.ControlValue.ToString() == "1")
             {
                 if (IsExistDataOperateAuthority)
