@@ -1291,6 +1291,11 @@ namespace QUADEDOR.Alderel
         /// <returns></returns>
         private bool btnRetrieveSTDP_ButtonClick(object sender, EventArgs e)
         {
+            if (WhichOrg() == -1)
+            {
+                MessageBoxHelper.MessageBoxWarning("5"); //没有操作权限
+                return false;
+            }
             return DataView();
         }
 
@@ -1571,7 +1576,10 @@ namespace QUADEDOR.Alderel
                     // replaces the edited one. SetValueToGrid then shows that returned record, not
                     // the form values.
                     isResult = LocalWebMasterDataSvc.SaveFlatcar(ref temp, loginkey);
-                    SetValueToGrid(temp);
+                    if (isResult)
+                    {
+                        SetValueToGrid(temp);
+                    }
 
                 }
                 catch (Exception err)
