@@ -565,6 +565,7 @@ namespace QUADEDOR.Alderel
             // These handlers are attached only after the initial bindings above are done.
             qs_NPhysicalWHID.AfterSelectedData += new EventAndDelegate.TipControlSelectHanlder(qs_NPhysicalWHID_AfterSelectedData);
             qs_NWHAreaID_m.AfterSelectedData += new EventAndDelegate.TipControlSelectHanlder(qs_NWHAreaID_m_AfterSelectedData);
+            qs_NPhysicalWHID_m.AfterSelectedData += new EventAndDelegate.TipControlSelectHanlder(qs_NPhysicalWHID_m_AfterSelectedData);
         }
         protected override void GetButtons()
         {
@@ -798,6 +799,16 @@ namespace QUADEDOR.Alderel
             if (e.HasData == true)
             {
                 this.qs_NWHAreaID.Clear();
+            }
+        }
+        /// <summary>
+        /// A newly chosen maintenance warehouse clears the maintenance area as well.
+        /// </summary>
+        private void qs_NPhysicalWHID_m_AfterSelectedData(object sender, EventAndDelegate.TipSelectEventArgs e)
+        {
+            if (e.HasData == true)
+            {
+                this.qs_NWHAreaID_m.Clear();
             }
         }
 
