@@ -145,7 +145,10 @@ namespace QUADEDOR.Alderel
                 {
                     // Runs on both success and failure. The client is closed before the using
                     // block disposes it.
-                    _p_client.Close();
+                    if (_p_client.State == System.ServiceModel.CommunicationState.Faulted)
+                        _p_client.Abort();
+                    else
+                        _p_client.Close();
                 }
             }
         }
