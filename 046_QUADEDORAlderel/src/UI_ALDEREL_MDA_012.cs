@@ -221,6 +221,7 @@ namespace QUADEDOR.Alderel
                 }
                 catch (Exception ex)
                 {
+                    WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxError(this, ex);
                 }
                 finally
