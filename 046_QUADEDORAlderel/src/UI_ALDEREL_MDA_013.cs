@@ -209,7 +209,14 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    service.Close();
+                    if (service.State == CommunicationState.Faulted)
+                    {
+                        service.Abort();
+                    }
+                    else
+                    {
+                        service.Close();
+                    }
                 }
             }//end using
 
