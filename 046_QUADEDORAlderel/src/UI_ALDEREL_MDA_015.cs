@@ -237,11 +237,11 @@ namespace QUADEDOR.Alderel
                 this.chkFlag.ControlValue = this.distanceDC.VFlag;
                 // ID 0 means the service found no saved record for this pair. Channel and profit
                 // weight are cleared first so values from the previous pair never carry over.
+                this.cbChannel.Clear();
+                this.cbProfitableWeight.Clear();
                 if (this.distanceDC.ID != 0)
                 {
                     #region 赋值??
-                    this.cbChannel.Clear();
-                    this.cbProfitableWeight.Clear();
                     if (this.distanceDC.VTChannel != null)
                     {
                         this.cbChannel.ControlValue = this.distanceDC.VTChannel;
@@ -603,9 +603,9 @@ namespace QUADEDOR.Alderel
 
         private bool ExecuteImport_Click()
         {
-            // "0" selects the old-table import; any other value, "1" included, uses
-            // ImportFromExcel2.
-            if (vAtrributeOfDistance == "0")
+            // Only "1" selects the new-table import ImportFromExcel2; any other value, unset or
+            // empty included, uses the old-table import.
+            if (vAtrributeOfDistance != "1")
             {
                 QUADEDOR.SYS03.UI_SYS_EXCEL_IMP UI_SYS_EXCEL_IMP = new QUADEDOR.SYS03.UI_SYS_EXCEL_IMP(this.TransCode, "ImportFromExcel");
                 this.PopUpForm(UI_SYS_EXCEL_IMP);
