@@ -3,6 +3,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.ServiceModel;
 using System.Windows.Forms;
 
 
@@ -294,13 +295,21 @@ namespace QUADEDOR.Alderel
                 }
                 catch (Exception ex)
                 {
+                    SOLRIFEN.UI.Global.WaitingHelper.Close();
                     SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError(this, ex);
                 }
                 finally
                 {
-                    // Closing here as well as through the using block ends the channel even when
-                    // the call or binding throws.
-                    client.Close();
+                    // Closing (or aborting a faulted channel) here as well as through the using
+                    // block ends the channel even when the call or binding throws.
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
         }
