@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.ServiceModel;
 using System.Windows.Forms;
 using QUADEDOR.Proxy.StorageMajorDataSVCProxy;
 using QUADEDOR.Proxy;
@@ -143,6 +144,7 @@ namespace QUADEDOR.Alderel
                     // A fresh load discards any pending edit state, which unlocks row changes
                     // again.
                     bModified = false;
+                    this.ChangeToolStripButtonEnabled(ToolButton.Add, true);
                 }
                 catch (Exception ex)
                 {
@@ -150,7 +152,14 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
         }
