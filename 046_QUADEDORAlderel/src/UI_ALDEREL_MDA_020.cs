@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using QUADEDOR.Proxy.StorageMajorDataSVCProxy;
 using SOLRIFEN.UI.Global;
 using System.ComponentModel;
+using System.ServiceModel;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.TDS;
 using QUADEDOR.Global;
@@ -136,7 +137,14 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
         }
