@@ -66,6 +66,10 @@ namespace QUADEDOR.Alderel
                     {
                         // On the list tab the record comes from the grid's current row, so a row
                         // must be selected before deleting.
+                        if (this.dgvMaster.CurrentRow == null)
+                        {
+                            return false;
+                        }
                         newTransportWayC = this.GetSingleDCFromGrid<QUADEDOR.Proxy.ALDERELMasterDataSVCProxy.TransportWayCDC>(this.dgvMaster, this.dgvMaster.CurrentRow.Index);
                     }
                     if (this.tabControl1.SelectedIndex == 1)
@@ -98,6 +102,10 @@ namespace QUADEDOR.Alderel
                     break;
                 case (ToolButton)91://Delete2
                     // The prompt shows the one-based row number, so the first row reads as 1.
+                    if (dgvChildMaintain.CurrentRow == null)
+                    {
+                        return false;
+                    }
                     var result = MessageBoxHelper.MessageBoxYesNo("9111", new string[] { (dgvChildMaintain.CurrentRow.Index + 1).ToString() });
                     if (result == DialogResult.Yes)
                     {
