@@ -198,7 +198,14 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
 
