@@ -432,7 +432,11 @@ namespace QUADEDOR.Alderel
         /// <returns></returns>
         private bool mySaveData()
         {
-            // The record is built from the current form fields and saved as-is.
+            if (!IsAllFill())
+            {
+                return false;
+            }
+            // The record is built from the current form fields once every required field is filled.
             PrepareRestrictDC dc = GetSingleDC<PrepareRestrictDC>();
             //调用wcf
             using (QUADEDOR.Proxy.StockManageSVCProxy.StockManageSVCClient smClient = ProxyInstance.GetStockManageClient())
