@@ -237,9 +237,10 @@ namespace QUADEDOR.Alderel
                 prepareRestrict.VType = s_Type;
                 prepareRestrict.VTypeText = s_TypeText;
                 // The grid's modified rows are turned into a product filter by the service before
-                // saving; if that call fails the error is shown and an empty string is still
-                // passed to the save below, so the batch is saved with no product condition.
+                // saving; if that call fails the error is shown and the save is not performed.
                 s_SQL = myGetSQL();
+                if (s_SQL == null)
+                    return false;
                 using (StockManageSVCClient proxy = ProxyInstance.GetStockManageClient())
                 {
                     try
@@ -410,6 +411,7 @@ namespace QUADEDOR.Alderel
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxError(this, ex);
+                    lnKO = null;
                 }
                 finally
                 {
@@ -631,6 +633,7 @@ TipRule = "104604",  		//款型
                     return true;
                 dgvMain.CurrentRow.Cells["VItemCode"].Value = string.Empty;
                 dgvMain.CurrentRow.Cells["VItemCodeText"].Value = string.Empty;
+                dgvMain.CurrentRow.Cells["NMainId"].Value = 0m;
 
             }
             return true;
