@@ -119,7 +119,7 @@ namespace QUADEDOR.Alderel
 				}
 				finally
 				{
-					c.Close();
+					if (c.State == CommunicationState.Faulted) c.Abort(); else c.Close();
 				}
 			}
 		}
@@ -181,7 +181,7 @@ namespace QUADEDOR.Alderel
 								}
 								finally
 								{
-									c.Close();
+									if (c.State == CommunicationState.Faulted) c.Abort(); else c.Close();
 								}
 							}  						 	
 						 }
@@ -191,21 +191,21 @@ namespace QUADEDOR.Alderel
 					if (this.dgvMaintain.AddNewRow() > 0)
 					{
 						int i = this.dgvMaintain.Rows.Count - 1;
-						// Rows[0] is stamped as well as the new last row. Value.ToString() assumes
-						// the cell is not null; a null cell would throw here.
-						if (string.IsNullOrEmpty(this.dgvMaintain.Rows[0].Cells["VOperatorText"].Value.ToString()))
+						// Rows[0] is stamped as well as the new last row. A cell holding no value
+						// counts as empty.
+						if (string.IsNullOrEmpty(Convert.ToString(this.dgvMaintain.Rows[0].Cells["VOperatorText"].Value)))
 						{
 							this.dgvMaintain.Rows[0].Cells["VOperatorText"].Value = RunTimeInformation.UserName;
 						}
-						if (string.IsNullOrEmpty(this.dgvMaintain.Rows[0].Cells["DOperatorDate"].Value.ToString()))
+						if (string.IsNullOrEmpty(Convert.ToString(this.dgvMaintain.Rows[0].Cells["DOperatorDate"].Value)))
 						{
 							this.dgvMaintain.Rows[0].Cells["DOperatorDate"].Value = GlobalClass.GetSysDate();
 						}
-						if (string.IsNullOrEmpty(this.dgvMaintain.Rows[i].Cells["VOperatorText"].Value.ToString()))
+						if (string.IsNullOrEmpty(Convert.ToString(this.dgvMaintain.Rows[i].Cells["VOperatorText"].Value)))
 						{
 							this.dgvMaintain.Rows[i].Cells["VOperatorText"].Value = RunTimeInformation.UserName;
 						}
-						if (string.IsNullOrEmpty(this.dgvMaintain.Rows[i].Cells["DOperatorDate"].Value.ToString()))
+						if (string.IsNullOrEmpty(Convert.ToString(this.dgvMaintain.Rows[i].Cells["DOperatorDate"].Value)))
 						{
 							this.dgvMaintain.Rows[i].Cells["DOperatorDate"].Value = GlobalClass.GetSysDate();
 						}
