@@ -374,10 +374,13 @@ namespace QUADEDOR.Alderel
             }
             else
             {
-                // A later row copies its subsystem from the first modified row. The first row
-                // takes it from the subsystem combo box instead.
+                // A later row copies its subsystem from the first modified row, or from the row
+                // before it when no row is modified. The first row takes it from the subsystem
+                // combo box instead.
                 BindingList<CorpStockAgeDC> modifiedRows = dgvMaintain.GetModifiedRows2<CorpStockAgeDC>();
-                row.Cells["VStockAgeType"].Value = modifiedRows[0].VStockAgeType;
+                row.Cells["VStockAgeType"].Value = (modifiedRows != null && modifiedRows.Count > 0)
+                    ? (object)modifiedRows[0].VStockAgeType
+                    : this.dgvMaintain.Rows[rowIndex - 1].Cells["VStockAgeType"].Value;
             }
             // NSequence is 1-based and follows the grid order.
             row.Cells["NSequence"].Value = rowIndex + 1;
