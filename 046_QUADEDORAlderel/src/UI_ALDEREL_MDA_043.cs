@@ -359,7 +359,7 @@ namespace QUADEDOR.Alderel
             DataGridViewRow RowSelect = this.dgvChildMaintain.CurrentRow;
             // Double-clicking the length type cell opens lookup 6053 for the current company and
             // language; both code and text are written to the row only when a code comes back.
-            if (this.dgvChildMaintain.Columns[e.ColumnIndex].Name == "VLengthType")
+            if (e.ColumnIndex >= 0 && this.dgvChildMaintain.Columns[e.ColumnIndex].Name == "VLengthType")
             {
                 TipPara p = new SOLRIFEN.UI.Common.TipPara();
                 p.TipId = 6053;
