@@ -234,7 +234,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.IsChanged = false;
             this.dtEnd.LanguageColumn = "";
             this.dtEnd.LanguageTable = "";
-            this.dtEnd.Location = new System.Drawing.Point(156, 63);
+            this.dtEnd.Location = new System.Drawing.Point(252, 63);
             this.dtEnd.MaxLength = 246;
             this.dtEnd.MustFill = false;
             this.dtEnd.Name = "dtEnd";
