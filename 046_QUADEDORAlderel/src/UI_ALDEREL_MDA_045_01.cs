@@ -133,6 +133,7 @@ namespace QUADEDOR.Alderel
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxError(this, ex);
+                    strRet = null;
                 }
                 finally
                 {
@@ -179,8 +180,12 @@ namespace QUADEDOR.Alderel
             DateTime dEnd = (DateTime)dtEnd.ControlValue;
 
             // The product filter is built on the service side from the grid rows the user changed.
-            // If that call fails, the error is shown and an empty string comes back.
+            // If that call fails, the error is shown, null comes back and nothing is saved.
             string strWhereClauseSqlInfo = GetProductInfoSQL();
+            if (strWhereClauseSqlInfo == null)
+            {
+                return;
+            }
 
             using (WarehouseJobSVCClient client = ProxyInstance.GetWarehouseJobClient())
             {
