@@ -305,7 +305,14 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    client.Close();
+                    try
+                    {
+                        client.Close();
+                    }
+                    catch
+                    {
+                        client.Abort();
+                    }
                 }
             }
         }
