@@ -105,7 +105,14 @@ namespace QUADEDOR.Alderel
                 finally
                 {
                     WaitingHelper.Close();
-                    _client.Close();
+                    if (_client.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        _client.Abort();
+                    }
+                    else
+                    {
+                        _client.Close();
+                    }
                 }
             }
         }
