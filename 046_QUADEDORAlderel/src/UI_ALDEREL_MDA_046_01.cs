@@ -102,7 +102,10 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    t_wsClient.Close();
+                    if (t_wsClient.State == System.ServiceModel.CommunicationState.Faulted)
+                        t_wsClient.Abort();
+                    else
+                        t_wsClient.Close();
                 }
             }
         }
