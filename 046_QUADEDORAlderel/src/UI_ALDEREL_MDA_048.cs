@@ -203,10 +203,12 @@ namespace QUADEDOR.Alderel
                 // directly.
                 selectedRow = dgvLeft.Rows[0];
                 RetrieveSaleAreaAssignList(selectedRow);
+                dgvLeftLastIndex = 0;
             }
             else
             {
                 dgvRight.SetDataSource("DO_SaleAreaAssign", new BindingList<SaleAreaAssign>());
+                dgvLeftLastIndex = -1;
             }
             return isSuccess;
         }
