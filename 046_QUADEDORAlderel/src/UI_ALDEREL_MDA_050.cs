@@ -316,9 +316,12 @@ namespace QUADEDOR.Alderel
 
                     break;
                 case ToolButton.SubDelete://子表中的删除事件   
-                    // The result of CanSubmmit is not used. Its warning shows, but the delete
-                    // prompt appears anyway.
-                    CanSubmmit();
+                    // When CanSubmmit fails, its warning shows and the delete does not happen.
+                    if (!CanSubmmit())
+                    {
+                        result = false;
+                        break;
+                    }
                     // The prompt is filled with the zero-based index of the current maintain row.
                     // A null CurrentRow throws at this point.
                     DialogResult dialogResult = MessageBoxHelper.MessageBoxYesNo("9111", new string[] { this.dgvChildMaintain.CurrentRow.Index.ToString() });
@@ -560,8 +563,8 @@ namespace QUADEDOR.Alderel
                 {
                     BindingList<PropertyRightWHDC> lstPropertyRightWH = new BindingList<PropertyRightWHDC>();
                     lstPropertyRightWH = client.GetPropertyRightWHList(loginkey.OperatorId, propertyWhValue, this.loginkey);
-                    // When the result is empty, the master grid keeps the rows it already had.
-                    if (lstPropertyRightWH.Count > 0)
+                    // The master grid is rebound even when the result is empty.
+                    if (lstPropertyRightWH != null)
                     {
                         dgvMaster.SetDataSource<PropertyRightWHDC>(DoCodeMasterGrid, lstPropertyRightWH);//结果集赋于表格
 
@@ -598,10 +601,11 @@ namespace QUADEDOR.Alderel
                     catch (Exception ex)
                     {
                         MessageBoxHelper.MessageBoxError(this, ex);
+                        lstPropertyRightWHRelateDLR = new BindingList<PropertyRightWHRelateDLR>();
                     }
                 }
             }
-            // A failed service call leaves the list null, and this Count then throws. Only lists
+            // A failed service call leaves an empty list. Only lists
             // that are not empty are cached, so an empty detail is fetched again next time.
             if (lstPropertyRightWHRelateDLR.Count > 0)
             {
