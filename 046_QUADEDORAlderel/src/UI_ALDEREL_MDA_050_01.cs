@@ -170,7 +170,14 @@ namespace QUADEDOR.Alderel
                 finally
                 {
                     WaitingHelper.Close();
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }          
         }
