@@ -217,9 +217,6 @@ namespace QUADEDOR.Alderel
                       SOLRIFEN.UI.Global.GlobalClass.ChangeDataTableColumnsToBoolColumn(dsSSPMDA_004_01.Tables[0],aa);
                       dgvMaintain.AddSelectField("VUSE"); 
                     dgvMaintain.SetDataSource("DO_UI_ALDEREL_MDA_052_01", dsSSPMDA_004_01.Tables[0]);
-                    // WaitingHelper.Close only runs on success; when the query throws, the waiting
-                    // indicator is not closed here.
-                    WaitingHelper.Close();
                     bRetrieveData = true;
                 }
 
@@ -228,7 +225,7 @@ namespace QUADEDOR.Alderel
                     SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError(this, ex);
                     bRetrieveData = false;
                 }
-                finally { tq.Close(); }
+                finally { WaitingHelper.Close(); tq.Close(); }
             }
             return bRetrieveData;
         }
