@@ -454,7 +454,7 @@ namespace QUADEDOR.Alderel
 			// TryParse leaves pro at 0 when the province value is empty or not a number, so an
 			// unset province and a failed parse are handled the same way.
 			decimal pro = 0;
-			decimal.TryParse(qsNProvince.ControlValue.ToString(), out pro);
+			decimal.TryParse(Convert.ToString(qsNProvince.ControlValue), out pro);
 			if (pro == 0) //默认的都为0
 			{
 				// With no province the city list is bound with "-1" as its parent key, and the
@@ -521,7 +521,7 @@ namespace QUADEDOR.Alderel
 				   "ID", "VProvinceName", "VProvinceCode");
 
 			decimal pro = 0;
-			decimal.TryParse(qsNProvince.ControlValue.ToString(), out pro);
+			decimal.TryParse(Convert.ToString(qsNProvince.ControlValue), out pro);
 			if (pro == 0) //因为是在配置档案中，region，country可能有，也可能没有，所以如果大于0，
 			{
 				qsNCity.BindingSource("63",
@@ -574,7 +574,7 @@ namespace QUADEDOR.Alderel
 
 
 			decimal pro = 0;
-			decimal.TryParse(qsNProvince.ControlValue.ToString(), out pro);
+			decimal.TryParse(Convert.ToString(qsNProvince.ControlValue), out pro);
 			if (pro == 0) //因为是在配置档案中，region，country可能有，也可能没有，所以如果大于0，
 			{
 				qsNCity.BindingSource("63",
@@ -616,7 +616,7 @@ namespace QUADEDOR.Alderel
 		private void BindingCityBranch()
 		{
 			decimal pro = 0;
-			decimal.TryParse(qsNProvince.ControlValue.ToString(), out pro);
+			decimal.TryParse(Convert.ToString(qsNProvince.ControlValue), out pro);
 			if (pro == 0) //因为是在配置档案中，region，country可能有，也可能没有，所以如果大于0，
 			{
 				qsNCity.BindingSource("63",
