@@ -202,6 +202,7 @@ namespace QUADEDOR.Alderel
             BindingList<PropertyRightDC> propertyRight = this.dgvMaintain.GetAllRows2<PropertyRightDC>();
 
             // 加入被勾選的所有權
+            this.propertyRightList.Clear();
             for (int i = 0; i < propertyRight.Count; i++)
             {
                 // Only rows whose BChooseFlag is set are sent to the save call.
