@@ -192,8 +192,8 @@ namespace QUADEDOR.Alderel
                     {
                         column.Add(new ExpGroupColumn("vpdtseriesgrp", "vpdtseriestext", "", "vpdtseriestext", 0, 1, (int)ExpGroupColumn.EColumnExpandLevels.Level0));
                         column.Add(new ExpGroupColumn("NSALTYPE", "VSALTYPE", "", "VSALTYPE", 1, 2, (int)ExpGroupColumn.EColumnExpandLevels.Level1));
-                        column.Add(new ExpGroupColumn("vbjenvirprotectiongrp", "vcabtypeconfigtext", "", "vcabtypeconfigtext", 2, 3, (int)ExpGroupColumn.EColumnExpandLevels.Level2));
-                        column.Add(new ExpGroupColumn("vcabtypeconfiggrp", "vbjenvirprotectiontext", "", "vbjenvirprotectiontext", 3, 4, (int)ExpGroupColumn.EColumnExpandLevels.Level3));
+                        column.Add(new ExpGroupColumn("vcabtypeconfiggrp", "vcabtypeconfigtext", "", "vcabtypeconfigtext", 2, 3, (int)ExpGroupColumn.EColumnExpandLevels.Level2));
+                        column.Add(new ExpGroupColumn("vbjenvirprotectiongrp", "vbjenvirprotectiontext", "", "vbjenvirprotectiontext", 3, 4, (int)ExpGroupColumn.EColumnExpandLevels.Level3));
                     }
 
                     else if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.galvivia)
