@@ -30,10 +30,6 @@ namespace QUADEDOR.Alderel
             qsDealerIn.Enabled = false;
             qsDealerOut.Enabled = false;
             UserIdentity.DealerID = personOrgDealer.NOrgID;
-
-            // The Tick handler is wired only here, so a form built with the parameterless
-            // constructor never reacts to the timer.
-            tReadCard.Tick += new EventHandler(tReadCard_Tick);
         }
 
 		public UI_ALDEREL_SRH_021_01()
@@ -64,6 +60,7 @@ namespace QUADEDOR.Alderel
             this.Load += new EventHandler(UI_ALDEREL_SRH_021_01_Load);
 			btnExccute.Click += new EventHandler(btnExccute_Click);
 			txtVIN.ControlKeyDown += new KeyEventHandler(txtVIN_ControlKeyDown);
+			tReadCard.Tick += new EventHandler(tReadCard_Tick);
 		}
 
         private void UI_ALDEREL_SRH_021_01_Load(object sender, EventArgs e)
