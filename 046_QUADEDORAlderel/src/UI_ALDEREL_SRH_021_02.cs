@@ -403,12 +403,13 @@ namespace QUADEDOR.Alderel
         void tReadCard_Tick(object sender, EventArgs e)
         {
             // The timer turns itself off before reading so that a slow card read or service call
-            // cannot be overlapped by the next tick; it is switched back on only after a VIN has
-            // been read and looked up.
+            // cannot be overlapped by the next tick; it is switched back on after the read, and
+            // after the lookup when a VIN was read.
             tReadCard.Enabled = false;
             string vin = ReadCard();
             if (string.IsNullOrEmpty(vin))
             {
+                tReadCard.Enabled = true;
                 return;
             }
             // The VIN read from the card is shown in the text box, which the execute button
