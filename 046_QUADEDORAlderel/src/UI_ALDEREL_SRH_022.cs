@@ -342,7 +342,7 @@ namespace QUADEDOR.Alderel
                 string expression = "1=1";
                 if (bShow)
                 {
-                    expression = expression + "and vgroup <> '99'";
+                    expression = expression + " and vgroup <> '99'";
                 }
                 this.GeneralGrid.FilterByString(expression);
                 this.SetGridRowColor();
