@@ -25,7 +25,7 @@ namespace QUADEDOR.Alderel
             Init();
         }
         /// <summary>
-        /// Holds the person record loaded in GetUserDestiny; Reset uses it to restore the branch.
+        /// Holds the person record loaded in GetUserDestiny or on a company change; Reset uses it to restore the branch.
         /// </summary>
         PersonsRelatingOrganizationDC personOrgDealer = new PersonsRelatingOrganizationDC();
         private void Init()
@@ -89,6 +89,7 @@ namespace QUADEDOR.Alderel
                 
                 if (newPerson != null)
                 {
+                    this.personOrgDealer = newPerson;
                     qsDealer.ControlValue = new string[]{ newPerson.NOrgID.ToString(), newPerson.VOrgName, newPerson.VOrgCode};
                     qsDealer.Enabled = false;
                     qsBranch.ControlValue = new string[]{newPerson.NBranchID.ToString(), newPerson.VBranchName, newPerson.VBranchCode};
@@ -273,7 +274,7 @@ namespace QUADEDOR.Alderel
         private void Reset_Click()
         {
             // For Sub and Service users the dealer stays fixed; only an open branch selector is
-            // put back to the branch loaded at start-up.
+            // put back to the branch of the person record currently loaded.
             if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Sub || RunTimeInformation.BusinessOrganization == BusinessOrganization.Service)
             {
                 //如果网点初始打开的工班，可以选择工班，不能选择初始打开的网点以外的网点
