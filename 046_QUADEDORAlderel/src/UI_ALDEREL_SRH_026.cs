@@ -186,15 +186,14 @@ namespace QUADEDOR.Alderel
             DateTime dtQTime = (DateTime)dtYM.ControlValue;
             int iYear = dtQTime.Year;
             int iMonth;
-            // Weekend colouring uses the current month when the chosen year is the current year,
-            // otherwise December; the selected month itself is not used.
+            // Weekend colouring uses the selected month.
             if (iYear == GlobalClass.GetSysDate().Year)
             {
-                iMonth = GlobalClass.GetSysDate().Month;
+                iMonth = dtQTime.Month;
             }
             else
             {
-                iMonth = 12;
+                iMonth = dtQTime.Month;
             }
             //遍历当前月的周六、周日
             System.Globalization.GregorianCalendar gc = new System.Globalization.GregorianCalendar();   // gc 当前日历   
@@ -238,7 +237,7 @@ namespace QUADEDOR.Alderel
             }
             //存储月列数据的泛型集合
             monthColList.Clear();
-            // Month columns run from M1 to the month picked above, e.g. M1 to M12 for a past year.
+            // Month columns run from M1 to the month picked above, e.g. M1 to M3 for March.
             for (int i = 1; i <= iMonth; i++)
             {
                 string currmonth = "M" + i;
