@@ -112,13 +112,15 @@ namespace QUADEDOR.Alderel
 
         private bool btnQuery_ButtonClick(object sender, EventArgs e)
         {
+            if (htMaplayer.ContainsKey("库区"))
+            {
+                return true;
+            }
             MapLayer mlLayer = new MapLayerClass();
             mlLayer.GeoDataset = dcConnection.FindGeoDataset("库区");
             mlLayer.Symbol.Color = 8454143;
             axMapWHArea.Layers.Add(mlLayer);
-            // Hashtable.Add throws on a key that already exists, so this only succeeds while no
-            // entry of that name is stored. The layer added just above stays on the map either
-            // way.
+            // A repeated Query returns above, so each layer is added and stored only once.
             htMaplayer.Add("库区", mlLayer);
 
             MapLayer mlLayer1 = new MapLayerClass();
@@ -136,9 +138,17 @@ namespace QUADEDOR.Alderel
         {
             List<string> CompareList = new List<string>();
 
-            // This looks the layer up by name and needs the Query button to have added it first.
-            // An "as" cast gives null when the item is not a MapLayer.
+            // This looks the layer up by name; before the Query button has added it, nothing is
+            // rendered. An "as" cast gives null when the item is not a MapLayer.
+            if (!htMaplayer.ContainsKey("库区"))
+            {
+                return true;
+            }
             MapLayer areaLayer = axMapWHArea.Layers.Item("库区") as MapLayer;
+            if (areaLayer == null)
+            {
+                return true;
+            }
             Recordset rd = areaLayer.Records;
             // Every record adds one entry, so a repeated area code is listed again under a new
             // index.
