@@ -925,9 +925,9 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    // Close runs on success and failure, and the using block then disposes the
-                    // same client. Both steps run on every path.
-                    ws.Close();
+                    // Close runs on success and failure, except that a faulted client is aborted
+                    // instead; the using block then disposes the same client.
+                    if (ws.State == System.ServiceModel.CommunicationState.Faulted) ws.Abort(); else ws.Close();
                     WaitingHelper.Close();
                 }
             }
@@ -967,7 +967,7 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    ws.Close();
+                    if (ws.State == System.ServiceModel.CommunicationState.Faulted) ws.Abort(); else ws.Close();
                     WaitingHelper.Close();
                 }
             }
@@ -997,7 +997,7 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    ws.Close();
+                    if (ws.State == System.ServiceModel.CommunicationState.Faulted) ws.Abort(); else ws.Close();
                     WaitingHelper.Close();
                 }
             }
@@ -1027,7 +1027,7 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    ws.Close();
+                    if (ws.State == System.ServiceModel.CommunicationState.Faulted) ws.Abort(); else ws.Close();
                     WaitingHelper.Close();
                 }
             }
@@ -1057,7 +1057,7 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    ws.Close();
+                    if (ws.State == System.ServiceModel.CommunicationState.Faulted) ws.Abort(); else ws.Close();
                     WaitingHelper.Close();
                 }
             }
@@ -1087,7 +1087,7 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    ws.Close();
+                    if (ws.State == System.ServiceModel.CommunicationState.Faulted) ws.Abort(); else ws.Close();
                     WaitingHelper.Close();
                 }
             }
@@ -1117,7 +1117,7 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    ws.Close();
+                    if (ws.State == System.ServiceModel.CommunicationState.Faulted) ws.Abort(); else ws.Close();
                     WaitingHelper.Close();
                 }
             }
@@ -1147,7 +1147,7 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    ws.Close();
+                    if (ws.State == System.ServiceModel.CommunicationState.Faulted) ws.Abort(); else ws.Close();
                     WaitingHelper.Close();
                 }
             }
