@@ -223,6 +223,7 @@ namespace QUADEDOR.Alderel
 
                     //销售公司
                     cobSaleCompany.Enabled = false;
+                    cobSaleCompany_ComboxSelectChange(cobSaleCompany, EventArgs.Empty);
 
                 }
 
