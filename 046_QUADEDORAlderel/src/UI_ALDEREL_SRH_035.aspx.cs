@@ -318,9 +318,9 @@ namespace QUADEDOR.Alderel
         {
             this.chkPlanDateOfLogistics.Checked = true;
             this.cobSalCorpOfLogistics.ControlValue = RunTimeInformation.CompanyId;
-            // Clearing the carrier leaves a locked, preset carrier empty until the picker is bound
-            // again.
-            this.qsTrcOfLogistics.Clear();
+            // A locked, preset carrier keeps its value; only a free picker is cleared.
+            if (this.qsTrcOfLogistics.Enabled)
+                this.qsTrcOfLogistics.Clear();
             this.dtBeginPlanOfLogistics.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             this.dtEndPlanOfLogistics.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             this.dtBeginReceiveDateOfLogistics.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
@@ -503,7 +503,8 @@ namespace QUADEDOR.Alderel
         {
             this.chkLeaveDateOfReceive.Checked = true;
             this.cobSalCorpOfReceive.ControlValue = RunTimeInformation.CompanyId;
-            this.qsTrcOfReceive.Clear();
+            if (this.qsTrcOfReceive.Enabled)
+                this.qsTrcOfReceive.Clear();
             this.dtBeginLeaveDateOfReceive.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             this.dtEndLeaveDateOfReceive.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             this.dtBeginReceiveDateOfReceive.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
