@@ -609,9 +609,8 @@ namespace QUADEDOR.Alderel
             string WhereClause = GetProductWhereClause();
             string WhereClauseInst = GetSaleInstWhereClause();
 
-            // The sale company id is read from the logistics tab's combo, not from
-            // cobSaleCorpOfTransport.
-            decimal nSalCorpId = this.cobSalCorpOfLogistics.ControlValueDecimal;
+            // The sale company id is read from this tab's cobSaleCorpOfTransport combo.
+            decimal nSalCorpId = this.cobSaleCorpOfTransport.ControlValueDecimal;
 
             string VMOVETYPE = this.cobMoveTypeOfTransport.ControlValue.ToString();
             // An empty move type becomes "%" so that all move types match.
