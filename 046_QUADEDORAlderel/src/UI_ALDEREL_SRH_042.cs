@@ -235,11 +235,12 @@ namespace QUADEDOR.Alderel
         private void GetSaleInstList()
         {
             decimal salCorp = cobSalCorp.ControlValueDecimal;
-            // With no sales company there is nothing to look up, so the right-hand grid gets an
+            // With no sales company there is nothing to look up, so the left-hand grid gets an
             // empty list and no service call is made.
             if (salCorp == 0)
             {
-                dgvQueryR.SetDataSource("SALEINST_UI_ALDEREL_SRH_021", new BindingList<SaleInst>());
+                saleInstList = new BindingList<SaleInst>();
+                dgvQueryL.SetDataSource("SALEINST_UI_ALDEREL_SRH_021", saleInstList);
                 return;
             }
 
