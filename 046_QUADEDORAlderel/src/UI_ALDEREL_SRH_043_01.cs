@@ -183,9 +183,10 @@ namespace QUADEDOR.Alderel
             {
                 this.cobSalCorp.SelectedIndex = 0;
             }
-            // Reset leaves the transport unit unchanged and does not query again; the month goes
+            // Reset clears the transport unit with the carrier and does not query again; the month goes
             // back to the first of the current month.
             this.qsTransportCorp.Clear();
+            this.qsTransportUnit.ControlValue = new string[] { "0", "", "" };
             this.dtYM.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
 
             return true;
