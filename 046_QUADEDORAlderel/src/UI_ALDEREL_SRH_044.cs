@@ -92,7 +92,7 @@ namespace QUADEDOR.Alderel
         private void UI_ALDEREL_SRH_044_Load(object sender, EventArgs e)
         {
             // This runs after Init has set cobSalCorp, so the list is fetched for the default
-            // sales company. A zero company clears the right grid and makes no service call.
+            // sales company. A zero company clears the left grid and makes no service call.
             GetSaleInstList();
         }
 
@@ -348,7 +348,8 @@ namespace QUADEDOR.Alderel
             decimal nSalCorp = cobSalCorp.ControlValueDecimal;
             if (nSalCorp == 0)
             {
-                dgvQueryR.SetDataSource("SALEINST_UI_ALDEREL_SRH_021", new System.ComponentModel.BindingList<QUADEDOR.Proxy.ALDERELQueryStatSVCProxy.SaleInst>());
+                saleInstList = new System.ComponentModel.BindingList<SaleInst>();
+                dgvQueryL.SetDataSource("SALEINST_UI_ALDEREL_SRH_021", saleInstList);
                 return;
             }
             using (ALDERELQueryStatSVCClient proxy = ProxyInstance.GetALDERELQueryStatSVCClient())
