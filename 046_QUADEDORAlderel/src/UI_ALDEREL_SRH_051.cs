@@ -297,7 +297,10 @@ namespace QUADEDOR.Alderel
                 this.cobSalCorp.SelectedIndex = 0;
             }
 
-            this.qsTrc.Clear();
+            if (this.qsTrc.Enabled)
+            {
+                this.qsTrc.Clear();
+            }
 
             this.dtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
             this.dtEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
@@ -317,8 +320,9 @@ namespace QUADEDOR.Alderel
             // service call is made.
             if (corp == 0)
             {
-                this.dgvQueryR.SetDataSource<SaleInst>("SALEINST_UI_ALDEREL_SRH_021",
-                    new BindingList<SaleInst>());
+                saleInstList = new BindingList<SaleInst>();
+                this.dgvQueryL.SetDataSource<SaleInst>("SALEINST_UI_ALDEREL_SRH_021",
+                    saleInstList);
                 return;
             }
 
