@@ -396,7 +396,7 @@ namespace QUADEDOR.Alderel
             var salCorp = cobSalCorp.ControlValueDecimal;
             if (salCorp == 0)
             {
-                dgvQueryR.SetDataSource("SALEINST_UI_ALDEREL_SRH_021", new BindingList<ALDERELQueryStatSVCProxy.SaleInst>());
+                dgvQueryL.SetDataSource("SALEINST_UI_ALDEREL_SRH_021", new BindingList<ALDERELQueryStatSVCProxy.SaleInst>());
             }
             else
             {
