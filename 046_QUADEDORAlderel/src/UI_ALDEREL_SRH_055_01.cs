@@ -99,8 +99,9 @@ namespace QUADEDOR.Alderel
             SOLRIFEN.UI.Common.ToolButton toolBtn = (SOLRIFEN.UI.Common.ToolButton)btnIndex;
             if (toolBtn == SOLRIFEN.UI.Common.ToolButton.Print)
             {
-                // Setting DialogResult on a modal form closes it and hands this outcome to the
-                // caller; the base print handling is not invoked for this button.
+                // Prints first, then setting DialogResult on a modal form closes it and hands
+                // this outcome to the caller.
+                this.PrintReport();
                 this.DialogResult = print;
             }
             else
