@@ -142,7 +142,10 @@ namespace QUADEDOR.Alderel
                     // Close runs here as well as in catch, so the waiting dialog is closed on both
                     // paths.
                     WaitingHelper.Close();
-                    zWcfClient.Close();
+                    if (zWcfClient.State == CommunicationState.Faulted)
+                        zWcfClient.Abort();
+                    else
+                        zWcfClient.Close();
                 }
             }
         }
