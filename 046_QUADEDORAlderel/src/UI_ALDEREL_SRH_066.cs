@@ -144,7 +144,14 @@ namespace QUADEDOR.Alderel
                 finally
                 {
                     WaitingHelper.Close();
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                    {
+                        proxy.Abort();
+                    }
+                    else
+                    {
+                        proxy.Close();
+                    }
                 }
             }
             // Also reached after a caught exception, so true only means that validation passed.
