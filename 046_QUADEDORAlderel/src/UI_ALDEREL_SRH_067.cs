@@ -124,8 +124,11 @@ namespace QUADEDOR.Alderel
                 finally
                 {
                     SOLRIFEN.UI.Global.WaitingHelper.Close();
-                    // Closes the channel explicitly, and the using block then disposes the client.
-                    client.Close();
+                    // Closes the channel explicitly, or aborts it when faulted, and the using block then disposes the client.
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
            }
 
