@@ -41,6 +41,7 @@ namespace QUADEDOR.Alderel
             //获取全局变量
             loginkey = this.GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
             this.Load += new EventHandler(UI_ALDEREL_SRH_069_Load);
+            this.Shown += new EventHandler(UI_ALDEREL_SRH_069_Shown);
             // Date columns in the grid show their time part as well as the date.
             this.dgvMaintain.SetDateTimeColumnDisplayTime(true);
         }
