@@ -89,7 +89,10 @@ namespace QUADEDOR.Alderel
         /// </summary>
         private bool qsDealerId_UserBeforeDoubleClick()
         {
-            SetDealer1Value_SAL0127();
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.NMAOperator || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.PMAOperator)
+                SetDealer1Value_SAL0128();
+            else
+                SetDealer1Value_SAL0127();
             return true;
         }
         /// <summary>
