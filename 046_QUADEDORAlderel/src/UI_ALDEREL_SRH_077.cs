@@ -61,7 +61,15 @@ namespace QUADEDOR.Alderel
         /// </summary>
         private bool qsDealerId_UserBeforeDoubleClick()
         {
-            this.SetDealer1Value_SAL0127();
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DealerManage
+                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DealerDMO)
+            {
+                this.SetDealer1Value_SAL0128();
+            }
+            else
+            {
+                this.SetDealer1Value_SAL0127();
+            }
             return true;
         }
 
@@ -492,8 +500,8 @@ namespace QUADEDOR.Alderel
         private void SetDealer1Value_SAL0127()
         {
             // This dereferences personOrgDCforDealer unguarded. It is set only by SetBindingSource
-            // for dealer and OfficeSales logins, so on other logins it is assigned only if a value
-            // was set elsewhere before the user double-clicks the dealer field.
+            // for dealer and OfficeSales logins; DealerManage and DealerDMO logins, which it leaves
+            // unset, get SetDealer1Value_SAL0128 on the double-click instead.
             string organId = personOrgDCforDealer.NOrgID.ToString();
             // A branch picked in qsOrganId takes precedence over the login's own organisation when
             // the dealer list is filtered.
