@@ -310,6 +310,7 @@ namespace QUADEDOR.Alderel
                 }
                 catch (Exception ex)
                 {
+                    WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxError(this, ex);
                     result = false;
                 }
