@@ -207,6 +207,7 @@ namespace QUADEDOR.Alderel
             }
             catch (Exception ex)
             {
+                WaitingHelper.Close();
                 MessageBoxHelper.MessageBoxError(this, ex);
                 result = false;
             }
