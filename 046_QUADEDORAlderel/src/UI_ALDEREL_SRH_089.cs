@@ -42,6 +42,7 @@ namespace QUADEDOR.Alderel
 
             // 窗体事件
             this.Load += new EventHandler(UI_ALDEREL_SRH_089_Load);
+            this.Shown += new EventHandler(UI_ALDEREL_SRH_089_Shown);
 
             // 设置是否显示时间
             this.dgvMaintain.SetDateTimeColumnDisplayTime(true);
