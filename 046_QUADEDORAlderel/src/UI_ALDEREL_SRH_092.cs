@@ -165,7 +165,14 @@ namespace QUADEDOR.Alderel
                 {
                     // 关闭等待框
                     WaitingHelper.Close();
-                    qTemplate.Close();
+                    try
+                    {
+                        qTemplate.Close();
+                    }
+                    catch (Exception)
+                    {
+                        qTemplate.Abort();
+                    }
                 }
             }
         }
