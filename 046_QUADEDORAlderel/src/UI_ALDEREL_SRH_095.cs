@@ -182,6 +182,7 @@ namespace QUADEDOR.Alderel
             }
             catch (Exception ex)
             {
+                SOLRIFEN.UI.Global.WaitingHelper.Close();
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError(this, ex);
                 result = false;
             }
