@@ -550,13 +550,14 @@ namespace QUADEDOR.Alderel
                     dgvMaintain.SetColumnFormatNumber100Percent("nrate");
                     dgvMaintain.SetColumnFormatNumber100Percent("nrate02");
                     dgvMaintain.SetColumnFormatNumber100Percent("nrate04");
-                    // The waiting indicator is closed only on success; on an exception execution
-                    // jumps to the catch, so this line is skipped.
+                    // The waiting indicator is closed here on success; on an exception execution
+                    // jumps to the catch, which closes it instead.
                     WaitingHelper.Close();
                     flag = true;
                 }
                 catch (Exception ex)
                 {
+                    WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxError(this, ex);
                     flag = false;
                 }
