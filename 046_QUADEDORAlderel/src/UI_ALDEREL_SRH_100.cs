@@ -105,6 +105,8 @@ namespace QUADEDOR.Alderel
         {
             qsPropertyWH.Clear();
             qsNDealerid.Clear();
+            qsNDealerid.BindingSource("102068", new string[] { loginkey.LanguageCode.ToString(), cbCorpid.ControlValueDecimal.ToString(), "0", loginkey.OperatorId.ToString() }
+                                                     , "nunitid", "VDealerShortName", "VDealer", true);
             return true;
         }
 
