@@ -242,7 +242,10 @@ namespace QUADEDOR.Alderel
                 finally
                 {
                     WaitingHelper.Close();
-                    querytemplateClient.Close();
+                    if (querytemplateClient.State == CommunicationState.Faulted)
+                        querytemplateClient.Abort();
+                    else
+                        querytemplateClient.Close();
                 }
             }
 
