@@ -312,10 +312,9 @@ namespace QUADEDOR.Alderel
                 { this.saleOrganization.BindingSource("vinstname", "ninstid", "nparentinstid", "27344", new string[] { RunTimeInformation.Language, this.cobNSaleOffice.ControlValue.ToString() }, "Vinstcode"); }
                 else
                 {
-                    // personOrgDCforDealer is null here if GetPersonRelatingOrg found nothing.
-                    // This array is code then name, while the selection-change handler sets id,
-                    // name, code.
-                    this.saleOrganization.ControlValue = new string[] { personOrgDCforDealer.VOrgCode, personOrgDCforDealer.VOrgName };
+                    // GetPersonRelatingOrg gives an empty organisation, not null, if it found nothing.
+                    // This array is id, name, code, as the selection-change handler sets it.
+                    this.saleOrganization.ControlValue = new string[] { personOrgDCforDealer.NOrgID.ToString(), personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
                     this.saleOrganization.Enabled = false;
                 }
             }
