@@ -122,7 +122,7 @@ namespace QUADEDOR.Alderel
                 else
                 {
                     /*销售总部针对个人设定*/
-                    saleOrganization.ControlValue = new string[] { personOrgDCforDealer.VOrgCode, personOrgDCforDealer.VOrgName };
+                    saleOrganization.ControlValue = new string[] { personOrgDCforDealer.NOrgID.ToString(), personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
                     saleOrganization.Enabled = false;
                 }
 
@@ -157,6 +157,7 @@ namespace QUADEDOR.Alderel
             // Binding a null table gives the grid its column layout with no rows before the first
             // query runs.
             dgvMaintain.SetDataSource("DO_UI_ALDEREL_SRH_112", null);
+            btnRetrieve.ButtonClick -= new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
             btnRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
 
         }
