@@ -145,8 +145,11 @@ namespace QUADEDOR.Alderel
                 finally
                 {
                     WaitingHelper.Close();
-                    // The using block disposes the client after Close has already run.
-                    Client.Close();
+                    // The using block disposes the client after Close or Abort has already run.
+                    if (Client.State == CommunicationState.Faulted)
+                        Client.Abort();
+                    else
+                        Client.Close();
                 }
             }
         }
