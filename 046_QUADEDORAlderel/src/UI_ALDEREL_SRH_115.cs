@@ -82,7 +82,11 @@ namespace QUADEDOR.Alderel {
                     MessageBoxHelper.MessageBoxError(this, ee);
                 } finally {
                     WaitingHelper.Close();
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted) {
+                        client.Abort();
+                    } else {
+                        client.Close();
+                    }
                 }
             }
             return ret;
