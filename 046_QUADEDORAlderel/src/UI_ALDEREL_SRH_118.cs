@@ -161,7 +161,10 @@ namespace QUADEDOR.Alderel {
                 } finally {
                     // The client is closed and the waiting dialog dismissed on both the success
                     // path and the error path.
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                     WaitingHelper.Close();
                 }
             }
