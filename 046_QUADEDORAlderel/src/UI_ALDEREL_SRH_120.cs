@@ -208,7 +208,10 @@ namespace QUADEDOR.Alderel
                 finally
                 {
                     WaitingHelper.Close();
-                    ServiceClient.Close();
+                    if (ServiceClient.State == System.ServiceModel.CommunicationState.Faulted)
+                        ServiceClient.Abort();
+                    else
+                        ServiceClient.Close();
                 }
             }
             // Returns true even after a service error, since the error was already shown to the
