@@ -128,10 +128,6 @@ namespace QUADEDOR.Alderel
                     {
                         needSaveM = true;
                     }
-                    if (needSaveM)
-                    {
-                        SaveMInfo();
-                    }
                     // The detail flag is recomputed from the grid, replacing any value set by
                     // AddSInfo.
                     needSaveS = WantToSave();
@@ -139,21 +135,29 @@ namespace QUADEDOR.Alderel
                     {
                         SaveSInfo();
                     }
+                    if (needSaveM)
+                    {
+                        SaveMInfo();
+                        if (needSaveM)
+                        {
+                            return true;
+                        }
+                    }
                     // The master list reloads after both saves; the detail grid is only refreshed
                     // again when the row change brings a new ID.
                     RefreshInfo();
                     ChangeToolStripButtonEnabled("SubAdd", true);
                     return true;
                 case ToolButton.SubAdd:
-                    // The detail grid is reloaded from the server right after adding a row, so the
-                    // new row is replaced unless the master ID parses to 0.
-                    AddSInfo();
-                    if (dgvLeft.CurrentRow != null && dgvLeft.CurrentRow.Index > -1)
+                    // The detail grid is reloaded from the server before adding a row, unless it
+                    // holds unsaved rows or the master ID parses to 0.
+                    if (!WantToSave() && dgvLeft.CurrentRow != null && dgvLeft.CurrentRow.Index > -1)
                     {
                         decimal nID = 0;
                         decimal.TryParse(dgvLeft.CurrentRow.Cells["_ID"].Value.ToString(), out nID);
                         RetrieveConfigLBSList(nID);
                     }
+                    AddSInfo();
                     return true;
                 case ToolButton.MultiLanguage:
                     OpenMultiLanguageForm();
