@@ -169,8 +169,8 @@ namespace QUADEDOR.Alderel
         private void DataRetrieve()
         {
 
-            // The proxy is closed in finally and disposed again by using, so a failed call still
-            // releases the channel.
+            // The proxy is closed in finally (aborted if faulted) and disposed again by using, so a
+            // failed call still releases the channel.
             using (InOutTypeBLSVCClient proxy = Proxy.ProxyInstance.InOutTypeBLClient())
             {
                 BindingList<InOutTypeDC> retDC = new BindingList<InOutTypeDC>();
@@ -186,7 +186,10 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
 
                 // A null result leaves the grid showing its previous rows.
@@ -247,7 +250,10 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
 
             }
