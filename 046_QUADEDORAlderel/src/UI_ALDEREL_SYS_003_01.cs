@@ -82,9 +82,12 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    // The proxy is closed here and then disposed by the using block, on both the
-                    // success and the error path.
-                    proxyInOutTypeBLSVC.Close();
+                    // The proxy is closed here (or aborted when faulted) and then disposed by the
+                    // using block, on both the success and the error path.
+                    if (proxyInOutTypeBLSVC.State == CommunicationState.Faulted)
+                        proxyInOutTypeBLSVC.Abort();
+                    else
+                        proxyInOutTypeBLSVC.Close();
                 }
             }
         }
@@ -243,7 +246,10 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    proxyInOutTypeBLSVC.Close();
+                    if (proxyInOutTypeBLSVC.State == CommunicationState.Faulted)
+                        proxyInOutTypeBLSVC.Abort();
+                    else
+                        proxyInOutTypeBLSVC.Close();
                 }
                 return false;
             }
@@ -272,10 +278,10 @@ namespace QUADEDOR.Alderel
                     }
                     break;
                 case ToolButton.Save:
-                    // The grid is reloaded whether or not the save succeeded, which drops any
-                    // unsaved edits after a failed save.
-                    mySaveInfo();
-                    DataRetrieve();
+                    // The grid is reloaded only after a successful save, so unsaved edits are
+                    // kept after a failed save.
+                    if (mySaveInfo())
+                        DataRetrieve();
                     break;
                 case ToolButton.Delete:
                     break;
