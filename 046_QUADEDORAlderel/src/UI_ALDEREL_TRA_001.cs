@@ -47,7 +47,7 @@ namespace QUADEDOR.Alderel
             this.cobState.BindingSource(GlobalClassTDS.GetDictionnaryBycode("TRANSPORTPLANSTATE"), "VItemName", "VItemCode", "00");
 
             // Convert.ToInt32 throws on a value that is not numeric. An empty parameter leaves the
-            // cap at 0, and the == checks then never match.
+            // cap at 0, and the cap checks then never match.
             string VValue = GlobalClass.GetParameter("MAXCNTPERPLATCAR");
             if (!string.IsNullOrEmpty(VValue))
             {
@@ -416,8 +416,8 @@ namespace QUADEDOR.Alderel
                 this.ChangeToolStripButtonEnabled("CancelCombine", false);
                 this.ChangeToolStripButtonEnabled("FullCombine", true);
                 this.ChangeToolStripButtonEnabled("NotFullCombine", true);
-                this.ChangeToolStripButtonEnabled("ConvertToPickup", true);//当计划单为计划状态时才能使用
-                this.ChangeToolStripButtonEnabled("ToHandcraft", true);
+                this.ChangeToolStripButtonEnabled("ConvertToPickup", GlobalClassTDS.IsExistPersonRelatingOperationAuthority(QUADEDOR.Global.RunTimeInformation.Userid, "SPTPHYSICALWHJOB", "04"));//当计划单为计划状态时才能使用
+                this.ChangeToolStripButtonEnabled("ToHandcraft", GlobalClassTDS.IsExistPersonRelatingOperationAuthority(QUADEDOR.Global.RunTimeInformation.Userid, "SPTPHYSICALWHJOB", "06"));
             }
             else if (value == "01")
             {
@@ -817,12 +817,12 @@ namespace QUADEDOR.Alderel
                         AddToMiddleGrid(e.RowIndex);
                         for (int index = 0; index < dgvTransportPlan.Rows.Count; index++)
                         {
-                            // The cap is checked with ==, not >=, and before each add. If
-                            // maxCntPerPlatcar is 0 (the parameter is missing) the list already
-                            // holds one row, so this never matches and nothing caps the group. If
+                            // The cap is checked before each add, and a cap of 0 means no limit. If
+                            // maxCntPerPlatcar is 0 (the parameter is missing) this never matches
+                            // and nothing caps the group. If
                             // it is 3, the picked row and two partners fill the list and the loop
                             // stops.
-                            if (dgvMiddle.Rows.Count == maxCntPerPlatcar)
+                            if (maxCntPerPlatcar > 0 && dgvMiddle.Rows.Count >= maxCntPerPlatcar)
                             {
                                 return;
                             }
@@ -891,11 +891,10 @@ namespace QUADEDOR.Alderel
                         return;
                     }
                     // With no linkage parameter set, a single plan in plan state is added only
-                    // while the list is below the cap. With a cap of 0 the list size is never 0
-                    // after the first add, so there is no limit.
+                    // while the list is below the cap. A cap of 0 means no limit.
                     if (finishState.EndsWith("00"))
                     {
-                        if (dgvMiddle.Rows.Count == maxCntPerPlatcar)
+                        if (maxCntPerPlatcar > 0 && dgvMiddle.Rows.Count == maxCntPerPlatcar)
                         {
                             return;
                         }
