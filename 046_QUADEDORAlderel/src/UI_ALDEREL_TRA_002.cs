@@ -641,10 +641,10 @@ namespace QUADEDOR.Alderel
 
                         for (int rowPos = 0; rowPos < dgvTransportPlan.Rows.Count; rowPos++)
                         {
-                            // The loop stops once the staging grid holds exactly maxCntPerPlatcar
-                            // rows. If the parameter is missing, the value stays 0, and a count
-                            // above the limit never equals it, so in both cases no cap applies.
-                            if (dgvMiddle.Rows.Count == maxCntPerPlatcar) //每车数量判断
+                            // The loop stops once the staging grid holds maxCntPerPlatcar rows or
+                            // more. If the parameter is missing, the value stays 0 and no cap
+                            // applies.
+                            if (maxCntPerPlatcar > 0 && dgvMiddle.Rows.Count >= maxCntPerPlatcar) //每车数量判断
                             {
                                 return;
                             }
