@@ -124,7 +124,10 @@ namespace QUADEDOR.Alderel
                         string tPlanID = drTransportPlan.Cells["_ID"].Value.ToString();
                         // Keeps the pending row for this plan on the same branch ID as the plan
                         // row, so the combine sends the branch the user picked.
-                        SetBranchForMiddle(tPlanID, Convert.ToDecimal(tipPara.ReturnValue[3]));
+                        if (!string.IsNullOrEmpty(tipPara.ReturnValue[3]))
+                        {
+                            SetBranchForMiddle(tPlanID, Convert.ToDecimal(tipPara.ReturnValue[3]));
+                        }
                     }
                 }
                 //（组合指令：一个车型+生产号）修改配车库结束
