@@ -141,6 +141,10 @@ namespace QUADEDOR.Alderel
                 // company, language and login stamp, and each insert sends the same login stamp,
                 // so one save only touches the rows staged under this login.
                 returnValue = DoDeleteSptw211();//全部删除
+                if (returnValue == false)
+                {
+                    return returnValue;
+                }
 
                 //插入操作
                 foreach  (DataRow dr in lstDetail)
