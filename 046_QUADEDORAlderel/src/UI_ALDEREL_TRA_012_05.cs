@@ -143,7 +143,14 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                    {
+                        proxy.Abort();
+                    }
+                    else
+                    {
+                        proxy.Close();
+                    }
                 }
             }
         }
