@@ -137,7 +137,7 @@ namespace QUADEDOR.Alderel
                 try
                 {
                     // The service errors are caught here so the print flow goes on; the client is
-                    // closed in finally.
+                    // closed, or aborted when faulted, in finally.
                     cmd.Execute_P_alderel04_sptb002c1_batchno(0, vBatchNO, "Q", RunTimeInformation.Userid, "", 1, GetLoginKey<LoginKey>());
                 }
                 catch (Exception ex)
@@ -146,7 +146,14 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    cmd.Close();
+                    if (cmd.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        cmd.Abort();
+                    }
+                    else
+                    {
+                        cmd.Close();
+                    }
                 }
             }
         
