@@ -289,7 +289,8 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted) { client.Abort(); }
+                    else { client.Close(); }
                 }
             }
 
@@ -499,6 +500,11 @@ namespace QUADEDOR.Alderel
             CommonCardInfo cardinfo = new CommonCardInfo();
             if (reader.ReadCardMainData_Timer(ref cardinfo))//读卡信息   
             {
+                // The read timer is paused while warnings are shown, the ready flag is saved and
+                // the grid is re-queried. This keeps a further tick from reading a card and
+                // saving again in the middle of that work.
+                this.tReadCard.Enabled = false;
+
                 string vFlatCarCode = string.Empty;
 
                 if (cardinfo.cardType == CardType.FlatCarCard)//平车
@@ -513,16 +519,12 @@ namespace QUADEDOR.Alderel
                 else
                 {
                     MessageBoxHelper.MessageBoxWarning("70772");
+                    this.tReadCard.Enabled = true;
                     return;//平车司机卡
                 }
                 // Lets the flatcar code just shown in txtFlatCar paint before the service calls
                 // below block the UI thread.
                 System.Windows.Forms.Application.DoEvents();
-
-                // The read timer is paused while the ready flag is saved and the grid is
-                // re-queried. This keeps a further tick from reading a card and saving again in
-                // the middle of that work.
-                this.tReadCard.Enabled = false;
 
                 //设置平车完了标记
                 SetFlatCarReadyFlag(vFlatCarCode);
