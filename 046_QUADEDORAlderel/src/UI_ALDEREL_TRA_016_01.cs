@@ -540,6 +540,7 @@ namespace QUADEDOR.Alderel
             this.pnlToolStrip.Select();
             string vWHJobNo = this.txtWHJobNO.ControlValue.ToString();
             string vTJobNO = this.txtTJobNO.ControlValueString;
+            System.Collections.Generic.List<string> vVins = new System.Collections.Generic.List<string>();
             foreach (DataGridViewRow dr in dgvMaintain.Rows)
             {
                 // Only rows whose VCHECK cell reads "True" are posted. Refresh_Click turns VCHECK
@@ -547,18 +548,18 @@ namespace QUADEDOR.Alderel
                 // would throw on ToString.
                 if (dr.Cells["VCHECK"].Value.ToString() == "True")
                 {
-                    string vVin = dr.Cells["VVIN"].Value.ToString();
-                    if (!ExecuteOutOfWarehouse(vVin, vWHJobNo, vTJobNO))
-                    {
-                        //报错弹出，中断全出
-                        SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("70706", new string[] { vVin });
-                        // The first failed vehicle stops the whole batch. Vehicles already posted
-                        // stay posted, and later ticked rows are not tried.
-                        break;
-                    }
-
-
-
+                    vVins.Add(dr.Cells["VVIN"].Value.ToString());
+                }
+            }
+            foreach (string vVin in vVins)
+            {
+                if (!ExecuteOutOfWarehouse(vVin, vWHJobNo, vTJobNO))
+                {
+                    //报错弹出，中断全出
+                    SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("70706", new string[] { vVin });
+                    // The first failed vehicle stops the whole batch. Vehicles already posted
+                    // stay posted, and later ticked rows are not tried.
+                    break;
                 }
             }
             return true;
@@ -645,8 +646,8 @@ namespace QUADEDOR.Alderel
 
                 // The follow-up work runs only when a new account was created: the red-entry
                 // check, printing the handover sheet, clearing the visible job field and
-                // re-querying. The re-query replaces the grid, so the batch loop keeps walking
-                // rows from the refreshed grid.
+                // re-querying. The re-query replaces the grid; the batch loop works from the VINs
+                // it gathered beforehand.
                 if (bCreateNewAccount)
                 {
                     //查询红冲 
@@ -704,8 +705,8 @@ namespace QUADEDOR.Alderel
 
             string whjobno = this.dgvMaintain.CurrentRow.Cells["VWHJOBNO"].Value.ToString();
             string vin = this.dgvMaintain.CurrentRow.Cells["VVIN"].Value.ToString();
-            // Convert.ToDecimal gives 0 for a DBNull product ID rather than throwing.
-            decimal nProdcutId = Convert.ToDecimal(this.dgvMaintain.CurrentRow.Cells["NPRODUCTID"].Value);
+            // A DBNull product ID is taken as 0 rather than throwing.
+            decimal nProdcutId = this.dgvMaintain.CurrentRow.Cells["NPRODUCTID"].Value is DBNull ? 0 : Convert.ToDecimal(this.dgvMaintain.CurrentRow.Cells["NPRODUCTID"].Value);
 
             UI_ALDEREL_TRA_060 ui060 = new UI_ALDEREL_TRA_060("UI_ALDEREL_TRA_016", whjobno,vin, nProdcutId);
             this.PopUpForm(ui060);
