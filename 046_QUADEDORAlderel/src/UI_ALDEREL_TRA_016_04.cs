@@ -128,7 +128,14 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    whClient.Close();
+                    if (whClient.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        whClient.Abort();
+                    }
+                    else
+                    {
+                        whClient.Close();
+                    }
                 }
             }
         }
