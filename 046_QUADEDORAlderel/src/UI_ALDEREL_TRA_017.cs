@@ -1165,7 +1165,9 @@ namespace QUADEDOR.Alderel
                 // and the timer keeps polling.
                 if (car.cardType != CardType.VehicleCarCard)
                 {
+                    tReadCard.Enabled = false;
                     MessageBoxHelper.MessageBoxWarning("扫描的卡片不是车辆卡片");
+                    tReadCard.Enabled = true;
                     return;
                 }
                 txtVin.ControlValue = car.vehicleCardinfo.vin;
@@ -1544,7 +1546,8 @@ namespace QUADEDOR.Alderel
                     // reads fields by position.
                     foreach (DataGridViewRow drv in dgvRight.Rows)
                     {
-                        if (drv.Cells["VReceiveconfirm"].Value.ToString() == "1")//only pass the checked rowData
+                        if (drv.Tag != null && drv.Tag.ToString() == DataGridViewState.Changed.ToString()
+                            && drv.Cells["VReceiveconfirm"].Value.ToString() == "1")//only pass the checked rowData
                         {
                             sb = new StringBuilder();
                             sb.Append(clickedRow.Cells["Ndealerid"].Value.ToString()); //dealer
