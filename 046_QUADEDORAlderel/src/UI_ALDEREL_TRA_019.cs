@@ -471,7 +471,9 @@ namespace QUADEDOR.Alderel
                 //卡类型
                 if (commonCardInfo.cardType != CardType.VehicleCarCard)
                 {
+                    tReadCard.Enabled = false;
                     MessageBoxHelper.MessageBoxWarning("70688");
+                    tReadCard.Enabled = true;
                     return;
                 }
                 //获取并设置vin
