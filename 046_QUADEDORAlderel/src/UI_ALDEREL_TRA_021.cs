@@ -431,9 +431,9 @@ namespace QUADEDOR.Alderel
             Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC personsRelatingOrganization2 = GlobalClassTDS
                 .GetPersonRelatingOrg(RunTimeInformation.Userid, "B50");
 
-            // bHasRight becomes true only in the branch where the C10 flag is set. The Shown
+            // bHasRight becomes true when either the C10 or the B50 flag is set. The Shown
             // handler closes the form whenever it is still false.
-            if (!personsRelatingOrganization.VChoiceFlag)
+            if (!personsRelatingOrganization.VChoiceFlag && !personsRelatingOrganization2.VChoiceFlag)
             {
                 if (!personsRelatingOrganization2.VChoiceFlag)
                 {
