@@ -1010,8 +1010,7 @@ namespace QUADEDOR.Alderel
             QUADEDOR.Proxy.ReportProxy.LoginKey loginkey = GetLoginKey<QUADEDOR.Proxy.ReportProxy.LoginKey>();
             if (dgvLeft.CurrentRow == null || dgvLeft.CurrentRow.Index < 0)
             {
-                vWHJobNo = dgvLeft.CurrentRow.Cells["VWHJOBNO"].Value.ToString();
-                vBatchNO = dgvLeft.CurrentRow.Cells["VBATCHNO"].Value.ToString();
+                return false;
             }
             else
             {
