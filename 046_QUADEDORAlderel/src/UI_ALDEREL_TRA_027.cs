@@ -219,6 +219,10 @@ namespace QUADEDOR.Alderel
                 {
                     gpbSTDPMaintain.Enabled = false;
                 }
+                else
+                {
+                    gpbSTDPMaintain.Enabled = true;
+                }
             }
         }
 
@@ -532,6 +536,10 @@ namespace QUADEDOR.Alderel
                     {
                         // 将保存的数据放入Grid中
                         SetValueToGrid(dcREC);
+                    }
+                    else
+                    {
+                        MessageBoxHelper.MessageBoxWarningText(strMsg);
                     }
                 }
                 catch (Exception e)
