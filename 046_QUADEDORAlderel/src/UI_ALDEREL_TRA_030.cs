@@ -113,7 +113,17 @@ namespace QUADEDOR.Alderel
             // detail panel.
             if (dgvSTSPBrowse.Columns.Contains("VState") && dgvSTSPBrowse.Rows[e.RowIndex].Cells["VState"].Value != null)
                 flag = dgvSTSPBrowse.Rows[e.RowIndex].Cells["VState"].Value.ToString();
+            nChangeInProID = GetRowDecimal(e.RowIndex, "NChangeInProID");
+            nChangeOutProID = GetRowDecimal(e.RowIndex, "NChangeOutProID");
             ChangeMaintainEnable(flag);
+        }
+        private decimal GetRowDecimal(int rowIndex, string column)
+        {
+            if (!dgvSTSPBrowse.Columns.Contains(column))
+                return 0;
+            object value = dgvSTSPBrowse.Rows[rowIndex].Cells[column].Value;
+            decimal result;
+            return value != null && decimal.TryParse(value.ToString(), out result) ? result : 0;
         }
         private void ChangeMaintainEnable(string vState)
         {
@@ -347,8 +357,8 @@ namespace QUADEDOR.Alderel
                     //出入库的库存表ID
                     dc.NOperatorID = QUADEDOR.Global.RunTimeInformation.Userid;
                     // The stock IDs come from the two lookups, not from the form's controls; a
-                    // request loaded from the grid without a new lookup saves whatever these
-                    // fields last held.
+                    // request loaded from the grid keeps the IDs read from its row until a new
+                    // lookup replaces them.
                     dc.NChangeInProID = nChangeInProID;
                     dc.NChangeOutProID = nChangeOutProID;
                     // DAudting is always sent as 1900-01-01 on save, so a saved request carries no
@@ -626,8 +636,9 @@ namespace QUADEDOR.Alderel
             // cleared, and the VIN lookup is disabled. ControlValue is assumed not null here.
             if (this.cbChangeType.ControlValue.ToString() == "1")
             {
-                // nChangeOutProID is not reset here, so an outgoing ID picked before switching to
-                // type "1" is still saved.
+                // nChangeOutProID is reset with the cleared fields, so an outgoing ID picked before
+                // switching to type "1" is not saved.
+                nChangeOutProID = 0;
                 this.txtChangeOutVIN.MustFill = false;
                 this.txtChangeOutAttr.MustFill = false;
                 this.txtChangeOutAttrText.MustFill = false;
