@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using System.ServiceModel;
 using SOLRIFEN.UI.Global;
 
 using QUADEDOR.Proxy;
@@ -79,9 +80,12 @@ namespace QUADEDOR.Alderel
                                                                       lnEndDate.ToString("yyyy\\/MM\\/dd"),
                                                                       loginKey);
 
-                    // This message is shown for either return value; only an exception reaches the
-                    // error box.
-                    MessageBoxHelper.MessageBoxOK("70357");//70357计算成本成功！
+                    // This message is shown only when the service reports success; only an exception
+                    // reaches the error box.
+                    if (lbResult)
+                    {
+                        MessageBoxHelper.MessageBoxOK("70357");//70357计算成本成功！
+                    }
 
                     return lbResult;
                 }
@@ -92,7 +96,14 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    wcfClient.Close();
+                    if (wcfClient.State == CommunicationState.Faulted)
+                    {
+                        wcfClient.Abort();
+                    }
+                    else
+                    {
+                        wcfClient.Close();
+                    }
                 }
             }
 
