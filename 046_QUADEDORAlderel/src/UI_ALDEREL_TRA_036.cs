@@ -381,8 +381,11 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    // Close runs in finally and Dispose runs again when the using block ends.
-                    dms.Close();
+                    // Close (or Abort when faulted) runs in finally and Dispose runs again when the using block ends.
+                    if (dms.State == System.ServiceModel.CommunicationState.Faulted)
+                        dms.Abort();
+                    else
+                        dms.Close();
                 }
             }
             // The service may return null; in that case the grid keeps its old data.
