@@ -234,7 +234,7 @@ namespace QUADEDOR.Alderel
                     flag = String.Empty;
                     // The grid is updated only when the service call succeeds; the panel is reset
                     // on both paths.
-                    this.SetValueToGrid<PhysicalWHStockLockDC>(whLockDC);
+                    this.SetValueToGrid<PhysicalWHStockLockDC>(list != null && list.Count > 0 ? list[0] : whLockDC);
                 }
                 catch (Exception ex)
                 {
