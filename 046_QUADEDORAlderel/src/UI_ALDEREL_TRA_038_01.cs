@@ -179,18 +179,20 @@ namespace QUADEDOR.Alderel
 
         /// <summary>
         /// Sends only the grid rows the user changed to the service, which builds the product
-        /// filter used by add and remove. On a service error the message is shown and an empty
-        /// string is returned, and the caller still goes on to submit the batch.
+        /// filter used by add and remove. On a service error the message is shown and bSuccess
+        /// is false, so the caller does not submit the batch.
         /// </summary>
-        private string myGetSQL()
+        private string myGetSQL(out bool bSuccess)
         {
             string vReturn = "";
+            bSuccess = false;
             System.ComponentModel.BindingList<QUADEDOR.Proxy.StockManageSVCProxy.ProductItemDDC> dataSource = this.dgvProductCondition.GetModifiedRows2<QUADEDOR.Proxy.StockManageSVCProxy.ProductItemDDC>();
             using (QUADEDOR.Proxy.StockManageSVCProxy.StockManageSVCClient proxy = QUADEDOR.Proxy.ProxyInstance.GetStockManageClient())
             {
                 try
                 {
                     vReturn = proxy.GetProductWhereClause(dataSource, loginKey);
+                    bSuccess = true;
 
                 }
                 catch (Exception ex)
@@ -212,7 +214,12 @@ namespace QUADEDOR.Alderel
                 return false;
             }
             //条件类型ID
-            string tempConID = myGetSQL();
+            bool bSuccess;
+            string tempConID = myGetSQL(out bSuccess);
+            if (!bSuccess)
+            {
+                return false;
+            }
             //经销商
             decimal iDealerID = 0;
             if (this.qsDealer.ControlValue != null)
@@ -284,7 +291,12 @@ namespace QUADEDOR.Alderel
             }
 
             //条件类型ID
-            string tempConID = myGetSQL();
+            bool bSuccess;
+            string tempConID = myGetSQL(out bSuccess);
+            if (!bSuccess)
+            {
+                return false;
+            }
             //经销商
             decimal iDealerID = 0;
             if (this.qsDealer.ControlValue != null)
