@@ -352,6 +352,10 @@ namespace QUADEDOR.Alderel
                         base.SetValueToGrid<VElectRemedyBill>(currRow);
                         gpbSTDPMaintain.Reset();
                     }
+                    else
+                    {
+                        MessageBox.Show(this, outMessage);
+                    }
                 }
                 catch (Exception ex)
                 {
