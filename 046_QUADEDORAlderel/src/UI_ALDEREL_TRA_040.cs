@@ -254,6 +254,7 @@ namespace QUADEDOR.Alderel
             if (qsMoveOutPhysicalWH.IsChanged)
             {
                 qsPropertyWH.Clear();
+                qsMoveInPhysicalWH.Clear();
             }
             if (e.HasData)
             {
@@ -345,7 +346,7 @@ namespace QUADEDOR.Alderel
                         // it is empty, the typed job number is used instead.
                         if (dgvMaintain.CurrentRow != null && dgvMaintain.CurrentRow.Index != -1)
                         {
-                            VTJobNO = dgvMaintain.CurrentRow.Cells["VTJobNO"].Value.ToString();
+                            VTJobNO = Convert.ToString(dgvMaintain.CurrentRow.Cells["VTJobNO"].Value);
                         }
 
                         if (string.IsNullOrEmpty(VTJobNO))
@@ -361,7 +362,7 @@ namespace QUADEDOR.Alderel
                         string VTJobNO = "";
                         if (dgvMaintain.CurrentRow != null && dgvMaintain.CurrentRow.Index != -1)
                         {
-                            VTJobNO = dgvMaintain.CurrentRow.Cells["VTJobNO"].Value.ToString();
+                            VTJobNO = Convert.ToString(dgvMaintain.CurrentRow.Cells["VTJobNO"].Value);
                         }
 
                         if (string.IsNullOrEmpty(VTJobNO))
