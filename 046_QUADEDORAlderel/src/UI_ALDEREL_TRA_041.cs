@@ -137,6 +137,7 @@ namespace QUADEDOR.Alderel
             if (qsMoveOutPhysicalWH.IsChanged)
             {
                 qsPropertyWH.Clear();
+                qsMoveInPhysicalWH.Clear();
             }
             if (e.HasData)
             {
@@ -285,6 +286,7 @@ namespace QUADEDOR.Alderel
                 }
                 catch (Exception err)
                 {
+                    WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxError(this, err);
                     return false;
                 }
