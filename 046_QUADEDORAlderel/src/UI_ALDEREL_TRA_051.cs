@@ -739,7 +739,10 @@ namespace QUADEDOR.Alderel
                 finally
                 {
                     WaitingHelper.Close();
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
         }
