@@ -82,14 +82,14 @@ namespace QUADEDOR.SPA10
                     break;
                 case ToolButton.Save:
                     // The master and its details are saved separately, each only when its state is
-                    // New or Modify. When both run, the detail save runs second and its result is
-                    // the one returned.
+                    // New or Modify. The detail save runs second; if the master save fails, it is
+                    // skipped and the failure is returned.
                     if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                     {
                         result = DoSave();
                     }
 
-                    if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
+                    if (result && (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify))
                     {
                         result = DoSaveSub();
                     }
@@ -271,7 +271,7 @@ namespace QUADEDOR.SPA10
         {
             bool boolResult = true;
             QUADEDOR.Proxy.SpaForecastSVCProxy.PolicyGroup policyGroup = base.GetSingleDC<QUADEDOR.Proxy.SpaForecastSVCProxy.PolicyGroup>();
-            QUADEDOR.Proxy.SpaForecastSVCProxy.DeliveryInfo deliveryInfoDelete = base.GetSingleDCFromGrid<QUADEDOR.Proxy.SpaForecastSVCProxy.DeliveryInfo>(this.dgvChildMaintain, dgvChildMaintain.CurrentRow.Index);
+            QUADEDOR.Proxy.SpaForecastSVCProxy.DeliveryInfo deliveryInfoDelete = dgvChildMaintain.CurrentRow == null ? null : base.GetSingleDCFromGrid<QUADEDOR.Proxy.SpaForecastSVCProxy.DeliveryInfo>(this.dgvChildMaintain, dgvChildMaintain.CurrentRow.Index);
             if (policyGroup == null)
                 return false;
             if (deliveryInfoDelete == null)

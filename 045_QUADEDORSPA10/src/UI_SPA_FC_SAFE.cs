@@ -113,10 +113,11 @@ namespace QUADEDOR.SPA10
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxError(this, ex);
+                    return;
                 }
             }
-            // If the query above threw, ds is still the empty DataSet created above, and Tables[0]
-            // throws here.
+            // Tables[0] is read only after the query above succeeded; on failure the handler
+            // returns once the error is shown.
             this.ddlb_batch.BindingSource(ds.Tables[0], "nbatch", "nbatch", false);
             // The batch list only preselects the current batch when the chosen month equals the
             // month read at startup. For other months the user must pick a batch.
@@ -186,6 +187,11 @@ namespace QUADEDOR.SPA10
                 case 91:
                     // 91 is the index of the self-defined CALCULATE button. This path always
                     // calculates for the startup month and batch, whatever the user has selected.
+                    if (string.IsNullOrEmpty(_vym))
+                    {
+                        MessageBoxHelper.MessageBoxWarningText("没有取到月预测批次信息，请先维护后重试！");
+                        break;
+                    }
                     DialogResult dia = MessageBoxHelper.MessageBoxYesNoText("当前可以预测 " + _vym + " 月 " + _vbatch + " 批次的数据,核实结果后点击保存将保存此次预测结果,确认开始预测吗?");
                     if (dia == DialogResult.Yes)
                     {
