@@ -33,8 +33,8 @@ namespace QUADEDOR.Alderel
             SOLRIFEN.UI.Common.ToolButton btnTooclButton = (SOLRIFEN.UI.Common.ToolButton)btnIndex;
             if (btnTooclButton == SOLRIFEN.UI.Common.ToolButton.Print)
             {
-                // The Print button closes the dialog with the recorded result instead of printing
-                // through the base handler.
+                // Prints first, then closes the dialog with the recorded result.
+                this.PrintReport();
                 this.DialogResult = print;
             }
             else

@@ -140,6 +140,7 @@ namespace QUADEDOR.Alderel
 			if (cobSalCorp.ComboxItemsCount > 0)
 				cobSalCorp.SelectedIndex = 0;
 			qsTransportCorp.Clear();
+			qsTransportUnit.ControlValue = new string[] { "0", "", "" };
 			dtYear.ControlValue = new DateTime(GlobalClass.GetSysDate().Year, 1, 1);
 			return true;
 		}

@@ -583,11 +583,11 @@ namespace QUADEDOR.Alderel
         private void GetSaleInstList()
         {
             decimal nSallCrop = cobSalCorp.ControlValueDecimal;
-            // Zero means no company is selected: the right grid is cleared and no service call is
-            // made. Note that the service result goes to dgvQueryL, not dgvQueryR.
+            // Zero means no company is selected: the left grid is cleared and no service call is
+            // made.
             if (nSallCrop == 0)
             {
-                dgvQueryR.SetDataSource("SALEINST_UI_ALDEREL_SRH_021", new BindingList<SaleInst>());
+                dgvQueryL.SetDataSource("SALEINST_UI_ALDEREL_SRH_021", new BindingList<SaleInst>());
                 return;
             }
             using (ALDERELQueryStatSVCClient proxy = ProxyInstance.GetALDERELQueryStatSVCClient())

@@ -258,11 +258,10 @@ namespace QUADEDOR.Alderel
         private void GetSaleInstList()
         {
             decimal nSelCorp = this.cobSalCorp.ControlValueDecimal;
-            // With no company selected the right grid is emptied and the left grid keeps its
-            // previous rows.
+            // With no company selected the left grid is emptied.
             if (nSelCorp == 0)
             {
-                this.dgvQueryR.SetDataSource<QUADEDOR.Proxy.ALDERELQueryStatSVCProxy.SaleInst>("SALEINST_UI_ALDEREL_SRH_021", new System.ComponentModel.BindingList<QUADEDOR.Proxy.ALDERELQueryStatSVCProxy.SaleInst>());
+                this.dgvQueryL.SetDataSource<QUADEDOR.Proxy.ALDERELQueryStatSVCProxy.SaleInst>("SALEINST_UI_ALDEREL_SRH_021", new System.ComponentModel.BindingList<QUADEDOR.Proxy.ALDERELQueryStatSVCProxy.SaleInst>());
                 return;
             }
             using (QUADEDOR.Proxy.ALDERELQueryStatSVCProxy.ALDERELQueryStatSVCClient svc = QUADEDOR.Proxy.ProxyInstance.GetALDERELQueryStatSVCClient())

@@ -158,10 +158,8 @@ namespace QUADEDOR.Alderel
                     {
                         list.Add(new ExpGroupColumn("vpdtseriesgrp", "vpdtseriestext", "", "vpdtseriestext", 0, 1, 0));//品牌
                         list.Add(new ExpGroupColumn("NSALTYPE", "VSALTYPE", "", "VSALTYPE", 1, 2, 1));//销售类型
-                        // The group key and text column are crossed between this line and the
-                        // next, as the code stands.
-                        list.Add(new ExpGroupColumn("vbjenvirprotectiongrp", "vcabtypeconfigtext", "", "vcabtypeconfigtext", 2, 3, 2));//箱型
-                        list.Add(new ExpGroupColumn("vcabtypeconfiggrp", "vbjenvirprotectiontext", "", "vbjenvirprotectiontext", 3, 4, 3));//环保
+                        list.Add(new ExpGroupColumn("vcabtypeconfiggrp", "vcabtypeconfigtext", "", "vcabtypeconfigtext", 2, 3, 2));//箱型
+                        list.Add(new ExpGroupColumn("vbjenvirprotectiongrp", "vbjenvirprotectiontext", "", "vbjenvirprotectiontext", 3, 4, 3));//环保
                     }
                     else if (RunTimeInformation.CustGroupFlag == CustGroup.厦华客户组)
                     {

@@ -74,8 +74,8 @@ namespace QUADEDOR.Alderel
             ToolButton tb = (ToolButton)btnIndex;
             if (tb == ToolButton.Print)
             {
-                // The Print button only closes the form with the current result; it does not print
-                // itself.
+                // Prints first, then closes the form with the recorded result.
+                this.PrintReport();
                 this.DialogResult = print;
             }
             else
