@@ -394,6 +394,7 @@ namespace QUADEDOR.SPA07
                 if (dr == DialogResult.Yes)
                 {
                     MessageBoxHelper.MessageBoxOKText("选择成功! 本次选择了 " + this.dsfor.Tables[0].Rows.Count.ToString() + " 种备件");
+                    this.bSpa = true;
                     this.Close();
                 }
                 else
@@ -471,7 +472,7 @@ namespace QUADEDOR.SPA07
                             ds = client.GetQueryResultsByQueryID(21289685, ls_VAR, login);
                             if (ds != null)
                             {
-                                if (ds.Tables[0].Rows[0][0] != "")
+                                if (Convert.ToString(ds.Tables[0].Rows[0][0]) != "")
                                 {
                                     decDQ = Convert.ToDecimal(ds.Tables[0].Rows[0][0]);
                                 }
@@ -519,12 +520,14 @@ namespace QUADEDOR.SPA07
             if (loder.OpenExcel())
             {
                 WaitingHelper.ShowByRule("44");
+                BindingList<AssemblyExcel> list = new BindingList<AssemblyExcel>();
+                try
+                {
                 using (ExcelOleDbHelper helper = loder.LoadExcelAsOleDB())
                 {
                     List<string> sheetNames = helper.GetSheetNameList();
                     importData = helper.GetSheetByName(sheetNames[0]);
                 }
-                BindingList<AssemblyExcel> list = new BindingList<AssemblyExcel>();
                 foreach (System.Data.DataRow row in importData.Rows)
                 {
                     if (row.IsNull(0))
@@ -569,6 +572,13 @@ namespace QUADEDOR.SPA07
 
                     list.Add(temp);
                 }
+                }
+                catch (Exception ex)
+                {
+                    WaitingHelper.Close();
+                    MessageBoxHelper.MessageBoxError(this, ex);
+                    return;
+                }
                 bool result = false;
                 using (Proxy.SpaCataSVCProxy.SpaCataSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSpaCataSVCClient())
                 {
@@ -583,9 +593,9 @@ namespace QUADEDOR.SPA07
                         return;
                     }
                 }
+                WaitingHelper.Close();
                 if (result)
                 {
-                    WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxOK("103042");
                 }
             }
