@@ -413,6 +413,7 @@ namespace QUADEDOR.SPA01
                if (dlts == DialogResult.Yes)
                {
                    MessageBoxHelper.MessageBoxOKText("选择成功! 本次选择了 " + dsfor.Tables[0].Rows.Count.ToString() + " 种备件");
+                   bSpa = true;
                    Close();
                }
                else if (dlts == DialogResult.Cancel)
@@ -430,8 +431,7 @@ namespace QUADEDOR.SPA01
            else
            {
                MessageBoxHelper.MessageBoxOKText("选择成功! 本次选择了 " + dsfor.Tables[0].Rows.Count.ToString() + " 种备件");
-               // bSpa is set to true only on this path, where every counted entry was valid. The
-               // Yes path above closes without setting it.
+               // bSpa is set to true here and on the Yes path above, which keeps the valid entries.
                bSpa = true;
                Close();
            }
@@ -562,6 +562,10 @@ namespace QUADEDOR.SPA01
             if (excelLoader.OpenExcel())
             {
                 WaitingHelper.ShowByRule("44");// 导入中
+                BindingList<AssemblyExcel> AssemblyExcelDataSource = new BindingList<AssemblyExcel>();
+
+                try
+                {
                 using (ExcelOleDbHelper excelOleDBHelper = excelLoader.LoadExcelAsOleDB())
                 {
                     List<string> sheetNameList = excelOleDBHelper.GetSheetNameList();
@@ -569,10 +573,6 @@ namespace QUADEDOR.SPA01
                     dt = excelOleDBHelper.GetSheetByName(sheetNameList[0]);
                 }
 
-                BindingList<AssemblyExcel> AssemblyExcelDataSource = new BindingList<AssemblyExcel>();
-
-                try
-                {
                 #region Standard 格式的文件
                 foreach (DataRow row in dt.Rows)
                 {

@@ -151,6 +151,7 @@ namespace QUADEDOR.SPA01
                 return false;
 
             String currentCode = String.Empty;//用于定位保存失败时的图片编码
+            bool allSaved = true;
             using (SpaCataSVCClient client = ProxyInstance.GetSpaCataSVCClient())//实例化服务端对象(客户端引用服务端)
             {
                 try
@@ -181,6 +182,10 @@ namespace QUADEDOR.SPA01
                         {
                             SetSuccessFlag(pictureFile.VPicNo);
                         }
+                        else
+                        {
+                            allSaved = false;
+                        }
                     }
                 }
                 catch (Exception)
@@ -195,7 +200,7 @@ namespace QUADEDOR.SPA01
                     client.Close();
                 }
             }
-            return true;
+            return allSaved;
         }
 
         /// <summary>
