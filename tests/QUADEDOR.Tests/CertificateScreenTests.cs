@@ -79,5 +79,22 @@ namespace QUADEDOR.Tests
                 Assert.Equal("YOUR-CERTIFICATE-LICENSE-KEY", control.LastKey);
             }
         }
+
+        /// <summary>The certificate maintenance screen (UI_ALDEREL_CET_002): Cancel while its grid has no
+        /// current row (nothing queried yet) shows no error; it read the current row's index and failed
+        /// with a NullReferenceException.</summary>
+        [Fact]
+        public void CancelWithNoCurrentRowShowsNoError()
+        {
+            StartTests.Login();
+            RunTimeInformation.ConnetctIp = server.Host;
+            using (UI_ALDEREL_CET_002 screen = new UI_ALDEREL_CET_002())
+            {
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.STMM).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                System.Collections.Generic.List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)SOLRIFEN.UI.Common.ToolButton.Cancel }));
+
+                Assert.Empty(boxes);
+            }
+        }
     }
 }

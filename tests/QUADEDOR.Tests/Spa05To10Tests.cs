@@ -347,5 +347,138 @@ namespace QUADEDOR.Tests
             }
             throw new MissingFieldException(form.GetType().Name, name);
         }
+
+        /// <summary>
+        /// Picture batch import (044 UI_SPA_CATA_1130_1), as the picture list (UI_SPA_CATA_1130) pops
+        /// it up: a picture the service does not take (SavCataPic_Batch answers 0, as the stand-in
+        /// does) is not reported as imported, so bSuccessed, on which the list reads the pictures
+        /// again, stays false.
+        /// </summary>
+        [Fact]
+        public void PictureTheServiceDoesNotTakeIsNotReportedAsImported()
+        {
+            DataObject("DO_PictureFile1", "VPicNo", "VPicName", "VSavPath", "VMATTERFLAG");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            string picture = Path.Combine(dir, "P1130.jpg");
+            File.WriteAllBytes(picture, new byte[] { 1, 2, 3 });
+            using (QUADEDOR.SPA07.UI_SPA_CATA_1130_1 form = new QUADEDOR.SPA07.UI_SPA_CATA_1130_1())
+            {
+                List<string> boxes = StartTests.CloseMessageBoxes(() => form.Show());
+                Assert.True(threadExceptions.Count == 0 && boxes.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                // the row SelectPath lists for the picture
+                GeneralGrid grid = Field<GeneralGrid>(form, "dgvMaintain");
+                grid.AddNewRow();
+                DataGridViewRow row = grid.Rows[grid.Rows.Count - 1];
+                row.Cells["VPicNo"].Value = "P1130";
+                row.Cells["VPicName"].Value = "P1130";
+                row.Cells["VSavPath"].Value = picture;
+                // ImportPic, the second self-defined button
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.DGMF).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(form, new object[] { 92 }));
+                Assert.True(threadExceptions.Count == 0 && boxes.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                Assert.False(form.bSuccessed);
+            }
+        }
+
+        /// <summary>
+        /// Model changes of a catalogue part (044 UI_SPA_CATA_2140_03), as the catalogue
+        /// (UI_SPA_CATA_2140) opens them for the chosen part: Copy on a saved record and Save send the
+        /// copy as a new record (Id 0, as Add does), not under the saved record's Id.
+        /// </summary>
+        [Fact]
+        public void CopiedModelChangeIsSavedAsANewRecord()
+        {
+            DataObject("DO_SPAC188", "Id", "VCode", "VDec", "VSpa", "VName", "VVersion", "VRemark", "NOprt");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            // the parts (query 21032590) the screen checks codes against
+            DataSet parts = new DataSet();
+            DataTable table = parts.Tables.Add("T");
+            table.Columns.Add("vspa");
+            table.Columns.Add("id", typeof(decimal));
+            table.Rows.Add("S2140", 2140m);
+            using (var client = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
+                Assert.True(client.SaveWin2StateList(parts, new QUADEDOR.Proxy.QueryTemplate.LoginKey()));
+            var saved = new System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaSalOrderSVC.ChangeTpyeInfo>
+            {
+                new QUADEDOR.Proxy.SpaSalOrderSVC.ChangeTpyeInfo { Id = 2140m, Nmainid = 2140m, NSpa = 2140m, VSpa = "S2140", VCode = "C2140", VDec = "Piston", VVersion = "V1", DOprt = DateTime.Now }
+            };
+            using (var client = QUADEDOR.Proxy.ProxyInstance.GetSpaSalOrderSVCClient())
+                Assert.True(client.SaveChangeTpyeInfoList(ref saved, new QUADEDOR.Proxy.SpaSalOrderSVC.LoginKey()));
+
+            using (QUADEDOR.SPA07.UI_SPA_CATA_2140_03 form = new QUADEDOR.SPA07.UI_SPA_CATA_2140_03("2140", "C2140", "Piston"))
+            {
+                List<string> boxes = StartTests.CloseMessageBoxes(() => form.Show());
+                Assert.True(threadExceptions.Count == 0 && boxes.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.DGMF).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                foreach (ToolButton button in new[] { ToolButton.CopyRecord, ToolButton.Save })
+                {
+                    boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(form, new object[] { (int)button }));
+                    Assert.True(threadExceptions.Count == 0 && boxes.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                }
+            }
+            using (var client = QUADEDOR.Proxy.ProxyInstance.GetSpaSalOrderSVCClient())
+            {
+                System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaSalOrderSVC.ChangeTpyeInfo> sent;
+                client.GetChangeTpyeInfoByMainID(out sent, 2140m, new QUADEDOR.Proxy.SpaSalOrderSVC.LoginKey());
+                Assert.Single(sent.Where(c => c.VVersion == "V1" && c.Id == 0m));
+            }
+        }
+
+        /// <summary>
+        /// ABC classification (045 UI_SPA_FC_ABC): when the forecast-month query (THISYM) returns
+        /// no row, the screen still opens; it used to call Substring on the missing month while
+        /// being created.
+        /// </summary>
+        [Fact]
+        public void AbcScreenOpensWhenNoForecastMonthIsKnown()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            DataSet held = new DataSet();
+            DataTable table = held.Tables.Add("T");
+            foreach (string column in new[] { "VNAME", "VCODE", "THISYM", "nbatch" })
+                table.Columns.Add(column);
+            using (var client = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
+                Assert.True(client.SaveWin2StateList(held, new QUADEDOR.Proxy.QueryTemplate.LoginKey()));
+
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Open(main, "QUADEDOR.SPA10", "UI_SPA_FC_ABC");
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", threadExceptions.Select(e => e.Message)));
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Current stock forecast (045 UI_SPA_FC_CURRINVST): when the forecast-month query (THISYM)
+        /// returns no row, the screen still opens (it used to call Substring on the missing month
+        /// while being created), and Calculate, confirmed, only warns that no forecast batch is known.
+        /// </summary>
+        [Fact]
+        public void CurrentStockScreenOpensAndOnlyWarnsOnCalculateWhenNoForecastMonthIsKnown()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            DataSet held = new DataSet();
+            DataTable table = held.Tables.Add("T");
+            foreach (string column in new[] { "VNAME", "VCODE", "THISYM", "nbatch" })
+                table.Columns.Add(column);
+            using (var client = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
+                Assert.True(client.SaveWin2StateList(held, new QUADEDOR.Proxy.QueryTemplate.LoginKey()));
+
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SPA10", "UI_SPA_FC_CURRINVST");
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.DGMF).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                // 91 is the screen's CALCULATE button; every box is answered Yes
+                List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { 91 }), null, DialogResult.Yes);
+                Assert.True(threadExceptions.Count == 0 && boxes.Count == 1 && boxes[0].Contains("没有取到月预测批次信息"), string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                StartTests.CloseMain(main);
+            }
+        }
     }
 }
