@@ -40,6 +40,7 @@ namespace QUADEDOR.Alderel
             //初始化邦定loginKey
             loginkey = GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
             this.Load += new EventHandler(UI_ALDEREL_SRH_068_Load);
+            this.Shown += new EventHandler(UI_ALDEREL_SRH_068_Shown);
             // Date-time cells in the grid show the time part as well as the date.
             dgvMaintain.SetDateTimeColumnDisplayTime(true);
         }

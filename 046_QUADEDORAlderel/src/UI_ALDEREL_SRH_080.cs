@@ -32,6 +32,7 @@ namespace QUADEDOR.Alderel
             // plant lookup and every query key are built from it.
             loginkey = GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
             this.Load += new EventHandler(UI_ALDEREL_SRH_080_Load);
+            this.Shown += new EventHandler(UI_ALDEREL_SRH_080_Shown);
         }
 
         protected override void GetButtons()

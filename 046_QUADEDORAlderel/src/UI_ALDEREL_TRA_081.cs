@@ -52,6 +52,7 @@ namespace QUADEDOR.Alderel
             // transport unit. The refusal flag it sets is only acted on later in Shown.
             WhichOrg();
             dgvLeft.RowEnter += new DataGridViewCellEventHandler(dgvLeft_RowEnter); 
+            this.Shown += new EventHandler(UI_ALDEREL_TRA_081_Shown);
 
             //查询按钮事件
             btnQuery.ButtonClick += new ButtonClickeHanlder(btnQuery_ButtonClick);
