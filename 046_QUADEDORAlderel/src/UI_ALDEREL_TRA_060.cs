@@ -152,10 +152,9 @@ namespace QUADEDOR.Alderel
                     
                     VehInspectionM masterItem = new VehInspectionM();
 
-                    // Only an exact single match loads an existing header. With two or more
-                    // matches, saveMainItem keeps whatever it held before and the details are read
-                    // for that older ID.
-                    if(businessTable.Count == 1)
+                    // Any match loads an existing header; with two or more matches the first one
+                    // returned is used and the details are read for its ID.
+                    if(businessTable.Count >= 1)
                     {
                         masterItem = businessTable[0];
                         saveMainItem = masterItem;
@@ -165,6 +164,7 @@ namespace QUADEDOR.Alderel
                     // save" even when no detail row was edited.
                     if (businessTable.Count == 0)
                     {
+                        saveMainItem = new VehInspectionM();
                         if (!_bflag)
                         {
                             _nProductID = this.qsProduct.ControlValueDecimal;
@@ -344,6 +344,8 @@ namespace QUADEDOR.Alderel
 
         private void UI_ALDEREL_TRA_060_Load(object sender, EventArgs e)
         {
+            // Binds an empty list first; a passed-in document's query below then replaces it.
+            dgvDetail.SetDataSource("DO_VehInspectionD", new BindingList<VehInspectionD>());
             // A passed-in document loads at once. In free mode nothing loads until a VIN is chosen
             // and Query is pressed, and the pickers are bound here instead.
             if (_bflag)
@@ -358,10 +360,6 @@ namespace QUADEDOR.Alderel
                 
             }
             this.Text = LabelText.GetFormLayoutControlText("UI_ALDEREL_TRA_060");
-
-            // Runs after the Load query when a document was passed in. It is safe to call twice
-            // only if SetDataSource replaces the query's rows; that is not shown here.
-            dgvDetail.SetDataSource("DO_VehInspectionD", new BindingList<VehInspectionD>());
         }
 
         void qsVVin_AfterSelectedData(object sender, SOLRIFEN.UI.UserControls.EventAndDelegate.TipSelectEventArgs e)
