@@ -552,7 +552,7 @@ namespace QUADEDOR.Alderel
                 // empty date converts to 0001-01-01 and stays editable, and 19000101 is also
                 // treated as not yet left.
                 string date = Convert.ToDateTime( dgvQuery.Rows[e.RowIndex].Cells["DLeaveDate"].Value).ToString("yyyyMMdd");
-                if (!string.IsNullOrEmpty(date) && date != "19000101")
+                if (!string.IsNullOrEmpty(date) && date != "19000101" && date != "00010101")
                 {
                     e.Cancel = true;
                 }
