@@ -659,7 +659,7 @@ namespace QUADEDOR.Alderel
             // dateTimeControl1
             // 
             this.dateTimeControl1.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
-            this.dateTimeControl1.ControlDataCol = "DDelivery";
+            this.dateTimeControl1.ControlDataCol = "DTStamp";
             this.dateTimeControl1.ControlLabel = "时间戳1";
             this.dateTimeControl1.CustomFormat = "";
             this.dateTimeControl1.DisplayOnly = false;
