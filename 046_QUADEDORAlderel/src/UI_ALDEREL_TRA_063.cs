@@ -406,7 +406,7 @@ namespace QUADEDOR.Alderel
             }
             if("02".Equals(select)){
                 this.gpbSTSPMaintain.ChangeEditMode(ControlEditMode.AnyEdit);
-                this.gpbSTDPMaintain.ControlsEditModeRollbackFromMemory();
+                this.gpbSTSPMaintain.ControlsEditModeRollbackFromMemory();
                 this.cobVFinishState.EditMode = ControlEditMode.NoEdit;
                 this.qsNOperator.EditMode = ControlEditMode.NoEdit;
                 this.dtcDOperateDate.EditMode = ControlEditMode.NoEdit;
