@@ -131,8 +131,11 @@ namespace QUADEDOR.Alderel
         private bool DODelete()
         {
             bool ret = false;
-            // Reads CurrentRow.Index directly, so a grid with no current row throws here before
-            // any service call.
+            // A grid with no current row returns false before any service call.
+            if (dgvMaintain.CurrentRow == null)
+            {
+                return ret;
+            }
             ShipLoadDetail sd = GetSingleDCFromGrid<ShipLoadDetail>(dgvMaintain, dgvMaintain.CurrentRow.Index);
             if (sd != null)
             {
