@@ -428,7 +428,7 @@ namespace QUADEDOR.Alderel
         /// <returns></returns>
         private bool PrintInsuranceBill()
         {
-            QUADEDOR.Proxy.ReportProxy.LoginKey loginkeyD = new QUADEDOR.Proxy.ReportProxy.LoginKey();
+            QUADEDOR.Proxy.ReportProxy.LoginKey loginkeyD = GetLoginKey<QUADEDOR.Proxy.ReportProxy.LoginKey>();
             List<decimal> list = new List<decimal>();
             decimal id = 0;
             string vin = string.Empty;
