@@ -169,6 +169,11 @@ namespace QUADEDOR.Alderel
                                     {
                                         xuhao = CertStart++;
                                     }
+                                    else
+                                    {
+                                        MessageBoxHelper.MessageBoxWarning(cartype.Substring(1));
+                                        return false;
+                                    }
                                     rslt = p.Print_Hgz_FENSALIX(ds.VProductCode, ds.VVIN, ds.VEngine, ds.VPropertyWH, ds.VCertcorp, ds.VSalType, ds.VOfflineDate, xuhao.ToString().PadLeft(7, '0'));
                                 }
                                 if (rslt.StartsWith("0"))
