@@ -474,14 +474,14 @@ namespace QUADEDOR.Alderel
                         {
                             this.DataView();
                         }
-                        // The message is shown even when SaveBCarBill returns false; only the grid
-                        // refresh depends on the result.
-                        if (s == 0)
+                        // The grid refresh and the message are both shown only when SaveBCarBill
+                        // returns true.
+                        if (result && s == 0)
                         {
                             MessageBoxHelper.MessageBoxOK("71130");
  
                         }
-                        else
+                        else if (result)
                         {
                             MessageBoxHelper.MessageBoxOK("71131");
 
