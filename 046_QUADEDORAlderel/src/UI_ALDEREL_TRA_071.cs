@@ -219,9 +219,8 @@ namespace QUADEDOR.Alderel
             {
                 return;
             }
-            // Read before the column check, so any value change on a row with a null VBCBillNO
-            // throws here.
-            string vbcbillno = dgvLeft.Rows[e.RowIndex].Cells["VBCBillNO"].Value.ToString();
+            // Read before the column check; a null VBCBillNO reads as an empty string.
+            string vbcbillno = Convert.ToString(dgvLeft.Rows[e.RowIndex].Cells["VBCBillNO"].Value);
             // Ticking one row ticks or clears every row with the same packing-list number, so a
             // list is always selected as a whole.
             if (dgvLeft.Columns[e.ColumnIndex].Name == "VSelectFlag")//条码多选
@@ -230,8 +229,8 @@ namespace QUADEDOR.Alderel
                 foreach (DataGridViewRow dgvr in dgvLeft.Rows)
                 {
                     bool selectflag = Convert.ToBoolean(dgvr.Cells["VSelectFlag"].Value);
-                    if (dgvr.Cells["VBCBillNO"].Value.ToString() == vbcbillno
-                       && (!string.IsNullOrEmpty(dgvr.Cells["VBCBillNO"].Value.ToString()))
+                    if (Convert.ToString(dgvr.Cells["VBCBillNO"].Value) == vbcbillno
+                       && (!string.IsNullOrEmpty(Convert.ToString(dgvr.Cells["VBCBillNO"].Value)))
                        && dgvr.Cells["VBCBillNO"].Value != DBNull.Value)
                     {
                         // Setting the flag raises CellValueChanged again for each matching row;
