@@ -328,7 +328,7 @@ namespace QUADEDOR.Alderel
             if (dgvLeft.Columns[e.ColumnIndex].Name == "VGPS")
             {
                 string jonno = dgvLeft.Rows[e.RowIndex].Cells["VBCBILLNO"].Value.ToString();
-                string gpsno = dgvLeft.Rows[e.RowIndex].Cells["VGPS"].Value.ToString();
+                string gpsno = Convert.ToString(dgvLeft.Rows[e.RowIndex].Cells["VGPS"].Value);
                 // A device number that is already eleven characters long counts as assigned, so
                 // double-clicking it does nothing. Anything else, including an empty value, opens
                 // the picker.
