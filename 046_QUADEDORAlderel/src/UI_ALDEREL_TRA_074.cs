@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.ServiceModel;
 
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
@@ -119,7 +120,7 @@ namespace QUADEDOR.Alderel
             {
                 if (vOperatorIdentity == "4")
                 {
-                    string vGPSTRACE = dgvLeft.Rows[e.RowIndex].Cells["VGPSTRACE"].Value.ToString();
+                    string vGPSTRACE = Convert.ToString(dgvLeft.Rows[e.RowIndex].Cells["VGPSTRACE"].Value);
                     if (string.IsNullOrEmpty(vGPSTRACE))
                     {
                         e.Cancel = true;
@@ -218,7 +219,14 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    gpsService.Close();
+                    if (gpsService.State == CommunicationState.Faulted)
+                    {
+                        gpsService.Abort();
+                    }
+                    else
+                    {
+                        gpsService.Close();
+                    }
                 }
             }
         }
