@@ -181,8 +181,11 @@ namespace QUADEDOR.Alderel
                     // The list is passed by ref, so the service may replace it. The grid is
                     // refreshed from a new query afterwards rather than from this list.
                     bSave = proxy.SavDealGPSCancelRelease(ref _listDealGPSReturn, this.loginkey);
-                    MessageBoxHelper.MessageBoxOK("70891");
-                    DoRetrieve();//加载最新数据
+                    if (bSave)
+                    {
+                        MessageBoxHelper.MessageBoxOK("70891");
+                        DoRetrieve();//加载最新数据
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -222,8 +225,11 @@ namespace QUADEDOR.Alderel
                     // Same flow as cancel release: success message "70890", then a re-query so the
                     // grid shows the new state.
                     bSave = proxy.SavDealGPSRelease(ref _DealGPSReleaseInfo, this.loginkey);
-                    MessageBoxHelper.MessageBoxOK("70890");
-                    DoRetrieve();//加载最新数据
+                    if (bSave)
+                    {
+                        MessageBoxHelper.MessageBoxOK("70890");
+                        DoRetrieve();//加载最新数据
+                    }
                 }
                 catch (Exception ex)
                 {
