@@ -286,7 +286,7 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == System.ServiceModel.CommunicationState.Faulted) proxy.Abort(); else proxy.Close();
                 }
             }
         }
@@ -316,13 +316,18 @@ namespace QUADEDOR.Alderel
 
 
                     //确认/取消
+                    bool b;
                     if ("A".Equals(flag))
                     {
-                        bool b = proxy.SaveGPSConfirmHire(ref lstSelectHireGPS, decTruID, loginkey);//确认
+                        b = proxy.SaveGPSConfirmHire(ref lstSelectHireGPS, decTruID, loginkey);//确认
                     }
                     else
                     {
-                        bool b = proxy.SaveGPSNotConfirmHire(ref lstSelectHireGPS, decTruID, loginkey);//取消
+                        b = proxy.SaveGPSNotConfirmHire(ref lstSelectHireGPS, decTruID, loginkey);//取消
+                    }
+                    if (!b)
+                    {
+                        return false;
                     }
 
                     // The grid is reloaded after saving so records that are no longer unconfirmed
