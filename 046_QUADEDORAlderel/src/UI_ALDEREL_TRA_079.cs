@@ -175,7 +175,14 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    blltdm.Close();
+                    if (blltdm.State == CommunicationState.Faulted)
+                    {
+                        blltdm.Abort();
+                    }
+                    else
+                    {
+                        blltdm.Close();
+                    }
                 }
             }
         }
@@ -221,7 +228,14 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    gpsSvc.Close();
+                    if (gpsSvc.State == CommunicationState.Faulted)
+                    {
+                        gpsSvc.Abort();
+                    }
+                    else
+                    {
+                        gpsSvc.Close();
+                    }
                 }
             }
             // True is returned even when the service call failed. Only an empty grid or an empty
