@@ -570,14 +570,14 @@ namespace QUADEDOR.Alderel
 					catch (Exception e)
 					{
 						MessageBoxHelper.MessageBoxError(this, e);
+						return;
 					}
 					finally
 					{
 						client.Close();
 					}
-					// If GetTransportUnitByID throws, model is still the empty instance created
-					// above, so the company falls back to its defaults. VCorpName.ToString() then
-					// throws when VCorpName is null.
+					// If GetTransportUnitByID throws, the error is shown and the method returns
+					// before the fleet and company are filled in.
 					nTransportCorpID = model.NTransportCorpID;
 					this.qsTru.ControlValue = new string[] { lm.NOrgID.ToString(), lm.VOrgName, lm.VOrgCode };
 					qsTru.EditMode = ControlEditMode.AnyEdit;
