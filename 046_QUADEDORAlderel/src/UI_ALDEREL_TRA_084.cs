@@ -90,19 +90,20 @@ namespace QUADEDOR.Alderel
                 // if this row's VTJOBNO is null. Rows.Count is always above zero here, since the
                 // event came from a row.
                 string nsptb002d2id = dgvLeft.Rows[e.RowIndex].Cells["VTJOBNO"].Value.ToString();
-                if (dgvLeft.Columns[e.ColumnIndex].Name == "VFLAG")
+                if (dgvLeft.Columns[e.ColumnIndex].Name == "VFLAG" && !dgvLeft.ShieldValueChange)
                 {
                     bool v_flag = Convert.ToBoolean(dgvLeft.Rows[e.RowIndex].Cells["VFLAG"].Value);
-                    // Ticking one row ticks every row with the same job number, so a job is
-                    // registered or cancelled as a whole. Unticking clears only the edited row;
-                    // the others keep their ticks.
+                    // Ticking or unticking one row applies the same state to every row with the
+                    // same job number, so a job is registered or cancelled as a whole. ReCheck
+                    // sets each row itself behind the grid's value-change shield and is not
+                    // spread, else inverting a job's rows would undo itself.
                     foreach (DataGridViewRow row in dgvLeft.Rows)
                     {
                         if (row.Cells["VTJOBNO"].Value.ToString().Equals(nsptb002d2id))
                         {
-                            if (v_flag)
+                            if (!v_flag.Equals(row.Cells["VFLAG"].Value))
                             {
-                                row.Cells["VFLAG"].Value = true;
+                                row.Cells["VFLAG"].Value = v_flag;
                             }
                         }
                     }
