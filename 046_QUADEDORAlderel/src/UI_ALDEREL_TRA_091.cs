@@ -176,7 +176,7 @@ namespace QUADEDOR.Alderel
                 return result;
             }
             DataGridViewRow dgvr = dgvMaintain.CurrentRow;
-            string strconformityflag = (string)dgvr.Cells["vconformityflag"].Value;
+            string strconformityflag = dgvr.Cells["vconformityflag"].Value as string;
             // Rows with a conformity flag of "0" cannot be printed, and warning 71176 is shown.
             if ("0".Equals(strconformityflag))
             {
@@ -214,7 +214,7 @@ namespace QUADEDOR.Alderel
                 return result;
             }
             DataGridViewRow dgvr = dgvMaintain.CurrentRow;
-            string strconformityflag = (string)dgvr.Cells["vconformityflag"].Value;
+            string strconformityflag = dgvr.Cells["vconformityflag"].Value as string;
             if ("0".Equals(strconformityflag))
             {
                 MessageBoxHelper.MessageBoxWarning("71176");
