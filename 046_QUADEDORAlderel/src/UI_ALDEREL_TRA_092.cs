@@ -254,10 +254,9 @@ namespace QUADEDOR.Alderel
             decimal.TryParse(curRow.Cells["id"].Value.ToString(), out id);
             decimal.TryParse(curRow.Cells["nid"].Value.ToString(), out nid);
 
-            // The direct casts need string cells. A DBNull in vwhjobno or vtjobno throws, and
-            // nothing in this method catches it.
-            string vwhjobno = (string)curRow.Cells["vwhjobno"].Value;
-            string vtjobno = (string)curRow.Cells["vtjobno"].Value;
+            // Convert.ToString reads a DBNull in vwhjobno or vtjobno as an empty string.
+            string vwhjobno = Convert.ToString(curRow.Cells["vwhjobno"].Value);
+            string vtjobno = Convert.ToString(curRow.Cells["vtjobno"].Value);
             string vin = curRow.Cells["VVIN"].Value.ToString();
             PrintReport printReport = new PrintReport();
             // "%" is passed as the second argument of the pickup-slip print.
