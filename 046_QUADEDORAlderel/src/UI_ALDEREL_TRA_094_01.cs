@@ -80,9 +80,10 @@ namespace QUADEDOR.Alderel {
             cobTeam.BindingSource("100019", new string[] { loginkey.CompanyId.ToString(), loginkey.LanguageCode, loginkey.OperatorId.ToString() }, "vtext", "VItemCode", true);
 
             // Under the parameterless constructor these fields keep their defaults
-            // (DateTime.MinValue, 0 and null), so these assignments also run when the screen opens
-            // without a pre-fill.
-            dtSearch.SetDefaultValue(_beginTime, _endTime);
+            // (DateTime.MinValue, 0 and null). The date range keeps the control's own defaults
+            // then; the other assignments also run when the screen opens without a pre-fill.
+            if (_beginTime != DateTime.MinValue || _endTime != DateTime.MinValue)
+                dtSearch.SetDefaultValue(_beginTime, _endTime);
             // QuickSelect takes a three-part value in the order ID, name text, code, matching the
             // ID/VVENDORNAME/VVENDORCODE order bound above.
             qsVendor.ControlValue = new string[3] { _ndealerID.ToString(), _vdealertext, _vdealer };
