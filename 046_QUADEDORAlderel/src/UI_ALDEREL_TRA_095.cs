@@ -102,7 +102,7 @@ namespace QUADEDOR.Alderel
         {
             const bool result = true;
             //绑定ComboBox
-            cobVSeason.BindingSource(GlobalClass.GetDictionnaryBycode("SEASON"), "VITEMNAME", "VITEMCODE");         
+            cobVSeason.BindingSource(GlobalClass.GetDictionnaryBycode("SPTSEASON"), "VITEMNAME", "VITEMCODE");         
             // Each new record gets the current user as operator, because the operator control is
             // read-only.
             qsNOperator.ControlValue = new string[] { RunTimeInformation.Userid.ToString(), RunTimeInformation.UserName, RunTimeInformation.UserCode };
@@ -172,7 +172,7 @@ namespace QUADEDOR.Alderel
             catch (System.Exception e)
             {
                 MessageBoxHelper.MessageBoxError(this, e);
-                return result;
+                return false;
             }
             return result;
         }
@@ -197,7 +197,7 @@ namespace QUADEDOR.Alderel
             catch (System.Exception e)
             {
                 MessageBoxHelper.MessageBoxError(this, e);
-                return result;
+                return false;
             }
             return result;
         }
