@@ -494,6 +494,7 @@ namespace QUADEDOR.Alderel
             // disabled.
             if (isElTag == false)
             {
+                txtElecTag.Clear();
                 txtElecTag.Enabled = false;
                 qsDriver.Focus();
                 return true;
