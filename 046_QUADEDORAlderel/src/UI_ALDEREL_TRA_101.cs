@@ -288,7 +288,14 @@ namespace QUADEDOR.Alderel
 
             finally
             {
-                client.Close();         //关闭WCF服务实例
+                try
+                {
+                    client.Close();         //关闭WCF服务实例
+                }
+                catch (Exception)
+                {
+                    client.Abort();
+                }
             }
 
         }
