@@ -375,7 +375,7 @@ namespace QUADEDOR.Alderel
             // shown.
             if (dto.ID == 0) return;
             //如果是申请撤回的时候，如果撤回原因为空的时候，队友撤回原因进行提示
-            if (p_stepId == "01" && p_fx == "1" && string.IsNullOrEmpty(dto.VReturnBackReason.Trim()))
+            if (p_stepId == "01" && p_fx == "1" && string.IsNullOrEmpty((dto.VReturnBackReason ?? string.Empty).Trim()))
             {
                 MessageBoxHelper.MessageBoxWarning("71170");
                 return;
