@@ -270,6 +270,10 @@ namespace QUADEDOR.Alderel
             }
 
             //检查当前行批次是否有虚拟库点
+            if (dgvMaintain.CurrentRow == null || dgvMaintain.Rows.Count == 0)
+            {
+                return false;
+            }
             string vBatchNO = dgvMaintain.CurrentRow.Cells["VBATCHNO"].Value.ToString();
 
             if (string.IsNullOrEmpty(vBatchNO))
