@@ -86,10 +86,10 @@ namespace QUADEDOR.Alderel
             dataTable.Columns[1].ColumnName = "VPathName";
             dataTable.Columns[2].ColumnName = "VLeave";
             dataTable.Columns[3].ColumnName = "VDestination";
-            // Columns after the first four become VPassLocation1, VPassLocation2 and so on, but
-            // the loop stops one short of the last column. With 8 columns, i runs 1 to 3 and
-            // renames columns 4 to 6, while column 7 keeps its sheet header.
-            for (int i = 1; i < (dataTable.Columns.Count - 4); i++)
+            // Columns after the first four become VPassLocation1, VPassLocation2 and so on,
+            // through the last column. With 8 columns, i runs 1 to 4 and
+            // renames columns 4 to 7.
+            for (int i = 1; i <= (dataTable.Columns.Count - 4); i++)
             {
                 dataTable.Columns[(i + 3)].ColumnName = "VPassLocation" + i;
                 
