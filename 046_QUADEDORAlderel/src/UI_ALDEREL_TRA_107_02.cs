@@ -84,7 +84,10 @@ namespace QUADEDOR.Alderel
                 finally
                 {
                     // Runs on success and failure, and before the using block disposes the proxy.
-                    proxy.Close();
+                    if (proxy.State == System.ServiceModel.CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
             }
             return result;
