@@ -562,9 +562,12 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    // The client is closed explicitly in finally as well as disposed by using, so
-                    // the channel is released even when the query throws.
-                    client.Close();
+                    // The client is closed (or aborted when faulted) explicitly in finally as well as
+                    // disposed by using, so the channel is released even when the query throws.
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
             return result;
@@ -624,7 +627,10 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
 
