@@ -396,7 +396,10 @@ namespace QUADEDOR.Alderel
                         // returned by the service, including any key it assigns.
                         result = client.SaveSPTI021BE(ref dcSTSP, loginKey);
                         //调用SetValueToGrid 刷新一览
-                        SetValueToGrid(dcSTSP);
+                        if (result)
+                        {
+                            SetValueToGrid(dcSTSP);
+                        }
                     }
                     catch (Exception exp)
                     {
