@@ -1210,6 +1210,7 @@ namespace QUADEDOR.Alderel
             qsPhysicalWH.Clear();
             qsWHArea.Clear();
             qsExportBillNO.Clear();
+            this.qsFactory.BindingSource("24610", new string[] { RunTimeInformation.Language, pid.ToString(), RunTimeInformation.Userid.ToString() }, "ID", "VFactoryDesc", "VFactory");
             return true;
         }
 
@@ -1253,6 +1254,10 @@ namespace QUADEDOR.Alderel
                 if (vMakeCardFlag == "1")
                 {
                     BtnMakeCard_Click_Print(e.RowIndex);
+                    return;
+                }
+                if (!gpbSetCard.ValidateUserInput())
+                {
                     return;
                 }
                 MakeCardDC rowDc = GetSingleDCFromGrid<MakeCardDC>(dgvMaintain, e.RowIndex);
@@ -1588,7 +1593,7 @@ namespace QUADEDOR.Alderel
             {
                 // After 40 cards on a ZXP printer the Printer instance is thrown away and a new
                 // one is built instead of closing and reopening the port. The counter is reset to
-                // 0 here, and this is the only place that touches it.
+                // 0 here and goes up by one for each card attempt on a ZXP printer.
                 if (printCount >= 40) // 40次重载一次
                 {
                     printCount = 0;
@@ -1606,6 +1611,7 @@ namespace QUADEDOR.Alderel
                     // index is set and the next card is sent.
                     Thread.Sleep(2000);
                 }
+                printCount++;
                 printer.ComIndex = COMPrinter;
             }
             MakeCardDC rowDc = GetSingleDCFromGrid<MakeCardDC>(dgvMaintain, rowIndex);
