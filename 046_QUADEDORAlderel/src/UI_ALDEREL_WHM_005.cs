@@ -447,11 +447,11 @@ namespace QUADEDOR.Alderel
             int currentRowIndex = this.dgvSTDPBrowse.CurrentRow.Index;
             if (currentRowIndex < 0)
                 return false;
-            string colVehicleAttr = dgvSTDPBrowse.CurrentRow.Cells["VVehicleAttr"].Value.ToString(); ;
-            string vVehicleAttrList = dgvSTDPBrowse.CurrentRow.Cells["VVehicleAttrList"].Value.ToString();
-            string vVehicleAttrText = dgvSTDPBrowse.CurrentRow.Cells["vVehicleAttrText"].Value.ToString();
-            string vVehicleAttrListText = dgvSTDPBrowse.CurrentRow.Cells["vVehicleAttrListText"].Value.ToString();
-            string nVehicleAttrvRemark = dgvSTDPBrowse.CurrentRow.Cells["VVehicleAttrvRemark"].Value.ToString();
+            string colVehicleAttr = Convert.ToString(dgvSTDPBrowse.CurrentRow.Cells["VVehicleAttr"].Value); ;
+            string vVehicleAttrList = Convert.ToString(dgvSTDPBrowse.CurrentRow.Cells["VVehicleAttrList"].Value);
+            string vVehicleAttrText = Convert.ToString(dgvSTDPBrowse.CurrentRow.Cells["vVehicleAttrText"].Value);
+            string vVehicleAttrListText = Convert.ToString(dgvSTDPBrowse.CurrentRow.Cells["vVehicleAttrListText"].Value);
+            string nVehicleAttrvRemark = Convert.ToString(dgvSTDPBrowse.CurrentRow.Cells["VVehicleAttrvRemark"].Value);
             for (int i = currentRowIndex; i < dgvSTDPBrowse.Rows.Count; i++)
             {
                 dgvSTDPBrowse.Rows[i].Cells["VVehicleAttr"].Value = colVehicleAttr;
@@ -485,14 +485,17 @@ namespace QUADEDOR.Alderel
                 try
                 {
                     // The list is passed by ref, so each returned row is written back to the grid.
-                    // The maintain panel is then reset and a success message is shown.
+                    // When the save succeeds, the maintain panel is reset and a success message is shown.
                     flag = proxy.SaveOneDC(ref save, base.GetLoginKey<QUADEDOR.Proxy.InWarehouseProxy.LoginKey>());
                     foreach (QUADEDOR.Proxy.InWarehouseProxy.AdjustBetweenWarehouseDC row in save)
                     {
                         this.SetValueToGrid<QUADEDOR.Proxy.InWarehouseProxy.AdjustBetweenWarehouseDC>(row);
                     }
-                    gpbSTDPMaintain.Reset();
-                    SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOK("70482");
+                    if (flag)
+                    {
+                        gpbSTDPMaintain.Reset();
+                        SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOK("70482");
+                    }
                 }
                 catch (Exception ex)
                 {
