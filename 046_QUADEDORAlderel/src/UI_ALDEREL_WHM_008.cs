@@ -147,9 +147,8 @@ namespace QUADEDOR.Alderel
 				try
 				{
 					WaitingHelper.ShowByRule("70301");
-					// The unit ID is passed in both ID positions and the corporation ID is never
-					// sent, so choosing only a corporation does not narrow the list.
-					BindingList<FlatcarScoreDC> dataSource = flatcarSVCClient.GetFlatcarScoreList(processFlag, ym, num2, num2, this.loginKey);
+					// The corporation ID and the unit ID are passed in that order.
+					BindingList<FlatcarScoreDC> dataSource = flatcarSVCClient.GetFlatcarScoreList(processFlag, ym, num, num2, this.loginKey);
 					this.dgvMaintain.SetDataSource<FlatcarScoreDC>("FlatcarScoreDC", dataSource);
 				}
 				catch (Exception ex)
@@ -197,21 +196,23 @@ namespace QUADEDOR.Alderel
 								num2++;
 							}
 							// The batch is passed by ref, so the rows may come back changed by the
-							// service. The rows still in modifiedRows2 are the ones copied into
-							// the grid afterwards.
+							// service. The grid is queried again afterwards, so it shows the IDs the
+							// service gave the saved rows.
 							flatcarSVCClient.SavFlatcarScore(ref bindingList, this.loginKey);
 						}
 						// This runs only after every batch succeeds. If a later batch fails, the
 						// earlier batches are already saved but the grid keeps their old IDs.
-						base.SetValueToGrid(modifiedRows2, "ID");
+						this.Refresh_Click();
 					}
 					catch (Exception ex)
 					{
+						WaitingHelper.Close();
 						MessageBoxHelper.MessageBoxError(this, ex);
 						return false;
 					}
 					finally
 					{
+						WaitingHelper.Close();
 						flatcarSVCClient.Close();
 					}
 				}
