@@ -390,6 +390,11 @@ namespace QUADEDOR.Alderel
                 }
                 catch (Exception ex)
                 {
+                    this.tReadVin.Enabled = false;
+                    this.tReadVin.Stop();
+
+                    this.tReadDriver.Enabled = false;
+                    this.tReadDriver.Stop();
                     WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxError(this, ex);
                     return false;
