@@ -204,15 +204,14 @@ namespace QUADEDOR.Alderel
 
             foreach (var a in addlist)
             {
-                // Trim throws if a row has no VIN, and the exception is raised here, before the
-                // try block. Empty or whitespace-only VINs become empty strings and are still
-                // sent.
-                a.VVin = a.VVin.Trim();
+                // A row with no VIN is treated as an empty VIN. Empty or whitespace-only VINs
+                // become empty strings and are still sent.
+                a.VVin = (a.VVin ?? string.Empty).Trim();
                 list.Add(a);
             }
             foreach (var d in updatelist)
             {
-                d.VVin = d.VVin.Trim();
+                d.VVin = (d.VVin ?? string.Empty).Trim();
                 list.Add(d);
             }
             //列表为空
