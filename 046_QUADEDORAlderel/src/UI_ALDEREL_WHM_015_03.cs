@@ -233,7 +233,14 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        proxy.Abort();
+                    }
+                    else
+                    {
+                        proxy.Close();
+                    }
                     WaitingHelper.Close();
                 }
 
