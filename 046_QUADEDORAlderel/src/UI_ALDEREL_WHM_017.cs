@@ -376,10 +376,13 @@ namespace QUADEDOR.Alderel
 
                     // Refreshes without its own waiting box. Its finally block calls
                     // WaitingHelper.Close, which also closes the box opened above, and then the
-                    // success message is shown.
+                    // success message is shown when the posting succeeded.
                     Refresh_Click(false);
                     WaitingHelper.Close();
-                    MessageBoxHelper.MessageBoxOK("70014");
+                    if (Flag)
+                    {
+                        MessageBoxHelper.MessageBoxOK("70014");
+                    }
                 }
                 catch (Exception ex)
                 {
