@@ -145,9 +145,16 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    // Close runs before the using block disposes the client, so both happen even
-                    // after an error.
-                    client.Close();
+                    // Close (or Abort when Close fails) runs before the using block disposes the
+                    // client, so both happen even after an error.
+                    try
+                    {
+                        client.Close();
+                    }
+                    catch (Exception)
+                    {
+                        client.Abort();
+                    }
                 }                
             }          
             return flag;
