@@ -126,6 +126,10 @@ namespace QUADEDOR.Alderel
 
         private void SetRowVisible()
         {
+            if (dgvMaintain.DataSource == null)
+            {
+                return;
+            }
             CurrencyManager wjm =
                 (CurrencyManager)BindingContext[dgvMaintain.DataSource];
             wjm.SuspendBinding();
