@@ -171,7 +171,14 @@ namespace QUADEDOR.Alderel
                     WaitingHelper.Close();
                     // This runs on success and on failure. The using block then disposes the same
                     // client.
-                    target.Close();
+                    if (target.State == CommunicationState.Faulted)
+                    {
+                        target.Abort();
+                    }
+                    else
+                    {
+                        target.Close();
+                    }
                 }
             }
         }
