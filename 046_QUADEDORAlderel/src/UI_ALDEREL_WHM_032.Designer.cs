@@ -306,7 +306,7 @@ namespace QUADEDOR.Alderel
             // txtvin
             // 
             this.txtvin.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
-            this.txtvin.ControlDataCol = "Vpreorderno";
+            this.txtvin.ControlDataCol = "VVin";
             this.txtvin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtvin.ControlLabel = "[VIN]";
             this.txtvin.DisplayOnly = false;
