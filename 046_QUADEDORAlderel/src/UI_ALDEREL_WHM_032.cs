@@ -576,11 +576,12 @@ namespace QUADEDOR.Alderel
                 try
                 {
                     bSaveFlag = inWarehouseClient.SaveOfflineCard(ref lsOfflineCard, nProductCorp, loginKey);
-                    // Reloads the grid after every save attempt, successful or not, so it shows
-                    // the cards as the query area selects them. Do_Retrieve opens its own client.
-                    Do_Retrieve();
+                    // Reloads the grid after a successful save, so it shows the cards as the query
+                    // area selects them. Do_Retrieve opens its own client. A failed save shows the
+                    // returned rows with their error column instead.
                     if (bSaveFlag)
                     {
+                        Do_Retrieve();
                         // Only the per-vehicle fields are cleared. Company, factory and warehouse
                         // stay set for the next vehicle.
                         this.qsNproductID.Clear();
@@ -589,6 +590,12 @@ namespace QUADEDOR.Alderel
                         this.qsVpreorderno.Clear();
                         this.txtNBDNO.Clear();
                         MessageBoxHelper.MessageBoxOK("11226");
+                    }
+                    else
+                    {
+                        dgvMaintain.SetDataSource<OfflineCard>("UI_ALDEREL_WHM_032", lsOfflineCard);
+                        dgvMaintain.Columns["VErrMsg"].Visible = true;
+                        dgvMaintain.Columns["VErrMsg"].DisplayIndex = 20;
                     }
                 }
                 catch (Exception ex)
