@@ -96,7 +96,8 @@ namespace QUADEDOR.Alderel
             }
             else
             {
-                this.comVehicleAttr.Enabled = false;
+                this.comVehicleAttr.Enabled = true;
+                this.comVehicleAttrList.Enabled = comVehicleAttr.ControlValueString != "0";
             }
         }
 
@@ -186,6 +187,7 @@ namespace QUADEDOR.Alderel
                 }
                 catch (Exception ex)
                 {
+                    client.Abort();
                     WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxError(this, ex);
                 }
@@ -231,6 +233,7 @@ namespace QUADEDOR.Alderel
                 }
                 catch (Exception ex)
                 {
+                    client.Abort();
                     MessageBoxHelper.MessageBoxError(this, ex);
                 }
                 finally
