@@ -308,6 +308,8 @@ namespace QUADEDOR.Alderel
                         catch (Exception ex)
                         {
                             MessageBoxHelper.MessageBoxError(this, ex);
+                            this.workFlowBar.NeedContinue = false;
+                            return;
                         }
                         finally
                         {
