@@ -276,9 +276,10 @@ namespace QUADEDOR.Alderel
                     }
                     catch (Exception ae)
                     {
-                        // A failed save is reported but NeedContinue is not cleared here, so the
-                        // workflow step still runs with the ID and stamp the entity already had.
+                        // A failed save is reported and the workflow step is cancelled.
                         MessageBoxHelper.MessageBoxError(this, ae);
+                        workFlowBar.NeedContinue = false;
+                        return;
                     }
                     finally
                     {
