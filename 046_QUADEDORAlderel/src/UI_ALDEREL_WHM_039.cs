@@ -259,18 +259,16 @@ namespace QUADEDOR.Alderel
 
                     DataTable dt = ds.Tables[0];
                     dgvMaintain.SetDataSource("DO_UI_ALDEREL_WHM_039", dt);
+                    modifyList.Clear();
 
 
                     //日历动态设置界面
                     int dayOfMonth = DateTime.DaysInMonth(this.dtYM.ControlValueDateTime.Year, this.dtYM.ControlValueDateTime.Month);
                     // The grid has day columns up to NNUM31. Columns past the month's last day are
                     // hidden, for example NNUM30 and NNUM31 in a 29-day February.
-                    if (dayOfMonth < 29)
-                        this.dgvMaintain.Columns["NNUM29"].Visible = false;
-                    if (dayOfMonth < 30)
-                        this.dgvMaintain.Columns["NNUM30"].Visible = false;
-                    if (dayOfMonth < 31)
-                        this.dgvMaintain.Columns["NNUM31"].Visible = false;
+                    this.dgvMaintain.Columns["NNUM29"].Visible = dayOfMonth >= 29;
+                    this.dgvMaintain.Columns["NNUM30"].Visible = dayOfMonth >= 30;
+                    this.dgvMaintain.Columns["NNUM31"].Visible = dayOfMonth >= 31;
 
                  
                 }
@@ -301,6 +299,10 @@ namespace QUADEDOR.Alderel
                 {
                     // The whole accumulated change list goes to the service in one call.
                     flag = wsClient.SaveSPTC001BEList(modifyList, this.loginkey);
+                    if (!flag)
+                    {
+                        return flag;
+                    }
 
                     // The grid is reloaded before the list is cleared. If reloading throws, the
                     // list is kept and flag becomes false even though the save already happened.
