@@ -1128,7 +1128,14 @@ namespace QUADEDOR.Alderel
                 {
                     // Close runs in finally and the using then disposes the client, so the channel
                     // is released even when the call throws.
-                    client.Close();
+                    try
+                    {
+                        client.Close();
+                    }
+                    catch (Exception)
+                    {
+                        client.Abort();
+                    }
                 }
             }
             return returnFlag;
