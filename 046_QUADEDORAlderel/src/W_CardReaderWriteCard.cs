@@ -431,6 +431,7 @@ namespace QUADEDOR.Alderel
                 }
                 catch (Exception ex)
                 {
+                    client.Abort();
                     MessageBoxHelper.MessageBoxError(this, ex);
                 }
                 finally
@@ -477,6 +478,7 @@ namespace QUADEDOR.Alderel
                 }
                 catch (Exception ex)
                 {
+                    client.Abort();
                     // The waiting dialog is closed before the error box is shown.
                     WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxError(this, ex);
