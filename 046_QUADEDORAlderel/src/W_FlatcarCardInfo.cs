@@ -114,7 +114,14 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    svc.Close();
+                    if (svc.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        svc.Abort();
+                    }
+                    else
+                    {
+                        svc.Close();
+                    }
                 }
             }
             txtFlatcar.ControlValue = flatCarInfo.FlatCarCode;
