@@ -132,7 +132,10 @@ namespace QUADEDOR.Alderel.BRADALOR
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                     WaitingHelper.Close();
                 }
             }
@@ -151,9 +154,10 @@ namespace QUADEDOR.Alderel.BRADALOR
             {
                 try
                 {
-                    // The success message and reload run whether the service returns true or
-                    // false; only an exception skips them.
+                    // The success message and reload run only when the service returns true;
+                    // a false result or an exception skips them.
                     isSucess = client.SaveDeliveryConfirm(list, flag, loginkey);
+                    if (!isSucess) return isSucess;
                     if (flag == "Save")
                         MessageBoxHelper.MessageBoxOK("3001");
                     else if (flag == "Affirm")
@@ -172,7 +176,10 @@ namespace QUADEDOR.Alderel.BRADALOR
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
                 return isSucess;
             }
