@@ -162,13 +162,16 @@ namespace QUADEDOR.Alderel.BRADALOR
 				try
 				{
 					re = client.SaveTransTrace(binding, loginkey);
-					// The OK message is shown whatever SaveTransTrace returns; only an exception
-					// counts as failure here.
-					MessageBoxHelper.MessageBoxOK("3001");
-					this.dgvMaintain.ResetGridState();
-					// Reloading after a save shows the stored notes and clears the ticks reset
-					// just above.
-					DoRetrieve();
+					// The OK message, reset and reload happen only when SaveTransTrace reports
+					// success.
+					if (re)
+					{
+						MessageBoxHelper.MessageBoxOK("3001");
+						this.dgvMaintain.ResetGridState();
+						// Reloading after a save shows the stored notes and clears the ticks reset
+						// just above.
+						DoRetrieve();
+					}
 				}
 				catch (Exception ex)
 				{
@@ -278,9 +281,9 @@ namespace QUADEDOR.Alderel.BRADALOR
 			}
 			if (dgvMaintain.Columns[e.ColumnIndex].Name == "VRecordTrace")
 			{//记录确认
-				// Value.ToString() throws if a note cell is cleared to null; an empty note is
-				// otherwise copied to all lines of the shipment like any other text.
-				string strRecord = dgvMaintain.Rows[e.RowIndex].Cells["VRecordTrace"].Value.ToString();
+				// A note cell cleared to null is read as empty text; an empty note is copied to
+				// all lines of the shipment like any other text.
+				string strRecord = Convert.ToString(dgvMaintain.Rows[e.RowIndex].Cells["VRecordTrace"].Value);
 				foreach (DataGridViewRow listItem in dgvMaintain.Rows)
 				{
 					if (listItem.Cells["vtjobno"].Value.ToString() == strNo)
