@@ -516,8 +516,8 @@ namespace QUADEDOR.Alderel.BRADALOR
                 bnldtDates.Add(Convert.ToDateTime(GlobalClass.GetSysDate()));
                 indc.DTS = bnldtDates;
 
-                // The client is closed in finally and disposed by the using block, so it is shut
-                // down on success and on failure alike.
+                // The client is closed (or aborted when faulted) in finally and disposed by the using
+                // block, so it is shut down on success and on failure alike.
                 using (InWarehouseClient client = ProxyInstance.GetInWarehouseClient())
                 {
                     try
@@ -550,7 +550,10 @@ namespace QUADEDOR.Alderel.BRADALOR
                     finally
                     {
                         WaitingHelper.Close();
-                        client.Close();
+                        if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                            client.Abort();
+                        else
+                            client.Close();
                     }
                 }
             }
