@@ -284,8 +284,8 @@ namespace QUADEDOR.Alderel.BRADALOR
             {
                 return;
             }
-            // Value.ToString() throws when the cell holds null rather than an empty string.
-            string strClassify = this.dgvSTSPBrowse.Rows[index].Cells["VUseClassify"].Value.ToString();
+            // A cell that holds null is read as an empty string.
+            string strClassify = Convert.ToString(this.dgvSTSPBrowse.Rows[index].Cells["VUseClassify"].Value);
             // The control is cleared first so values from the previously shown row do not pile up.
             this.multCobUseClassify.Clear();
             if (!string.IsNullOrEmpty(strClassify))
