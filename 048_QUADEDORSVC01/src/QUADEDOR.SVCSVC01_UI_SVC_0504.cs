@@ -145,8 +145,8 @@ namespace QUADEDOR.SVC01
         private bool DoQuery()
         {
             bool flag = true;
-            // Each call opens its own service client and closes it in finally, so a failed call
-            // does not leave the channel open.
+            // Each call opens its own service client and closes it in finally, or aborts it if
+            // faulted, so a failed call does not leave the channel open.
             using (SvcBaseMdaSVCClient proxy = ProxyInstance.GetSvcBaseMdaSVCClient())
             {
                 try
@@ -172,7 +172,14 @@ namespace QUADEDOR.SVC01
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                    {
+                        proxy.Abort();
+                    }
+                    else
+                    {
+                        proxy.Close();
+                    }
                 }
             }
             return flag;
