@@ -101,10 +101,9 @@ namespace QUADEDOR.SVC01
                 }
             }
             // _SvcHQ is refreshed on every selection change, not only in add mode.
-            // Convert.ToDecimal throws if the column text is not numeric, unlike the TryParse in
-            // the SvcHQ property.
-            string[] date = this.cobSvcArea.GetAssignColumnValues("nsvchq");
-            _SvcHQ=Convert.ToDecimal(date[0]);
+            // The SvcHQ property yields 0 when no value is returned or the column text is not
+            // numeric.
+            _SvcHQ = this.SvcHQ;
             return true;
         }
         #endregion
