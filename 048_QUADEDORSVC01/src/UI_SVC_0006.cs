@@ -79,9 +79,9 @@ namespace QUADEDOR.SVC01
                 DialogResult rslt = SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxYesNoCancel("28");
                 if (rslt == DialogResult.Yes)
                 {
-                    // The form still closes whatever DoSave returns, so a failed save drops the
-                    // edits.
-                    DoSave();
+                    // A failed save keeps the form open so the edits are not lost.
+                    if (!DoSave())
+                        e.Cancel = true;
                 }
                 else if (rslt == DialogResult.Cancel)
                 {
