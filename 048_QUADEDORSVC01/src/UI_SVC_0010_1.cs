@@ -249,6 +249,7 @@ namespace QUADEDOR.SVC01
                             MessageBoxHelper.MessageBoxError(this, ex);
                         }
                     }
+                    WaitingHelper.Close();
                     if (rtn)
                     {
                         foreach (FaultPart d in ds)
@@ -264,7 +265,7 @@ namespace QUADEDOR.SVC01
             catch (System.Exception ex)
             {
                 rtn = false;
-                // The waiting indicator is closed here only on an exception.
+                // The waiting indicator is also closed here on an exception.
                 WaitingHelper.Close();
                 MessageBoxHelper.MessageBoxError(this, ex);
             }
