@@ -633,7 +633,7 @@ namespace QUADEDOR.SVC01
 				return false;
 			}
 
-			QUADEDOR.SYS03.MultiLanguageTextForm frmTemp = new QUADEDOR.SYS03.MultiLanguageTextForm(dc.ID, dc.VFaultPartDesc, true);
+			QUADEDOR.SYS03.MultiLanguageTextForm frmTemp = new QUADEDOR.SYS03.MultiLanguageTextForm(dc.ID, dc.VFaultCompDesc, true);
 			base.PopUpForm(frmTemp);
 			return true;
 		}
@@ -686,6 +686,7 @@ namespace QUADEDOR.SVC01
 							SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError(this, ex);
 						}
 					}
+					SOLRIFEN.UI.Global.WaitingHelper.Close();
 
 					//更新UI界面
 					if (bl) {
@@ -701,8 +702,7 @@ namespace QUADEDOR.SVC01
 				}
 			} catch (System.Exception ex) {
 				bl = false;
-				// The waiting dialog is closed here only on an exception; the normal path leaves
-				// it to the helper's rule.
+				// The waiting dialog is also closed here on an exception.
 				SOLRIFEN.UI.Global.WaitingHelper.Close();
 				SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError(this, ex);
 			}
