@@ -513,10 +513,10 @@ namespace QUADEDOR.SVC01
                                 for (int i = 0; i < importData.Count; i++)
                                 {
                                     SVCWarningStandard data = importData[i];
-                                    // Each save overwrites retVal, so only the outcome of the last
-                                    // row decides whether the count message and refresh follow.
+                                    // A failed save of any row clears retVal, so the count message
+                                    // and refresh follow only when every row is saved.
                                     // Earlier rows are already saved even if a later one throws.
-                                    retVal = proxy.SaveSVCWarningStandard(ref data, loginKey);
+                                    retVal = proxy.SaveSVCWarningStandard(ref data, loginKey) && retVal;
                                 }
                             }
                         }
