@@ -48,11 +48,14 @@ namespace QUADEDOR.SVC01
             this.be_GuaPub = be_Gua;
             this.nSvcHQPub = nSvcHQ;
             // Chains to the parameterless constructor, which may already have run MyInit with
-            // these fields unset; MyInit runs again here with them set, so its handlers are
-            // attached twice.
+            // these fields unset; MyInit runs here only when that constructor skipped it, so its
+            // handlers are attached once.
             this.nSvcArea = be_Gua.NSvcArea;
 
-            MyInit();
+            if (string.IsNullOrEmpty(PublicClass.CurrentDirectory))
+            {
+                MyInit();
+            }
         }
         #region DEVELOPER DEFINE METHOD
 
