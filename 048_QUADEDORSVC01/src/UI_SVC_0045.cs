@@ -80,8 +80,8 @@ namespace QUADEDOR.SVC01
             this.cobSvcArea.BindingSource(this.InitArgs.GetTipSource(1), "vSvcAreaName", "ID");
             this.nSvcHQ = this.InitArgs.GetReturnValueDecimal(0);
 
-            // Without the ALTERNAME right the code and name fields use AlwaysShow; with the right
-            // they use Add.
+            // TDSGetOperateRight gives false when the ALTERNAME right is held (see its remark in
+            // InitArgs): with the right the code and name fields use AnyEdit; without it NewEdit.
             if (!this.InitArgs.TDSGetOperateRight("ALTERNAME", "01"))
             {
                 this.txtVCLMRATESTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
