@@ -79,8 +79,18 @@ namespace QUADEDOR.SVC01
             if(e.HasData == true)
             {
                 // The product attribute and dealer lists were bound in the load handler with the
-                // earlier service area and are not rebound here.
-                nSvcArea = Convert.ToDecimal(e.SelectData.Rows[0]["nsvcarea"]);
+                // earlier service area and are rebound here when the area changes.
+                decimal nNewSvcArea = Convert.ToDecimal(e.SelectData.Rows[0]["nsvcarea"]);
+                if (nNewSvcArea != nSvcArea)
+                {
+                    nSvcArea = nNewSvcArea;
+                    qsVProdAttrQuery.Clear();
+                    qsVProdAttrQuery.BindingSource("21033", new string[] { loginkey.LanguageCode,"03",nSvcArea.ToString() }, "nprodattr", "vprodattrname", "vprodattr");
+                    qsDlrQuery.Clear();
+                    qsBrch.Clear();
+                    mCobDlr.Clear();
+                    mCobDlr.BindingSource("20922", new string[] { cobInst.ControlValueDecimal.ToString(), loginkey.LanguageCode, nSvcArea.ToString() }, "Vdlrname", "Ndlr", "Vdlr");
+                }
             }
         }
 
