@@ -48,6 +48,7 @@ namespace QUADEDOR.SVC01
             // the query-side product attribute lookup can be filtered by that area before any
             // standard is picked here.
             nSvcAreaQuery = be_ClmRateStd.NSvcArea;
+            nSvcArea = be_ClmRateStd.NSvcArea;
         }
 
         private void MyInit()
@@ -138,7 +139,7 @@ namespace QUADEDOR.SVC01
 
             switch (button)
             {
-                case ToolButton.Cancel:
+                case ToolButton.Save:
                     return this.DoSave();
                 case ToolButton.Remove:
                     return this.DoDelete();
