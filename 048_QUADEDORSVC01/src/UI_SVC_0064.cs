@@ -43,23 +43,20 @@ namespace QUADEDOR.SVC01
         }
 
         /// <summary>
-        /// Keys 48–57 are the digits and 65–90 the letters A–Z. Any other key, including Backspace,
-        /// Delete and Shift, clears the whole begin-row box.
+        /// The begin-row box may hold only the digits 0–9 and the letters A–Z. When a key is released
+        /// and the box holds any other character, the whole begin-row box is cleared.
         /// </summary>
         private void txtBeginRow_ControlKeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue >= 48 && e.KeyValue <= 57)
+            foreach (char c in this.txtBeginRow.ControlValueString ?? string.Empty)
             {
-
-            }
-            else if (e.KeyValue >= 65 && e.KeyValue <= 90)
-            {
- 
-            }
-            else
-            {
+                if ((c >= '0' && c <= '9') || (c >= 'A' && c <= 'Z') || (c >= 'a' && c <= 'z'))
+                {
+                    continue;
+                }
                 MessageBoxHelper.MessageBoxWarning("31389");// (@"行结束必须为字母或数字");
                 this.txtBeginRow.Clear();
+                return;
             }
         }
 
