@@ -265,6 +265,11 @@ namespace QUADEDOR.SVC01
                             MessageBoxHelper.MessageBoxOK("10078");
                             Activate();
                         }
+                        else
+                        {
+                            WaitingHelper.Close();
+                            MessageBoxHelper.MessageBoxError(this, new Exception("ImportMidWh returned false."));
+                        }
                     }
                 }
             }
