@@ -20,9 +20,8 @@ namespace QUADEDOR.SVC01
 
 
         /// <summary>
-        /// These flags start at "0" and change only when a checkbox raises CheckedChanged. A flag
-        /// whose box was never touched is sent as "0", even if the loaded vehicle has that stop
-        /// set.
+        /// These flags start at "0" and change when a checkbox raises CheckedChanged. DoSave
+        /// refreshes each flag from its checkbox before sending.
         /// </summary>
         string vStopSVC = "0";
         string vStopMNT = "0";
@@ -218,7 +217,11 @@ namespace QUADEDOR.SVC01
                 try
                 {
                     // The VIN comes from the read-only maintain box bound to column vVIN. Each
-                    // flag is "1" or "0" as last set by its checkbox handler.
+                    // flag is "1" or "0" as currently shown by its checkbox.
+                    vStopSVC = cbVStopSVC.ControlValueBool == true ? "1" : "0";
+                    vStopMNT = cbVStopMNT.ControlValueBool == true ? "1" : "0";
+                    vStopPDI = cbVStopPDI.ControlValueBool == true ? "1" : "0";
+                    vStopAppMNT = cbVStopAppMNT.ControlValueBool == true ? "1" : "0";
                     bFlag = clinet.SaveCustomerVehicleInfo(txtvVINMntn.ControlValueString, vStopSVC, vStopMNT, vStopPDI, vStopAppMNT,loginkey);          
                 }
                 catch (Exception ex)
