@@ -547,7 +547,7 @@ namespace QUADEDOR.SVC01
                                 if (ntest == 30509)
                                 {
                                     //VIN为空值，显示，其他检查项引用该处进行错误提示
-                                    newrow[m] = null;
+                                    newrow[m] = DBNull.Value;
                                 }
                             }
                         }
@@ -707,7 +707,7 @@ namespace QUADEDOR.SVC01
                                 if (ntest == 30509)
                                 {
                                     //VIN为空值，显示，其他检查项引用该处进行错误提示
-                                    newrow[m] = null;
+                                    newrow[m] = DBNull.Value;
                                 }
                             }
                         }
