@@ -55,6 +55,7 @@ namespace QUADEDOR.SVC01
             // The Retrieve button and the toolbar Query button both go through DoQuery.
             this.btnRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(this.btnRetrieve_ButtonClick);
             this.dgvMaintain.CellDoubleClick += new DataGridViewCellEventHandler(this.dgvMaintain_CellDoubleClick);
+            this.qsNDLRQ.AfterSelectedData += this.qsNDLRQ_AfterSelectedData;
             this.Load+=new EventHandler(UI_SVC_0117_Load);
         }
 
@@ -219,7 +220,14 @@ namespace QUADEDOR.SVC01
                 {
                     // The client is closed here, inside the using block, on both the success and
                     // the error path.
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
             return result;
