@@ -243,6 +243,7 @@ namespace QUADEDOR.SVC01
                         }
 
                         //Excel导入处理
+                        if (isOk)
                         using (QUADEDOR.Proxy.SvcBaseMdaSVCProxy.SvcBaseMdaSVCClient client = ProxyInstance.GetSvcBaseMdaSVCClient())
                         {
                             // All rows go in a single call, so the service decides how duplicates
