@@ -271,7 +271,11 @@ namespace QUADEDOR.SVC01
             {
                 return false;
             }
-            // The current cell's row is deleted; this assumes a cell is selected.
+            // The current cell's row is deleted; nothing is done when no cell is selected.
+            if (dgvMaintain.CurrentCell == null)
+            {
+                return false;
+            }
             QUADEDOR.Proxy.OverDeductStdSVCProxy.OverDeductRateBE dr = this.GetSingleDCFromGrid<QUADEDOR.Proxy.OverDeductStdSVCProxy.OverDeductRateBE>(dgvMaintain, dgvMaintain.CurrentCell.RowIndex);
             using (QUADEDOR.Proxy.OverDeductStdSVCProxy.OverDeductStdSVCClient svc = ProxyInstance.GetOverDeductStdSVCClient())
             {
