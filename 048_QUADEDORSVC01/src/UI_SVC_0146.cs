@@ -170,9 +170,9 @@ namespace QUADEDOR.SVC01
         private bool DoModifyLog()
         {
             decimal temp = 0;
-            // This throws if no row is current, or if the Id cell is null, as it can be on a row
-            // that has not been saved yet.
-            string Id = dgvMaintain.CurrentRow.Cells["Id"].Value.ToString();
+            // Id is null or empty if no row is current, or if the Id cell is null, as it can be
+            // on a row that has not been saved yet.
+            string Id = dgvMaintain.CurrentRow == null ? null : Convert.ToString(dgvMaintain.CurrentRow.Cells["Id"].Value);
             // If the Id cannot be parsed, temp stays 0 and the log opens for Id 0 instead of
             // failing.
             decimal.TryParse(Id, out temp);
