@@ -194,7 +194,14 @@ namespace QUADEDOR.SVC01
                 {
                     // The proxy is closed explicitly in finally, then disposed again by the using
                     // block.
-                    proxy.Close();
+                    try
+                    {
+                        proxy.Close();
+                    }
+                    catch (System.Exception)
+                    {
+                        proxy.Abort();
+                    }
                 }
             }
             return actionResult;
