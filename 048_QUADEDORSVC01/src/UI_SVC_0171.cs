@@ -647,6 +647,7 @@ namespace QUADEDOR.SVC01
             catch (Exception ex)
             {
                 retValue = false;
+                WaitingHelper.Close();
                 MessageBoxHelper.MessageBoxError(this, ex);
             }
             return retValue;
