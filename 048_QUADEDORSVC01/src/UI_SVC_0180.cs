@@ -180,7 +180,10 @@ namespace QUADEDOR.SVC01
                 finally
                 {
                     //将服务站点客户端关闭
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
 
@@ -224,7 +227,10 @@ namespace QUADEDOR.SVC01
                 finally
                 {
                     //将服务站点客户端关闭
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
 
             }
@@ -262,7 +268,10 @@ namespace QUADEDOR.SVC01
                 finally
                 {
                     //将服务站点客户端关闭
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
             return result;
