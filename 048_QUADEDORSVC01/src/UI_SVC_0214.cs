@@ -266,7 +266,7 @@ namespace QUADEDOR.SVC01
 					return;
 				}
 			}
-			UI_SVC_0214_1 form = new UI_SVC_0214_1(singleDc, l_nSVCHQID, l_nSvcAreaId);
+			UI_SVC_0214_1 form = new UI_SVC_0214_1(singleDc, l_nSVCHQID, cobSvcArea.ControlValueDecimal);
 
 			PopUpForm(form);
 			// Re-query after the pop-up closes so batch changes appear in the grid.
