@@ -218,7 +218,6 @@ namespace QUADEDOR.SVC01
                 finally
                 {
                     proxy.Close();
-                    result = false;
                 }
             }
             return result;
