@@ -222,8 +222,9 @@ namespace QUADEDOR.SVC01
                             SVCActionVinBE actVin = new SVCActionVinBE();
                             actVin.VXMDM = Convert.ToString(row[0]).Trim();
                             actVin.VVIN = Convert.ToString(row[1]).Trim();
-                            // Imported rows take their start and end dates from the campaign, but
-                            // NMAINID is not set here, unlike a manual add in DoSave.
+                            // Imported rows take their campaign ID and start and end dates from
+                            // the campaign, like a manual add in DoSave.
+                            actVin.NMAINID = ACTION_BE.ID;
                             actVin.DHDKSSJ = ACTION_BE.DHDKSSJ;
                             actVin.DHDJZSJ = ACTION_BE.DHDJZSJ;
                             list.Add(actVin);
