@@ -229,6 +229,7 @@ namespace QUADEDOR.SVC01
             decimal dlr = qsNDLR.ControlValueDecimal;
             string Vin = txtVVIN.ControlValueString;
             decimal project = qsNPROJECT.ControlValueDecimal;
+            decimal currentId = numID.ControlValueDecimal;
             SVCTechnologyBE data = QueryTip();
             Dictionary<string, object> sqlDic1 = new Dictionary<string, object>();
             BindingList<SVCTechnologyApplyBE> svcApplies = new BindingList<SVCTechnologyApplyBE>();
@@ -297,7 +298,7 @@ namespace QUADEDOR.SVC01
             {
                 foreach (SVCTechnologyApplyBE applydata in svcApplies)
                 {
-                    if (project.Equals(applydata.NPROJECT) && Vin.Equals(applydata.VVIN))
+                    if (project.Equals(applydata.NPROJECT) && Vin.Equals(applydata.VVIN) && applydata.ID != currentId)
                     {
                         save = false;
                         MessageBoxHelper.MessageBoxWarning("32020");
@@ -310,7 +311,7 @@ namespace QUADEDOR.SVC01
             {
                 foreach (SVCTechnologyApplyBE applydata in svcApplies)
                 {
-                    if (project.Equals(applydata.NPROJECT))
+                    if (project.Equals(applydata.NPROJECT) && applydata.ID != currentId)
                     {
                         save = false;
                         MessageBoxHelper.MessageBoxWarning("32021");
@@ -325,7 +326,7 @@ namespace QUADEDOR.SVC01
             {
                 foreach (SVCTechnologyApplyBE applydata in svcApplies)
                 {
-                    if (Vin.Equals(applydata.VVIN) && applydata.NDLR == dlr && project.Equals(applydata.NPROJECT))
+                    if (Vin.Equals(applydata.VVIN) && applydata.NDLR == dlr && project.Equals(applydata.NPROJECT) && applydata.ID != currentId)
                     {
                         save = false;
                         MessageBoxHelper.MessageBoxWarning("32022");
@@ -338,7 +339,7 @@ namespace QUADEDOR.SVC01
             {
                 foreach (SVCTechnologyApplyBE applydata in svcApplies)
                 {
-                    if (project.Equals(applydata.NPROJECT) && applydata.NDLR == dlr)
+                    if (project.Equals(applydata.NPROJECT) && applydata.NDLR == dlr && applydata.ID != currentId)
                     {
                         save = false;
                         MessageBoxHelper.MessageBoxWarning("32023");
@@ -725,6 +726,10 @@ namespace QUADEDOR.SVC01
                 SVCTechnologyApplyBE value = new SVCTechnologyApplyBE();
                 if (this.tabSTDP.SelectedTab == this.tapSTDPBrowse)
                 {
+                    if (this.dgvSTDPBrowse.CurrentRow == null)
+                    {
+                        return isSucceed;
+                    }
                     value = GetSingleDCFromGrid<SVCTechnologyApplyBE>(this.dgvSTDPBrowse, this.dgvSTDPBrowse.CurrentRow.Index);
                 }
                 else
@@ -750,11 +755,14 @@ namespace QUADEDOR.SVC01
                     SetValueToGrid(value);
                 }
                 SetControlEdit();
-                MessageBoxHelper.MessageBoxOK("31928");//更新成功
-                RemoveRowFromGrid(value.ID.ToString());
-                SetShowSaveSucceed(false);
-                AfterDelete();
-                MessageBoxHelper.MessageBoxOKTime("30225", 5M); //保存成功（5秒自动关闭）
+                if (isSucceed)
+                {
+                    MessageBoxHelper.MessageBoxOK("31928");//更新成功
+                    RemoveRowFromGrid(value.ID.ToString());
+                    SetShowSaveSucceed(false);
+                    AfterDelete();
+                    MessageBoxHelper.MessageBoxOKTime("30225", 5M); //保存成功（5秒自动关闭）
+                }
             }
             return isSucceed;
         }
@@ -1020,7 +1028,10 @@ namespace QUADEDOR.SVC01
 
         public void txtVVin_Leave(object sender, EventArgs e)
         {
-            ClearValue();
+            if (txtVVIN.EditMode != ControlEditMode.NoEdit)
+            {
+                ClearValue();
+            }
             string Vin = txtVVIN.ControlValueString;
             // The lookup runs only for a non-empty VIN in an editable field, so a display-only
             // record is not overwritten. ClearValue runs first, so an unknown VIN leaves no data
@@ -1153,6 +1164,10 @@ namespace QUADEDOR.SVC01
                 SVCTechnologyApplyBE value = new SVCTechnologyApplyBE();
                 if (this.tabSTDP.SelectedTab == this.tapSTDPBrowse)
                 {
+                    if (this.dgvSTDPBrowse.CurrentRow == null)
+                    {
+                        return blnRet;
+                    }
                     value = GetSingleDCFromGrid<SVCTechnologyApplyBE>(this.dgvSTDPBrowse, this.dgvSTDPBrowse.CurrentRow.Index);
                 }
                 else
