@@ -221,7 +221,8 @@ namespace QUADEDOR.SVC01
                                 return false;
                             }
 
-                            // This keeps 0 when TryParse below cannot read the text.
+                            // This is set from the parsed text below. Text that cannot be read
+                            // throws, and the catch block reports the failed import.
                             decimal iRate = 0;
                             string strRate = Convert.ToString(row[2]).Trim();
                             if (string.IsNullOrEmpty(strRate))
@@ -232,7 +233,7 @@ namespace QUADEDOR.SVC01
                                 return false;
                             }
 
-                            decimal.TryParse(strRate, out iRate);
+                            iRate = decimal.Parse(strRate);
 
                             drNew.VInvcClass = strInvcClass;
                             drNew.VDlr = strDlr;
