@@ -41,8 +41,8 @@ namespace QUADEDOR.SVC01
             dgvSTSPBrowse.ChangeToComboBoxCell("vMakeMode", "SVCINVCMODE");
             // An empty list is bound first so the grid has its columns before any data is loaded;
             // operators who are not in the local company keep this empty grid.
-            var list = new BindingList<ServiceInvoiceClass>();
-            dgvSTSPBrowse.SetDataSource<ServiceInvoiceClass>("DO_VendorInvoiceClass", list);
+            var list = new BindingList<VendorInvoiceClass>();
+            dgvSTSPBrowse.SetDataSource<VendorInvoiceClass>("DO_VendorInvoiceClass", list);
             dgvSTSPBrowse.SetColumnFormatCurrency(2, "NTaxRate");
         }
         /// <summary>
