@@ -275,7 +275,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             this.qsCityQ.ButtonLanguageTable = "";
             this.qsCityQ.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.qsCityQ.ChildControlName = "none";
-            this.qsCityQ.ControlDataCol = "NWH|VWHName|VWH";
+            this.qsCityQ.ControlDataCol = "NCity|CityName|VCityCode";
             this.qsCityQ.ControlLabel = "城市1";
             this.qsCityQ.DisplayOnly = false;
             this.qsCityQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
