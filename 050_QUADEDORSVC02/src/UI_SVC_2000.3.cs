@@ -352,6 +352,7 @@ namespace QUADEDOR.SVC02
             }
             else
             { 
+                ret = false;
                 nMntnDetailId = 0;
                 nMntnTimes = 0;
                 nBeginMile = 0;
@@ -760,7 +761,7 @@ namespace QUADEDOR.SVC02
         {
             bool ret = true;
             ret = base.BeforeSave();
-            ret = CheckSave();
+            ret = ret && CheckSave();
             return ret;
         }
         #endregion
