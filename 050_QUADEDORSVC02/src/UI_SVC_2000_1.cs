@@ -145,10 +145,11 @@ namespace QUADEDOR.SVC02
 
                 try
                 {
-                    // TryParse writes straight into nAssyID, so the next DoQuery looks up
-                    // relations by the selected row's NRELSPAID. If the text does not parse,
+                    // TryParse writes into a local, so nAssyID keeps the customer ID for the
+                    // next DoQuery. If the text does not parse,
                     // nothing is saved, retFlag stays false and the method still returns true.
-                    if (decimal.TryParse(v_NrelSpaID, out nAssyID))
+                    decimal nRelSpaID;
+                    if (decimal.TryParse(v_NrelSpaID, out nRelSpaID))
                     {
                         using (MaintainSVCProxy.MaintainSVCClient proxy = ProxyInstance.GetMaintainSVCClient())
                         {
