@@ -2959,12 +2959,16 @@ namespace QUADEDOR.SVC02
                 this.undcNMNTNAMT.ControlValue = blMainDetail[0].NMntnRate;
 
                 //对于特殊保养的校验(里程不够,但时间到达给出询问提示)
-                if (this.dtDMNTN.ControlValueDateTime > Convert.ToDateTime(blString001[1]) && this.nudcNMILE.ControlValueDecimal <= Convert.ToDecimal(blString001[2]))
+                DateTime dtHis1, dtHis2;
+                decimal nHisMile1, nHisMile2;
+                if (blString001.Count > 2 && DateTime.TryParse(blString001[1], out dtHis1) && decimal.TryParse(blString001[2], out nHisMile1)
+                    && this.dtDMNTN.ControlValueDateTime > dtHis1 && this.nudcNMILE.ControlValueDecimal <= nHisMile1)
                 {
                     MessageBoxHelper.MessageBoxWarning("30042"); return false;
 
                 }
-                if (this.dtDMNTN.ControlValueDateTime > Convert.ToDateTime(blString001[3]) && this.nudcNMILE.ControlValueDecimal <= Convert.ToDecimal(blString001[4]))
+                if (blString001.Count > 4 && DateTime.TryParse(blString001[3], out dtHis2) && decimal.TryParse(blString001[4], out nHisMile2)
+                    && this.dtDMNTN.ControlValueDateTime > dtHis2 && this.nudcNMILE.ControlValueDecimal <= nHisMile2)
                 {
                     MessageBoxHelper.MessageBoxWarning("30042"); return false;
                 }
