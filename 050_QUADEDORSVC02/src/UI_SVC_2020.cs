@@ -1480,12 +1480,12 @@ namespace QUADEDOR.SVC02
                 //拒绝或取消时必须填写审核说明
                 foreach (MaintainApplication map in lstMap)
                 {
-                    if (map.VFinishState == "15" && map.VAdtCode == "")//拒绝
+                    if (map.VFinishState == "15" && string.IsNullOrEmpty(map.VAdtCode))//拒绝
                     {
                         SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("30061");
                         return false;
                     }
-                    if (map.VFinishState == "25" && map.VAdtCode == "")//取消
+                    if (map.VFinishState == "25" && string.IsNullOrEmpty(map.VAdtCode))//取消
                     {
                         SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("30062");
                         return false;
