@@ -188,11 +188,15 @@ namespace QUADEDOR.SVC02
 
                 DataSet dsAssyModify = SOLRIFEN.UI.Global.CommonControlSource.GetDataSourceByTipId("24663",
                     new string[] { "ASSYMODIFY", nSvcHqId.ToString(), this.loginkey.CompanyId.ToString() });
-                // Only the value "1" turns editing on; nothing here turns it back off, so an
-                // earlier true remains after a later area change.
+                // Only the value "1" turns editing on; any other value or no row turns it off
+                // for the newly selected area.
                 if (dsAssyModify.Tables[0].Rows.Count > 0 && dsAssyModify.Tables[0].Rows[0]["vparavalue"].ToString() == "1")
                 {
                     bAssyEdit = true;                         //允许装配下拉框编辑
+                }
+                else
+                {
+                    bAssyEdit = false;
                 }
             }
             return true;
