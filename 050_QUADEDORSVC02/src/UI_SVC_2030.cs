@@ -148,6 +148,7 @@ namespace QUADEDOR.SVC02
                     catch (Exception ex)
                     {
                         MessageBoxHelper.MessageBoxError(this, ex);
+                        blMain = new BindingList<MaintainMasterDataSVCProxy.MaintainStandardBE>();
                         return;
                     }
                 }
@@ -185,11 +186,12 @@ namespace QUADEDOR.SVC02
                 {
 
                     MessageBoxHelper.MessageBoxError(this, ex);
+                    blString001 = null;
                     return;
                 }
                 // Reached only after a successful lookup; if the lookup returns no row,
-                // blString001 is empty and indexing [0] throws.
-                dNmntntime = Convert.ToDecimal(blString001[0]);
+                // blString001 stays empty and no service is counted as done.
+                dNmntntime = blString001.Count > 0 ? Convert.ToDecimal(blString001[0]) : 0;
             }
 
         }
@@ -209,6 +211,7 @@ namespace QUADEDOR.SVC02
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxError(this, ex);
+                    blMainDetail = new BindingList<MaintainMasterDataSVCProxy.MaintainStandardDetailBE>();
                     return;
                 }
             }
@@ -654,6 +657,10 @@ namespace QUADEDOR.SVC02
                 return false;
             }
             GetNmntntime();
+            if (blString001 == null)
+            {
+                return false;
+            }
             // Rejects the save once the vehicle has used every service the plan allows; for
             // example with NMntnDegree 4 and 4 services already done, dNmntntime is 4 and 4 >= 4
             // blocks the save.
@@ -764,12 +771,16 @@ namespace QUADEDOR.SVC02
             // column; index 0 is the count of services done, and the date/mileage pairs at 1–2 and
             // 3–4 each reject a service dated later than that date but with a lower mileage than
             // the recorded one.
-            if (this.dtDMNTN.ControlValueDateTime > Convert.ToDateTime(blString001[1]) && this.nudcNMILE.ControlValueDecimal < Convert.ToDecimal(blString001[2]))
+            DateTime dtHis1, dtHis2;
+            decimal nHisMile1, nHisMile2;
+            if (blString001.Count > 2 && DateTime.TryParse(blString001[1], out dtHis1) && decimal.TryParse(blString001[2], out nHisMile1)
+                && this.dtDMNTN.ControlValueDateTime > dtHis1 && this.nudcNMILE.ControlValueDecimal < nHisMile1)
             {
                 MessageBoxHelper.MessageBoxWarning("30042");
                 return false;
             }
-            if (this.dtDMNTN.ControlValueDateTime > Convert.ToDateTime(blString001[3]) && this.nudcNMILE.ControlValueDecimal < Convert.ToDecimal(blString001[4]))
+            if (blString001.Count > 4 && DateTime.TryParse(blString001[3], out dtHis2) && decimal.TryParse(blString001[4], out nHisMile2)
+                && this.dtDMNTN.ControlValueDateTime > dtHis2 && this.nudcNMILE.ControlValueDecimal < nHisMile2)
             {
                 MessageBoxHelper.MessageBoxWarning("30042");
                 return false;
