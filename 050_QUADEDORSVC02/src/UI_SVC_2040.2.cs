@@ -459,14 +459,14 @@ namespace QUADEDOR.SVC02 {
                                 // States 15 and 25 need an audit code. An empty code stops the
                                 // save and names the audit-code field in the warning.
                                 if (dc.VFinishState == "15") {
-                                    if (dc.VAdtCode == "") {
+                                    if (string.IsNullOrEmpty(dc.VAdtCode)) {
                                         MessageBoxHelper.MessageBoxWarning("30443", cobVAdtCode.ControlLabel);
                                         return false;
                                     }
 
                                     continue;
                                 } else if (dc.VFinishState == "25") {
-                                    if (dc.VAdtCode == "") {
+                                    if (string.IsNullOrEmpty(dc.VAdtCode)) {
                                         MessageBoxHelper.MessageBoxWarning("30444", cobVAdtCode.ControlLabel);
                                         return false;
                                     }
