@@ -868,11 +868,11 @@ namespace QUADEDOR.SVC02
                     retValues = GetMaterial_DoubleClick();
                     if (retValues != null)
                     {
-                        // Picking from a claim column copies from the fault columns, not from
-                        // retValues, so the pick result is dropped.
-                        dgvCurrRow.Cells["NClmSPA"].Value = dgvCurrRow.Cells["NFaultSPA"].Value;
-                        dgvCurrRow.Cells["VClmSPA"].Value = dgvCurrRow.Cells["VFaultSPA"].Value;
-                        dgvCurrRow.Cells["VClmSPAName"].Value = dgvCurrRow.Cells["VFaultSPAName"].Value;
+                        // Picking from a claim column writes the chosen part into the claim
+                        // columns.
+                        dgvCurrRow.Cells["NClmSPA"].Value = retValues[0];
+                        dgvCurrRow.Cells["VClmSPA"].Value = retValues[1];
+                        dgvCurrRow.Cells["VClmSPAName"].Value = retValues[2];
                     }
                 }
                 #endregion
