@@ -142,13 +142,14 @@ namespace QUADEDOR.SVC02
         private bool DoSave()
         {
             MarketActivityRangeBe data = GetSingleDC<MarketActivityRangeBe>();
+            bool result;
             using (AdjustRepairBillSVCClient proxy = ProxyInstance.GetAdjustRepairBillSVCClient())
             {
                 // The campaign key and notice number always come from the values set on the form,
                 // never from the edited row, so a saved record cannot move to another campaign.
                 data.NMainID = nMainID;
                 data.VMANo = VMANo;
-                bool result = proxy.SaveMarketActivityRange(ref data, loginkey);
+                result = proxy.SaveMarketActivityRange(ref data, loginkey);
                 if (result)
                 {
                     DoQuery();
@@ -157,8 +158,8 @@ namespace QUADEDOR.SVC02
                     SetValueToUserControl(data);
                 }
             }
-            // Always returns true, even when the service reports the save did not happen.
-            return true;
+            // Returns what the service reported, so a failed save keeps the form in edit mode.
+            return result;
         }
 
         private void DoImportFromExcel()
