@@ -132,7 +132,11 @@ namespace QUADEDOR.SVC02.BRADALOR
 			}
 			// Everything below runs only when the maintenance group passes its own input
 			// validation.
-			if (result && this.gpbMaintain.ValidateUserInput())
+			if (result)
+			{
+				result = this.gpbMaintain.ValidateUserInput();
+			}
+			if (result)
 			{
 				if (this.dtDMNTN.ControlValueDateTime > GlobalClass.GetSysDate())
 				{
@@ -313,13 +317,18 @@ namespace QUADEDOR.SVC02.BRADALOR
 					}
 				}
 				// blString001 holds two date/mileage pairs, at indices 1–2 and 3–4. After each
-				// date, the mileage must reach the paired minimum.
-				if (this.dtDMNTN.ControlValueDateTime > Convert.ToDateTime(this.blString001[1]) && this.nudcNMILE.ControlValueDecimal < Convert.ToDecimal(this.blString001[2]))
+				// date, the mileage must reach the paired minimum; a pair that is missing or does
+				// not parse is skipped.
+				DateTime dtHis1, dtHis2;
+				decimal nHisMile1, nHisMile2;
+				if (this.blString001.Count > 2 && DateTime.TryParse(this.blString001[1], out dtHis1) && decimal.TryParse(this.blString001[2], out nHisMile1)
+					&& this.dtDMNTN.ControlValueDateTime > dtHis1 && this.nudcNMILE.ControlValueDecimal < nHisMile1)
 				{
 					MessageBoxHelper.MessageBoxWarning("30042");
 					return false;
 				}
-				if (this.dtDMNTN.ControlValueDateTime > Convert.ToDateTime(this.blString001[3]) && this.nudcNMILE.ControlValueDecimal < Convert.ToDecimal(this.blString001[4]))
+				if (this.blString001.Count > 4 && DateTime.TryParse(this.blString001[3], out dtHis2) && decimal.TryParse(this.blString001[4], out nHisMile2)
+					&& this.dtDMNTN.ControlValueDateTime > dtHis2 && this.nudcNMILE.ControlValueDecimal < nHisMile2)
 				{
 					MessageBoxHelper.MessageBoxWarning("30042");
 					return false;
@@ -597,7 +606,8 @@ namespace QUADEDOR.SVC02.BRADALOR
 			string newVin = QUADEDOR.SVCCommon.SVCHelper.GetNewVin(vVin);
 			// The service area must resolve for this dealer first, and that call also fills
 			// cobSvcArea.
-			if (this.isExistAreaOfVin(newVin))
+			result = this.isExistAreaOfVin(newVin);
+			if (result)
 			{
 				VVehicle.LoadVehicleInfoByVinForXC(newVin, "0", loginKey, out this.vinInfo, out vehicleCount);
 				if (this.vinInfo == null)
@@ -1138,6 +1148,10 @@ namespace QUADEDOR.SVC02.BRADALOR
 		{
 			DataRow selectedInnerDataRow = this.cobMntnClass.GetSelectedInnerDataRow();
 			// VMARKACT "1" on the selected maintenance class marks a market activity.
+			if (selectedInnerDataRow == null)
+			{
+				return false;
+			}
 			string vMarkAct = selectedInnerDataRow["VMARKACT"].ToString();
 			return vMarkAct == "1";
 		}
