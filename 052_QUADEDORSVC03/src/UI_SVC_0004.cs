@@ -209,8 +209,8 @@ namespace QUADEDOR.SVC03
                 {
                     this.DoRefresh();
                 }
+                return result;
             }
-            return true;
         }
 
         private bool DoCancel()
@@ -310,7 +310,10 @@ namespace QUADEDOR.SVC03
                 {
                     // The status was set to "生效" above, and DoSave persists it. DoSave never
                     // touches cbxStatus, so the committed status survives the save.
-                    this.DoSave();//先保存确认单状态
+                    if (!this.DoSave())//先保存确认单状态
+                    {
+                        return false;
+                    }
                     MessageBox.Show("提交成功");
                 }
             }
