@@ -258,6 +258,7 @@ namespace QUADEDOR.SVC03
             }
             catch (Exception exception)
             {
+                flag = false;
                 MessageBoxHelper.MessageBoxError(this, exception);
                 return flag;
             }
