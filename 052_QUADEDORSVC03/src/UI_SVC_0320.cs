@@ -147,7 +147,7 @@ namespace QUADEDOR.SVC03
             //获取服务区域Id
             string[] columnsValue = this.cobNSVCAREA.GetAssignColumnValues(new string[] { "NSVCHQ" });
             // Only NSVCHQ is asked for, so index 0 is the service region of the chosen service
-            // domain. The value is kept for DoSave and DoQuery to use.
+            // domain. The value is kept for DoQuery to use.
             this.nSvcHqId = Convert.ToDecimal(columnsValue[0]);
             //服务域编码
             this.nSvcArea = this.cobNSVCAREA.ControlValueDecimal;
@@ -267,8 +267,10 @@ namespace QUADEDOR.SVC03
             using (SVCMarketingSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSVCMarketingSVCClient()) {
                 try {
                     //保存之前判断是否选择了服务域
-                    if (this.nSvcHqId != 0) {
-                        item.NSVCHq = nSvcHqId; //服务区域
+                    string[] columnsValue = this.cobNSVCAREA.GetAssignColumnValues(new string[] { "NSVCHQ" });
+                    decimal nItemSvcHqId = Convert.ToDecimal(columnsValue[0]);
+                    if (nItemSvcHqId != 0) {
+                        item.NSVCHq = nItemSvcHqId; //服务区域
                     }
                     bRet = client.SaveSVCMarketItemDeal(ref item, this.loginKey);
                 } catch (Exception ex) {
@@ -300,7 +302,7 @@ namespace QUADEDOR.SVC03
             }
 
             string[] columnsValue = this.cobNSVCAREA.GetAssignColumnValues(new string[] { "NSVCHQ" });
-            // This overwrites the region kept for DoSave with the one from the domain now shown.
+            // This overwrites the region kept for DoQuery with the one from the domain now shown.
             nSvcHqId = Convert.ToDecimal(columnsValue[0]);
             UI_SVC_0325 psn = new UI_SVC_0325(nSvcHqId);
             this.PopUpForm(psn);
