@@ -430,7 +430,7 @@ namespace QUADEDOR.SVC03
         }
 
         /// <summary>
-        /// Add saves and Modify re-runs the query; any other button reports success without doing
+        /// Add and Modify save; any other button reports success without doing
         /// anything here.
         /// </summary>
         protected override bool ToolStripItemClick(int itemIndex)
@@ -438,9 +438,8 @@ namespace QUADEDOR.SVC03
             switch ((ToolButton)itemIndex)
             {
                 case ToolButton.Add:
-                    return this.DoSave();
                 case ToolButton.Modify:
-                    return this.DoQuery();
+                    return this.DoSave();
                 default:
                     return true;
             }
