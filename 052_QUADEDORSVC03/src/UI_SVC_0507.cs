@@ -261,8 +261,7 @@ namespace QUADEDOR.SVC03
                     cbVXSBS.ControlValue = getData.Rows[0]["VXSBS"].ToString();
                     cbVFWBS.ControlValue = getData.Rows[0]["VFWBS"].ToString();
                     // Sets the part-time flag when the service finds a match for this employee and
-                    // ID card. It never clears the flag, so a value left from an earlier selection
-                    // stays.
+                    // ID card, and clears it when there is no match.
                     this.JZBSChange(qsNRYID.ControlValueDecimal, txtVidcard.ControlValueString);
                     // The training status is always overwritten: 1 when the employee has passed
                     // training at this dealer, 0 otherwise.
@@ -458,12 +457,17 @@ namespace QUADEDOR.SVC03
                 // The new status is written to the status control before DoSave, because DoSave
                 // builds the record from the form through GetSingleDC. Submitting moves 00 (new)
                 // or 05 (returned) to 10.
+                string oldState = cobVFINISHSTATE.ControlValueString;
                 cobVFINISHSTATE.ControlValue = "10";
                 bool result = DoSave();
                 if (result)
                 {
                     SetEditMode();
                     SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOKTime("30762", 3);
+                }
+                else
+                {
+                    cobVFINISHSTATE.ControlValue = oldState;
                 }
             }
             else
@@ -709,6 +713,10 @@ namespace QUADEDOR.SVC03
                     if (result)
                     {
                         cbVJZBS.ControlValue = "1";
+                    }
+                    else
+                    {
+                        cbVJZBS.Checked = false;
                     }
                 }
                 catch (Exception ex)
