@@ -254,9 +254,9 @@ namespace QUADEDOR.SVC03
                 if (changedFlag)
                 {
                     claimBe = gpbClaimApplication.GetNeededSaveRecord<ReCallProxy.SvcReCallbe>();
-                    // The deadline's date part may not be earlier than the send-down date, which
-                    // still includes its time.
-                    if (claimBe.DDeadline.Date < claimBe.DSendDown)
+                    // The deadline's date part may not be earlier than the send-down date's date
+                    // part.
+                    if (claimBe.DDeadline.Date < claimBe.DSendDown.Date)
                     {
                         MessageBoxHelper.MessageBoxWarning("30766");
                         return false;
@@ -365,6 +365,7 @@ namespace QUADEDOR.SVC03
             this.dgvClaimMaintainMaterial.Rows[0].AccessibilityObject.Select(AccessibleSelection.TakeSelection);
             if (materialBe.ID > 0)
             {
+                this.hasChangedMaterial = true;
                 this.materialListDeleted.Add(materialBe);
             }
             decimal nCount = 1;
@@ -389,7 +390,7 @@ namespace QUADEDOR.SVC03
             int rowCount = this.dgvClaimMaintainStation.Rows.Count;
             this.dgvClaimMaintainStation.AddNewRow();
             this.dgvClaimMaintainStation.Rows[0].AccessibilityObject.Select(AccessibleSelection.TakeSelection);
-            // Unlike material deletion, removing a saved labour row marks the labour list as
+            // As with material deletion, removing a saved labour row marks the labour list as
             // changed so the next save is not skipped.
             if (stationBe.ID > 0)
             {
