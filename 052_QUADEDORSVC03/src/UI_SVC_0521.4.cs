@@ -242,9 +242,12 @@ namespace QUADEDOR.SVC03 {
                             rowMaterial.Cells["vFaultModecode"].Value = drowFault["VFAULTMODE"];
                             rowMaterial.Cells["vFaultModename"].Value = drowFault["VFAULTMODENAME"];
 
-                            // This header update runs for any row, not only row 1, unlike the
+                            // Only row 1 mirrors its failure mode into the header, like the
                             // other header mirrors.
-                            this.qsFaultMode.ControlValue = new string[] { drowFault["NFAULTMODE"].ToString(),drowFault["VFAULTMODENAME"].ToString(),drowFault["VFAULTMODE"].ToString() };
+                            if (rowMaterial.Cells["NSeq"].Value.ToString() == "1")
+                            {
+                                this.qsFaultMode.ControlValue = new string[] { drowFault["NFAULTMODE"].ToString(),drowFault["VFAULTMODENAME"].ToString(),drowFault["VFAULTMODE"].ToString() };
+                            }
 
                         }
                         else
@@ -530,7 +533,8 @@ nPriceTable.ToString(),
             if (cellName.Equals("nQty", StringComparison.OrdinalIgnoreCase))
             {
                 // An empty (DBNull) quantity converts to 0 here.
-                decimal qty = Convert.ToDecimal(this.dgvClaimMaintainMaterial.Rows[e.RowIndex].Cells["nQty"].Value);
+                object qtyValue = this.dgvClaimMaintainMaterial.Rows[e.RowIndex].Cells["nQty"].Value;
+                decimal qty = qtyValue == System.DBNull.Value ? 0 : Convert.ToDecimal(qtyValue);
                 decimal newQty = 0;
                 if (qty % 1 >= 0.5m)
                 {
