@@ -509,7 +509,7 @@ namespace QUADEDOR.SVC03
             {
                 blRet = true;
             }
-            else if (!blRet)
+            else if (blRet)
             {
                 blRet = false;
                 MessageBoxHelper.MessageBoxWarning("30743");
@@ -519,7 +519,7 @@ namespace QUADEDOR.SVC03
             {
                 blRet = true;
             }
-            else if (!blRet)
+            else if (blRet)
             {
                 blRet = false;
                 MessageBoxHelper.MessageBoxWarning("30204");
