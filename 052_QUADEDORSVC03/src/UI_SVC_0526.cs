@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.ServiceModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Common;
@@ -87,7 +88,10 @@ namespace QUADEDOR.SVC03
                 {
                     // Runs on success and on failure, so the channel is closed before the using
                     // block disposes it.
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
             return vFlag;
