@@ -75,7 +75,7 @@ namespace QUADEDOR.SVC03
             this.NXL2.ControlDataCol = "NXL|VXLNAME|VXL";
             this.NXL2.ControlLabel = "系列";
             this.NXL2.DisplayOnly = false;
-            this.NXL2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.NXL2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.NXL2.ErroCode = 0;
             this.NXL2.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.NXL2.IsShowError = true;
@@ -101,7 +101,7 @@ namespace QUADEDOR.SVC03
             this.NXMDM.ControlDataCol = "ID|VXMDMNAME|VXMDM";
             this.NXMDM.ControlLabel = "DMS项目代码";
             this.NXMDM.DisplayOnly = false;
-            this.NXMDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            this.NXMDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.NXMDM.ErroCode = 0;
             this.NXMDM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.NXMDM.IsShowError = true;
@@ -126,7 +126,7 @@ namespace QUADEDOR.SVC03
             this.NXL1.ControlDataCol = "NXL|VXLNAME|VXL";
             this.NXL1.ControlLabel = "系列";
             this.NXL1.DisplayOnly = false;
-            this.NXL1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            this.NXL1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.NXL1.ErroCode = 0;
             this.NXL1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.NXL1.IsShowError = true;
@@ -148,7 +148,7 @@ namespace QUADEDOR.SVC03
             // 
             this.DJCRQ.ControlLabel = "进厂日期";
             this.DJCRQ.DateBoxLength = 208;
-            this.DJCRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.DJCRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.DJCRQ.IsSetDefaultValue = true;
             this.DJCRQ.IsShowDirection = true;
             this.DJCRQ.IsValidateDate = false;

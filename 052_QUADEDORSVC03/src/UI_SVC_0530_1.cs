@@ -119,11 +119,11 @@ namespace QUADEDOR.SVC03
             // edited, so the enabled inputs match the criteria that DoQuery reads.
             radioButton1.Checked = true;
             radioButton2.Checked = false;
-            NXMDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
-            DJSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
-            NXL1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
-            DJCRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
-            NXL2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            NXMDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            DJSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            NXL1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            DJCRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            NXL2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
         }
 
         /// <summary>
@@ -133,11 +133,11 @@ namespace QUADEDOR.SVC03
         {
             radioButton2.Checked = true;
             radioButton1.Checked = false;
-            NXMDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
-            DJSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
-            NXL1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
-            DJCRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
-            NXL2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            NXMDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            DJSRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            NXL1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            DJCRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            NXL2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
         }
         #region   //服务多次执行时（不同的入口参数）都会执行的方法
         /// <summary>
@@ -253,9 +253,13 @@ namespace QUADEDOR.SVC03
                 }
                 finally
                 {
-                    // Close runs in the finally block and the using block then disposes the
-                    // client, so the channel is released whether or not the query threw.
-                    service.Close();
+                    // A faulted channel is aborted, otherwise Close runs, in the finally block and
+                    // the using block then disposes the client, so the channel is released whether
+                    // or not the query threw.
+                    if (service.State == CommunicationState.Faulted)
+                        service.Abort();
+                    else
+                        service.Close();
                 }
             }
             return hasSucceed;
@@ -351,7 +355,7 @@ namespace QUADEDOR.SVC03
         {
             bool hasSucceed = true;
             // An empty VIN skips the lookup and clears every vehicle and customer field. A VIN
-            // with no matching row leaves those fields unchanged.
+            // with no matching row clears those fields as well.
             if (!string.IsNullOrEmpty(vvin))
             {
                 int resourceid = 26641;
@@ -388,6 +392,10 @@ namespace QUADEDOR.SVC03
                     decimal product;
                     decimal.TryParse(emDt.Rows[0]["NPRODUCTID"].ToString(), out product);
                     saveBe.NPRODUCT = product;
+                }
+                else
+                {
+                    DoVehicleInfo("");
                 }
             }
             else
