@@ -170,7 +170,14 @@ namespace QUADEDOR.SVC03
                 }
                 finally
                 {
-                    proxy.Close();
+                    try
+                    {
+                        proxy.Close();
+                    }
+                    catch
+                    {
+                        proxy.Abort();
+                    }
                 }
             }
 
@@ -217,9 +224,9 @@ namespace QUADEDOR.SVC03
             BindingList<SVCFileBillSVCProxy.SVCTechnologyServiceBE> beListSend = new BindingList<SVCFileBillSVCProxy.SVCTechnologyServiceBE>();
             foreach (SVCFileBillSVCProxy.SVCTechnologyServiceBE be in dgvSTSPBrowse.GetAllRows2<SVCFileBillSVCProxy.SVCTechnologyServiceBE>())
             {
-                // Selection is read from the bound entity's VBS field, which must read "1" for a
-                // row to count as checked.
-                if (be.VBS == "1")
+                // Selection is read from the bound entity's VBS field, which must read "1" or
+                // "true" for a row to count as checked.
+                if (be.VBS == "1" || be.VBS == "true")
                 {
                     beListAll.Add(be);
                 }
@@ -260,15 +267,20 @@ namespace QUADEDOR.SVC03
                         MessageBoxHelper.MessageBoxOK("31979", beListSend.Count.ToString(), forCount.ToString());
                         DoQuery();
                     }
+                    else
+                    {
+                        return false;
+                    }
 
                 }
             }
             else
             {
                 MessageBoxHelper.MessageBoxWarning("30667");
+                return false;
             }
-            // The form closes on every path, including no selection and a false server result, and
-            // the method always returns true.
+            // The form closes only after the server accepts the list, and the method then returns
+            // true.
             this.Close();
             return true;
         }
