@@ -172,8 +172,11 @@ namespace QUADEDOR.SVC03
                 finally
                 {
                     // Close is called in finally and Dispose is called again by using. If the
-                    // channel has faulted, Close can throw from inside finally.
-                    client.Close();
+                    // channel has faulted, it is aborted instead of closed.
+                    if (client.State == CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
             #endregion
@@ -215,7 +218,10 @@ namespace QUADEDOR.SVC03
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
             // The list is reloaded after every save attempt, whether it succeeded, returned false
