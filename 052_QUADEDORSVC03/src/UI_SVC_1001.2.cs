@@ -677,6 +677,8 @@ namespace QUADEDOR.SVC03
             }
             catch (Exception ex)
             {
+                isSuccess = false;
+
                 MessageBoxHelper.MessageBoxError(this, ex);
             }
 
@@ -734,6 +736,8 @@ namespace QUADEDOR.SVC03
             }
             catch (Exception ex)
             {
+                isSuccess = false;
+
                 MessageBoxHelper.MessageBoxError(this, ex);
             }
 
