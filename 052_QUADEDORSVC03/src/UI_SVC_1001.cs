@@ -77,9 +77,8 @@ namespace QUADEDOR.SVC03
         }
 
         /// <summary>
-        /// Per-tip maximum, cached in _TipMaxLimit. If the service call throws, the error is shown
-        /// but no entry is added, so the dictionary lookup at the end then throws
-        /// KeyNotFoundException.
+        /// Per-tip maximum, cached in _TipMaxLimit. If the service call throws, the error is shown,
+        /// no entry is added and 0 is returned, so the limit is read again on the next call.
         /// </summary>
         private int GetTipMaxLimitById(int nTipId)
         {
@@ -96,6 +95,7 @@ namespace QUADEDOR.SVC03
                 catch (Exception ex)
                 {
                     SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError(this, ex);
+                    return 0;
                 }
             }
             return _TipMaxLimit[nTipId];
