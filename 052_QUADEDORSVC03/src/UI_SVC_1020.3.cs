@@ -452,7 +452,7 @@ namespace QUADEDOR.SVC03
             {
                 return;
             }
-            dgvClaimMaintainMaterial.ChangeToComboBoxCell("VVrf", "26553", new string[] { loginKey.CompanyId.ToString(), loginKey.LanguageCode }, "VITEMNAME", "vitemcode", true);
+            dgvClaimMaintainStation.ChangeToComboBoxCell("VVrf", "26553", new string[] { loginKey.CompanyId.ToString(), loginKey.LanguageCode }, "VITEMNAME", "vitemcode", true);
 
             // 仅信&#24687;网师傅在审核且&#21487;以修&#25913;单价时单价&#21487;编辑
             if (txtStatusCode.ControlValueString == "10")
