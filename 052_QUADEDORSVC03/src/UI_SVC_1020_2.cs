@@ -503,7 +503,7 @@ namespace QUADEDOR.SVC03
                     }
                     else
                     {
-                        row.Cells["nManh"].ReadOnly = false;
+                        row.Cells["nManh"].ReadOnly = true;
                     }
                 }
             }
