@@ -1159,7 +1159,7 @@ namespace QUADEDOR.SVC03
                     using (ClaimSVCClient proxy = QUADEDOR.Proxy.ProxyInstance.GetClaimSVCClient())
                     {
                         // Sends all checked claims in one call, with status "80". On false, the
-                        // waiting dialog shown above is not closed on this path.
+                        // waiting dialog is closed and an error is shown.
                         rtn = proxy.DoBatchAdtPass(lstClaimApp, "80", false, loginkey);
                         if (rtn)
                         {
@@ -1169,6 +1169,11 @@ namespace QUADEDOR.SVC03
                             SOLRIFEN.UI.Global.WaitingHelper.Close();
                             SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOK("10078");
                             this.Activate();
+                        }
+                        else
+                        {
+                            SOLRIFEN.UI.Global.WaitingHelper.Close();
+                            SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError(this, new Exception("DoBatchAdtPass"));
                         }
                     }
                 }
@@ -1335,6 +1340,7 @@ namespace QUADEDOR.SVC03
                                 // empty and Substring would throw.
                                 DataRow[] rows = tblMain.Select(vCondition.Substring(0, vCondition.Length - 5));
                                 DataTable tableElmentNew = tblMain.Clone();
+                                rtnRow["VStatQty"] = vQty + "条";
                                 for (int i = 0; i < rows.Length; i++)
                                 {
                                     DataRow rowNew = tableElmentNew.NewRow();
@@ -1342,7 +1348,7 @@ namespace QUADEDOR.SVC03
                                     tableElmentNew.Rows.Add(rowNew);
                                     // Runs once per matching row, so it ends as the match count.
                                     // When no row matches, the loop body never runs and VStatQty
-                                    // keeps its previous text rather than becoming "0条".
+                                    // keeps the "0条" set before the loop.
                                     rtnRow["VStatQty"] = tableElmentNew.Rows.Count + "条";
                                 }
                             }
@@ -1360,10 +1366,13 @@ namespace QUADEDOR.SVC03
                     this.dgvMenu.Focus();
                     foreach (DataGridViewRow dgvRow in this.dgvMenu.Rows)
                     {
+                        dgvRow.Cells["vChoose"].Value = "0";
+                    }
+                    foreach (DataGridViewRow dgvRow in this.dgvMenu.Rows)
+                    {
                         // Auto-selects the first row that is not "00" and has claims, then stops.
-                        // Rows before it are cleared, while rows after it keep their previous
-                        // vChoose value. If every such row is empty, nothing is selected and
-                        // DoSearch shows an empty list.
+                        // All rows are cleared first, so only that row stays selected. If every
+                        // such row is empty, nothing is selected and DoSearch shows an empty list.
                         if (dgvRow.Cells["vitemcode"].Value.ToString() != "00"
                             && dgvRow.Cells["VStatQty"].Value.ToString() != "0条")
                         {
