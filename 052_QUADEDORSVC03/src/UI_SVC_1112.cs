@@ -392,12 +392,12 @@ namespace QUADEDOR.SVC03
                 }
                 MemoryStream ms = new MemoryStream(imageArray);
                 // GDI+ images loaded from a stream may need that stream for their whole lifetime;
-                // the stream is closed right after, and the copy into lbmp below is what holds
-                // independent pixel data.
+                // the displayed image and lbmp are copies holding independent pixel data, made
+                // before the stream is closed.
                 Image img = Image.FromStream(ms);
-                ms.Close();
-                pictureZoomControl1.PicImage = img;
+                pictureZoomControl1.PicImage = new Bitmap(img);
                 lbmp = new Bitmap(img, new Size(img.Width, img.Height));
+                ms.Close();
                 lrawWidth = lbmp.Width;
                 lrawHight = lbmp.Height;
                 // The display size starts equal to the raw size, e.g. a 1600 by 1200 image gives
