@@ -297,6 +297,7 @@ namespace QUADEDOR.SVC03
                     }
                     FileStream fileStream = new FileStream(fileDialog.FileName, FileMode.Open, FileAccess.Read);
                     int vFileLength = (int)fileStream.Length;
+                    fileStream.Close();
                     //设置文件上传大小
                     int allowUploadSize = allowUploadAccessoryTotalSize;
                     int vFileLengthAllow = allowUploadSize * 1048576;
