@@ -39,7 +39,7 @@ namespace QUADEDOR.SVC03
             // every query and link call needs all three.
             if (string.IsNullOrEmpty(vBillMark) || nBillID == 0 || string.IsNullOrEmpty(vVin))
             {
-                this.Close();
+                this.Load += delegate { this.Close(); };
             }
 
         }
