@@ -490,7 +490,7 @@ namespace QUADEDOR.SVC03
             if (e.KeyCode == Keys.Enter)
             {
                 string vCnsn = this.txtVCnsn.ControlValueString;
-                if (DoDetail(vCnsn, true))
+                if (DoDetail(vCnsn, true) && GetScanCnsnData(vCnsn))
                 {
                     ToolEnable();
                     ControlEdit();
@@ -855,8 +855,9 @@ namespace QUADEDOR.SVC03
 
         /// <summary>
         /// This loads a bill by number from the list or from the service and selects its row. The
-        /// status check runs only when bScan is false; the scan path leaves the status rules to the
-        /// receipt step. An empty number returns false without doing anything.
+        /// status check runs only when bScan is false; the scan path checks the status rules in
+        /// GetScanCnsnData before the receipt step. An empty number returns false without doing
+        /// anything.
         /// </summary>
         private bool DoDetail(string vCnsn, bool bScan)
         {
