@@ -474,9 +474,10 @@ namespace QUADEDOR.SVC03
             {
                 if (strText.Length == 18 || strText.Length == 15)
                 {
-                    if (strText.Length > 9)
+                    decimal nParsedClaimID;
+                    if (strText.Length > 9 && decimal.TryParse(strText.Substring(0, 9), out nParsedClaimID))
                     {
-                        nFixClaimID = Convert.ToDecimal(strText.Substring(0, 9));
+                        nFixClaimID = nParsedClaimID;
                         if (strText.Length == 18)
                         {
                             nFixListID = Convert.ToDecimal(strText.Substring(9, 9));
@@ -678,25 +679,25 @@ namespace QUADEDOR.SVC03
 
 
                             beNew = GetSingleDCFromGrid<FaultSPAForCheckBE>(this.dgvSerch, r.Index);
-                            // Every line sharing the clicked line's fault SPA gets the value saved
-                            // when the cell was clicked, not the value just typed.
-                            if (beNew.NFaultSPA == be_CheckPub.NFaultSPA)
+                            // Every line sharing the edited line's fault SPA gets the value just
+                            // typed.
+                            if (beNew.NFaultSPA == beOld.NFaultSPA)
                             {
                                 if (strCol == "NArea")
                                 {
-                                    r.Cells[strCol].Value = be_CheckPub.NArea;
+                                    r.Cells[strCol].Value = beOld.NArea;
                                 }
                                 else if (strCol == "VLoc")
                                 {
-                                    r.Cells[strCol].Value = be_CheckPub.VLoc;
+                                    r.Cells[strCol].Value = beOld.VLoc;
                                 }
                                 else if (strCol == "NRLTAREA")
                                 {
-                                    r.Cells[strCol].Value = be_CheckPub.NRltArea;
+                                    r.Cells[strCol].Value = beOld.NRltArea;
                                 }
                                 else if (strCol == "VRltLoc")
                                 {
-                                    r.Cells[strCol].Value = be_CheckPub.VRltLoc;
+                                    r.Cells[strCol].Value = beOld.VRltLoc;
                                 }
                             }
 
