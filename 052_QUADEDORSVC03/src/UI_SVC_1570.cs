@@ -293,9 +293,9 @@ namespace QUADEDOR.SVC03
                 DialogResult aa = MessageBoxHelper.MessageBoxYesNo("30122", o_DeliveryOrder.VStatusDesc);
                 if (aa == DialogResult.Yes)
                 {
-                    // The status control is set before committing because DoCommit rebuilds the
-                    // order from the bound controls.
-                    cobVSTATUS.ControlValue = "10";
+                    // The status control stays at 00 before committing because DoCommit rebuilds
+                    // the order from the bound controls and sets 10 itself.
+                    cobVSTATUS.ControlValue = "00";
                     vCancel = DoCommit();
                 }
                 else
@@ -811,6 +811,7 @@ namespace QUADEDOR.SVC03
                 if (o_DeliveryOrder.VStatus != "10")
                 {
                     MessageBoxHelper.MessageBoxWarning("30121", o_DeliveryOrder.VStatusDesc);
+                    return false;
                 }
                 // In customer group 9, an order whose overdue flag is 1 cannot be withdrawn.
                 if (!string.IsNullOrEmpty(o_DeliveryOrder.VOverdueDeal) && o_DeliveryOrder.VOverdueDeal == "1" && logingkey.CustGroupId == 9)
