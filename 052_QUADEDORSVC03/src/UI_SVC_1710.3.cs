@@ -133,6 +133,8 @@ namespace QUADEDOR.SVC03
 
             numProd.Clear();
             txtVVehicleType.Clear();
+            txtVSalType.Clear();
+            rtbInnerText.Clear();
             txtVENGINENO.Clear();
             txtVGEARBOXNO.Clear();
             dtDSALE.ControlValue = dt;
