@@ -67,9 +67,10 @@ namespace QUADEDOR.SVC03
                     }
                     catch (System.Exception exc)
                     {
-                        // The error is shown here, but l_return keeps its value, so a failed save
-                        // still goes through the success branch below.
+                        // The error is shown here and the save counts as failed, so the success
+                        // branch below is skipped.
                         MessageBoxHelper.MessageBoxError(this, exc);
+                        l_return = false;
                     }
                 }
                 if (l_return)
