@@ -349,10 +349,9 @@ namespace QUADEDOR.SVC03
         protected virtual bool GetInfoByVin(string vVin)
         {
             bool bSuccess = true;
-            // The length test reads txtVin, not the vVin argument. ReadCard calls this before it
-            // writes the card VIN into txtVin, so there the check applies to the previous text in
-            // the box.
-            if ((txtVin.ControlValueString.Length != 17) && (txtVin.ControlValueString.Length != 8))
+            // The length test reads the vVin argument. ReadCard calls this before it writes the
+            // card VIN into txtVin, so there the check applies to the card VIN.
+            if ((vVin.Length != 17) && (vVin.Length != 8))
             {
                 return false;
             }
