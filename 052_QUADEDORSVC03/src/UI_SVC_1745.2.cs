@@ -45,9 +45,9 @@ namespace QUADEDOR.SVC03
                 gpbSTDPMaintain.SetChanged(false);
             }
 
-            // This runs even when no row was loaded, so the maintain panel is cleared on every row
-            // except the last, including right after it was filled from the grid.
-            if (rowIndex != dgvSTDPBrowse.Rows.Count - 1)
+            // This runs only when the grid has no rows, so the maintain panel is never cleared
+            // right after it was filled from the grid.
+            if (dgvSTDPBrowse.Rows.Count == 0)
             {
                 gpbSTDPMaintain.ClearControlsValue();
             }
