@@ -41,7 +41,7 @@ namespace QUADEDOR.SVC03
             {
                 // Re-read on every access from the selected service area's NSVCHQ column, so the
                 // cached field only holds the last value read.
-                string[] sValue = cobVSVCArea.GetAssignColumnValues(new string[] { "NSVCHQ" });
+                string[] sValue = cobSvcAreaQ.GetAssignColumnValues(new string[] { "NSVCHQ" });
                 nSVCHQ = Convert.ToDecimal(sValue[0]);
                 return nSVCHQ;
             }
