@@ -147,10 +147,10 @@ namespace QUADEDOR.SVC03
                 }
             }
             //数据绑定
-            if (results.Count > 0)
+            if (isSuccess)
             {
-                // An empty result leaves the grid as it was, so rows from an earlier load stay
-                // shown when the bill now has no lines.
+                // An empty result is bound too, so the grid is cleared when the bill now has no
+                // lines.
                 dgvSTSPBrowse.SetDataSource<VDRChargeModifyBillDisDetail>(sDataObj, results, exp);
             }
             return isSuccess;
