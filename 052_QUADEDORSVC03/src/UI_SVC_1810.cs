@@ -201,11 +201,11 @@ namespace QUADEDOR.SVC03
             dgvChildMaintain.RowEnter -= this.dgvChildMaintain_RowEnter;
             TourInspect header = GetSingleDC<TourInspect>();
             // A claim can only be added to an inspection that already has a server id. The early
-            // return skips the reattach below, so RowEnter on dgvChildMaintain stays detached
-            // until the next call of this handler reaches its end.
+            // return reattaches RowEnter on dgvChildMaintain before leaving.
             if (header.Id == 0)
             {
                 MessageBoxHelper.MessageBoxWarning("9209");//主档信息不全，请先保存后再进行该操作
+                dgvChildMaintain.RowEnter += new DataGridViewCellEventHandler(dgvChildMaintain_RowEnter);
                 return;
             }
             // Only an 11-character claim number triggers a lookup; shorter or longer input is
