@@ -604,6 +604,11 @@ namespace QUADEDOR.SVC03
 
             // The workflow bar receives the saved record's Id and Dtstamp, so the step runs
             // against the version just saved.
+            if (oeApp == null)
+            {
+                workFlowBar.NeedContinue = false;
+                return;
+            }
             workFlowBar.DocId = oeApp.Id;
             workFlowBar.Dtstamp = oeApp.Dtstamp;
         }
