@@ -548,11 +548,15 @@ namespace QUADEDOR.SVC03
                 workFlowBar.NeedContinue = false;
                 return;
             }
-            // DocId is cleared before saving and restored afterwards from the saved record. The
-            // workflow step then uses the ID and DtStamp returned by the save, not values read
-            // from the form before it.
+            // DocId is cleared before saving and, when the save succeeds, restored afterwards from
+            // the saved record. The workflow step then uses the ID and DtStamp returned by the
+            // save, not values read from the form before it.
             workFlowBar.DocId = 0;
-            DoSave();
+            if (!DoSave())
+            {
+                workFlowBar.NeedContinue = false;
+                return;
+            }
             SVCMarketing l_dcMaster = GetSingleDC<SVCMarketing>();
             pnlLayout.Select();
             workFlowBar.DocId = l_dcMaster.ID;
@@ -664,11 +668,15 @@ namespace QUADEDOR.SVC03
             return isB;
         }
         /// <summary>
-        /// Save, cancel, status log, print and the workflow bar are shown only on the maintain tab,
-        /// while query and upload are shown only on the browse tab.
+        /// Outside the pop-up, save, cancel, status log, print and the workflow bar are shown only
+        /// on the maintain tab, while query and upload are shown only on the browse tab.
         /// </summary>
         protected virtual void ChangeToolVisible()
         {
+            if (Used_Purpose == UsedPurpose.Pop)
+            {
+                return;
+            }
             if (tabControl1.SelectedTab == tapMaintain)
             {
                 ShowWorkFlowBar = true;
