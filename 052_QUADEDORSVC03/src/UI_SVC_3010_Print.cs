@@ -16,7 +16,7 @@ namespace QUADEDOR.SVC03 {
         UI_SVC_3010 parent_UI_SVC_3010;
         decimal nDocId;
         /// <summary>
-        /// Only initialised here, so Quit closes the form with Cancel.
+        /// Starts as Cancel and becomes OK once the report has been printed.
         /// </summary>
         DialogResult print = DialogResult.Cancel;
         
@@ -65,6 +65,7 @@ namespace QUADEDOR.SVC03 {
         /// </summary>
         protected override void PrintReport() {
             base.PrintReport();
+            print = DialogResult.OK;
            
         }
         #endregion
