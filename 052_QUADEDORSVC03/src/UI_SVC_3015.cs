@@ -254,8 +254,9 @@ namespace QUADEDOR.SVC03
                 //费用核对之前检查费用金额与费用分配是否相符,以下提示语句为费用分配金额与费用金额不符
                 if (MessageBoxHelper.MessageBoxYesNo("31441", new string[] { dcSVCMarketing.VBlnModeName, dcSVCMarketing.NApplAmt.ToString() }) == System.Windows.Forms.DialogResult.No)
                 {
-                    // Returning on No leaves DocId at the 0 set above, and no timestamp is handed
-                    // to the bar for this click.
+                    // Answering No stops the step. DocId stays at the 0 set above, and no timestamp
+                    // is handed to the bar for this click.
+                    workFlowBar.NeedContinue = false;
                     return;
                 }
             }
