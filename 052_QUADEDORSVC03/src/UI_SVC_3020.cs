@@ -467,6 +467,11 @@ namespace QUADEDOR.SVC03
 
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (Used_Purpose == UsedPurpose.FormFunctionPage)
+            {
+                return;
+            }
+
             ChangeToolVisible();
         }
 
