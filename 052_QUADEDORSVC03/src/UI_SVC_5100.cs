@@ -490,7 +490,8 @@ namespace QUADEDOR.SVC03
         /// <summary>
         /// Runs before the workflow bar acts. Each early return sets NeedContinue to false so the
         /// workflow step is skipped: the record has never been saved (ID 0), the maintain panel
-        /// fails validation, or it has unsaved edits while it already carries a status.
+        /// fails validation, it has unsaved edits while it already carries a status, or the save
+        /// before the step fails.
         /// </summary>
         protected virtual void workFlowBar_BeforeToolBarButtonClick(object sender, ToolStripItemClickedEventArgs e)
         {
@@ -545,6 +546,11 @@ namespace QUADEDOR.SVC03
             if (DoSave())
             {
                 oSVCServiceCarBE = this.GetSingleDC<SVCServiceCarBE>();
+            }
+            else
+            {
+                workFlowBar.NeedContinue = false;
+                return;
             }
 
             //保存之前赋值 避免出错
