@@ -108,7 +108,7 @@ namespace QUADEDOR.SVC03
         {
             #region
             {
-                // decId is read but not used in the query.
+                // decId selects which returned record is written back to the grid.
                 decimal decId = txtID.ControlValueDecimal;
                 decimal decNDLR = qsNDLRQ.ControlValueDecimal;
                 string sVLICENSETAG = txtVLICENSETAGQ.ControlValueString;
@@ -124,11 +124,18 @@ namespace QUADEDOR.SVC03
                     keyList.Add("VLICENSETAG", sVLICENSETAG);
                     keyList.Add("VVIN", sVVIN);
                     // Records are looked up by dealer, licence plate and VIN, filtered by the
-                    // finish state; only the first result is written back to the grid row.
+                    // finish state; only the result with the current record's ID is written back to the grid row.
                     serviceBeList = client.GetSVCServiceCarFaceList(keyList, sVFINISHSTATE, base.TransCode, loginkey);
                     if (serviceBeList != null && serviceBeList.Count > 0)
                     {
-                        base.SetValueToGrid<SVCServiceCarBE>(serviceBeList[0]);
+                        foreach (SVCServiceCarBE serviceBe in serviceBeList)
+                        {
+                            if (serviceBe.ID == decId)
+                            {
+                                base.SetValueToGrid<SVCServiceCarBE>(serviceBe);
+                                break;
+                            }
+                        }
                     }
                 }
             }
