@@ -97,8 +97,15 @@ namespace QUADEDOR.SVC03
                 oFilters.Add("VLICENSETAG", bVLicense);
                 oFilters.Add("VVIN", bVVin);
                 lsSvcServiceCarBe = proxy.GetSVCServiceCarFaceList(oFilters, bFinishState, TransCode, loginkey);
-                // Only the first returned row is put into the grid.
-                SetValueToGrid<Wcf.SVCServiceCarBE>(lsSvcServiceCarBe[0]);
+                // Only the returned row whose ID matches the loaded record is put into the grid.
+                foreach (Wcf.SVCServiceCarBE oCar in lsSvcServiceCarBe)
+                {
+                    if (oCar.ID == bNDL)
+                    {
+                        SetValueToGrid<Wcf.SVCServiceCarBE>(oCar);
+                        break;
+                    }
+                }
             }
         }
 
