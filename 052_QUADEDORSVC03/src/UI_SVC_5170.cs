@@ -484,7 +484,10 @@ namespace QUADEDOR.SVC03
                     Svcmarket.NUNTREADTIME = (this.numNUNTREADTIME.ControlValueDecimal + 1);
                     bReturn = client.SaveSVCMarketList(ref Svcmarket, loginkey);
                     DoQuery();
-                    MessageBoxHelper.MessageBoxOK("71443");
+                    if (bReturn)
+                    {
+                        MessageBoxHelper.MessageBoxOK("71443");
+                    }
                 }
             }
             return bReturn;
@@ -517,7 +520,10 @@ namespace QUADEDOR.SVC03
                     Svcmarket.VFINISHSTATE = "00";
                     bReturn = client.SaveSVCMarketList(ref Svcmarket, loginkey);
                     DoQuery();
-                    MessageBoxHelper.MessageBoxOK("30547");
+                    if (bReturn)
+                    {
+                        MessageBoxHelper.MessageBoxOK("30547");
+                    }
                 }
             }
             return bReturn;
