@@ -188,10 +188,10 @@ namespace QUADEDOR.SVC03
                     return false;
                 }
                 SvcReCallVehiclebe vehicle = this.GetSingleDC<SvcReCallVehiclebe>();
-                // The station ID is read from the grid cell, not from the selector. If the text
+                // The station ID is read from the service station selector. If the text
                 // does not parse, TryParse sets nDlr to 0 and that 0 is still passed to the
                 // service.
-                decimal.TryParse(this.dgvSTSPBrowse.CurrentRow.Cells["DAssigndlr"].Value.ToString(), out this.nDlr);
+                decimal.TryParse(this.qsNDlr.ControlValueString, out this.nDlr);
 
                 using (var proxy = ProxyInstance.GetSvcReCallVehicleSVCClient())
                 {
