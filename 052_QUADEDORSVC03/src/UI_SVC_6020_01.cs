@@ -87,7 +87,8 @@ namespace QUADEDOR.SVC03
             {
                 return;
             }
-            if (dgvDealer.SelectedRows.Count == 0)
+            DataGridView grid = (DataGridView)sender;
+            if (grid.SelectedRows.Count == 0)
             {
                 return;
             }
@@ -100,7 +101,7 @@ namespace QUADEDOR.SVC03
             // Rows outside the range are unticked.
             if (Control.ModifierKeys == Keys.Shift)
             {
-                foreach (DataGridViewRow row in this.dgvDealer.Rows)
+                foreach (DataGridViewRow row in grid.Rows)
                 {
                     if (row.Selected)
                     {
@@ -118,22 +119,26 @@ namespace QUADEDOR.SVC03
             // A Ctrl-click only toggles the flag of the row that was clicked.
             if (Control.ModifierKeys == Keys.Control)
             {
-                if (dgvDealer.CurrentRow.Selected)
+                if (grid.CurrentRow.Selected)
                 {
-                    dgvDealer.CurrentRow.Cells[flagField].Value = true;
+                    grid.CurrentRow.Cells[flagField].Value = true;
                 }
                 else
                 {
-                    dgvDealer.CurrentRow.Cells[flagField].Value = false;
+                    grid.CurrentRow.Cells[flagField].Value = false;
                 }
             }
         }
         //反选
         void btnConverse_Click(object sender, EventArgs e)
         {
-            if (rbDealer.Checked || rbBrch.Checked)
+            if (rbDealer.Checked)
             {
-                AddDealerPersonToListProduct(false, false);
+                AddDealerToListProduct(false, false);
+            }
+            else if (rbBrch.Checked)
+            {
+                AddBrchToListProduct(false, false);
             }
             else if (rbOrgType.Checked)
             {
@@ -175,7 +180,16 @@ namespace QUADEDOR.SVC03
             // type argument.
             if (rbOrgType.Checked)
             {
-                GetInstitutionByOrgType(orgType);
+                if (orgType == "A10" || orgType == "A20" || orgType == "A30")
+                {
+                    GetInstitutionByOrgType(orgType);
+                }
+                else
+                {
+                    dgvUser.Visible = true;
+                    tvReceivers.Visible = false;
+                    GetDataTableByOrgType(orgType);
+                }
             }
             else
             {
@@ -858,13 +872,17 @@ namespace QUADEDOR.SVC03
                     try
                     {
                         querylist = proxy.GetQueryResultsByQueryID(queryId, args, GlobalClass.GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>());
-                        // Only the first table is read. An empty result leaves the grid showing
-                        // its previous rows.
+                        // Only the first table is read. An empty result is bound as well, so the
+                        // grid drops its previous rows.
                         if (querylist.Tables[0].Rows.Count > 0)
                         {
                             // The choice column is added before binding, so the ChoiceFlag cells
                             // read by the add methods exist.
                             this.dgvDealer.AddSelectField("CHOICEFLAG", false);
+                            dgvDealer.SetDataSource("DOSelectDealer1", querylist.Tables[0]);
+                        }
+                        else
+                        {
                             dgvDealer.SetDataSource("DOSelectDealer1", querylist.Tables[0]);
                         }
                     }
@@ -1016,9 +1034,8 @@ namespace QUADEDOR.SVC03
                 }
             }
             WaitingHelper.Show();
-            // Only the dealer IDs are passed on for person lookup. In dealer and outlet modes,
-            // inverting therefore adds the persons of the unchecked dealers, each with type "A",
-            // not the dealers themselves.
+            // Only the dealer IDs are passed on for person lookup. This therefore adds the persons
+            // of the matching dealers, each with type "A", not the dealers themselves.
             if (produceList.Count > 0)
             {
                 AddSelectedPersonToListProduct("1", produceList);
