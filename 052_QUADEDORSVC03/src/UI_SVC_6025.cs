@@ -1781,7 +1781,7 @@ namespace QUADEDOR.SVC03
         /// <param name="e"></param>
         private void dgvChildMaintain_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex < 0)
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
             {
                 return;
             }
@@ -1820,7 +1820,7 @@ namespace QUADEDOR.SVC03
 
                     // Type "A" searches within the row's organisation id. Other types search by a
                     // code derived from the organisation type.
-                    if (this.dgvChildMaintain.Rows[e.RowIndex].Cells["VReciveType"].Value.ToString() == "A")
+                    if (Convert.ToString(this.dgvChildMaintain.Rows[e.RowIndex].Cells["VReciveType"].Value) == "A")
                     {
                         string orgid=this.dgvChildMaintain.Rows[e.RowIndex].Cells["NOrgID"].Value.ToString();
                              
@@ -1829,7 +1829,7 @@ namespace QUADEDOR.SVC03
                     }
                     else
                     {
-                        string vorgtype = this.dgvChildMaintain.Rows[e.RowIndex].Cells["VOrgType"].Value.ToString();
+                        string vorgtype = Convert.ToString(this.dgvChildMaintain.Rows[e.RowIndex].Cells["VOrgType"].Value);
                         // A30 and any unlisted organisation type give "03", A10 gives "02", A20
                         // gives "04".
                         string vtype = "03";
@@ -1842,7 +1842,7 @@ namespace QUADEDOR.SVC03
                             vtype = "04";
 
                         // Type "C" picks a recipient group. Other types pick a single recipient.
-                        if (this.dgvChildMaintain.Rows[e.RowIndex].Cells["VReciveType"].Value.ToString() == "C")//接收群组
+                        if (Convert.ToString(this.dgvChildMaintain.Rows[e.RowIndex].Cells["VReciveType"].Value) == "C")//接收群组
                         {
                             tipPara.TipRule = "104247"; //主送部门群组
                         }
