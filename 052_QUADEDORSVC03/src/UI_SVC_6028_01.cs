@@ -89,6 +89,7 @@ namespace QUADEDOR.SVC03
                 case ToolButton.Print:   //打印按钮
                     // Closing returns OK only if PrintReport finished, so the caller can tell
                     // whether the bill was printed.
+                    PrintReport();
                     DialogResult = print;
                     break;
                 default:
