@@ -400,7 +400,10 @@ namespace QUADEDOR.SVC03
             //单据状态：录入
             cobVStatus.ControlValue = "00";
             //服务域：默认选择第一个
-            this.cobNSvcArea.SelectedIndex = 0;
+            if (this.cobNSvcArea.ComboxItemsCount > 0)
+            {
+                this.cobNSvcArea.SelectedIndex = 0;
+            }
             //服务站
             qsNDlr.ControlValue = new string[] { DealerInfo.ID.ToString(), DealerInfo.VDealerName, DealerInfo.VDealer };
             InitToolButton();
