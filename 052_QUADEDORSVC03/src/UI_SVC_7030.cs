@@ -418,10 +418,13 @@ namespace QUADEDOR.SVC03
                 {
                     BindingList<BusinessInstitutionTypeDC> list = proxy.GetBusinessInstitutionTypes(dc.VOrgType, GetLoginKey<QUADEDOR.Proxy.SystemSvcProxy.LoginKey>());
                     // Only the first returned institution type is checked, and isA30 becomes true
-                    // only when its NLevel is 1. An empty list would throw here, and because this
-                    // block has no catch the exception leaves Load.
-                    if (list[0].NLevel == 1)
+                    // only when its NLevel is 1. An empty list leaves isA30 false.
+                    if (list != null && list.Count > 0 && list[0].NLevel == 1)
                         isA30 = true;
+                }
+                catch (Exception ex)
+                {
+                    MessageBoxHelper.MessageBoxError(this, ex);
                 }
                 finally
                 {
