@@ -250,6 +250,7 @@ namespace QUADEDOR.SVC03
                     {
                         if (row["VTransferState"].ToString() == "1")
                         {
+                            oITFHelper.Commit();
                             SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("30662");
                             return false;
                         }
@@ -273,7 +274,7 @@ namespace QUADEDOR.SVC03
 
                             using (ServiceInvoiceSVCClient oService = ProxyInstance.GetServiceInvoiceSVCClient())
                             {
-                                bSuccess = oService.UpdateInterface(NID, dtStamp, loginkey);
+                                bSuccess = oService.UpdateInterface(NID, dtStamp, loginkey) && bSuccess;
                             }
 
                         }
@@ -375,7 +376,7 @@ namespace QUADEDOR.SVC03
                             }
                             else
                             {
-                                oITFHelper.RollBack();
+                                oITFHelper.Commit();
                                 bSuccess = false;
 
                                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError(vErrMsg);
