@@ -120,7 +120,7 @@ namespace QUADEDOR.SVC03
             l_sAppID = nAppID;
             l_sDealFlag = vDealFlag;
             FormSize = FormMeasure.Normal;
-            Used_Purpose = UsedPurpose.Normal;
+            Used_Purpose = UsedPurpose.Pop;
             if (vDealFlag == "1")
             {
                 ShowWorkFlowBar = false;
@@ -508,7 +508,7 @@ namespace QUADEDOR.SVC03
 
             // The pop-up is read-only and has every maintenance button hidden. It loads the single
             // application given to the constructor.
-            if (Used_Purpose == UsedPurpose.Normal)
+            if (Used_Purpose == UsedPurpose.Pop)
             {
                 this.Text = LabelText.GetFormLayoutControlText("UI_SVC_3010_Pop");
 
@@ -637,7 +637,7 @@ namespace QUADEDOR.SVC03
                     MessageBoxHelper.MessageBoxWarning("30293");
                 }
             }
-            else if (Used_Purpose == UsedPurpose.Normal)
+            else if (Used_Purpose == UsedPurpose.List)
             {
                 canOpenFrom = false;
             }

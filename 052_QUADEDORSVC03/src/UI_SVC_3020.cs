@@ -142,7 +142,7 @@ namespace QUADEDOR.SVC03
             l_sDealFlag = vDealFlag;
 
             this.FormSize = FormMeasure.Normal;
-            this.Used_Purpose = UsedPurpose.Normal;
+            this.Used_Purpose = UsedPurpose.FormFunctionPage;
 
             // A deal flag of "1" hides the workflow bar; any other value leaves it as the base
             // form set it.
@@ -523,7 +523,7 @@ namespace QUADEDOR.SVC03
         {
             // The form closes only when used as a list page; the function-page popup stays open
             // even when the login check failed.
-            if (l_ReturnFlag && Used_Purpose == UsedPurpose.Normal)
+            if (l_ReturnFlag && Used_Purpose == UsedPurpose.FormListPage)
             {
                 Close();
                 MessageBoxHelper.MessageBoxWarning("30010");
@@ -540,7 +540,7 @@ namespace QUADEDOR.SVC03
 
             // As a function page the form shows one bill by l_sAppID, with editing, query and
             // workflow hidden; only pictures and attachments stay available.
-            if (Used_Purpose != UsedPurpose.Normal)
+            if (Used_Purpose != UsedPurpose.FormFunctionPage)
             {
                 SetDataSourceToMaster<PDIBill>("DO_UI_SVC_3210", new BindingList<PDIBill>());
             }

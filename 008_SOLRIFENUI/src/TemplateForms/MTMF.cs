@@ -26,7 +26,15 @@ namespace SOLRIFEN.UI.TemplateForms
             Normal,
             Browse,
             Query,
-            QueryDisplay
+            QueryDisplay,
+            /// <summary>
+            /// Added at the end: 052 UI_SVC_3010 opens as a pop-up (Pop) or list (List), and 052
+            /// UI_SVC_3020 as a function page (FormFunctionPage) or list page (FormListPage).
+            /// </summary>
+            Pop,
+            List,
+            FormFunctionPage,
+            FormListPage
         }
 
         private UsedPurpose usedPurpose = UsedPurpose.Normal;
