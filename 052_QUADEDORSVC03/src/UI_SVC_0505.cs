@@ -272,7 +272,7 @@ namespace QUADEDOR.SVC03
                     cbVXSBS.ControlValue = dt.Rows[0]["VXSBS"].ToString();
                     cbVFWBS.ControlValue = dt.Rows[0]["VFWBS"].ToString();
                     // Checks the staff member by ID and ID card number. The part-time box is
-                    // ticked only when the service reports a match, and it is never cleared here.
+                    // ticked when the service reports a match, and cleared when it does not.
                     JZBSChange(qsNRYID.ControlValueDecimal, txtVidcard.ControlValueString);
                 }
             }
@@ -658,6 +658,10 @@ namespace QUADEDOR.SVC03
                     if (flag)
                     {
                         cbVJZBS.ControlValue = "1";
+                    }
+                    else
+                    {
+                        cbVJZBS.Checked = false;
                     }
                 }
                 catch (Exception exp)
