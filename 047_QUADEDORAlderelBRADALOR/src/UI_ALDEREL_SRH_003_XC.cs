@@ -233,7 +233,10 @@ namespace QUADEDOR.Alderel.BRADALOR
                 finally
                 {
                     WaitingHelper.Close();
-                    client.Close();
+                    if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
             return success;
