@@ -203,16 +203,20 @@ namespace QUADEDOR.SVC02
                         }
                     }
                 }
-                // blString001 holds date and mileage limit pairs at indexes 1–2 and 3–4, and the
-                // code assumes both pairs parse. A visit after the limit date with mileage still
-                // below the limit mileage is rejected.
-                if (dtDMNTN.ControlValueDateTime > Convert.ToDateTime(blString001[1]) && (nudcNMILE.ControlValueDecimal < Convert.ToDecimal(blString001[2])))
+                // blString001 holds date and mileage limit pairs at indexes 1–2 and 3–4; a pair that
+                // is missing or does not parse is skipped. A visit after the limit date with mileage
+                // still below the limit mileage is rejected.
+                DateTime dtHis1, dtHis2;
+                decimal nHisMile1, nHisMile2;
+                if (blString001.Count > 2 && DateTime.TryParse(blString001[1], out dtHis1) && decimal.TryParse(blString001[2], out nHisMile1)
+                    && dtDMNTN.ControlValueDateTime > dtHis1 && (nudcNMILE.ControlValueDecimal < nHisMile1))
                 {
                     //<30042>该车辆已经过超过保养年限，请增大保养次数或年限！
                     MessageBoxHelper.MessageBoxWarning("30042");
                     return false;
                 }
-                if (dtDMNTN.ControlValueDateTime > Convert.ToDateTime(blString001[3]) && (nudcNMILE.ControlValueDecimal < Convert.ToDecimal(blString001[4])))
+                if (blString001.Count > 4 && DateTime.TryParse(blString001[3], out dtHis2) && decimal.TryParse(blString001[4], out nHisMile2)
+                    && dtDMNTN.ControlValueDateTime > dtHis2 && (nudcNMILE.ControlValueDecimal < nHisMile2))
                 {
                     //<30042>该车辆已经过超过保养年限，请增大保养次数或年限！
                     MessageBoxHelper.MessageBoxWarning("30042");
