@@ -825,9 +825,9 @@ namespace QUADEDOR.Alderel
                 string strDate = Convert.ToDateTime(dgvQuery.Rows[e.RowIndex].Cells["DReceiveDate"].Value).ToString("yyyyMMdd");
 
                 // A receive date other than 19000101 marks the row as already taken in, so its
-                // VReceive tick cannot be edited again. Only that exact placeholder date leaves
-                // the cell editable.
-                if (!string.IsNullOrEmpty(strDate) && strDate != "19000101")
+                // VReceive tick cannot be edited again. That placeholder date and an empty date,
+                // which converts to 0001-01-01, leave the cell editable.
+                if (!string.IsNullOrEmpty(strDate) && strDate != "19000101" && strDate != "00010101")
                 {
                     e.Cancel = true;
                 }
