@@ -390,9 +390,9 @@ namespace QUADEDOR.Alderel
             }
             //获取当前任务单
             DataGridViewRow row = this.dgvLeft.CurrentRow;
-            // These casts assume the cells hold strings. A DBNull value makes the cast throw.
-            string vwhjobno = (string)row.Cells["vwhjobno"].Value;
-            string vtjobno = (string)row.Cells["vtjobno"].Value;
+            // Convert.ToString reads a DBNull in vwhjobno or vtjobno as an empty string.
+            string vwhjobno = Convert.ToString(row.Cells["vwhjobno"].Value);
+            string vtjobno = Convert.ToString(row.Cells["vtjobno"].Value);
 
             PrintReport p = new PrintReport();
             // Passing "%" prints the bill for all warehouses of the job. The job is only marked as
