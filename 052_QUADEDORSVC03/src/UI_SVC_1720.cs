@@ -647,6 +647,8 @@ namespace QUADEDOR.SVC03
             DateTime minTime = GlobalClass.GetStopDateInit();
             numProd.Clear();
             txtVVehicleType.Clear();
+            txtVSalType.Clear();
+            txtInnerText.Clear();
             txtVENGINENO.Clear();
             txtVGEARBOXNO.Clear();
             dtDPROD.ControlValue = minTime;
