@@ -155,8 +155,8 @@ namespace QUADEDOR.SVC03
             {
                 try
                 {
-                    // If the call throws, dtSource keeps the empty list made above, so the count
-                    // check below does not see null.
+                    // If the call throws, dtSource keeps the empty list made above, and the grid
+                    // is not rebound.
                     dtSource = proxy.GetBlnBillList(this.l_NMainID, this.loginkey);
                 }
                 catch (Exception e)
@@ -165,9 +165,9 @@ namespace QUADEDOR.SVC03
                     MessageBoxHelper.MessageBoxError(this, e);
                 }
             }
-            // An empty or failed result leaves the grid as it was instead of clearing it, so stale
-            // rows can remain shown after a query returns nothing.
-            if (dtSource.Count > 0)
+            // An empty result is bound too, so the grid is cleared when the bill now has no
+            // lines; a failed query leaves the grid as it was.
+            if (isSucess)
             {
                 dgvMaintain.SetDataSource<VDRChargeModifyBillDetail>(sDataObj, dtSource);
             }
