@@ -451,5 +451,217 @@ namespace QUADEDOR.Tests
                 StartTests.CloseMain(main);
             }
         }
+
+        /// <summary>
+        /// Vehicle inspection (UI_ALDEREL_TRA_060) opened for a passed-in document, as the warehouse
+        /// screens open it: the inspection items its Load queries for the document stay in the detail
+        /// grid (an empty list was bound after that query and replaced them).
+        /// </summary>
+        [Fact]
+        public void InspectionOpenedForADocumentShowsTheItemsItsLoadQueried()
+        {
+            DataObject("DO_VehInspectionD", "ID", "NMainID", "VInspectItem", "VInspectItemText", "VInspectItemValue", "VMustFill");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            string vin = Vin + "60";
+            // the inspection the server already holds for the document
+            using (QUADEDOR.Proxy.VehInspectionSVCProxy.VehInspectionSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetVehInspectionSVCClient())
+            {
+                var masters = new System.ComponentModel.BindingList<QUADEDOR.Proxy.VehInspectionSVCProxy.VehInspectionM>
+                {
+                    new QUADEDOR.Proxy.VehInspectionSVCProxy.VehInspectionM { VBusiness = "UI_ALDEREL_TRA_016", VBillNo = "WJ060", VVin = vin, VInspectionNo = "IN060" }
+                };
+                var details = new System.ComponentModel.BindingList<QUADEDOR.Proxy.VehInspectionSVCProxy.VehInspectionD>
+                {
+                    new QUADEDOR.Proxy.VehInspectionSVCProxy.VehInspectionD { VInspectItem = "I060", VInspectItemText = "Paint", VInspectItemValue = "1" }
+                };
+                client.SavVehInspection(ref masters, ref details, new QUADEDOR.Proxy.VehInspectionSVCProxy.LoginKey());
+            }
+            using (QUADEDOR.Alderel.UI_ALDEREL_TRA_060 screen = new QUADEDOR.Alderel.UI_ALDEREL_TRA_060("UI_ALDEREL_TRA_016", "WJ060", vin, 1m))
+            {
+                StartTests.CloseMessageBoxes(() =>
+                {
+                    screen.Show();
+                    DateTime settled = DateTime.Now.AddSeconds(1);
+                    StartTests.Pump(() => DateTime.Now > settled);
+                });
+
+                GeneralGrid details = Field<GeneralGrid>(screen, "dgvDetail");
+                Assert.Contains(details.GetAllRows2<QUADEDOR.Proxy.VehInspectionSVCProxy.VehInspectionD>(), d => d.VInspectItem == "I060");
+                screen.Close();
+            }
+        }
+
+        /// <summary>
+        /// Purchase settlement query (UI_ALDEREL_TRA_094_01) opened from the menu, with no pre-fill:
+        /// the query range keeps the date box's own default (today), and is not set to the empty
+        /// pre-fill dates (DateTime.MinValue), which no settlement matches.
+        /// </summary>
+        [Fact]
+        public void SettlementQueryOpenedFromTheMenuSearchesFromToday()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.Alderel", "UI_ALDEREL_TRA_094_01");
+                TwoDateControl search = Field<TwoDateControl>(screen, "dtSearch");
+
+                Assert.Equal(DateTime.Today, search.GetFullBeginValueD().Date);
+                Assert.Equal(DateTime.Today, search.GetFullEndValueD().Date);
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Outgoing bill registration (UI_ALDEREL_TRA_084): ticking one row of a job ticks the job's
+        /// other rows, and unticking it unticks them again (they stayed ticked and were registered);
+        /// the ReCheck button still inverts every row.
+        /// </summary>
+        [Fact]
+        public void UntickingOneRowOfAJobUnticksTheWholeJob()
+        {
+            DataObject("DO_OurWHBillRegister", "NSPTB002D2ID", "VTJOBNO", "VVIN");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.Alderel", "UI_ALDEREL_TRA_084");
+                GeneralGrid grid = Field<GeneralGrid>(screen, "dgvLeft");
+                System.Data.DataTable bills = new System.Data.DataTable();
+                bills.Columns.Add("NSPTB002D2ID", typeof(decimal));
+                bills.Columns.Add("VTJOBNO", typeof(string));
+                bills.Columns.Add("VVIN", typeof(string));
+                bills.Rows.Add(1m, "TJ084", Vin + "84A");
+                bills.Rows.Add(2m, "TJ084", Vin + "84B");
+                bills.Rows.Add(3m, "TJ085", Vin + "85A");
+                grid.SetDataSource("DO_OurWHBillRegister", bills);
+                Func<int, bool> ticked = r => Convert.ToBoolean(grid.Rows[r].Cells["VFLAG"].Value is DBNull ? false : grid.Rows[r].Cells["VFLAG"].Value);
+
+                grid.Rows[0].Cells["VFLAG"].Value = true;
+                Assert.True(ticked(1));
+                Assert.False(ticked(2));
+                grid.Rows[0].Cells["VFLAG"].Value = false;
+                Assert.False(ticked(0));
+                Assert.False(ticked(1));
+
+                MethodInfo reCheck = screen.GetType().GetMethod("DoReCheck", BindingFlags.NonPublic | BindingFlags.Instance);
+                reCheck.Invoke(screen, null);
+                Assert.True(ticked(0) && ticked(1) && ticked(2), "ticked after ReCheck: " + ticked(0) + ", " + ticked(1) + ", " + ticked(2));
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Truck scores (UI_ALDEREL_WHM_008): scores the query listed for trucks with none saved yet
+        /// (ID 0) are saved through SavFlatcarScore, and the grid then shows them with the IDs the
+        /// service gave them (they kept ID 0, so a later save inserted them again).
+        /// </summary>
+        [Fact]
+        public void TruckScoresSavedForTheFirstTimeShowTheirNewIds()
+        {
+            DataObject("FlatcarScoreDC", "ID", "NFlatcarID", "VFlatcar", "VYM", "VFlag", "NScore");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (QUADEDOR.Alderel.UI_ALDEREL_WHM_008 screen = new QUADEDOR.Alderel.UI_ALDEREL_WHM_008())
+            {
+                // the score types of the dictionary SPTFLATSCORETYPE, which the stand-in does not hold
+                System.Data.DataTable types = new System.Data.DataTable();
+                types.Columns.Add("VItemName");
+                types.Columns.Add("VItemCode");
+                types.Rows.Add("Monthly", "9");
+                ComboBoxControl type = Field<ComboBoxControl>(screen, "cobFlag");
+                type.BindingSource(types, "VItemName", "VItemCode");
+                type.ControlValue = "9";
+                GeneralGrid grid = Field<GeneralGrid>(screen, "dgvMaintain");
+                grid.SetDataSource("FlatcarScoreDC", new System.ComponentModel.BindingList<QUADEDOR.Proxy.FlatcarSVC.FlatcarScoreDC>
+                {
+                    new QUADEDOR.Proxy.FlatcarSVC.FlatcarScoreDC { NFlatcarID = 81m, VFlatcar = "F081", VFlag = "9" },
+                    new QUADEDOR.Proxy.FlatcarSVC.FlatcarScoreDC { NFlatcarID = 82m, VFlatcar = "F082", VFlag = "9" }
+                });
+                foreach (System.Data.DataRow row in grid.SourceTable.Rows)
+                    row["NScore"] = 5m;
+
+                MethodInfo save = screen.GetType().GetMethod("Save_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+                List<string> boxes = StartTests.CloseMessageBoxes(() => Assert.True((bool)save.Invoke(screen, null)));
+
+                Assert.Empty(boxes);
+                List<QUADEDOR.Proxy.FlatcarSVC.FlatcarScoreDC> shown = grid.GetAllRows2<QUADEDOR.Proxy.FlatcarSVC.FlatcarScoreDC>().Where(s => s.VFlatcar == "F081" || s.VFlatcar == "F082").ToList();
+                Assert.Equal(2, shown.Count);
+                Assert.DoesNotContain(shown, s => s.ID == 0m);
+                Assert.Equal(2, shown.Select(s => s.ID).Distinct().Count());
+            }
+        }
+
+        /// <summary>
+        /// Card issue (UI_ALDEREL_WHM_003): choosing another manufacturing company rebinds the factory
+        /// picker (tip 24610) with that company, instead of leaving it on the company of the
+        /// constructor and offering that company's factories.
+        /// </summary>
+        [Fact]
+        public void FactoryPickerOfTheCardIssueFollowsTheChosenCompany()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (QUADEDOR.Alderel.UI_ALDEREL_WHM_003 screen = new QUADEDOR.Alderel.UI_ALDEREL_WHM_003())
+            {
+                // not issued yet, as the screen's Load sets it
+                Field<RadioButtonControl>(screen, "rdoPrintFlag").ControlValue = "0";
+                // the companies of tip 23380 (VCOMPANYNAME, ID)
+                System.Data.DataTable companies = new System.Data.DataTable();
+                companies.Columns.Add("VCOMPANYNAME");
+                companies.Columns.Add("ID");
+                companies.Rows.Add("Company 01", "1");
+                companies.Rows.Add("Company 02", "2");
+                ComboBoxControl company = Field<ComboBoxControl>(screen, "cobProductCorp");
+                company.BindingSource(companies, "VCOMPANYNAME", "ID");
+                company.ControlValue = "2";
+                MethodInfo changed = screen.GetType().GetMethod("cobProductCorp_ComboxSelectChange", BindingFlags.NonPublic | BindingFlags.Instance);
+
+                Assert.Empty(StartTests.CloseMessageBoxes(() => changed.Invoke(screen, new object[] { company, EventArgs.Empty })));
+
+                QuickSelect factory = Field<QuickSelect>(screen, "qsFactory");
+                Assert.Equal("24610", factory.TipRule);
+                Assert.Equal("2", factory.Conditions[1]);
+            }
+        }
+
+        /// <summary>
+        /// Offline vehicle attributes (UI_ALDEREL_WHM_036): a record whose offline-in flag is not set,
+        /// shown after one whose flag is set, can have its vehicle status edited again (the status box
+        /// stayed locked), and its sub-category follows the status.
+        /// </summary>
+        [Fact]
+        public void OfflineAttributeStatusIsEditableAgainOnARecordNotYetIn()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (QUADEDOR.Alderel.UI_ALDEREL_WHM_036 screen = new QUADEDOR.Alderel.UI_ALDEREL_WHM_036())
+            {
+                CheckBoxControl inFlag = Field<CheckBoxControl>(screen, "chkOfflineInFlag");
+                ComboBoxControl status = Field<ComboBoxControl>(screen, "comVehicleAttr");
+                ComboBoxControl subCategory = Field<ComboBoxControl>(screen, "comVehicleAttrList");
+                // the statuses of the dictionary VEHICLEATTR, which the stand-in does not hold
+                System.Data.DataTable statuses = new System.Data.DataTable();
+                statuses.Columns.Add("Text");
+                statuses.Columns.Add("Value");
+                statuses.Rows.Add("Not in", "0");
+                statuses.Rows.Add("In", "1");
+                status.BindingSource(statuses, "Text", "Value");
+                status.ControlValue = "1";
+                MethodInfo flagChanged = screen.GetType().GetMethod("chkOfflineInFlag_CheckedChanged", BindingFlags.NonPublic | BindingFlags.Instance);
+
+                inFlag.Checked = true;
+                flagChanged.Invoke(screen, new object[] { "chkOfflineInFlag" });
+                Assert.False(status.Enabled);
+                inFlag.Checked = false;
+                flagChanged.Invoke(screen, new object[] { "chkOfflineInFlag" });
+
+                Assert.True(status.Enabled);
+                Assert.True(subCategory.Enabled);
+            }
+        }
     }
 }

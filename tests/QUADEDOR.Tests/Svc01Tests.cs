@@ -266,5 +266,63 @@ namespace QUADEDOR.Tests
             }
             throw new MissingFieldException(form.GetType().Name, name);
         }
+
+        /// <summary>
+        /// Vendors' claim rate standards (UI_SVC_0050, opened from a claim rate standard): the tool
+        /// strip's Save sends the assignment kept in the maintain panel through
+        /// SaveAssignVendorClaimRateStdList, and the tool strip's Cancel sends nothing.
+        /// </summary>
+        [Fact]
+        public void VendorClaimRateIsSavedByTheToolStripSaveAndNotByCancel()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            QUADEDOR.Proxy.ClmRateStdSVCProxy.ClaimRateStandard master = new QUADEDOR.Proxy.ClmRateStdSVCProxy.ClaimRateStandard();
+            master.NSvcArea = 5m;
+            using (QUADEDOR.SVC01.UI_SVC_0050 screen = new QUADEDOR.SVC01.UI_SVC_0050(master))
+            {
+                Field<QuickSelect>(screen, "qsClmRateMntn").ControlValue = new string[] { "50", "Rate standard of the test", "RS-050" };
+                Field<QuickSelect>(screen, "qsVdrMntn").ControlValue = new string[] { "5001", "Vendor of the test", "V-050" };
+                Field<QuickSelect>(screen, "qsVProdAttrMntn").ControlValue = new string[] { "5002", "Attribute of the test", "PA-050" };
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.STMM).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                int before = VendorRates().Count;
+
+                List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Save }));
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                List<QUADEDOR.Proxy.ClmRateStdSVCProxy.AssignVendorClaimRateStd> held = VendorRates();
+                Assert.Equal(before + 1, held.Count);
+                Assert.Contains(held, r => r.NVendor == 5001m && r.NClmRateStd == 50m && r.NProdAttr == 5002m);
+
+                boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Cancel }));
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                Assert.Equal(before + 1, VendorRates().Count);
+            }
+        }
+
+        private static List<QUADEDOR.Proxy.ClmRateStdSVCProxy.AssignVendorClaimRateStd> VendorRates()
+        {
+            using (QUADEDOR.Proxy.ClmRateStdSVCProxy.ClmRateStdSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetClmRateStdSVCClient())
+                return client.GetAssignVendorClaimRateStdList(0m, 0m, 0m, new QUADEDOR.Proxy.ClmRateStdSVCProxy.LoginKey()).ToList();
+        }
+
+        /// <summary>
+        /// Batch creation of fault warehouse locations (UI_SVC_0064): editing the begin-row box with
+        /// Backspace keeps what it holds when that is letters and digits, with no warning.
+        /// </summary>
+        [Fact]
+        public void BeginRowKeepsItsLettersAndDigitsWhenEditedWithBackspace()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (QUADEDOR.SVC01.UI_SVC_0064 screen = new QUADEDOR.SVC01.UI_SVC_0064(1m))
+            {
+                TextBoxControl beginRow = Field<TextBoxControl>(screen, "txtBeginRow");
+                beginRow.ControlValue = "A1";
+                MethodInfo keyUp = screen.GetType().GetMethod("txtBeginRow_ControlKeyUp", BindingFlags.NonPublic | BindingFlags.Instance);
+                List<string> boxes = StartTests.CloseMessageBoxes(() => keyUp.Invoke(screen, new object[] { beginRow, new KeyEventArgs(Keys.Back) }));
+                Assert.Empty(boxes);
+                Assert.Equal("A1", beginRow.ControlValueString);
+            }
+        }
     }
 }

@@ -331,5 +331,211 @@ namespace QUADEDOR.Tests
             }
             throw new MissingFieldException(form.GetType().Name, name);
         }
+
+        /// <summary>
+        /// Technical service requisitions, batch creation (UI_SVC_0530_1): picking the normal query option
+        /// makes the inputs that the normal query reads (project code, settlement dates, first series)
+        /// editable and locks the appointment's (entry dates, second series); picking the appointment
+        /// option does the reverse.
+        /// </summary>
+        [Fact]
+        public void QueryOptionOfTheRequisitionBatchScreenUnlocksTheInputsItsQueryReads()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (QUADEDOR.SVC03.UI_SVC_0530_1 screen = new QUADEDOR.SVC03.UI_SVC_0530_1(1m, 1m, 1m))
+            {
+                StartTests.CloseMessageBoxes(() => screen.Show());
+                RadioButton normal = Field<RadioButton>(screen, "radioButton1");
+                RadioButton reserve = Field<RadioButton>(screen, "radioButton2");
+
+                StartTests.CloseMessageBoxes(() => normal.PerformClick());
+                Assert.True(normal.Checked);
+                Assert.Equal(ControlEditMode.AnyEdit, Field<QuickSelect>(screen, "NXMDM").EditMode);
+                Assert.Equal(ControlEditMode.AnyEdit, Field<TwoDateControl>(screen, "DJSRQ").EditMode);
+                Assert.Equal(ControlEditMode.AnyEdit, Field<QuickSelect>(screen, "NXL1").EditMode);
+                Assert.Equal(ControlEditMode.NoEdit, Field<TwoDateControl>(screen, "DJCRQ").EditMode);
+                Assert.Equal(ControlEditMode.NoEdit, Field<QuickSelect>(screen, "NXL2").EditMode);
+
+                StartTests.CloseMessageBoxes(() => reserve.PerformClick());
+                Assert.True(reserve.Checked);
+                Assert.Equal(ControlEditMode.NoEdit, Field<QuickSelect>(screen, "NXMDM").EditMode);
+                Assert.Equal(ControlEditMode.NoEdit, Field<TwoDateControl>(screen, "DJSRQ").EditMode);
+                Assert.Equal(ControlEditMode.NoEdit, Field<QuickSelect>(screen, "NXL1").EditMode);
+                Assert.Equal(ControlEditMode.AnyEdit, Field<TwoDateControl>(screen, "DJCRQ").EditMode);
+                Assert.Equal(ControlEditMode.AnyEdit, Field<QuickSelect>(screen, "NXL2").EditMode);
+            }
+        }
+
+        /// <summary>
+        /// Linking attachments (UI_SVC_1121), as the attachment screen UI_SVC_1120 opens it: for a bill
+        /// without VIN, bill mark or id the dialog closes by itself when it is shown, and the caller's
+        /// ShowDialog returns instead of meeting a form already disposed.
+        /// </summary>
+        [Fact]
+        public void LinkDialogForABillWithoutVinClosesWhenShown()
+        {
+            DataObject("DO_SVCFile2", "ID", "VFileName");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (QUADEDOR.SVC03.UI_SVC_1121 link = new QUADEDOR.SVC03.UI_SVC_1121("", "", 0m, 0m, 0m, DateTime.Today))
+            {
+                DialogResult result = DialogResult.None;
+                // a dialog that stays open is ended after ten seconds, so the test fails instead of waiting
+                System.Windows.Forms.Timer stillOpen = new System.Windows.Forms.Timer { Interval = 10000 };
+                stillOpen.Tick += (s, e) => { stillOpen.Stop(); link.DialogResult = DialogResult.Abort; };
+                stillOpen.Start();
+                List<string> boxes = StartTests.CloseMessageBoxes(() => result = link.ShowDialog());
+                stillOpen.Dispose();
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(Describe))));
+                Assert.Equal(DialogResult.OK, result);
+            }
+        }
+
+        /// <summary>
+        /// Claim audit (UI_SVC_1020): a fault with a labour line gets the verification column of its
+        /// labour grid as a dropdown (tip 26553), as the material grid gets one for its own lines.
+        /// </summary>
+        [Fact]
+        public void LabourLineOfTheClaimAuditScreenGetsItsVerificationDropdown()
+        {
+            DataObject("DO_ClaimMaintainStation_Adt_View", "ID", "VRpritem", "NManh", "VVrf", "VAlterable");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            QUADEDOR.SVC03.UI_SVC_1020 screen = null;
+            StartTests.CloseMessageBoxes(() => screen = new QUADEDOR.SVC03.UI_SVC_1020());
+            using (screen)
+            {
+                BindingList<QUADEDOR.Proxy.ClaimSVCProxy.ClaimMaintainStation> lines = new BindingList<QUADEDOR.Proxy.ClaimSVCProxy.ClaimMaintainStation>();
+                lines.Add(new QUADEDOR.Proxy.ClaimSVCProxy.ClaimMaintainStation { ID = 1m, VRpritem = "R01", NManh = 1.5m, VVrf = "1" });
+                threadExceptions.Clear();
+                MethodInfo setStations = typeof(QUADEDOR.SVC03.UI_SVC_1020).GetMethod("SetClaimMaintainStationDataSource", BindingFlags.NonPublic | BindingFlags.Instance);
+                List<string> boxes = StartTests.CloseMessageBoxes(() => setStations.Invoke(screen, new object[] { lines }));
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(Describe))));
+                GeneralGrid stations = Field<GeneralGrid>(screen, "dgvClaimMaintainStation");
+                Assert.IsType<DataGridViewComboBoxColumn>(stations.Columns["VVrf"]);
+            }
+        }
+
+        /// <summary>
+        /// Supplier distribution lines of a charge modify bill (UI_SVC_1770_DIS): once the bill's last
+        /// line is deleted, the screen's query (Refresh) shows no line any more.
+        /// </summary>
+        [Fact]
+        public void DistributionLineDeletedIsGoneAfterTheScreensQuery()
+        {
+            DataObject("DO_UI_SVC_1770_DIS", "ID", "NMAINID", "VVDR", "NALTERAMT");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            decimal id = 1770000m + new Random().Next(1, 9999);
+            QUADEDOR.Proxy.ChargeModifyBillSVCProxy.VDRChargeModifyBill bill = new QUADEDOR.Proxy.ChargeModifyBillSVCProxy.VDRChargeModifyBill { ID = 1770m };
+            QUADEDOR.Proxy.ChargeModifyBillSVCProxy.VDRChargeModifyBillDisDetail line = new QUADEDOR.Proxy.ChargeModifyBillSVCProxy.VDRChargeModifyBillDisDetail { ID = id, NMAINID = bill.ID, NALTERAMT = -10m };
+            using (QUADEDOR.Proxy.ChargeModifyBillSVCProxy.ChargeModifyBillSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetChargeModifyBillSVCClient())
+                Assert.True(client.SaveVDRChargeModifyBillDisDetail(ref bill, ref line, new QUADEDOR.Proxy.ChargeModifyBillSVCProxy.LoginKey()));
+
+            using (QUADEDOR.SVC03.UI_SVC_1770_DIS screen = new QUADEDOR.SVC03.UI_SVC_1770_DIS(bill))
+            {
+                // the screen's Load queries the bill's lines
+                List<string> boxes = StartTests.CloseMessageBoxes(() => screen.Show());
+                Assert.Contains(Items(Field<GeneralGrid>(screen, "dgvSTSPBrowse")), r => id.Equals(r["ID"]));
+
+                using (QUADEDOR.Proxy.ChargeModifyBillSVCProxy.ChargeModifyBillSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetChargeModifyBillSVCClient())
+                    Assert.True(client.DeleteVDRChargeModifyBillDisDetail(line, new QUADEDOR.Proxy.ChargeModifyBillSVCProxy.LoginKey()));
+                threadExceptions.Clear();
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.STMM).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Refresh })));
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(Describe))));
+                Assert.DoesNotContain(Items(Field<GeneralGrid>(screen, "dgvSTSPBrowse")), r => id.Equals(r["ID"]));
+            }
+        }
+
+        /// <summary>
+        /// Marketing applications (UI_SVC_3010): a workflow step button runs the screen's save first;
+        /// when that save is refused (here an application date after today, message 31058), the step
+        /// is stopped and the workflow bar does not go on to act on the record that was not stored.
+        /// </summary>
+        [Fact]
+        public void WorkflowStepOfTheMarketingApplicationStopsWhenTheSaveBeforeItIsRefused()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            QUADEDOR.SVC03.UI_SVC_3010 screen = null;
+            StartTests.CloseMessageBoxes(() => screen = new QUADEDOR.SVC03.UI_SVC_3010());
+            using (screen)
+            {
+                SOLRIFEN.UI.WorkFLow.WorkFlowToolBar bar = Field<SOLRIFEN.UI.WorkFLow.WorkFlowToolBar>(screen, "workFlowBar");
+                Field<NumericUpDownControl>(screen, "numID").ControlValue = 1m;
+                Field<DateTimeControl>(screen, "dtcDApp").ControlValue = QUADEDOR.Global.GlobalClass.GetSysDate().AddDays(3);
+                ToolStripButton step = new ToolStripButton("step") { Name = "01" };
+                bar.Items.Add(step);
+
+                List<string> boxes = StartTests.CloseMessageBoxes(() => bar.WorkFlowToolBar_ItemClicked(bar, new ToolStripItemClickedEventArgs(step)));
+                Assert.True(bar.Successflage == 0, "the step went on: " + string.Join(" | ", boxes.Concat(threadExceptions.Select(Describe))));
+            }
+        }
+
+        /// <summary>
+        /// Recipient picker of the file bills (UI_SVC_6020_01), dealer mode: the invert button adds the
+        /// dealers of the grid that are not ticked, as dealers (receive type "B"), as the add buttons of
+        /// that mode do.
+        /// </summary>
+        [Fact]
+        public void InvertOfTheRecipientPickerInDealerModeAddsTheUntickedDealers()
+        {
+            DataObject("DOSelectDealer1", "ndealerid", "vdealer", "vdealername", "nbranchid");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            BindingList<QUADEDOR.Proxy.SVCFileBillSVCProxy.SVCFileBillDetail> receivers = new BindingList<QUADEDOR.Proxy.SVCFileBillSVCProxy.SVCFileBillDetail>();
+            QUADEDOR.SVC03.UI_SVC_6020_01 picker = null;
+            StartTests.CloseMessageBoxes(() => picker = new QUADEDOR.SVC03.UI_SVC_6020_01(ref receivers, 0m));
+            using (picker)
+            {
+                StartTests.CloseMessageBoxes(() => picker.Show());
+                StartTests.CloseMessageBoxes(() => Field<RadioButton>(picker, "rbDealer").Checked = true);
+
+                // the dealers the dealer query lists: D1 ticked, D2 not
+                DataTable dealers = new DataTable("Table");
+                dealers.Columns.Add("ndealerid", typeof(decimal));
+                dealers.Columns.Add("vdealer", typeof(string));
+                dealers.Columns.Add("vdealername", typeof(string));
+                dealers.Columns.Add("nbranchid", typeof(decimal));
+                dealers.Rows.Add(601m, "D1", "Dealer one", DBNull.Value);
+                dealers.Rows.Add(602m, "D2", "Dealer two", DBNull.Value);
+                GeneralGrid grid = Field<GeneralGrid>(picker, "dgvDealer");
+                grid.AddSelectField("CHOICEFLAG", false);
+                grid.SetDataSource("DOSelectDealer1", dealers);
+                StartTests.Pump(() => grid.Rows.Count == 2);
+                grid.Rows[0].Cells["ChoiceFlag"].Value = true;
+                grid.Rows[1].Cells["ChoiceFlag"].Value = false;
+
+                MethodInfo invert = picker.GetType().GetMethod("btnConverse_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+                List<string> boxes = StartTests.CloseMessageBoxes(() => invert.Invoke(picker, new object[] { null, EventArgs.Empty }));
+
+                List<QUADEDOR.Proxy.SVCFileBillSVCProxy.SVCFileBillDetail> added = Field<CheckedListBox>(picker, "clbSelected").Items.Cast<QUADEDOR.Proxy.SVCFileBillSVCProxy.SVCFileBillDetail>().ToList();
+                Assert.True(added.Count == 1, "added " + added.Count + ": " + string.Join(" | ", boxes.Concat(threadExceptions.Select(Describe))));
+                Assert.Equal(602m, added[0].NRecive);
+                Assert.Equal("B", added[0].VReciveType);
+                picker.Close();
+            }
+        }
+
+        /// <summary>
+        /// File bills (UI_SVC_6025): a double-click on a row header of the detail grid (column index -1)
+        /// opens no picker and raises nothing.
+        /// </summary>
+        [Fact]
+        public void DoubleClickOnARowHeaderOfTheFileBillDetailGridIsIgnored()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            QUADEDOR.SVC03.UI_SVC_6025 screen = null;
+            StartTests.CloseMessageBoxes(() => screen = new QUADEDOR.SVC03.UI_SVC_6025());
+            using (screen)
+            {
+                MethodInfo doubleClick = screen.GetType().GetMethod("dgvChildMaintain_CellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                List<string> boxes = StartTests.CloseMessageBoxes(() => doubleClick.Invoke(screen, new object[] { null, new DataGridViewCellEventArgs(-1, 0) }));
+                Assert.True(boxes.Count == 0 && threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(Describe))));
+            }
+        }
     }
 }
