@@ -1230,7 +1230,7 @@ namespace QUADEDOR.SVC03
                                     }
                                 }
                                 string nMARKUPCOST = Convert.ToString(dr[5]).Trim();
-                                if (string.IsNullOrEmpty(nPARTAMT))
+                                if (string.IsNullOrEmpty(nMARKUPCOST))
                                 {
                                     string strChinese = LabelText.GetDisplayTextFromRes("QualityInterface", "nMARKUPCOST");
                                     item.NErrorMSG = 20271;
@@ -1250,7 +1250,7 @@ namespace QUADEDOR.SVC03
                                     }
                                 }
                                 string nHANDLINGAMT = Convert.ToString(dr[6]).Trim();
-                                if (string.IsNullOrEmpty(nPARTAMT))
+                                if (string.IsNullOrEmpty(nHANDLINGAMT))
                                 {
                                     string strChinese = LabelText.GetDisplayTextFromRes("QualityInterface", "nHANDLINGAMT");
                                     item.NErrorMSG = 20271;
@@ -1277,10 +1277,10 @@ namespace QUADEDOR.SVC03
                                     temp.NCLMID = Convert.ToDecimal(VreceiptID);
                                 }
                                 temp.VFAULTSPA = Convert.ToString(dr[2]).Trim();
-                                temp.NQTY = Convert.ToDecimal(VQTY);
-                                temp.NPARTAMT = Convert.ToDecimal(nPARTAMT);
-                                temp.NMARKUPCOST = Convert.ToDecimal(nMARKUPCOST);
-                                temp.NHANDLINGAMT = Convert.ToDecimal(nHANDLINGAMT);
+                                if (VQTY != "") temp.NQTY = Convert.ToDecimal(VQTY);
+                                if (nPARTAMT != "") temp.NPARTAMT = Convert.ToDecimal(nPARTAMT);
+                                if (nMARKUPCOST != "") temp.NMARKUPCOST = Convert.ToDecimal(nMARKUPCOST);
+                                if (nHANDLINGAMT != "") temp.NHANDLINGAMT = Convert.ToDecimal(nHANDLINGAMT);
                                 temp.VErrorMSG = item.VErrorMSG;
                                 if (item.NErrorMSG > 0)
                                 {
@@ -1450,7 +1450,7 @@ namespace QUADEDOR.SVC03
                                 {
                                     temp.NCLMID = Convert.ToDecimal(VreceiptID);
                                 }
-                                temp.NOUTAMT = Convert.ToDecimal(nOUTAMT);
+                                if (nOUTAMT != "") temp.NOUTAMT = Convert.ToDecimal(nOUTAMT);
                                 temp.VErrorMSG = item.VErrorMSG;
                                 if (item.NErrorMSG > 0)
                                 {
