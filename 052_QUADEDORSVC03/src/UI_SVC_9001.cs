@@ -564,8 +564,11 @@ namespace QUADEDOR.SVC03
 
             foreach (ClaimRelateDoc item in relateDocList)
             {
-                table.Columns.Add(item.VBillKindName, typeof(string));
-                valueList.Add(item.VBill);
+                if (!table.Columns.Contains(item.VBillKindName))
+                {
+                    table.Columns.Add(item.VBillKindName, typeof(string));
+                    valueList.Add(item.VBill);
+                }
 
                 if (item.VBillKind == "03")
                 {
