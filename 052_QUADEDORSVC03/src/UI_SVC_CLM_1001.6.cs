@@ -56,10 +56,10 @@ namespace QUADEDOR.SVC03
                 row.Cells["NFaultSPA"].Value = decFaultSPA;
                 row.Cells["VFaultSPA"].Value = tip.ReturnValue[1];
                 row.Cells["VFaultSPAname"].Value = tip.ReturnValue[2];
-                // Unlike the other fields, the price is parsed with decimal.Parse, so a blank or
-                // non-numeric price column from the picker throws here instead of falling back to
-                // zero.
-                decimal preValue = decimal.Parse(tip.ReturnValue[6].ToString());
+                // Like the other fields, a blank or non-numeric price column from the picker
+                // falls back to zero.
+                decimal preValue = 0;
+                decimal.TryParse(tip.ReturnValue[6], out preValue);
 
                 if (isFromProdOrder)
                 {
