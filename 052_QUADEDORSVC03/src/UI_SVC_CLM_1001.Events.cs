@@ -452,9 +452,9 @@ namespace QUADEDOR.SVC03
                 this.nReCallId = nRecallId;
                 vRecallBillNo = p.ReturnValue[1].ToString();
             }
-            // Tests the field rather than the local value, so a cancelled lookup can still go on
-            // with a recall id chosen earlier.
-            if (this.nReCallId > 0)
+            // Tests the local value, so a cancelled lookup does not go on with a recall id chosen
+            // earlier.
+            if (nRecallId > 0)
             {
                 using (ClaimBillSVCClient client = ProxyInstance.GetClaimBillSVCClient())
                 {
