@@ -185,10 +185,17 @@ namespace QUADEDOR.SVC03
                 collapsibleSplitter.ToggleState();
             }
 
-            // On load, the form opens at the record selected in the parent grid. This constructor
-            // path assumes parentForm is set.
-            int index = parentForm.BrowseGrid.CurrentRow.Index;
-            GotoRecord(index);
+            // On load, the form opens at the record selected in the parent grid, or at the claim
+            // given to the query constructor when there is no parent form.
+            if (frm_open_type == OpenType.Query)
+            {
+                DoLoadInfoFromQuery(n_Clm_Id, 1, v_History_Flag);
+            }
+            else
+            {
+                int index = parentForm.BrowseGrid.CurrentRow.Index;
+                GotoRecord(index);
+            }
             cobAdtName.Focus();
             SetVinToolTip();
         }
@@ -277,9 +284,8 @@ namespace QUADEDOR.SVC03
 
             ClaimFault claimFault = gpbFault.GetNeededSaveRecord<ClaimFault>();
 
-            // This reads the first material row, so the material grid must have at least one row
-            // when a related-document label is clicked.
-            decimal nFaultSpaId = (decimal)dgvMaterial.Rows[0].Cells["NFaultSPA"].Value;
+            // This reads the first material row when it exists and holds a value, otherwise 0.
+            decimal nFaultSpaId = dgvMaterial.Rows.Count > 0 && dgvMaterial.Rows[0].Cells["NFaultSPA"].Value is decimal ? (decimal)dgvMaterial.Rows[0].Cells["NFaultSPA"].Value : 0;
 
             using (ClaimBillSVCClient client = ProxyInstance.GetClaimBillSVCClient())
             {
@@ -337,6 +343,7 @@ namespace QUADEDOR.SVC03
             {
                 gpbClmInfo.ControlsEditModeRollbackFromMemory();
                 gpbFault.ControlsEditModeRollbackFromMemory();
+                dgvMaterial.ReadOnly = false;
             }
             else
             {
@@ -579,9 +586,9 @@ namespace QUADEDOR.SVC03
 
         private void SetClaimChargeDetailDataSource(BindingList<ClaimChargeDetail> claimChargeList)
         {
-            // With no charges, every label is cleared and the total shows 0. With some charges,
-            // labels beyond the charge count are left as they are.
-            if (claimChargeList.Count == 0)
+            // With fewer charges than labels, every label is cleared first. With no charges, the
+            // total shows 0.
+            if (claimChargeList.Count < spcAmtItems.Panel2.Controls.Count)
             {
                 foreach (LabelControl lblItem in spcAmtItems.Panel2.Controls)
                 {
