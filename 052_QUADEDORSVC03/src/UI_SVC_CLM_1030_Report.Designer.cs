@@ -139,7 +139,6 @@ namespace QUADEDOR.SVC03
             // 
             // tabPage3
             // 
-            this.tabPage3.Controls.Add(this.tabPage5);
             this.tabPage3.Location = new System.Drawing.Point(4, 31);
             this.tabPage3.Name = "tabPage3";
             this.tabPage3.Size = new System.Drawing.Size(917, 71);
