@@ -344,13 +344,18 @@ namespace QUADEDOR.SVC03.BRADALOR
                             }
                         }
                     }
+                    bool passDefaultsSet = false;
                     foreach (QuaTrace quaTrace in faultSpaQuaTraceList)
                     {
                         if (quaTrace.VQUATRACE == "1" && !string.IsNullOrEmpty(quaTrace.VQUATRACECODE))//"1",需要质追反馈;VQUATRACECODE质追条码不为空
                         {
-                            material.VQUATRACEPASSJ = "1";//"1"，鉴定合格
-                            material.VQUATRACEPASSG = "1";//"1"，供应商合格
-                            material.VQUATRACEPASSZ = "1";//"1"，SPA最终合格
+                            if (!passDefaultsSet)
+                            {
+                                material.VQUATRACEPASSJ = "1";//"1"，鉴定合格
+                                material.VQUATRACEPASSG = "1";//"1"，供应商合格
+                                material.VQUATRACEPASSZ = "1";//"1"，SPA最终合格
+                                passDefaultsSet = true;
+                            }
                             if (quaTrace.NCLMID == material.NClmId && quaTrace.NFAULT == material.NMain && quaTrace.NFAULTDETAIL == material.ID && quaTrace.NSPA == material.NFaultSPA)
                             {
                                 if (quaTrace.VQUATRACEPASSJ == "0") material.VQUATRACEPASSJ = "0";
