@@ -616,29 +616,27 @@ namespace QUADEDOR.SVC03.BRADALOR
             }
 
             BindingList<ReportBillSVCProxy.TrainingToolBillDetailBE> addList = dgvChildMaintain.GetNewRows2<ReportBillSVCProxy.TrainingToolBillDetailBE>();
-            // When any line was added or changed, only SaveDetailList is called and the header is
-            // not sent through SaveSingle. Header edits reach the server only on a save with no
-            // line changes.
-            if (modifyList.Count > 0 || addList.Count > 0)
+            foreach (ReportBillSVCProxy.TrainingToolBillDetailBE addBE in addList)
+            {
+                if (addBE.NQTY <= 0)
+                {
+                    MessageBoxHelper.MessageBoxWarning("20097");
+                    return false;
+                }
+            }
+            // The header is always saved first through SaveSingle. When any line was added or
+            // changed, SaveDetailList follows with the header ID as saved.
+            bSave = this.SaveSingle(ref head);
+            if (bSave && (modifyList.Count > 0 || addList.Count > 0))
             {
                 foreach (ReportBillSVCProxy.TrainingToolBillDetailBE addBE in addList)
                 {
-                    if (addBE.NQTY <= 0)
-                    {
-                        MessageBoxHelper.MessageBoxWarning("20097");
-                        return false;
-                    }
-
                     // New lines are tied to the bill through NMAINID, the SlaveryForeignKey set in
-                    // MyInit. If the header has no ID yet, they carry 0.
+                    // MyInit.
                     addBE.NMAINID = head.ID;
                     modifyList.Add(addBE);
                 }
                 bSave = this.SaveChild(head.ID, ref modifyList);
-            }
-            else
-            {
-                bSave = this.SaveSingle(head);
             }
 
             if (bSave)
@@ -649,6 +647,11 @@ namespace QUADEDOR.SVC03.BRADALOR
         }
 
         private bool SaveSingle(ReportBillSVCProxy.TrainingToolBillBE be)
+        {
+            return this.SaveSingle(ref be);
+        }
+
+        private bool SaveSingle(ref ReportBillSVCProxy.TrainingToolBillBE be)
         {
             bool bSave = true;
             using (ReportBillSVCProxy.ReportBillSVCClient client = ProxyInstance.GetReportBillSVCClient())
