@@ -353,9 +353,12 @@ namespace QUADEDOR.SVC03.BRADALOR
                 {
                     // The bill is passed by ref so that the ID and other values assigned on save
                     // come back to the caller. The grid row is then updated from the returned
-                    // object, even when the save reports failure.
+                    // object, only when the save succeeds.
                     isSuccess = client.SaveInquiryBillBE(ref be, this.loginkey);
-                    base.SetValueToGrid<ReportBillSVCProxy.InquiryBillBE>(be);
+                    if (isSuccess)
+                    {
+                        base.SetValueToGrid<ReportBillSVCProxy.InquiryBillBE>(be);
+                    }
                 }
             }
             catch (Exception ex)
