@@ -285,13 +285,13 @@ namespace QUADEDOR.SVC03.BRADALOR
                     this.txtVFEEDBYPUR.EditMode = ControlEditMode.NoEdit;
                     this.txtVFEEDBYVDR.EditMode = ControlEditMode.NoEdit;
                 }
-                else if (_tmpOPerators[1] == loginkey.OperatorId.ToString())
+                else if (_tmpOPerators.Length > 1 && _tmpOPerators[1] == loginkey.OperatorId.ToString())
                 {
                     this.txtVFEEDBYCOM.EditMode = ControlEditMode.NoEdit;
                     this.txtVFEEDBYPUR.EditMode = ControlEditMode.AnyEdit;
                     this.txtVFEEDBYVDR.EditMode = ControlEditMode.NoEdit;
                 }
-                else if (_tmpOPerators[2] == loginkey.OperatorId.ToString())
+                else if (_tmpOPerators.Length > 2 && _tmpOPerators[2] == loginkey.OperatorId.ToString())
                 {
                     this.txtVFEEDBYCOM.EditMode = ControlEditMode.NoEdit;
                     this.txtVFEEDBYPUR.EditMode = ControlEditMode.NoEdit;
