@@ -608,8 +608,8 @@ namespace QUADEDOR.SVC03.BRADALOR
             decimal headQuarterID = GlobalClassTDS.GetSvcHQByPersonID(loginkey.OperatorId, out Hq, out certHQCode);
 
             SVCCommon.VVehicle_STD.LoadVehicleInfoByVin(vin, headQuarterID, out vhdDate, out errorCode);
-            decimal platFormId = vhdDate.NVehicleclass;
-            decimal vehicleClassId = vhdDate.NPlatForm;
+            decimal platFormId = vhdDate.NPlatForm;
+            decimal vehicleClassId = vhdDate.NVehicleclass;
 
             // The fault-part list is rebound on every double-click, so it follows the bill
             // currently displayed.
