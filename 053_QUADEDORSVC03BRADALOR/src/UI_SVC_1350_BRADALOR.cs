@@ -134,6 +134,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             }
             else
             {
+                vPersonFlag = "F";
                 try
                 {
                     // 取得当前人员所属角色、部门、服务站关系
@@ -829,7 +830,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             {
                 selDC = base.GetSingleDC<XCServcieDateStat>();
             }
-            else
+            else if (this.dgvSTDPBrowse.CurrentCell != null)
             {
                 selDC = base.GetSingleDCFromGrid<XCServcieDateStat>(this.dgvSTDPBrowse,
                                                             this.dgvSTDPBrowse.CurrentCell.RowIndex);
