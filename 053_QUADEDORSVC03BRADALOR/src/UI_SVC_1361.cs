@@ -61,7 +61,8 @@ namespace QUADEDOR.SVC03.BRADALOR
         /// </summary>
         private void BindingData()
         {
-            qsSvcInstQ.BindingSource("vorgname", "id", "nparentinstid", "26388", new string[] { person.NOrgID.ToString(), loginKey.CompanyId.ToString(), loginKey.LanguageCode }, "vorgcode");
+            if (person != null)
+                qsSvcInstQ.BindingSource("vorgname", "id", "nparentinstid", "26388", new string[] { person.NOrgID.ToString(), loginKey.CompanyId.ToString(), loginKey.LanguageCode }, "vorgcode");
             this.qsSvcInstQ.CodeName = "vorgcode";
             // The filter is set before BindingSource so that only statuses "00" and "10" are
             // offered.
