@@ -52,8 +52,11 @@ namespace QUADEDOR.SVC03.BRADALOR
         private void BindingData()
         {
             //绑定下拉数据备用           
-            qsSvcInstQ.BindingSource("vorgname", "id", "nparentinstid", "26388",
-            new string[] { person.NOrgID.ToString(), loginKey.CompanyId.ToString(), loginKey.LanguageCode }, "vorgcode");
+            if (person != null)
+            {
+                qsSvcInstQ.BindingSource("vorgname", "id", "nparentinstid", "26388",
+                new string[] { person.NOrgID.ToString(), loginKey.CompanyId.ToString(), loginKey.LanguageCode }, "vorgcode");
+            }
             qsSvcInstQ.CodeName = "vorgcode";
 
             // The status list is limited to 00, 10 and 20, the only codes DoQuerey queries. It
@@ -116,7 +119,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         /// <param name="e"></param>
         private void dgvMaintain_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            int index = dgvMaintain.CurrentRow.Index;
+            int index = e.RowIndex;
             if (index > -1)
             {
                 ClaimBillBE clmBE = GetSingleDCFromGrid<ClaimBillBE>(dgvMaintain, index);
