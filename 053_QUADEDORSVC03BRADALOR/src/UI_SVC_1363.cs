@@ -170,8 +170,8 @@ namespace QUADEDOR.SVC03.BRADALOR
             TextBoxControl txtAnswer)
         {
             txtQue.ControlValue = callBackQueBE.VQUECONTENT;
-            // The answer box is hidden for every question class.
-            txtAnswer.Visible = false;
+            // The answer box is shown only for class "03" questions.
+            txtAnswer.Visible = callBackQueBE.VQUECLASS == "03";
 
             //选择评分 0-10 （10个问题各自的分值选项0-10）
             if (callBackQueBE.VQUECLASS == "01")
@@ -375,7 +375,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         {
             bool result = true;
             //如果已回访，只读
-            if(lst_quetioin[0].VCALLQUESTATUS=="10")
+            if(lst_quetioin.Count > 0 && lst_quetioin[0].VCALLQUESTATUS=="10")
             {
                 ChangeToolStripButtonEnabled(ToolButton.Save, false);
                 ChangeToolStripButtonEnabled("Commit", false);
@@ -401,7 +401,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         #region --获取相应数据（保存前设置实体）
         private bool GetDataToSaveList(int iIndex, Panel panel, TextBoxControl txtAnswer)
         {
-            bool result  = false;
+            bool result  = lst_quetioin[iIndex].VQUECLASS == "03";
 
             // If no callback bill was found, this stays 0 and every question is linked to ID 0.
             lst_quetioin[iIndex].NMAINID = n_callBackId;
@@ -411,7 +411,8 @@ namespace QUADEDOR.SVC03.BRADALOR
             lst_quetioin[iIndex].VCALLQUESTATUS = "00";
 
 
-            // A question counts as answered only if some button in its panel is checked. Otherwise
+            // A class "03" question needs no score. Any other question counts as answered only if
+            // some button in its panel is checked. Otherwise
             // the method returns false and warns with the zero-based index, so question one is
             // reported as "0".
             foreach (Control c in panel.Controls)
