@@ -284,10 +284,12 @@ namespace QUADEDOR.SVC03.BRADALOR
             // text. The first 9 characters are parsed but not used for matching.
             if (iclmNo.Length == 18)
             {
-                decimal nvSnbegin = Convert.ToDecimal(iclmNo.Substring(0,9));
+                decimal nvSnbegin;
+                decimal.TryParse(iclmNo.Substring(0,9), out nvSnbegin);
                 // The last 9 characters identify the document; converting to decimal drops leading
                 // zeros, so "000012345" matches a row whose ID is 12345.
-                decimal nvSnEnd = Convert.ToDecimal(iclmNo.Substring(9,9));
+                decimal nvSnEnd;
+                if (!decimal.TryParse(iclmNo.Substring(9,9), out nvSnEnd)) return isRs;
                 if (this.dgvMaintain.Rows.Count > 0)
                 {
                     foreach (DataGridViewRow dr in dgvMaintain.Rows)
