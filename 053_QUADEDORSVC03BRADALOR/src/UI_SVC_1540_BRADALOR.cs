@@ -483,7 +483,8 @@ namespace QUADEDOR.SVC03.BRADALOR
                         }
                         this.vDefaultValue = "1";
                     }
-                    if (string.IsNullOrEmpty(dr.Cells["VRLTLOC"].Value.ToString()) && dtLoc != null)
+                    if (string.IsNullOrEmpty(dr.Cells["VRLTLOC"].Value.ToString()) && dtLoc != null
+                        && !string.IsNullOrEmpty(Convert.ToString(dr.Cells["NRLTAREA"].Value)))
                     {
                         this.vDefaultValue = "0";
                         // If the return-area table was empty, this uses whatever NRLTAREA the row
