@@ -21,6 +21,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         /// </summary>
         public UI_SVC_1574_BRADALOR(QUADEDOR.Proxy.DeliveryOrderSVCProxy.DeliveryOrder be_Order)
         {
+            InitializeComponent();
             this.nSvcHQ = be_Order.NSVCHQ;
             pubWH = be_Order.NWH;
             pubnVdr = be_Order.NVdr;
@@ -54,11 +55,10 @@ namespace QUADEDOR.SVC03.BRADALOR
                 // Only an 18-character code is matched. Shorter or longer input is just cleared.
                 // Example: "XXXXXXXXX000012345" gives "000012345", which becomes 12345 and matches
                 // an nList of "12345".
-                if (sFilter.Length == 18)
+                decimal nFilter;
+                if (sFilter.Length == 18 && decimal.TryParse(sFilter.Substring(9, 9), out nFilter))
                 {
-                    // Convert.ToDecimal throws a FormatException if the last nine characters are
-                    // not numeric.
-                    decimal nFilter = Convert.ToDecimal(sFilter.Substring(9, 9));
+                    // A code whose last nine characters are not numeric matches no row.
                     for (int i = 0; i < this.dgvMaintain.Rows.Count; i++)
                     {
                         DataGridViewRow Drv = this.dgvMaintain.Rows[i];
