@@ -104,11 +104,15 @@ namespace QUADEDOR.SVC03.BRADALOR
             // Header cells report an index of -1, so double-clicks on headers are ignored.
             if (e.ColumnIndex >= 0 && e.RowIndex >= 0)
             {
-                // A flagged row turns the dealer selector's background red; nothing in this class
-                // sets it back.
+                // A flagged row turns the dealer selector's background red; any other row sets it
+                // back to the default.
                 if (dgvSTDPBrowse.Rows[e.RowIndex].Cells["BLIKELISTSTOP"].Value.ToString() == "1")
                 {
                     qsDlr.BackColor = System.Drawing.Color.Red;
+                }
+                else
+                {
+                    qsDlr.BackColor = System.Drawing.Color.Empty;
                 }
             }
         }
