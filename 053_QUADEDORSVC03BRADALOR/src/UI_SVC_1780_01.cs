@@ -119,8 +119,12 @@ namespace QUADEDOR.SVC03.BRADALOR
             {
                 iRow = dgvMaintain.SelectedRows[0].Index;
             }
-            // iRow stays -1 when nothing is selected, yet the row is still read and the form
-            // closes; callers read be_AppealReturn after the dialog closes.
+            // Without a selected row, nothing is read, the form stays open and the click reports
+            // false; callers read be_AppealReturn after the dialog closes.
+            if (iRow < 0)
+            {
+                return false;
+            }
             be_AppealReturn = base.GetSingleDCFromGrid<ClmAppealBillBE>(dgvMaintain, iRow);
             // Only deduction classes "01" and "03" get remarks; any other class returns the row
             // with VClmAdtRemark left as it came from the grid.
@@ -155,7 +159,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                     be_AppealReturn.VClmAdtRemark = strsplit;
                 }
             }
-            // The dialog closes on every path through this method, so the caller gets the chosen
+            // The dialog closes once a row has been read, so the caller gets the chosen
             // row through be_AppealReturn.
             base.Close();
 
