@@ -281,9 +281,10 @@ namespace QUADEDOR.SVC03.BRADALOR
                     loginKey.LanguageCode,loginKey.CompanyId.ToString()
                 }).Tables[0];
                 // This takes the first row of the service area lookup for this dealer and brand.
-                // An empty result throws here, after the engine fields above have already been
-                // filled.
-                numNSVCAREA.ControlValue = tbSVCClass.Rows[0]["ID"];
+                // An empty result leaves the service area as it was.
+                if (tbSVCClass.Rows.Count > 0) {
+                    numNSVCAREA.ControlValue = tbSVCClass.Rows[0]["ID"];
+                }
             }                     
         }
         #endregion
@@ -349,8 +350,8 @@ namespace QUADEDOR.SVC03.BRADALOR
                 }
                 //判断图片是否先上传
                 if (!BeforeClick()) {
-                    // When the photo check fails, NeedContinue is not set to false here, so
-                    // stopping the workflow depends on what else reads the failed check.
+                    // When the photo check fails, the workflow is stopped.
+                    this.workFlowBar.NeedContinue = false;
                     return;
                 }
             }
