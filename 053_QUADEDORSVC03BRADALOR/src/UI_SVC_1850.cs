@@ -558,6 +558,7 @@ namespace QUADEDOR.SVC03.BRADALOR
 
                 if (!BeforeClick())
                 {
+                    this.workFlowBar.NeedContinue = false;
                     return;
                 }
             }
