@@ -206,6 +206,7 @@ namespace QUADEDOR.SVC03.BRADALOR
 
         private void UI_SVC_1855_Load(object sender, EventArgs e)
         {
+            this.Shown -= new EventHandler(UI_SVC_1855_Shown);
             gpbSTDPMaintain.ControlsEditModeBackupToMemory();
             if (this.DesignMode) { return; }
             this.workFlowBar.WFGrid = dgvSTDPBrowse;
