@@ -252,8 +252,8 @@ namespace QUADEDOR.SVC03.BRADALOR
                     tip.TipRule = "102649";
                     tip.ReturnCol = new string[] { "NDEPTID", "VDEPTCODE", "VDEPTNAME" };
                     // The department list is filtered by the row's business type code, so business
-                    // type should be chosen first. A null VOutType cell throws here.
-                    tip.Conditions = new string[] { loginkey.CompanyId.ToString(), loginkey.LanguageCode, drow.Cells["VOutType"].Value.ToString() };
+                    // type should be chosen first. A null VOutType cell is sent as an empty code.
+                    tip.Conditions = new string[] { loginkey.CompanyId.ToString(), loginkey.LanguageCode, Convert.ToString(drow.Cells["VOutType"].Value) };
                     this.OpenTipForm(tip);
 
                     if (tip.ReturnValue != null)
@@ -331,10 +331,10 @@ namespace QUADEDOR.SVC03.BRADALOR
             string sCurrColumnName = dgvMaintain.Columns[e.ColumnIndex].Name;
 
             DataGridViewRow drow = dgvMaintain.Rows[e.RowIndex];
-            // These ToString calls throw when either cell holds null. The event also fires for
+            // A null cell is read as an empty string. The event also fires for
             // columns other than VOutVin, so this applies to edits in any column.
-            string sType = drow.Cells["VENGINETYPE"].Value.ToString();
-            string svin = drow.Cells["VOutVin"].Value.ToString();
+            string sType = Convert.ToString(drow.Cells["VENGINETYPE"].Value);
+            string svin = Convert.ToString(drow.Cells["VOutVin"].Value);
             string svintype = "";
             if (sCurrColumnName.Equals("VOutVin", StringComparison.OrdinalIgnoreCase))
             {
