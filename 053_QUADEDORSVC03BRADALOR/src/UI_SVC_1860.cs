@@ -655,17 +655,20 @@ namespace QUADEDOR.SVC03.BRADALOR
                     using (ChangeDeviceAppBillSVCProxy.ChangeDeviceAppBillSVCClient client = ProxyInstance.GetChangeDeviceAppBillSVCClient())
                     {
                         
-                        // The return value of RetrofitBillChangeStatus is not checked before the
-                        // grid is refreshed and success message 31074 is shown.
+                        // The grid is refreshed and success message 31074 is shown only when
+                        // RetrofitBillChangeStatus returns true.
                         rtn = client.RetrofitBillChangeStatus(ref selData, vStep, vDirect, loginKey);
-                        this.SetButtonShowVisible();
-                        this.SetValueToGrid<ChangeDeviceAppBillSVCProxy.RetrofitBillBE>(selData);
-                        this.gpbSTDPMaintain.SetChanged(false);
-                        // ChangeEdit reads the status combo, so it must run after SetValueToGrid
-                        // has written the new status back into the form.
-                        ChangeEdit();
-                        SetButtonEnable();
-                        MessageBoxHelper.MessageBoxOK("31074");
+                        if (rtn)
+                        {
+                            this.SetButtonShowVisible();
+                            this.SetValueToGrid<ChangeDeviceAppBillSVCProxy.RetrofitBillBE>(selData);
+                            this.gpbSTDPMaintain.SetChanged(false);
+                            // ChangeEdit reads the status combo, so it must run after SetValueToGrid
+                            // has written the new status back into the form.
+                            ChangeEdit();
+                            SetButtonEnable();
+                            MessageBoxHelper.MessageBoxOK("31074");
+                        }
                     }
                 }
                 catch (Exception ex)
