@@ -51,7 +51,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             if (l_vDealFlag == "1")
             {
                 // The read-only switch is applied here in the constructor, before Load. ChangeEdit
-                // can later roll it back from memory when the status is "40".
+                // keeps it read-only in this mode whatever the status.
                 gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 this.ShowWorkFlowBar = false;
             }
@@ -189,9 +189,9 @@ namespace QUADEDOR.SVC03.BRADALOR
         protected override void ChangeEdit()
         {
             base.ChangeEdit();
-            // Only a report in status "40" stays editable; any other status forces the maintain
-            // panel to read-only.
-            if (this.cobVSTATUS.ControlValueString != "40")
+            // Only a report in status "40" opened for processing stays editable; any other status,
+            // or the read-only query mode, forces the maintain panel to read-only.
+            if (this.cobVSTATUS.ControlValueString != "40" || l_vDealFlag == "1")
             {
                 this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
