@@ -78,8 +78,8 @@ namespace QUADEDOR.SVC03.BRADALOR
         private void dtcRepair_Leave(object sender, EventArgs e)
         {
             // Skipped while a saved claim is loading, so filling the form does not wipe its
-            // stations.
-            if (isLoadingData != true)
+            // stations. Also skipped when the date was not changed.
+            if (isLoadingData != true && this.dtcRepair.IsChanged == true)
             {
                 // A new repair date invalidates the service stations already entered. The grid is
                 // emptied and every old row is marked deleted and queued in stationDeletedList, so
