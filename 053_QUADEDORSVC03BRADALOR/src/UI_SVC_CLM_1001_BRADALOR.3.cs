@@ -229,9 +229,8 @@ namespace QUADEDOR.SVC03.BRADALOR
                     row.Cells["nQty"].Value = 0;
                 }
                
-                // decimal.Parse throws if the price column is empty or not a number. The id above
-                // is read with TryParse instead and becomes 0 on failure.
-                decimal nSpaPrice = decimal.Parse(para.ReturnValue[6].ToString());
+                // Like the id above, a price column that is empty or not a number becomes 0.
+                decimal nSpaPrice = 0; decimal.TryParse(para.ReturnValue[6], out nSpaPrice);
                 decimal nPrice = -1;
 
                 //调用规则里面的价格换算函数
@@ -371,7 +370,8 @@ namespace QUADEDOR.SVC03.BRADALOR
                 row.Cells["VFaultSPAname"].Value = para.ReturnValue[2];
 
 
-                decimal nSpaPrice = decimal.Parse(para.ReturnValue[6].ToString());
+                decimal nSpaPrice = 0; decimal.TryParse(para.ReturnValue[6], out nSpaPrice);
+                decimal nAmtPrice = nSpaPrice;
                 // Only a pick made from a production order copies the fault part into the claim
                 // part and converts the price. Otherwise the claim part and its price cells are
                 // left as they were.
@@ -392,6 +392,7 @@ namespace QUADEDOR.SVC03.BRADALOR
 
                     row.Cells["NPrice"].Value = nPrice;
                     row.Cells["NRefPrice"].Value = nPrice;
+                    nAmtPrice = nPrice;
                 }
                 else
                 {
@@ -430,7 +431,7 @@ namespace QUADEDOR.SVC03.BRADALOR
 
                 decimal nQty = 0;
                 decimal.TryParse(row.Cells["nQty"].Value.ToString(), out nQty);
-                row.Cells["nAmt"].Value = nQty * nSpaPrice;
+                row.Cells["nAmt"].Value = nQty * nAmtPrice;
 
                 row.Cells["VToRpritem"].Value = para.ReturnValue[7];
                 row.Cells["VLevel"].Value = para.ReturnValue[8];
@@ -569,7 +570,7 @@ namespace QUADEDOR.SVC03.BRADALOR
 
                 decimal nQty = 0;
                 decimal.TryParse(row.Cells["nQty"].Value.ToString(), out nQty);
-                row.Cells["nAmt"].Value = nQty * nPrice;
+                row.Cells["nAmt"].Value = nQty * nSpaPrice;
                 row.Cells["VCLMSPANo"].Value = "";
                 ChangeRed(row);
                 
@@ -656,7 +657,7 @@ namespace QUADEDOR.SVC03.BRADALOR
 
                 decimal nQty = 0;
                 decimal.TryParse(row.Cells["nQty"].Value.ToString(), out nQty);
-                row.Cells["nAmt"].Value = nQty * nPrice;
+                row.Cells["nAmt"].Value = nQty * nSpaPrice;
 
                 // VSpaReturnFlag and VNoAddItonal come from this picker only in this overload. The
                 // parameterless claim picker leaves them as they were.
@@ -742,9 +743,9 @@ namespace QUADEDOR.SVC03.BRADALOR
                 {
 
                     // Same rule as in the part pickers: only the first row pushes its supplier to
-                    // the header. The array order id, name, code maps to return indexes 0, 2 and
-                    // 1.
-                    qsDutyVdr.ControlValue = new string[] { form.ReturnValueArray[0], form.ReturnValueArray[2], form.ReturnValueArray[1] };
+                    // the header. The array order id, name, code maps to return indexes 0, 1 and
+                    // 2.
+                    qsDutyVdr.ControlValue = new string[] { form.ReturnValueArray[0], form.ReturnValueArray[1], form.ReturnValueArray[2] };
 
                 }
             }
