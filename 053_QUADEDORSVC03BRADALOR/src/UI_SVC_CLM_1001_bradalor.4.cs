@@ -516,8 +516,8 @@ namespace QUADEDOR.SVC03.BRADALOR
                 string NRECEIVE = dtcRepair.ControlValueDateTime.ToString("yyyy-MM-dd");
                 string DRECEIVE = tip.ReturnValue[7];
                 // Only the date part is compared, using the first 10 characters of the returned
-                // text. A text shorter than 10 characters makes Substring throw.
-                if (NRECEIVE != DRECEIVE.Substring(0, 10))
+                // text. A text shorter than 10 characters leaves the repair date as it is.
+                if (DRECEIVE != null && DRECEIVE.Length >= 10 && NRECEIVE != DRECEIVE.Substring(0, 10))
                 {
                     dtcRepair.ControlValue = DRECEIVE;
                     // Running the leave handler lets the fields that depend on the repair date
