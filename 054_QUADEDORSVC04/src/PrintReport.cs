@@ -373,7 +373,7 @@ namespace QUADEDOR.SVC04
              ConvertNumberUpper convertNumberObj = new ConvertNumberUpper();
              SubBlnAmt amtObj=new SubBlnAmt();
              decimal rlevel= 0;
-             decimal total = 0;
+             decimal total = tBln.NBlnAmt;
              DataSet dataSet = CommonControlSource.GetDataSourceByTipId(TipId.ToString(), strKeys);
              if (dataSet != null && dataSet.Tables.Count > 0 && dataSet.Tables[0].Rows.Count > 0)
              {
@@ -382,7 +382,7 @@ namespace QUADEDOR.SVC04
                  // that column does not parse as a decimal, TryParse leaves rlevel at 0.
                  decimal.TryParse(dataSet.Tables[0].Rows[0]["nblnamtrate"].ToString(), out rlevel);
                  // Example: NBlnAmt 100.50 plus nblnamtrate 6.03 gives a total of 106.53. With no
-                 // detail rows, both rlevel and total stay 0.
+                 // detail rows, rlevel stays 0 and total stays the order amount.
                  total = tBln.NBlnAmt + rlevel;
              }
              // Three capital-figure strings go into the single amount row: the order amount, the
