@@ -260,10 +260,8 @@ namespace QUADEDOR.SVC04
                 case (int)ToolButton.UncheckAll:
                     return DoUnCheckAll();
                 case (int)ToolButton.Close:
-                    // The Exit toolbar button exports the grid to Excel rather than closing the
-                    // form.
-                    dgvShow.ExportToExcel();
-                    return true;
+                    // The Exit toolbar button closes the form with cancelFlag "0".
+                    return btnNo_ButtonClick();
 
                 default:
                     // l_indexButton is reset to 91 at the top of every click, so the first
