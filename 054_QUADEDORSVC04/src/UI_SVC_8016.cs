@@ -335,7 +335,7 @@ namespace QUADEDOR.SVC04
 
             }
 
-            nRowsPub = batchSum;
+            batchSum = nRowsPub;
             vLeftPub = balanceLeft;
 
             return isSuccess;
