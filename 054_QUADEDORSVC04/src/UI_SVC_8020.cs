@@ -575,7 +575,7 @@ namespace QUADEDOR.SVC04
 				this.ChangeToolStripButtonVisible("PrintInvcDetail", false);
 				// The browse tab shows one toolbar row of height 25. The maintain tab adds 27 for
 				// the workflow bar row.
-				this.pnlToolStrip.Size = this.Size = new Size(794, 25);
+				this.pnlToolStrip.Size = new Size(794, 25);
 				this.workFlowToolBar1.Visible = false;
 
 			}
@@ -594,7 +594,7 @@ namespace QUADEDOR.SVC04
 				{
 					this.ChangeToolStripButtonVisible("PrintInvcDetail", true);
 				}
-				this.pnlToolStrip.Size = this.Size = new Size(794, 25 + 27);
+				this.pnlToolStrip.Size = new Size(794, 25 + 27);
 				this.workFlowToolBar1.Visible = true;
 				this.ChangeEditMode();
 			}
@@ -697,12 +697,12 @@ namespace QUADEDOR.SVC04
 			queryDataSet = CommonControlSource.GetDataSourceByTipId("25783", sDataSourceKey);
 			rptInvcInfo_Pub = new BindingList<RPTInvcInfo>(PublicClass.ReConvert<RPTInvcInfo>(queryDataSet.Tables[0]));
 			// Each settlement number is appended after a comma to the VBlnNo of the single info
-			// row. The leading characters are then cut off with Substring(2).
+			// row. The leading comma is then cut off with Substring(1).
 			foreach (ServiceInvoiceRecord sr in InvcBrowes)
 			{
 				rptInvcInfo_Pub[0].VBlnNo = rptInvcInfo_Pub[0].VBlnNo + "," + sr.VBlnNO;
 			}
-			rptInvcInfo_Pub[0].VBlnNo = rptInvcInfo_Pub[0].VBlnNo.Substring(2);
+			rptInvcInfo_Pub[0].VBlnNo = rptInvcInfo_Pub[0].VBlnNo.Substring(1);
 			List<ReportDataSource> dataSets = new List<ReportDataSource>();
 			dataSets.Add(new ReportDataSource("QUADEDOR_SVC04_RPTInvcBillDetail", rptInvcBillDetail_Pub));
 			dataSets.Add(new ReportDataSource("QUADEDOR_SVC04_RPTInvcBillDetailMNTN", rptInvcBillDetailMNTN_Pub));
