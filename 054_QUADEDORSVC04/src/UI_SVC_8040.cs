@@ -137,7 +137,11 @@ namespace QUADEDOR.SVC04
             {
                 // The limit and mode are read only when the user has a service HQ. Otherwise the
                 // tax limit stays 1.00 and the mode stays "".
-                nTaxMaxControl = Convert.ToDecimal(GetParaValue("TAXADJUSTLIMI"));
+                decimal nTaxLimit;
+                if (decimal.TryParse(GetParaValue("TAXADJUSTLIMI"), out nTaxLimit))
+                {
+                    nTaxMaxControl = nTaxLimit;
+                }
                 vSysMode = GetParaValue("SYSMODE");
             }
             DateTime sysDate = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
@@ -647,14 +651,14 @@ namespace QUADEDOR.SVC04
                 {
                     ChangeToolStripButtonVisible(ToolButtons.ExportToExcel, true);
                     ChangeToolStripButtonVisible(ToolButtons.Save, true);
-                    this.pnlToolStrip.Size = this.Size = new Size(794, 52);
+                    this.pnlToolStrip.Size = new Size(794, 52);
                     workFlowToolBar1.Visible = true;
                 }
                 else
                 {
                     ChangeToolStripButtonVisible(ToolButtons.ExportToExcel, false);
                     ChangeToolStripButtonVisible(ToolButtons.Save, false);
-                    this.pnlToolStrip.Size = this.Size = new Size(794, 52);
+                    this.pnlToolStrip.Size = new Size(794, 52);
                     workFlowToolBar1.Visible = true;
                 }
                 ShowRecordToolButton();
@@ -1334,6 +1338,10 @@ namespace QUADEDOR.SVC04
                             DoQuery();
                             WaitingHelper.Close();
                             MessageBoxHelper.MessageBoxOK("10078");
+                        }
+                        else
+                        {
+                            WaitingHelper.Close();
                         }
                     }
                 }
