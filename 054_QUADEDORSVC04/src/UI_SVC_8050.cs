@@ -358,13 +358,17 @@ namespace QUADEDOR.SVC04
                            }
                            break;
                        }
-                       // A call that returns false without throwing does not add to errCount, so
-                       // it is reported as a success, but its row stays in the grid.
+                       // A call that returns false without throwing adds to errCount, and its row
+                       // stays in the grid.
                        if (result)
                        {
                           // Only claims that were cleared are removed from the grid, so a retry
                           // works on what remains.
                           BrowseGrid.DeleteGridRow("ID", claimApp.ID.ToString());
+                       }
+                       else
+                       {
+                           errCount++;
                        }
 
                    }
