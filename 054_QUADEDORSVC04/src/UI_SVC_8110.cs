@@ -1134,7 +1134,7 @@ namespace QUADEDOR.SVC04
                     {
                         Convert = new ConvertNumberUpper();
                         subblnAmt.VSubBlnAmt = Convert.ToCapMoneyNum(vendorBalance.NBlnAmt);
-                        result = PrintReport(vendorBalance, printEntities, subblnAmt );
+                        result = result && PrintReport(vendorBalance, printEntities, subblnAmt );
                     }
 
 
@@ -1537,7 +1537,7 @@ namespace QUADEDOR.SVC04
                     subblnAmt.VSubBlnAmt = Convert.ToCapMoneyNum(vendorBalance.NBlnAmt);
                     TableTitle table = new TableTitle();
                     table = SOLRIFEN.UI.Global.LabelText.GetOneReportLabel<TableTitle>("UI_SVC_8110_PRINT");
-                    result = PrintReport(table,vendorBalance, printEntities, subblnAmt);
+                    result = result && PrintReport(table,vendorBalance, printEntities, subblnAmt);
                 }
 
 
@@ -1805,9 +1805,8 @@ namespace QUADEDOR.SVC04
                         MessageBoxHelper.MessageBoxError(this, ex);
                     }
                 }
-                // This runs even after a failed query, and then prints whatever was gathered,
-                // possibly an empty list.
-                result = PrintReport(print_List, subblnAmt);
+                // A failed query prints nothing.
+                result = result && PrintReport(print_List, subblnAmt);
             }
 
             return result;
