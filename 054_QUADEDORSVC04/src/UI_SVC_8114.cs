@@ -249,7 +249,7 @@ namespace QUADEDOR.SVC04
 
         bool ShowDetail()
         {
-            if (dgvMaintain.RowCount == 0)
+            if (dgvMaintain.RowCount == 0 || dgvMaintain.CurrentCell == null)
             {
                 return false;
             }
