@@ -91,8 +91,8 @@ namespace QUADEDOR.SVC04
         /// a parameter.
         /// </summary>
         public UI_SVC_8116(decimal l_nSvcHQ)
-            : this()
         {
+            InitializeComponent();
             this.nSvcHQ = l_nSvcHQ;
             MyInit();
         }
