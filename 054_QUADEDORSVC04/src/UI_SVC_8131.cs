@@ -204,6 +204,7 @@ namespace QUADEDOR.SVC04
                 return false;
             }
             DialogResult dr = MessageBoxHelper.MessageBoxYesNo("30363");
+            bCheck = false;
             VendorInvoice myResultCount = new VendorInvoice();
             if (dr == DialogResult.Yes)
             {
