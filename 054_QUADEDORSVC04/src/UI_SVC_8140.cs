@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Data;
 using System.ServiceModel;
+using System.Globalization;
 
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
@@ -343,9 +344,9 @@ namespace QUADEDOR.SVC04
             {
                 rowIndex = dgvMaster.SelectedRows[0].Index;
             }
-            // The check is <= 0, so selecting grid row 0 counts the same as no selection and
-            // returns null. DoDelete and RetrieveDetail then do nothing for that row.
-            if (rowIndex <= 0)
+            // With no selected row the index stays -1 and null is returned. DoDelete and
+            // RetrieveDetail then do nothing.
+            if (rowIndex < 0)
             {
                 return null;
             }
@@ -736,16 +737,17 @@ namespace QUADEDOR.SVC04
                             DataRow dr = dt1.Rows[i];
                             // An empty or zero amount stops the whole import before anything is
                             // sent. The row number reported is i + 2, which allows for the header
-                            // row and Excel's 1-based rows. A non-numeric amount throws from
-                            // Convert.ToDecimal instead.
-                            if (string.IsNullOrEmpty(dr[3].ToString()) || Convert.ToDecimal(dr[3]) == 0)
+                            // row and Excel's 1-based rows. A non-numeric amount is reported the
+                            // same way.
+                            decimal nAmtVal;
+                            if (string.IsNullOrEmpty(dr[3].ToString()) || !decimal.TryParse(dr[3].ToString(), NumberStyles.Float | NumberStyles.AllowThousands, null, out nAmtVal) || nAmtVal == 0)
                             {
                                 MessageBoxHelper.MessageBoxWarning("30360", Convert.ToString(i + 2));
                                 return false;
                             }
                             VendorInvoicTempForExcel item = new VendorInvoicTempForExcel();
                             item.VBlnNo = dr[2].ToString();
-                            item.NInvcAmt = Convert.ToDecimal(dr[3]);
+                            item.NInvcAmt = nAmtVal;
                             item.VVdr = dr[0].ToString();
                             item.VVdrName = dr[1].ToString();
                             // NRowNum uses the same i + 2 Excel row number, so the server can
@@ -1077,13 +1079,17 @@ namespace QUADEDOR.SVC04
                 }
 
                 // The first row that was not issued on the tax device shows an error and ends this
-                // check loop. The print loop below still runs.
+                // check loop. Nothing is then printed.
                 if (!temp.VTaxTool)
                 {
                     vSucceed = false;
                     MessageBoxHelper.MessageBoxError("31697");
                     break;
                 }
+            }
+            if (!vSucceed)
+            {
+                return vSucceed;
             }
 
             for (int i = 0; i < rows.Count; i++)
@@ -1238,6 +1244,10 @@ namespace QUADEDOR.SVC04
             bool vSucceed = true;
             TaxFPKJ004 input = new TaxFPKJ004();
             SetTaxFPKJ004(ref input, item);
+            if (input == null)
+            {
+                return false;
+            }
 
 
 
@@ -1328,13 +1338,14 @@ namespace QUADEDOR.SVC04
                 try
                 {
                     // Row 0 of table 0 is the invoice header and table 1 holds its line items. If
-                    // the query fails, the error is shown, and the empty DataSet then throws at
-                    // Tables[0] below.
+                    // the query fails, the error is shown and input is set to null.
                     ds = mClient.GetQueryResultsByQueryID(21446606, condition, mlk);//供应商发票开票
                 }
                 catch (Exception err)
                 {
                     MessageBoxHelper.MessageBoxError(this, err);
+                    input = null;
+                    return;
                 }
                 finally
                 {
