@@ -317,7 +317,16 @@ namespace QUADEDOR.SVC04.BRADALOR
                     WaitingHelper.ShowByRule("31158");
                     using (VendorBalanceSVCClient tranClient = ProxyInstance.GetVendorBalanceSVCClient())
                     {
-                        result = tranClient.DoBatchUpload(resultList, loginkey);
+                        Exception uploadError = null;
+                        try
+                        {
+                            result = tranClient.DoBatchUpload(resultList, loginkey);
+                        }
+                        catch (Exception ex)
+                        {
+                            result = false;
+                            uploadError = ex;
+                        }
                         if (result)
                         {
                             // The list is re-queried so uploaded rows show their new status.
@@ -325,6 +334,14 @@ namespace QUADEDOR.SVC04.BRADALOR
                             WaitingHelper.Close();
                             MessageBoxHelper.MessageBoxOK("10078");
                             this.Activate();
+                        }
+                        else
+                        {
+                            WaitingHelper.Close();
+                            if (uploadError != null)
+                            {
+                                MessageBoxHelper.MessageBoxError(this, uploadError);
+                            }
                         }
                     }
                 }
