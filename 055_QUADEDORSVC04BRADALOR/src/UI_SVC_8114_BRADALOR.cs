@@ -125,6 +125,7 @@ namespace QUADEDOR.SVC04.BRADALOR
 
                 this.dgvMaintain.AddSelectField("Choose", true);
                 this.dgvMaintain.SetDataSource("DO_VendorBalance", beVendorBalance);
+                bok = true;
 
             }
             else
