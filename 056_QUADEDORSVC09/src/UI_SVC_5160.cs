@@ -148,8 +148,10 @@ namespace QUADEDOR.SVC09
                 }
                 finally
                 {
-                    client.Close();
-                    isOk = false;
+                    if (client.State == ServiceModel.CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
             return isOk;
