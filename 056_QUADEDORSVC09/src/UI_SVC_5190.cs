@@ -199,7 +199,6 @@ namespace QUADEDOR.SVC09
 				finally
 				{
 					svcBaseMdaSVCClient.Close();
-					result = false;
 				}
 			}
 			return result;
