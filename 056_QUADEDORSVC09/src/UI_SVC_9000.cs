@@ -588,6 +588,10 @@ namespace QUADEDOR.SVC09
                 this.qsVdr.Visible = false;
                 qsVdr.Clear();
             }
+            else
+            {
+                this.qsVdr.Visible = true;
+            }
             // Changing the area resets dealer and branch, because they were filtered by the old
             // area. Dealer users keep theirs, since their dealer is fixed and read-only.
             if (!isDlr && !isDisDlr)
