@@ -84,7 +84,7 @@ namespace QUADEDOR.SVC09
             linkList.Add(linkLb10);
 
             //是否显示索赔金额
-            if (vPersonFlag == "0")
+            if (vPersonFlag == "3")
             {
                 txtClmAmt.Visible = true;
             }
@@ -619,7 +619,13 @@ namespace QUADEDOR.SVC09
             List<object> values = new List<object>();
             foreach (ClaimSVCProxy.ClaimRelateDoc d in relateDocList)
             {
-                table.Columns.Add(new DataColumn(d.VBillKindName, typeof(string)));
+                string columnName = d.VBillKindName;
+                int suffix = 2;
+                while (!string.IsNullOrEmpty(columnName) && table.Columns.Contains(columnName))
+                {
+                    columnName = d.VBillKindName + suffix++;
+                }
+                table.Columns.Add(new DataColumn(columnName, typeof(string)));
                 if (d.VBillKind == "03")
                 {
                     //显示工时工种费
