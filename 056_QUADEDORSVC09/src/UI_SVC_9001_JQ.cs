@@ -900,7 +900,13 @@ namespace QUADEDOR.SVC09
                 // Related documents are turned into one row in the same way: the kind name is the
                 // column header and the bill number is the value. Each kind also turns on its
                 // toolbar item under QueryRelatingBill.
-                relateDocTable.Columns.Add(relateDoc.VBillKindName, typeof(string));
+                string columnName = relateDoc.VBillKindName;
+                int suffix = 2;
+                while (!string.IsNullOrEmpty(columnName) && relateDocTable.Columns.Contains(columnName))
+                {
+                    columnName = relateDoc.VBillKindName + suffix++;
+                }
+                relateDocTable.Columns.Add(columnName, typeof(string));
                 docNoList.Add(relateDoc.VBill);
 
                 #region 修改相关单据按钮的状态
