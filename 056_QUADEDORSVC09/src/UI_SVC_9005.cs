@@ -769,10 +769,10 @@ namespace QUADEDOR.SVC09
         private bool ShowLog()
         {
             //Grid中当前索赔单的行
-            int rowindex = dgvSource.CurrentRow.Index;
+            int rowindex = dgvSource.CurrentRow == null ? -1 : dgvSource.CurrentRow.Index;
 
-            // CurrentRow is null when there is no selection, so the index check never runs in that
-            // case. ToolStripItemClick only checks the row count of dgvTop, not of this grid.
+            // CurrentRow is null when there is no selection, so rowindex is -1 in that case.
+            // ToolStripItemClick only checks the row count of dgvTop, not of this grid.
             if (rowindex < 0)
             {
                 return false;
