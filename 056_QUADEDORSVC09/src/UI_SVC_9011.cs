@@ -554,8 +554,8 @@ namespace QUADEDOR.SVC09
             foreach (DataGridViewRow row in dgvMaster.Rows)
             {
                 // The flag is compared as text, case-insensitively, so "True" and "TRUE" both mark
-                // a row. A null VWARNINGFLAG value would throw on ToString.
-                if (row.Cells["VWARNINGFLAG"].Value.ToString().ToUpper() == "TRUE")
+                // a row. A null VWARNINGFLAG value is treated as not marked.
+                if (Convert.ToString(row.Cells["VWARNINGFLAG"].Value).ToUpper() == "TRUE")
                 {
                     // Every column's cell is set so that the whole row shows red, not just the
                     // flag cell.
