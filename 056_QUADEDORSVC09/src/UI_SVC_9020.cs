@@ -135,6 +135,7 @@ namespace QUADEDOR.SVC09
                 if (isA30Area == true)
                 {
                     ctrlDlr.Clear();
+                    ctrlDlr.BindingSource("20922", new String[] { OrgID.ToString(), loginkey.LanguageCode, cobSvcArea.ControlValueDecimal.ToString() }, "ndlr", "vdlrname", "vdlr");
                     ComboBoxControl cob = (ComboBoxControl)GetCommonEditor("NBRCH");
                     cob.Clear();
                 }
