@@ -279,6 +279,7 @@ namespace QUADEDOR.SVC09
                     dgvMaintain.Columns["NVDRMANHAMT"].Visible = false;
                     dgvMaintain.Columns["NVDROTHERCOST"].Visible = false;
                     dgvMaintain.Columns["NVDRBLNAMT"].Visible = false;
+                    dgvMaintain.Columns["NVDRAMT"].Visible = false;
                 }
                 else if (vPersonFlag == "2")
                 {
