@@ -524,10 +524,12 @@ namespace QUADEDOR.SVC09
                         MessageBoxHelper.MessageBoxError(this, ex);
                     }
                 }
-                // This runs even when the query above failed and Ret was set to false. Ret is then
-                // overwritten, so the printed report uses whatever list and totals were built
-                // before the failure.
-                Ret = PrintReport(print_List, sSumAmt);
+                // This runs only when the query above succeeded. On failure Ret stays false and
+                // nothing is printed.
+                if (Ret)
+                {
+                    Ret = PrintReport(print_List, sSumAmt);
+                }
             }
             return Ret;
         }
