@@ -321,9 +321,12 @@ namespace QUADEDOR.SVC09
                             using (ExcelOleDbHelper oleHelper = xlLoader.LoadExcelAsOleDB())
                             {
                                 result = oleHelper.InsertDataTable(dtSource);
-                                // The success message is shown even if InsertDataTable returns
-                                // false.
-                                MessageBoxHelper.MessageBoxOK("30391");
+                                // The success message is shown only if InsertDataTable returns
+                                // true.
+                                if (result)
+                                {
+                                    MessageBoxHelper.MessageBoxOK("30391");
+                                }
                             }
 
                         }
