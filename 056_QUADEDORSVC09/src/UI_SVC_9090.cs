@@ -420,7 +420,7 @@ namespace QUADEDOR.SVC09
             // of 123 this gives "123", "0","0","0","0", eleven "", language, company. A language
             // code or company containing a comma would shift the positions.
             string strTempletContion = l_sAppID + "," +
-                                      "0,0,0,0,,,,,,,,," +
+                                      "0,0,0,0" + ",,,,,,,,,,,," +
                                       loginkey.LanguageCode + "," +
                                       loginkey.CompanyId;
             string[] l_sTempletKeyValues = strTempletContion.Split(',');
