@@ -1193,6 +1193,7 @@ namespace QUADEDOR.SVC09
                 cobItemOrder.Visible = false;
                 dtBegin.Visible = false;
                 dtEnd.Visible = false;
+                ChangeGpbRetrieve();//根据cobMReportType的值，重新布局查询条件
             }
             else
             {
