@@ -285,7 +285,7 @@ namespace QUADEDOR.SVC09
                 {
                     point.AxisLabel = axisLabelStr;
                 }
-                point.SetValueXY(axisLabelStr,nRate*100);
+                point.SetValueXY(axisLabelStr,nRate);
                 aSeries.Points.Add(point);
             }
         }
