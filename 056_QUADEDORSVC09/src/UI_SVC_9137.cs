@@ -347,9 +347,9 @@ namespace QUADEDOR.SVC09
                     dataPionter.AxisLabel = keyV;
                 }
 
-                // The rate is multiplied by 100 before plotting. A rate of 0.125 is stored as
-                // 12.5.
-                dataPionter.SetValueXY(keyV, valueV * 100);
+                // The rate is plotted as stored; the "P2" format scales it by 100 for display.
+                // A rate of 0.125 is shown as 12.50%.
+                dataPionter.SetValueXY(keyV, valueV);
                 cSeries1.Points.Add(dataPionter);
             }
         }
