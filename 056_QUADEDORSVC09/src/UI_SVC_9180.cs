@@ -264,6 +264,7 @@ namespace QUADEDOR.SVC09
                 catch (Exception ex)
                 {
                     // On a failed call the grid keeps its previous contents.
+                    WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxError(this, ex);
                     return;
                 }
