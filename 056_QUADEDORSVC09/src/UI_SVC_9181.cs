@@ -150,11 +150,11 @@ namespace QUADEDOR.SVC09
                     // visible; this must run after SetDataSource so the columns already exist.
                     if (Rtype == "5")
                     {
-                        // The loop stops one row short, so the last row of the second table is
-                        // never applied to the grid. Each applied row names a grid column by Vtext
+                        // The loop applies every row of the second table to the grid. Each applied
+                        // row names a grid column by Vtext
                         // and gives its header text in Vname; rows with an empty Vtext are passed
                         // over.
-                        for (int k = 0; k < ds.Tables[1].Rows.Count-1; k++)
+                        for (int k = 0; k < ds.Tables[1].Rows.Count; k++)
                         {
                             string vtext = ds.Tables[1].Rows[k]["Vtext"].ToString();
                             if (string.IsNullOrEmpty(vtext))
