@@ -214,7 +214,7 @@ namespace QUADEDOR.SVC09
             if (dgvView.Rows.Count > 0 && dgvView.CurrentRow != null && dgvView.CurrentRow.Index != -1)
             {
                 DataGridViewRow dr = dgvView.CurrentRow;
-                Convert.ToDecimal(dr.Cells["nwh"].Value);
+                decimal nWh = Convert.ToDecimal(dr.Cells["nwh"].Value);
                 using (UI_SVC_9191 ui = new UI_SVC_9191(SvcHQ, dQueryMonth, nWh, nDutyVdr, nFaultSpa, nStatClass))
                 {
                     PopUpForm(ui);
