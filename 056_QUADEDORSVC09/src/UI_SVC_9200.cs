@@ -235,13 +235,18 @@ namespace QUADEDOR.SVC09
             #region 定义参数
             DataSet resultSet = new DataSet();
             #endregion
-            // The service headquarters ID chosen in the combo replaces the login-based one. It
-            // stays replaced for later queries even if the combo is cleared, because nothing
-            // resets it here.
+            // The service headquarters ID chosen in the combo replaces the login-based one. When
+            // the combo is cleared, the login-based one is fetched again.
             if (this.cobSvcArea.ControlValueString != "")
             {   //不为空时取服务总部id
                 string[] svcAreaValue = this.cobSvcArea.GetAssignColumnValues(new string[] { "NSVCHQ" });
                 this.nSvcHQ = Convert.ToDecimal(svcAreaValue[0]);
+            }
+            else
+            {
+                string ErrorCode = "";
+                string ErrorMsg = "";
+                this.nSvcHQ = GlobalClassTDS.GetSvcHQByPersonID(this.loginkey.OperatorId, out ErrorCode, out ErrorMsg);
             }
             // The order of these sixteen values is positional and must match what query nQueryID
             // expects. Inserting or reordering an entry shifts every later parameter.
@@ -275,6 +280,7 @@ namespace QUADEDOR.SVC09
                 }
                 catch (Exception ex)
                 {
+                    proxy.Abort();
                     WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxError(this, ex);
                 }
