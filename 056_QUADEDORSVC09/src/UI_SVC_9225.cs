@@ -576,6 +576,7 @@ namespace QUADEDOR.SVC09
                     catch (Exception exp)
                     {
                         MessageBoxHelper.MessageBoxError(this, exp);
+                        return false;
                     }
                 }
                 
@@ -623,6 +624,7 @@ namespace QUADEDOR.SVC09
                 catch (Exception exp)
                 {
                     MessageBoxHelper.MessageBoxError(this, exp);
+                    return;
                 }
             }
 
