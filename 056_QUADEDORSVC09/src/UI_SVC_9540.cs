@@ -472,10 +472,15 @@ namespace QUADEDOR.SVC09
             }
             finally
             {
-                // The client is disposed in finally, so it is released whether the call succeeds
-                // or fails.
+                // The client is released in finally, whether the call succeeds or fails. A faulted
+                // channel is aborted instead of disposed.
                 if (proxy != null)
-                    ((IDisposable)proxy).Dispose();
+                {
+                    if (((ICommunicationObject)proxy).State == CommunicationState.Faulted)
+                        ((ICommunicationObject)proxy).Abort();
+                    else
+                        ((IDisposable)proxy).Dispose();
+                }
             }
 
             if (bOk)
