@@ -88,9 +88,9 @@ namespace QUADEDOR.SVC09
                 }
                 else
                 {
-                    // No service-centre and no network-department link: flag 4, which makes the
+                    // No service-centre and no network-department link: flag 9, which makes the
                     // Shown handler close the form.
-                    vAuthorflag = "4";
+                    vAuthorflag = "9";
                 }
             }
         }
@@ -98,7 +98,7 @@ namespace QUADEDOR.SVC09
         private void GetEvents()
         {
             btnRetrieve.ButtonClick += new ButtonClickeHanlder(btnRetrieve_ButtonClick);
-            // The flag 4 check runs on Shown rather than in the constructor, so the form is
+            // The flag 9 check runs on Shown rather than in the constructor, so the form is
             // already displayed when it is closed.
             this.Shown += new EventHandler(UI_SVC_9560_Shown);
         }
@@ -142,7 +142,7 @@ namespace QUADEDOR.SVC09
         /// </summary>
         private void UI_SVC_9560_Shown(object sender, EventArgs e)
         {
-            if (vAuthorflag == "4")
+            if (vAuthorflag == "9")
             {
                 // Close runs before the warning, so the form is gone by the time the message box
                 // appears.
