@@ -64,6 +64,8 @@ namespace QUADEDOR.SVC09
 
             //changebrand
             this.BindBrand();
+            // fault parts follow the selected area
+            this.chkAlterSPA_CheckedChanged(null);
 
             return true;
         }
