@@ -126,6 +126,9 @@ namespace QUADEDOR.SVC09
                 }
                 
             }
+
+            cobNSvcSeries.Clear();
+            BindBrand();
            
             return true;
         }
