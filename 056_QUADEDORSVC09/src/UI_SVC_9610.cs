@@ -97,10 +97,10 @@ namespace QUADEDOR.SVC09
             paras[2] = cobSvcAreaQuery.ControlValueDecimal.ToString();
             paras[3] = cobOverDay.ControlValueString;
             // Both dates go out with their time part. The begin date was truncated to midnight,
-            // but the end date keeps the time the form opened, so same-day records after that
-            // moment fall outside the range.
+            // and the end date is moved to the last second of its day, so the whole end day
+            // falls inside the range.
             paras[4] = Convert.ToDateTime(dtpBegin.ControlValue).ToString("yyyy-MM-dd HH:mm:ss");
-            paras[5] = Convert.ToDateTime(dtpEnd.ControlValue).ToString("yyyy-MM-dd HH:mm:ss");
+            paras[5] = Convert.ToDateTime(dtpEnd.ControlValue).Date.AddDays(1).AddSeconds(-1).ToString("yyyy-MM-dd HH:mm:ss");
             paras[6] = loginKey.LanguageCode;
             paras[7] = loginKey.OperatorId.ToString();
             paras[8] = loginKey.CompanyId.ToString();
