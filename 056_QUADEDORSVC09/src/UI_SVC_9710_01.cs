@@ -165,8 +165,15 @@ namespace QUADEDOR.SVC09
                 finally
                 {
                     // Close runs whether the call succeeded or not, before the using block
-                    // disposes the client.
-                    proxy.Close();
+                    // disposes the client; a faulted client is aborted instead.
+                    if (proxy.State == CommunicationState.Faulted)
+                    {
+                        proxy.Abort();
+                    }
+                    else
+                    {
+                        proxy.Close();
+                    }
                 }
 
             }
@@ -231,6 +238,7 @@ namespace QUADEDOR.SVC09
         private void UI_SVC_9710_01_Load(object sender, EventArgs e)
         {
             this.BindingMySource();
+            this.InitPersonRole();
             // The bill given to the constructor is shown only after the combo boxes are bound, so
             // its state and rating codes can be matched to list items.
             this.SetValueToUserControl<QUADEDOR.Proxy.VehicleSoldDispatchBillSVCProxy.VehicleSoldDispatchBill>(vehicleSoldDispatchBillBEE);
