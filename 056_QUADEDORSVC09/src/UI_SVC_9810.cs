@@ -258,6 +258,7 @@ namespace QUADEDOR.SVC09
 
                 //获取人员所属的服务总部
                 nSvcHQ = GlobalClassTDS.GetSvcHQByPersonID(loginkey.OperatorId, out strFirstResponsibleBranch, out strFirstResponsibleBranchCode);
+                vComputeMode = GetParaValue("BALANCEMODE");
 
                 // A non-station operator is fixed to their own organization as the station, given
                 // as ID, name and code in that order, and cannot change it.
