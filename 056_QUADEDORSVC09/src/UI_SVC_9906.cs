@@ -95,6 +95,7 @@ namespace QUADEDOR.SVC09
                 }
                 catch (Exception ex)
                 {
+                    client.Abort();
                     // Closing the waiting dialog before the message box keeps the error visible
                     // and lets the user dismiss it.
                     WaitingHelper.Close();
