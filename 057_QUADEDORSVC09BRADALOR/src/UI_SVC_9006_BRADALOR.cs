@@ -142,10 +142,12 @@ namespace QUADEDOR.SVC09.BRADALOR
                     GetLoginKey<Proxy.ImportantCLMReleaseBillSVCProxy.LoginKey>());
             }
 
-            // Only the first returned bill is used; an empty result list makes this index throw,
-            // and a null VDetectSituation throws on Length. Text longer than 21 characters is cut
+            // Only the first returned bill is used; with no bill returned nothing is printed, and
+            // a null VDetectSituation is left as it is. Text longer than 21 characters is cut
             // to the first 21 before printing.
-            if (_lstApp[0].VDetectSituation.Length > 21)
+            if (_lstApp == null || _lstApp.Count == 0)
+                return false;
+            if (_lstApp[0].VDetectSituation != null && _lstApp[0].VDetectSituation.Length > 21)
             {
                 _lstApp[0].VDetectSituation = _lstApp[0].VDetectSituation.Substring(0, 21);
             }
@@ -263,7 +265,7 @@ namespace QUADEDOR.SVC09.BRADALOR
                         MessageBoxHelper.MessageBoxError(this, ex);
                     }
                     // The print path returns true whether or not printing failed; only a missing
-                    // row or an ID of zero or less returns false.
+                    // row, an ID of zero or less or no returned bill returns false.
                     return blnValid;
                 }
             }
