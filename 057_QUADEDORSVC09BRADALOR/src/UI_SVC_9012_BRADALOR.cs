@@ -116,6 +116,10 @@ namespace QUADEDOR.SVC09.BRADALOR
         private bool DoPrintAPP()
         {
             bool bResult = false;
+            if (dgvMaintain.CurrentRow == null)
+            {
+                return false;
+            }
             decimal decID = Convert.ToDecimal(dgvMaintain.CurrentRow.Cells["ID"].Value);
 
             //专项索赔申请单对象
@@ -135,10 +139,14 @@ namespace QUADEDOR.SVC09.BRADALOR
                     MessageBoxHelper.MessageBoxError(this, ex);
                 }
             }
+            if (speApplicationList == null || speApplicationList.Count == 0)
+            {
+                return false;
+            }
             using (QueryTemplate.QueryTemplateClient qClient = ProxyInstance.GetQueryTemplateClient())
             {
-                // Indexes the first returned application, so an empty result from GetAppList (or a
-                // failed call caught above) throws here; the query is keyed by that application's
+                // Indexes the first returned application, which exists once the list is non-empty;
+                // the query is keyed by that application's
                 // ID, not by decID directly.
                 string[] strInput = { speApplicationList[0].ID.ToString(), loginkey.LanguageCode, loginkey.CompanyId.ToString(), loginkey.OperatorId.ToString() };
                 DataSet dsTD = qClient.GetQueryResultsByQueryID(21230416, strInput, loginkey);
@@ -225,8 +233,8 @@ namespace QUADEDOR.SVC09.BRADALOR
                     speApplicationList[0].VRemark8 = dsTD.Tables[0].Rows[0][21].ToString();
                 }
             }
-            // Fault part details are fetched by the grid row's ID even if the application lookup
-            // failed; bResult reflects only this second call, since it overwrites the first.
+            // Fault part details are fetched by the grid row's ID even if GetAppList returned
+            // false; bResult reflects only this second call, since it overwrites the first.
             BindingList<SpecialClaimApplicationSVCProxy.SpecialClaimApplicationFaultSpaDetailBE> speBillDetailList = new BindingList<SpecialClaimApplicationSVCProxy.SpecialClaimApplicationFaultSpaDetailBE>();
             using (SpecialClaimApplicationSVCProxy.SpecialClaimApplicationSVCClient proxy = ProxyInstance.GetSpecialClaimApplicationSVCClient())
             {
