@@ -244,6 +244,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             }
             else if (bB20)
             {
+                qsNDlr.Clear();
                 qsNDlr.BindingSource("27323", new string[] { loginkey.CompanyId.ToString(), loginkey.LanguageCode, companyId }, "nDlr", "vDlrname", "vdlr", true);
             }
         }
