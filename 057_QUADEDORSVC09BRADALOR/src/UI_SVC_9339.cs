@@ -984,7 +984,7 @@ namespace QUADEDOR.SVC09.BRADALOR
                 MessageBoxHelper.MessageBoxWarning("31786");
                 return false;
             }
-            if (string.IsNullOrEmpty(cobvSpeMntnFlag.ControlValueString))
+            if (string.IsNullOrEmpty(cobMntnType.ControlValueString))
             {
                 MessageBoxHelper.MessageBoxWarning("31787");
                 return false;
