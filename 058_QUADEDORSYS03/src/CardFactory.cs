@@ -83,9 +83,9 @@ namespace QUADEDOR.SYS03
         {
             // The device is opened on demand with the port given to the constructor, not any port
             // later passed to OpenDevice. If that open fails, false is returned without reading.
-            if (!reader.IsConnected)
+            if (!IsConnected)
             {
-                if (!reader.OpenDevice(_port))
+                if (!OpenDevice(_port))
                 {
                     return false;
                 }
@@ -101,9 +101,9 @@ namespace QUADEDOR.SYS03
         /// <returns></returns>
         public bool ReadCardMainData(ref CommonCardInfo commonCardInfo)
         {
-            if (!reader.IsConnected)
+            if (!IsConnected)
             {
-                if (!reader.OpenDevice(_port))
+                if (!OpenDevice(_port))
                 {
                     return false;
                 }
@@ -119,9 +119,9 @@ namespace QUADEDOR.SYS03
         /// <returns></returns>
         public bool ReadCard_Timer(ref CommonCardInfo commonCardInfo)
         {
-            if (!reader.IsConnected)
+            if (!IsConnected)
             {
-                if (!reader.OpenDevice(_port))
+                if (!OpenDevice(_port))
                 {
                     return false;
                 }
@@ -137,9 +137,9 @@ namespace QUADEDOR.SYS03
         /// <returns></returns>
         public bool ReadCardMainData_Timer(ref CommonCardInfo commonCardInfo)
         {
-            if (!reader.IsConnected)
+            if (!IsConnected)
             {
-                if (!reader.OpenDevice(_port))
+                if (!OpenDevice(_port))
                 {
                     return false;
                 }
@@ -155,9 +155,9 @@ namespace QUADEDOR.SYS03
         /// <returns></returns>
         public bool ReadBuyCarDate(ref string buyCarDate)
         {
-            if (!reader.IsConnected)
+            if (!IsConnected)
             {
-                if (!reader.OpenDevice(_port))
+                if (!OpenDevice(_port))
                 {
                     return false;
                 }
@@ -196,9 +196,9 @@ namespace QUADEDOR.SYS03
         /// <returns></returns>
         public bool ReadFirstProtectFlag(ref string firstProtectFlag)
         {
-            if (!reader.IsConnected)
+            if (!IsConnected)
             {
-                if (!reader.OpenDevice(_port))
+                if (!OpenDevice(_port))
                 {
                     return false;
                 }
@@ -230,9 +230,9 @@ namespace QUADEDOR.SYS03
         /// <returns></returns>
         public bool WriteCustomerInfo(client_inf customer)
         {
-            if (!reader.IsConnected)
+            if (!IsConnected)
             {
-                if (!reader.OpenDevice(_port))
+                if (!OpenDevice(_port))
                 {
                     return false;
                 }
