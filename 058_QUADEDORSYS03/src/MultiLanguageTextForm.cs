@@ -270,7 +270,10 @@ namespace QUADEDOR.SYS03
                     // table used by Add.
                     this.GetMultiLanguageTextList();
 
-                    SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOKTime("3001", 2);
+                    if (result)
+                    {
+                        SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOKTime("3001", 2);
+                    }
                 }
                 catch (System.Exception e)
                 {
