@@ -121,7 +121,14 @@ namespace QUADEDOR.SYS03 {
                     {
                         // Close runs inside the using block as well, so Dispose then acts on a
                         // channel that is already closed.
-                        svc.Close();
+                        try
+                        {
+                            svc.Close();
+                        }
+                        catch (Exception)
+                        {
+                            svc.Abort();
+                        }
                     }
                 }
             }
@@ -138,6 +145,7 @@ namespace QUADEDOR.SYS03 {
             // The grid is cleared first so that a failed load does not leave the previous file's
             // rows on screen.
             dgvMaintain.ClearRows();
+            excelTable = null;
             bool flag = ImportFromExcel();
             if (flag)
             {
@@ -186,10 +194,13 @@ namespace QUADEDOR.SYS03 {
                 }
             }
             catch (Exception exc) {
-                // Only this loader message produces a warning. Every other error is swallowed
-                // without notice.
+                // This loader message produces a warning. Every other error is shown as an error.
+                excelTable = null;
                 if (exc.Message == "Not find(RMOD024)") {
                     SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarningText("导入的Excel格式不正确,或者根本不是Excel！");
+                }
+                else {
+                    SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError(this, exc);
                 }
             }
             finally
