@@ -10,15 +10,15 @@ namespace QUADEDOR.SYS03.UserControls
 {
     /// <summary>
     /// Base for models that copy themselves by reflection. T must have a parameterless constructor,
-    /// and Clone assumes T has the same public fields, in the same order, as the runtime type of
+    /// and Clone assumes T has the same instance fields, in the same order, as the runtime type of
     /// this.
     /// </summary>
     public abstract class CloneBaseObject<T>:System.ICloneable where T : new()
     {
         /// <summary>
-        /// Copies every public field of this onto a fresh T. A field whose type implements
-        /// ICloneable gets its value's Clone() result, and any other field is copied by reference.
-        /// Private backing fields are not in GetFields(), so values held behind properties are not
+        /// Copies every public and non-public instance field of this onto a fresh T. A field whose
+        /// type implements ICloneable gets its value's Clone() result, and any other field is copied
+        /// by reference. Private backing fields are included, so values held behind properties are
         /// copied.
         /// </summary>
         public T Clone()
@@ -27,11 +27,11 @@ namespace QUADEDOR.SYS03.UserControls
             // DateTime.Now, before the copy overwrites them.
             T CloneObject = new T(); ;
             //克隆的对象的属性
-            System.Reflection.FieldInfo[] CloneFileInfo = CloneObject.GetType().GetFields();
+            System.Reflection.FieldInfo[] CloneFileInfo = CloneObject.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic);
             //计数器
             int Counter = 0;
             //获取当前对象所有属性
-            foreach (System.Reflection.FieldInfo fi in this.GetType().GetFields())
+            foreach (System.Reflection.FieldInfo fi in this.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
             {
                 //判断当前属性是否继承ICloneable
                 Type feildIType = fi.FieldType.GetInterface("ICloneable", true);
