@@ -90,9 +90,10 @@ namespace QUADEDOR.Common.UserControls
                 tmpRowIndex = this.txtContain.Count;
             }
 
-            // Below RowNum no label is created, because the first RowNum labels always exist as
-            // blank rows from InitSubControlList and are reused.
-            if (tmpRowIndex >= this.RowNum)
+            // Below RowNum no label is created while the list holds fewer than RowNum labels,
+            // because the first RowNum labels exist as blank rows from InitSubControlList and are
+            // reused.
+            if (tmpRowIndex >= this.RowNum || this.txtContain.Count >= this.RowNum)
             {
                 this.AddSubControl(tmpRowIndex);
             }
@@ -312,6 +313,9 @@ namespace QUADEDOR.Common.UserControls
                     pos++;
                 }
             }
+
+            p.Dispose();
+            g.Dispose();
         }
 
         #endregion
