@@ -63,8 +63,8 @@ namespace QUADEDOR.Common.UserControls
         [Browsable( false ), Description( "金额总数" )]
         public decimal MoneyValue
         {
-            // Rebuilt from the cells on every read. A blank cell counts as 0. With 14 cells ending
-            // in 1,2,3,4,5, the text is "000000000123.45", which gives 123.45.
+            // Rebuilt from the cells on every read. A blank or non-digit cell counts as 0. With 14
+            // cells ending in 1,2,3,4,5, the text is "000000000123.45", which gives 123.45.
             get
             {
                 string tempList = "";
@@ -72,7 +72,7 @@ namespace QUADEDOR.Common.UserControls
                 {
                     if ( i == numMoneyList.Count - _DecimalPlaces )
                         tempList += ".";
-                    if ( string.IsNullOrEmpty( numMoneyList[i].Text ) )
+                    if ( string.IsNullOrEmpty( numMoneyList[i].Text ) || numMoneyList[i].Text[0] < '0' || numMoneyList[i].Text[0] > '9' )
                         tempList += "0";
                     else
                         tempList += numMoneyList[i].Text;
@@ -89,7 +89,7 @@ namespace QUADEDOR.Common.UserControls
             }
             set
             {
-                if ( _MoneyValue != value )
+                if ( MoneyValue != value )
                 {
                     _MoneyValue = value;
                     // Zero is shown as all-blank cells rather than zeros. The getter reads those
