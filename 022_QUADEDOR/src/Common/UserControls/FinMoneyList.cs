@@ -267,10 +267,10 @@ namespace QUADEDOR.Common.UserControls
                 addRowIndex = txtSubMoney.Count;
             }
 
-            // A control is created only once the insert position reaches RowNum; below that, the
-            // rows built at initialization are reused, so the list never drops under RowNum
-            // entries.
-            if (addRowIndex >= RowNum)
+            // A control is created once the insert position or the row count reaches RowNum;
+            // otherwise the rows built at initialization are reused, so the list never drops
+            // under RowNum entries.
+            if (addRowIndex >= RowNum || txtSubMoney.Count >= RowNum)
             {
                 AddSubControl(addRowIndex);
             }
@@ -633,6 +633,9 @@ namespace QUADEDOR.Common.UserControls
                 // total area has no column lines.
                 g.DrawLine(tempPen, new Point(lb.Right, lb.Top), new Point(lb.Right, lbTotal.Top));
             }
+
+            tempPen.Dispose();
+            g.Dispose();
         }
         /// <summary>
         /// 【结合控件大小改变是改变内部子控件的大小和布局】
