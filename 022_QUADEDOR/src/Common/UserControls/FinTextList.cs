@@ -181,8 +181,8 @@ namespace QUADEDOR.Common.UserControls
                 vRowIndex = txtContain.Count;
             }
             // The first RowNum boxes already exist from InitSubControlList, so a new box is
-            // created only for positions at or past RowNum.
-            if (vRowIndex >= RowNum)
+            // created for positions at or past RowNum, or once the list holds RowNum boxes.
+            if (vRowIndex >= RowNum || txtContain.Count >= RowNum)
             {
                 AddSubControl(vRowIndex);
             }
@@ -413,6 +413,8 @@ namespace QUADEDOR.Common.UserControls
                 }
                 i++;
             }
+            p.Dispose();
+            g.Dispose();
         }
         #endregion
         #region 子控件事件处理
@@ -464,9 +466,9 @@ namespace QUADEDOR.Common.UserControls
         /// <param name="e"></param>
         private void item_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Carriage return and lowercase 'x' are swallowed, so neither character reaches the
+            // Carriage return is swallowed, so it does not reach the
             // text; Enter is reported through KeyDown instead.
-            if (e.KeyChar == 13 || e.KeyChar == 'x')
+            if (e.KeyChar == 13)
             {
                 e.Handled = true;
             }
