@@ -65,7 +65,7 @@ namespace QUADEDOR.SYS03
                     // Any other failure whose message text holds "9200" shows that code in a timed
                     // box (argument 60) and exits the application. Other failures only return
                     // false.
-                    if (ex.Message.IndexOf("9200") > 0)
+                    if (ex.Message.IndexOf("9200") >= 0)
                     {
                         MessageBoxHelper.MessageBoxOKTime("9200", 60);
                         System.Windows.Forms.Application.Exit();
@@ -74,7 +74,14 @@ namespace QUADEDOR.SYS03
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                    {
+                        proxy.Abort();
+                    }
+                    else
+                    {
+                        proxy.Close();
+                    }
                 }
             }
             // Order matters here. Announcements are taken out of messages and shown in a modal
