@@ -214,6 +214,11 @@ namespace QUADEDOR.SYS03
             this.ClientSize = new System.Drawing.Size(792, 573);
             this.Name = "W_QueryMessage";
             this.Text = "W_QueryMessage";
+            this.palLayout.ResumeLayout(false);
+            this.gbQuery.ResumeLayout(false);
+            this.gbQuery.PerformLayout();
+            this.gbDisplay.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvDisplay)).EndInit();
             this.pnlToolStrip.ResumeLayout(false);
             this.pnlToolStrip.PerformLayout();
             this.ResumeLayout(false);
