@@ -98,7 +98,7 @@ namespace QUADEDOR.SYS03
         public extern static int KPS_RfReset(int devNo, byte nms); //声音用nms设置
 
         [DllImport("P330i.dll")]
-        private extern static int KPS_ReqA(int devNO, byte mode, ref byte[] tagType);
+        private extern static int KPS_ReqA(int devNO, byte mode, byte[] tagType);
 
         [DllImport("P330i.dll")]
         private extern static int KPS_AntiCollision(int devNO, [MarshalAs(UnmanagedType.LPTStr)]StringBuilder sn); 
@@ -234,7 +234,7 @@ namespace QUADEDOR.SYS03
         /// </summary>
         public void ShowErrorMessage()
         {
-            StringBuilder errMsg = new StringBuilder();
+            StringBuilder errMsg = new StringBuilder(256);
             errorCode = MCS_ErrorMsg(errorCode, errMsg);
             SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning(errMsg.ToString());
         }
@@ -246,7 +246,7 @@ namespace QUADEDOR.SYS03
         /// <returns></returns>
         public string GetErrorMessage(ushort err)
         {
-            StringBuilder errMsg = new StringBuilder();
+            StringBuilder errMsg = new StringBuilder(256);
             errorCode = MCS_ErrorMsg(err, errMsg);
             return errMsg.ToString();
         }
@@ -499,7 +499,7 @@ namespace QUADEDOR.SYS03
         public bool SearchCardP330i()
         {
             byte[] bTagType = new byte[10]; //bTadType 10 byte
-            int result = KPS_ReqA(devNO, 0, ref bTagType);
+            int result = KPS_ReqA(devNO, 0, bTagType);
             if (result == 0x9000)
             {
                 return true;
