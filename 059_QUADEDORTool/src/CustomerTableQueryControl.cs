@@ -498,13 +498,15 @@ namespace QUADEDOR.Tool
             parasList2.Add(parasItem);
           }
           List<object> ctrlPanelWhere = QueryHelper.GetQueryPanelSql();
+          bool hasWhere = !string.IsNullOrEmpty(QueryHelper.VSqlWhere);
           for (int i = 0; ctrlPanelWhere != null && i < ctrlPanelWhere.Count; i++)
           {
             if (!string.IsNullOrEmpty(ctrlPanelWhere[i].ToString()))
             {
-              if (i == 0 && string.IsNullOrEmpty(QueryHelper.VSqlWhere))
+              if (!hasWhere)
               {
                 selQuery += " where ";
+                hasWhere = true;
               }
               else
               {
