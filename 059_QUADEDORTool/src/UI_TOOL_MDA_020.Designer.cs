@@ -433,6 +433,7 @@ namespace QUADEDOR.Tool
             this.pnlToolStrip.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvMaster)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvChildBrowse)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvChildMaintain)).EndInit();
             this.pnlMaster.ResumeLayout(false);
             this.pnlChildBrowse.ResumeLayout(false);
             this.pnlChildMaintain.ResumeLayout(false);
