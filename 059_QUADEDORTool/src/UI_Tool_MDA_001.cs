@@ -98,8 +98,7 @@ namespace QUADEDOR.Tool
                 #endregion
                 #region 新增 1002
                 // Header and detail are each saved when they are dirty. If both are dirty, result
-                // holds only the detail outcome, so a failed header save can still report success
-                // when the detail save succeeds.
+                // reports success only when both saves succeed.
                 case ToolButton.Save:
                     if (this.CurrentRowState == ContainerState.Modify || this.CurrentRowState == ContainerState.Add)
                     {
@@ -107,7 +106,7 @@ namespace QUADEDOR.Tool
                     }
                     if (this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Modify)
                     {
-                        result = this.SaveDetail();
+                        result = this.SaveDetail() && result;
                     }
                     break;
                 #endregion
