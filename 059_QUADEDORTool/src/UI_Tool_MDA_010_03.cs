@@ -354,7 +354,7 @@ namespace QUADEDOR.Tool
                 // Each header row holds one text per bottom row, so the text count must be a whole
                 // multiple of the column count. For example, 4 columns and 12 texts give 3 header
                 // rows.
-                if ((al856D.Count % al856C.Count) == 0)
+                if (al856C.Count == 0 || (al856D.Count % al856C.Count) == 0)
                 {
                     lastColumnName = "";
                     // Detach the width and order handlers while columns are rebuilt. Otherwise
@@ -408,7 +408,7 @@ namespace QUADEDOR.Tool
             }
             int bottomRowCount = this.dgvBottom.Rows.Count;
             // This is the number of header rows. For example, 12 texts over 4 columns give 3 rows.
-            int intLine = dList.Count / bottomRowCount;
+            int intLine = bottomRowCount == 0 ? 0 : dList.Count / bottomRowCount;
             for (int i = 0; i < intLine; i++)
             {
                 int index = this.dgvTop.Rows.Add();
