@@ -224,6 +224,7 @@ namespace QUADEDOR.Tool
                 }
                 else
                 {
+                    dgvGroupInfo.CommitEdit(DataGridViewDataErrorContexts.Commit);
                     DoMoveRow(dgvGroupInfo.InnerGrid, dgvGroupInfo.CurrentRow.Index, "up");
                 }
             }
@@ -231,6 +232,8 @@ namespace QUADEDOR.Tool
             // VSEQ is renumbered after every move, even a refused one, so it always matches the
             // order on screen. For example, three rows get 1, 2, 3.
             SetDgvGroupInfoVSeq();
+
+            dgvGroupInfo.CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
 
         /// <summary>
@@ -485,7 +488,14 @@ namespace QUADEDOR.Tool
                 {
                     // The client is closed in finally, whether the calls succeeded or threw,
                     // before using disposes it.
-                    tdsc851c.Close();
+                    try
+                    {
+                        tdsc851c.Close();
+                    }
+                    catch (Exception)
+                    {
+                        tdsc851c.Abort();
+                    }
                 }
             }
             return retValue;
