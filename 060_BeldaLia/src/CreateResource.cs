@@ -283,11 +283,13 @@ namespace BeldaLia
         private void UpdateUserDOList(DateTime localUpdateStamp)
         {            
             string currentPath = System.IO.Directory.GetCurrentDirectory()+"\\StandardDataObject";
-           
+            if (!Directory.Exists(currentPath))
+            {
+                Directory.CreateDirectory(currentPath);
+            }
 
             DirectoryInfo dir = new DirectoryInfo(currentPath);
-            // Throws if StandardDataObject does not exist yet; the caller's catch then shows the
-            // message and skips the rest of the update.
+            // StandardDataObject is created above when missing, so a fresh install finds no files.
             FileInfo[] files = dir.GetFiles();
             DateTime maxTime = localUpdateStamp;
             if (files != null && files.Length > 0)
@@ -300,8 +302,8 @@ namespace BeldaLia
                 bool flag = false;
                 foreach (FileInfo f in files)
                 {
-                    string strName = f.FullName;
-                    // Only non-ini files whose full path does not contain the shortened company ID
+                    string strName = f.Name;
+                    // Only non-ini files whose file name does not contain the shortened company ID
                     // after position 0 are treated as data objects; settings files are always
                     // skipped.
                     if (f.Extension != ".ini" && strName.IndexOf(compid) <= 0)
