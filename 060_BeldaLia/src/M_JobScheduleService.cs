@@ -435,7 +435,14 @@ namespace BeldaLia
                 }
                 finally
                 {
-                    clientpt.Close();
+                    try
+                    {
+                        clientpt.Close();
+                    }
+                    catch
+                    {
+                        clientpt.Abort();
+                    }
                 }
             }
 
