@@ -61,7 +61,14 @@ namespace BeldaLia
                 }
                 finally
                 {
-                    proxy.Close();
+                    try
+                    {
+                        proxy.Close();
+                    }
+                    catch (Exception)
+                    {
+                        proxy.Abort();
+                    }
                 }
             }
         }
