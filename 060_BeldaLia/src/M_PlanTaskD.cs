@@ -124,6 +124,7 @@ namespace BeldaLia
                 }
                 catch (Exception ex)
                 {
+                    proxy.Abort();
                     SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxErrorText(ex.Message);
                     // Any service error is shown to the user and reported as a failed save instead
                     // of being thrown to the toolbar.
