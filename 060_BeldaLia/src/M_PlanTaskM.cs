@@ -739,10 +739,17 @@ namespace BeldaLia
             decimal nstarthour = selectedControl.NSTARTHOUR;
             decimal nstartminute = selectedControl.NSTARTMINUTE;
             DateTime now = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
-            // The year always comes from today's system date; only month, day, hour and minute are
-            // stored per plan. A stored 2/29 throws here in a non-leap year, as does a month or
-            // day of 0.
-            DateTime startdatetime=new DateTime(now.Year,(int)nmonth,(int)ndayofmonth,(int)nstarthour,(int)nstartminute,0);
+            // The year comes from today's system date, moved on to the next leap year for a stored
+            // 2/29; only month, day, hour and minute are stored per plan. A month or day of 0 is
+            // shown as 1.
+            int month = Math.Max(1, (int)nmonth);
+            int day = Math.Max(1, (int)ndayofmonth);
+            int year = now.Year;
+            while (month == 2 && day == 29 && !DateTime.IsLeapYear(year))
+            {
+                year++;
+            }
+            DateTime startdatetime=new DateTime(year,month,day,(int)nstarthour,(int)nstartminute,0);
             dtStartDateM.ControlValue=startdatetime;
             // Loading a row sets the picker by code, so it is marked unchanged.
             dtStartDateM.IsChanged = false;
