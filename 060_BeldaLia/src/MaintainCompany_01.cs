@@ -136,10 +136,12 @@ namespace BeldaLia
                     try
                     {
                         // The list goes by ref so the service can hand rows back. The grid reloads
-                        // only when the service reports success. A false reply still leaves ok as
-                        // true.
+                        // only when the service reports success. A false reply makes the save
+                        // report failure.
                         if (client.SaveCompanyBrand(tdsLoginKey, ref curlist, companyID))
                             RetrieveData();
+                        else
+                            ok = false;
                     }
                     catch (Exception exception)
                     {
