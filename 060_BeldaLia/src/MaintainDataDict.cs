@@ -66,8 +66,15 @@ namespace BeldaLia
                 {
                     // Closing here, whether the call succeeded or failed, keeps the waiting
                     // indicator from staying open after an error.
-                    client.Close();
                     WaitingHelper.Close();
+                    try
+                    {
+                        client.Close();
+                    }
+                    catch (Exception)
+                    {
+                        client.Abort();
+                    }
                 }
             }
         }
