@@ -153,9 +153,12 @@ namespace BeldaLia
 		            // The service returns the stored ID and timestamp. They are copied back and
 		            // written to the grid so that later saves of the same row carry them.
 		            isSucceed = client.SaveDictionaryItem(out newId, out dtstamp, data, _loginKey);
-		            data.ID = newId;
-		            data.DTstamp = dtstamp;
-		            SetValueToGrid<DataDictionaryItemDC>(data);
+		            if (isSucceed)
+		            {
+		                data.ID = newId;
+		                data.DTstamp = dtstamp;
+		                SetValueToGrid<DataDictionaryItemDC>(data);
+		            }
 		        }
 		        catch (Exception wx)
 		        {
