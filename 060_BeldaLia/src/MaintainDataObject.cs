@@ -268,10 +268,10 @@ namespace BeldaLia
 
 
             DataObjectSVCProxy.DataObjectInformationDC dataObjectSVCDC = GetSingleDC<DataObjectSVCProxy.DataObjectInformationDC>();
-            // The master key is the data object code and the resource id joined by '@', for
+            // The master key is the data object code and the customer group id joined by '@', for
             // example "ORDERS@12". RetrieveDetail splits it the same way, so both sides must keep
             // this format.
-            dataObjectSVCDC.VATTRIBUTEDESC = txtDataObject.ControlValueString +"@"+ cobResource.ControlValueDecimal.ToString();
+            dataObjectSVCDC.VATTRIBUTEDESC = txtMaintainDataObject.ControlValueString +"@"+ (rbVersion.ControlValue.ToString() == "1" ? RunTimeInformation.CustomerGroupID.ToString() : "0");
 
             BindingList<DataObjectSVCProxy.DataObjectInformationDC> newRows = dgvChildMaintain.GetNewRows2<DataObjectSVCProxy.DataObjectInformationDC>();
             BindingList<DataObjectSVCProxy.DataObjectInformationDC> modifedRows = dgvChildMaintain.GetModifiedRows2<DataObjectSVCProxy.DataObjectInformationDC>();
