@@ -104,7 +104,10 @@ namespace BeldaLia
                         {
                             success = this.SaveNew();
                             this.BackToBrowse();
-                            this.Reset();
+                            if (success)
+                            {
+                                this.Reset();
+                            }
                         }
 
                     }
@@ -479,9 +482,11 @@ namespace BeldaLia
                         {
                             if (this.clbColumnInfo.Items[i] != null)
                             {
-                                // The second part of the split is the ID between the brackets. It
+                                // The ID is the text inside the last pair of brackets. It
                                 // fills NATTRIBUTEID and is set only while an entity is selected.
-                                string exclusiveNumber = this.clbColumnInfo.Items[i].ToString().Split('(', ')')[1];
+                                string itemText = this.clbColumnInfo.Items[i].ToString();
+                                int idStart = itemText.LastIndexOf('(') + 1;
+                                string exclusiveNumber = itemText.Substring(idStart, itemText.LastIndexOf(')') - idStart);
 
                                 row[1] = exclusiveNumber;
                             }
@@ -819,12 +824,12 @@ namespace BeldaLia
             if (this.dataGridView1.Columns.Count == 0)
             {
                 this.BuildGridColumns();
-                this.dataGridView1.Rows.Add();
+                ((DataView)this.dataGridView1.DataSource).Table.Rows.Add();
                 this.dataGridView1.Rows[0].Selected = true;
             }
             else
             {
-                this.dataGridView1.Rows.Add();
+                ((DataView)this.dataGridView1.DataSource).Table.Rows.Add();
             }
             // Manually added rows default both editable (index 3) and visible (index 4) to "1".
             // List-added rows default editable to "0".
@@ -990,7 +995,15 @@ namespace BeldaLia
         {
             if (this.dataGridView1.Rows.Count > 0)
             {
-                this.dataGridView1.Rows[GetCorrespondingRowIndex()].Cells["VCOLUMNNAME"].Value = this.textBoxControl3.ControlValue;
+                int rowIndex = GetCorrespondingRowIndex();
+                if (rowIndex < 0 && this.dataGridView1.CurrentRow != null)
+                {
+                    rowIndex = this.dataGridView1.CurrentRow.Index;
+                }
+                if (rowIndex >= 0)
+                {
+                    this.dataGridView1.Rows[rowIndex].Cells["VCOLUMNNAME"].Value = this.textBoxControl3.ControlValue;
+                }
             }
         }
 
