@@ -466,10 +466,10 @@ namespace BeldaLia
                                 }
                                 catch (Exception ex)
                                 {
-                                    // A service failure is only shown, not rethrown, so execution
-                                    // still reaches the grid update below and the method returns
-                                    // true.
+                                    // A service failure is shown and the click returns false, so
+                                    // the grid update below is skipped.
                                     MessageBoxHelper.MessageBoxWarningText(ex.Message);
+                                    return false;
                                 }
                                 finally
                                 {
@@ -479,8 +479,7 @@ namespace BeldaLia
                                 }
                             }
                             // The grid receives whatever dcRow holds: the saved row after add or
-                            // edit, or an empty MenuDc when the save failed or no change was
-                            // pending.
+                            // edit, or an empty MenuDc when no change was pending.
                             this.SetValueToGrid<MenuDc>(dcRow);
                             return true;
                         }
