@@ -659,7 +659,7 @@ namespace BeldaLia
                     b++;
                 }
             }
-            if (a <= 0 || b <= 0)
+            if (ckbxLoginFlag.Checked && (a <= 0 || b <= 0))
             {
                 MessageBoxHelper.MessageBoxOK("必须存在大小字母写");
                 return false;
@@ -747,6 +747,10 @@ namespace BeldaLia
         /// </summary>
         private bool ResetPass()
         {
+            if (dgvSTDPBrowse.CurrentRow == null)
+            {
+                return false;
+            }
             PersonDC person = GetSingleDCFromGrid<PersonDC>(dgvSTDPBrowse, dgvSTDPBrowse.CurrentRow.Index);
             decimal id = person.ID;
             DataSet ds = new DataSet();
@@ -798,6 +802,10 @@ namespace BeldaLia
                     AddEvent();
                     break;
                 case ToolButton.Save:
+                    if (!SaveEvent())
+                    {
+                        return false;
+                    }
                     SetFirstFocuxControl(tbxPersonNameM);
                     this.SetTabOrder();
                     SetToolBarButtonVisibleDealerBranch();
@@ -859,6 +867,10 @@ namespace BeldaLia
                     else if (itemIndex == 92)
                     {
                         PersonDC pdc = GetCurrentPersonDC();
+                        if (pdc == null)
+                        {
+                            return false;
+                        }
                         using (PersonAuthority frm = new PersonAuthority(pdc.ID, local_VOrgType, this.nCurOprDealerId))
                         {
                             base.PopUpForm(frm);
