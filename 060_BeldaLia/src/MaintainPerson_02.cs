@@ -207,8 +207,9 @@ namespace BeldaLia
                     try
                     {
                         // On success the list is reloaded so the grid shows values the server
-                        // assigned; a failed save still returns true.
+                        // assigned; a failed save returns false.
                         bool isSucceed = client.SavePersonBrand(ref lstPersonBrand, PersonID, lk);
+                        isSave = isSucceed;
                         if (isSucceed)
                         {
                             this.RetrieveLeftData();
@@ -216,6 +217,7 @@ namespace BeldaLia
                     }
                     catch (Exception err)
                     {
+                        isSave = false;
                         SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarningText(err.Message);
                     }
                 }
