@@ -231,9 +231,8 @@ namespace BeldaLia
         /// <param name="rowIndex"></param>
         private void GetPersonBusinessInstitution(int rowIndex)
         {
-            // A negative index returns before the tree is cleared, so the tree keeps whatever
-            // nodes it already had.
-            if (rowIndex < 0) return;
+            // A negative index clears the tree and returns without sending a request.
+            if (rowIndex < 0) { treeViewControl1.Nodes.Clear(); return; }
             using (var client = ProxyInstance.GetSystemSvcClient())
             {
                 try
@@ -321,8 +320,7 @@ namespace BeldaLia
                     if (generalGrid1.Rows.Count > 0)
                         generalGrid1.CurrentCell = generalGrid1.Rows[0].Cells["VPersonCode"];
 
-                    // After each search the detail grids are emptied. The tree call returns at
-                    // once, so the tree keeps the previous person's nodes.
+                    // After each search the detail grids and the institution tree are emptied.
                     GetPersonOperation(-1);
                     GetPersonDataControl(-1);
                     GetPersonBusinessInstitution(-1);
