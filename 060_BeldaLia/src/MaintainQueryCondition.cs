@@ -176,7 +176,7 @@ namespace BeldaLia {
                 return true;
             }
             MessageBoxHelper.MessageBoxWarning("3002");
-            return true;
+            return false;
         }
         #endregion
 
@@ -221,9 +221,9 @@ namespace BeldaLia {
             if (modified == null)
                 modified = new BindingList<QueryConditionDDC>();
             // A single invalid modified row stops the whole save after the message, and nothing is
-            // sent. The method still returns true.
+            // sent, and the method returns false.
             if (!CheckQueryConditionList(modified))
-                return true;
+                return false;
             foreach (QueryConditionDDC condition in modified) {
                 saveList.Add(condition);
             }
@@ -245,7 +245,7 @@ namespace BeldaLia {
                     client.SaveQueryConditionList(saveList, loginKey);
                 } catch (Exception e) {
                     MessageBoxHelper.MessageBoxError(this, e);
-                    return true;
+                    return false;
                 } finally {
                     client.Close();
                 }
@@ -568,12 +568,12 @@ namespace BeldaLia {
                     //判断是哪个grid的数据进入可保存状态，有可能两个都进入。
                     bool succeed = true;
                     // Both grids can be pending in one click. The master is saved first, and
-                    // succeed then holds the result of whichever save ran last.
+                    // succeed is false when either save fails.
                     if (this.CurrentRowState == ContainerState.Modify || this.CurrentRowState == ContainerState.Add) {
                         succeed = SaveQuery();
                     }
                     if (this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Modify) {
-                        succeed = SaveQueryConditionList();
+                        succeed = SaveQueryConditionList() && succeed;
                     }
 
                     // The change log is offered only when the save path reports success.
