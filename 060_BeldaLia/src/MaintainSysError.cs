@@ -103,6 +103,8 @@ namespace BeldaLia
         private void DataRetrieve()
         {
             WaitingHelper.Show();
+            try
+            {
             
             QUADEDOR.Proxy.CommonServiceProxy.LoginKey login = new QUADEDOR.Proxy.CommonServiceProxy.LoginKey();
             GlobalClassTDS.SetLoginKey(login);
@@ -139,7 +141,11 @@ namespace BeldaLia
                 this.dgvSTDPBrowse.SetDataSource("DO_SysError", retDCs2);
             }
 
-            WaitingHelper.Close();
+            }
+            finally
+            {
+                WaitingHelper.Close();
+            }
         }
 
         #region 按钮响应
