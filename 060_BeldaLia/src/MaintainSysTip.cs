@@ -57,6 +57,8 @@ namespace BeldaLia
         private void DataRetrieve()
         {
             WaitingHelper.Show();
+            try
+            {
             using (SystemClient proxy = ProxyInstance.GetSystemSvcClient())
             {
                 BindingList<SysTipDC> vRetrieveCondition = new BindingList<SysTipDC>();
@@ -74,7 +76,11 @@ namespace BeldaLia
                 // Rows are resized after binding so multi-line SQL text is shown in full.
                 this.dgvSTDPBrowse.InnerGrid.AutoResizeRows(DataGridViewAutoSizeRowsMode.AllCells);
             }
-            WaitingHelper.Close();             
+            }
+            finally
+            {
+                WaitingHelper.Close();
+            }
 
         }       
 
