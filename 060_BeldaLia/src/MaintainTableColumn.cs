@@ -255,10 +255,10 @@ namespace BeldaLia
             // 检查修改数据是否合法
             if (!this.CheckRecordColumnList(modifiedBindList))
             {
-                // Invalid modified rows stop the save before anything reaches the service, yet
-                // true is still returned, so the caller treats the save as done and goes on to the
+                // Invalid modified rows stop the save before anything reaches the service, and
+                // false is returned, so the caller does not treat the save as done or go on to the
                 // change-log step.
-                return true;
+                return false;
             }
             foreach (RecordColumnDC recordColumnDC in modifiedBindList)
             {
@@ -290,9 +290,9 @@ namespace BeldaLia
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxWarningText(ex.ToString());
-                    // A failed service call also returns true; the grid's modified and new row
+                    // A failed service call returns false; the grid's modified and new row
                     // marks are left in place because the clearing steps below are skipped.
-                    return true;
+                    return false;
                 }
                 finally
                 {
@@ -722,10 +722,10 @@ namespace BeldaLia
                         masterResult = this.SaveRecordTable();
                     if (this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Modify)
                     {
-                        // When both the table and its columns are in Add or Edit state, this call
-                        // overwrites the table's save result, so the value returned and the
-                        // decision to log depend only on the column save.
-                        masterResult = this.SaveRecordColumnList();
+                        // When both the table and its columns are in Add or Edit state, this call's
+                        // result is combined with the table's save result, so a failure of either
+                        // is returned and no log is written.
+                        masterResult = this.SaveRecordColumnList() && masterResult;
                     }
                     if (masterResult)
                     {
