@@ -86,7 +86,8 @@ namespace BeldaLia
             decimal count;
             // The returned count is ignored; the grid is reloaded either way to show the stored
             // state.
-            MaintainDB.SaveWfmb01g(dc, out count);
+            if (!MaintainDB.SaveWfmb01g(dc, out count))
+                MessageBoxHelper.MessageBoxWarning("3002");
             LoadData();
         }
         public void Delete_Click()
