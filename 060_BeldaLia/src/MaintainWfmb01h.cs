@@ -132,8 +132,12 @@ namespace BeldaLia
             dc.Flowid = this.flowid;
 
             decimal id;
-            // The returned id and the call's result are not used; the list is reloaded either way.
-            MaintainDB.SaveWfmb01h(dc, out id);
+            // The returned id is not used; the list is reloaded only after a successful save.
+            if (!MaintainDB.SaveWfmb01h(dc, out id))
+            {
+                SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("3002");
+                return;
+            }
 
             LoadData();
         }
