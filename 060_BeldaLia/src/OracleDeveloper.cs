@@ -334,11 +334,12 @@ namespace BeldaLia
                 bResult = gpbScript.ValidateUserInput();
                 if (bResult)
                 {
-                    // Only the header before the first '(' is examined. It is split on spaces, CR
-                    // and LF, and the CREATE, OR and REPLACE words are dropped. For example,
+                    // Only the header before the first '(', or the whole text when there is none,
+                    // is examined. It is split on spaces, CR and LF, and the CREATE, OR and
+                    // REPLACE words are dropped. For example,
                     // "CREATE OR REPLACE FUNCTION f_x(" leaves [FUNCTION, F_X].
                     pos = scriptSql.IndexOf('(');
-                    scriptTest = scriptSql.Substring(0, pos).ToUpper();
+                    scriptTest = scriptSql.Substring(0, pos < 0 ? scriptSql.Length : pos).ToUpper();
 
                     string[] words = scriptTest.Split(new string[] { " ", "\n", "\r" }, StringSplitOptions.RemoveEmptyEntries);
                     List<string> listWord = new List<string>();
