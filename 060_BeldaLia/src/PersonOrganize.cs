@@ -264,6 +264,10 @@ namespace BeldaLia
                     {
                         RefleshData();
                     }
+                    else
+                    {
+                        IsSucceed = false;
+                    }
                 }
                 catch (Exception ex)
                 {
