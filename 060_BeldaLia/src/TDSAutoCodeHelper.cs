@@ -154,7 +154,8 @@ namespace TDSService.命名空间 XXX
                 {
                     // Closes the proxy on both success and failure. The using block then disposes
                     // it as well.
-                    proxy.Close();
+                    if (proxy.State == System.ServiceModel.CommunicationState.Faulted) proxy.Abort();
+                    else proxy.Close();
                 }
             }
             // Returns true even when the query failed. The error has already been shown to the
@@ -182,8 +183,8 @@ namespace TDSService.命名空间 XXX
             this.dgvMaintain.Rows[rowIndex].Cells["VATTRIBUTECODE"].Value = "V" + VATTRIBUTECODE.Substring(1);
             this.dgvMaintain.Rows[rowIndex].Cells["VATTRIBUTEDESC"].Value = VATTRIBUTEDESC + "代码";
             this.dgvMaintain.Rows[rowIndex].Cells["VATTRIBUTETYPE"].Value = "String";
-            this.dgvMaintain.Rows[rowIndex].Cells["VINSDBFLAG"].Value = "0";
-            this.dgvMaintain.Rows[rowIndex].Cells["VQUERYFLAG"].Value = "0";
+            this.dgvMaintain.Rows[rowIndex].Cells["VINSDBFLAG"].Value = false;
+            this.dgvMaintain.Rows[rowIndex].Cells["VQUERYFLAG"].Value = false;
             return true;
         }
         private bool btnName_ButtonClick(object sender, EventArgs e)
@@ -207,8 +208,8 @@ namespace TDSService.命名空间 XXX
             this.dgvMaintain.Rows[rowIndex].Cells["VATTRIBUTECODE"].Value = "V" + VATTRIBUTECODE.Substring(1) + "NAME";
             this.dgvMaintain.Rows[rowIndex].Cells["VATTRIBUTEDESC"].Value = VATTRIBUTEDESC + "名称";
             this.dgvMaintain.Rows[rowIndex].Cells["VATTRIBUTETYPE"].Value = "String";
-            this.dgvMaintain.Rows[rowIndex].Cells["VINSDBFLAG"].Value = "0";
-            this.dgvMaintain.Rows[rowIndex].Cells["VQUERYFLAG"].Value = "0";
+            this.dgvMaintain.Rows[rowIndex].Cells["VINSDBFLAG"].Value = false;
+            this.dgvMaintain.Rows[rowIndex].Cells["VQUERYFLAG"].Value = false;
             return true;
         }
         private void txtBENAME_Enter(object sender, EventArgs e)
