@@ -46,7 +46,7 @@ namespace BeldaLia
         void tabControl1_DoubleClick(object sender, EventArgs e)
         {
             int nTab = tabControl1.SelectedIndex;
-            int nPage = Convert.ToInt32(tabControl1.TabPages[nTab].Text.Replace("查询", ""));
+            int nPage = Convert.ToInt32(tabControl1.TabPages[nTab].Text.Replace(vTabText, ""));
             tabControl1.TabPages.RemoveAt(nTab);
             _SqlList.Remove(nPage);
             _FlowList.Remove(nPage);
