@@ -280,6 +280,8 @@ namespace BeldaLia
                     catch (Exception ex)
                     {
                         MessageBoxHelper.MessageBoxError(this, ex);
+                        this.workFlowBar.NeedContinue = false;
+                        return;
                     }
                     finally
                     {
@@ -287,8 +289,8 @@ namespace BeldaLia
                     }
                 }
 
-                // This runs even when the save above failed and only showed an error; the bar then
-                // holds whatever values thisApl had at that point.
+                // This runs only when the save above succeeded; the bar then holds the values the
+                // service returned.
                 this.workFlowBar.DocId = thisApl.ID;
                 this.workFlowBar.Dtstamp = thisApl.DTSTAMP;
                 this.workFlowBar.VReadyStep = thisApl.VReadyStep;
