@@ -293,7 +293,7 @@ namespace BeldaLia
                     var str = IPBatchList[i];
                     foreach (DataGridViewRow dr in dgvMaintain.Rows)
                     {
-                        if (dr.Cells["VClientIP"].Value.ToString() == str)
+                        if (Convert.ToString(dr.Cells["VClientIP"].Value) == str)
                         {
                             dgvMaintain.DeleteDataRow(dr.Index);
                             // Only the first row with a matching address is removed for each
@@ -329,7 +329,7 @@ namespace BeldaLia
         void txtIP_ControlKeyPress(object sender, KeyPressEventArgs e)
         {
             //除数字
-            if (!char.IsNumber(e.KeyChar) && e.KeyChar != 8)
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != 8)
             {
                 e.Handled = true;
                 return;
@@ -514,9 +514,9 @@ namespace BeldaLia
             for (int i = 0; i < ipDCList.Count; i++)
             {
                 //简单校验IP规则
-                if (!IsValidIP(ipDCList[i].VClientIP))
+                if (string.IsNullOrEmpty(ipDCList[i].VClientIP) || !IsValidIP(ipDCList[i].VClientIP))
                 {
-                    MessageBoxHelper.MessageBoxWarning("9214", new string[] { ipDCList[i].VClientIP });
+                    MessageBoxHelper.MessageBoxWarning("9214", new string[] { ipDCList[i].VClientIP ?? "" });
                     return false;
                 }
             }
@@ -575,7 +575,7 @@ namespace BeldaLia
             //已经添加的所有IP,用来确定是否重复
             foreach (DataGridViewRow dr in dgvMaintain.Rows)
             {
-                IPList.Add(dr.Cells["VClientIP"].Value.ToString());
+                IPList.Add(Convert.ToString(dr.Cells["VClientIP"].Value));
             }
             return true;
 
