@@ -261,7 +261,7 @@ namespace BeldaLia
                     // that are not in the grid are passed over.
                     foreach (DataGridViewRow dr in dgvMaintain.Rows)
                     {
-                        if (dr.Cells["VClientIP"].Value.ToString() == ip)
+                        if (Convert.ToString(dr.Cells["VClientIP"].Value) == ip)
                         {
                             dgvMaintain.DeleteDataRow(dr.Index);
                             break;
@@ -290,7 +290,7 @@ namespace BeldaLia
         private void txtIP_ControlKeyPress(object sender, KeyPressEventArgs e)
         {
             // Only digits and backspace (code 8) are accepted. Every other key is swallowed.
-            if (!Char.IsNumber(e.KeyChar) && e.KeyChar != 8)
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != 8)
             {
                 e.Handled = true;
             }
@@ -523,7 +523,7 @@ namespace BeldaLia
             {
                 // This snapshot of the grid is taken before any batch rows are added, so BatchAdd
                 // compares candidates only against rows shown at check time.
-                IPList.Add(dr.Cells["VClientIP"].Value.ToString());
+                IPList.Add(Convert.ToString(dr.Cells["VClientIP"].Value));
             }
             return true;
         }
@@ -554,12 +554,12 @@ namespace BeldaLia
         /// <returns></returns>
         public bool IsValidIP(string ip)
         {
-            if (Regex.IsMatch(ip, "[0-9]{1,3}\\.[0-9]{1,3}\\.[0-9]{1,3}\\.[0-9]{1,3}"))
+            if (ip != null && Regex.IsMatch(ip, "[0-9]{1,3}\\.[0-9]{1,3}\\.[0-9]{1,3}\\.[0-9]{1,3}"))
             {
                 string[] ips = ip.Split('.');
                 if (ips.Length == 4 || ips.Length == 6)
                 {
-                    if (int.Parse(ips[0]) < 256 && int.Parse(ips[1]) < 256 & int.Parse(ips[2]) < 256 & int.Parse(ips[3]) < 256)
+                    if (ParsePart(ips[0]) < 256 && ParsePart(ips[1]) < 256 & ParsePart(ips[2]) < 256 & ParsePart(ips[3]) < 256)
                         return true;
                     else
                         return false;
@@ -569,6 +569,12 @@ namespace BeldaLia
             }
             else
                 return false;
+        }
+
+        private static int ParsePart(string part)
+        {
+            int value;
+            return int.TryParse(part, out value) ? value : 256;
         }
         #endregion
         #endregion
