@@ -120,7 +120,10 @@ namespace BeldaLia
                 }
                 finally
                 {
-                    sclient.Close();
+                    if (sclient.State == System.ServiceModel.CommunicationState.Faulted)
+                        sclient.Abort();
+                    else
+                        sclient.Close();
                 }
             }
             // If the call failed, nodeList keeps its empty non-null list, so the tree is rebuilt
@@ -265,7 +268,10 @@ namespace BeldaLia
                 }
                 finally
                 {
-                    sclient.Close();
+                    if (sclient.State == System.ServiceModel.CommunicationState.Faulted)
+                        sclient.Abort();
+                    else
+                        sclient.Close();
                 }
             }
             // After a successful save, reloading rebuilds the tree and clears the changed-node
