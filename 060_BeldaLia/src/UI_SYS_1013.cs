@@ -93,7 +93,10 @@ namespace BeldaLia
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
             }
             // If the call throws, response keeps its earlier value, so a failed first load leaves
