@@ -112,10 +112,9 @@ namespace BeldaLia
         {
             cobSaleArea.Clear();
             decimal saleOffice = cobSaleOffice.ControlValueDecimal;//获取存在value中的vSaleOfficeCode
-            // The company argument here is RunTimeInformation.CompanyId, not the company picked in
-            // cobCompany.
+            // The company argument here is the company picked in cobCompany.
             cobSaleArea.BindingSource("26564", new string[] { RunTimeInformation.Language, 
-                RunTimeInformation.Userid.ToString(), saleOffice.ToString(), RunTimeInformation.CompanyId.ToString() }, "vtext", "VSALEAREA", true);//添加所有销售域的行，value存储vSaleAreaCode
+                RunTimeInformation.Userid.ToString(), saleOffice.ToString(), cobCompany.ControlValueDecimal.ToString() }, "vtext", "VSALEAREA", true);//添加所有销售域的行，value存储vSaleAreaCode
             return true;
         }
 
@@ -314,6 +313,7 @@ namespace BeldaLia
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxWarningText(ex.Message);
+                    return false;
                 }
                 finally
                 {
@@ -537,11 +537,17 @@ namespace BeldaLia
                             int.TryParse(para.VParaValue, out pInt);
                             int max = -1;
                             // The decimal bound is cut at the '.' so that int.TryParse can read
-                            // it, for example 12.50 becomes 12. If parsing fails, max is left at
-                            // 0, not -1, and 0 then acts as a real bound in XIntConverter.
-                            int.TryParse(para.NMaxValue.ToString().Split(new char[] { '.' })[0], out max);
+                            // it, for example 12.50 becomes 12. If parsing fails, the bound is set
+                            // back to -1, meaning no bound in XIntConverter.
+                            if (!int.TryParse(para.NMaxValue.ToString().Split(new char[] { '.' })[0], out max))
+                            {
+                                max = -1;
+                            }
                             int min = -1;
-                            int.TryParse(para.NMinValue.ToString().Split(new char[] { '.' })[0], out min);
+                            if (!int.TryParse(para.NMinValue.ToString().Split(new char[] { '.' })[0], out min))
+                            {
+                                min = -1;
+                            }
                             p.Value = pInt;
                             p.IntMaxValue = max;
                             p.IntMinValue = min;
