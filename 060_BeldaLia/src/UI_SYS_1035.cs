@@ -159,6 +159,7 @@ namespace BeldaLia
                 catch (Exception E)
                 {
                     MessageBox.Show(E.Message);
+                    return false;
                 }
                 finally
                 {
