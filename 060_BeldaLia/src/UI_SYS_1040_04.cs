@@ -111,11 +111,20 @@ namespace BeldaLia
             }
             catch (Exception err)
             {
-                // On failure the waiting box is closed and the error shown, but polling goes on,
-                // so a lasting failure brings a new message every three seconds.
+                // On failure the waiting box is closed and the error shown; polling pauses while
+                // the message is open and goes on after it is closed.
                 isOK = false;
                 WaitingHelper.Close();
+                bool wasPolling = tReceiverMessage != null && tReceiverMessage.Enabled;
+                if (wasPolling)
+                {
+                    tReceiverMessage.Stop();
+                }
                 MessageBoxHelper.MessageBoxError(this, err);
+                if (wasPolling)
+                {
+                    tReceiverMessage.Start();
+                }
             }
 
             return isOK;
