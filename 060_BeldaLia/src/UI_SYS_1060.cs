@@ -789,12 +789,11 @@ namespace BeldaLia
         private void AddData()
         {
             #region
-            // Add does nothing until a retrieve has built the grid columns.
-            if (dgvMaintain.Columns.Count > 0)
+            // Add does nothing until a retrieve has built the grid columns and set the level flag.
+            if (dgvMaintain.Columns.Count > 0 && !string.IsNullOrEmpty(this.saveAreaTypeFlag))
             {
                 dgvMaintain.AddNewRow();
-                // If the grid has columns but saveAreaTypeFlag is empty, Convert.ToInt32 of an
-                // empty string throws here. The new row has already been added by then.
+                // saveAreaTypeFlag is set here, so it gives the level of the loaded data.
                 AreaType areaType = (AreaType)Convert.ToInt32(this.saveAreaTypeFlag);
                 switch (areaType)
                 {
@@ -1072,14 +1071,13 @@ namespace BeldaLia
         /// <returns></returns>
         private bool MaintainMultiLanguage()
         {
-            if (dgvMaintain.CurrentRow == null)
+            if (dgvMaintain.CurrentRow == null || string.IsNullOrEmpty(this.saveAreaTypeFlag))
             {
                 return false;
             }
 
             var dc = this.GetSingleDCFromGrid<QUADEDOR.Proxy.SystemSvcProxy.CountyDC>(dgvMaintain, dgvMaintain.CurrentRow.Index);
-            // Like AddData, this needs a retrieve first, or the conversion of the empty flag
-            // fails.
+            // Like AddData, this needs a retrieve first; an empty flag is refused above.
             AreaType areaType = (AreaType)Convert.ToInt32(this.saveAreaTypeFlag);
             decimal rowId = 0;
             string areaCode = "";
