@@ -21,6 +21,8 @@ namespace BeldaLia
 
         TransCodePopedomSVCProxy.LoginKey loginKey = new TransCodePopedomSVCProxy.LoginKey();
 
+        int shownRowIndex = -1;
+
         #endregion
 
         #region  构造函数
@@ -67,19 +69,26 @@ namespace BeldaLia
         private void dgvTransCode_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
             string msgPara = "";
-            // RowEnter cannot be cancelled. With unsaved changes the new row is still entered, but
-            // the right pane keeps the previous code's grants, so the next save uses the newly
-            // selected code.
+            // RowEnter cannot be cancelled. With unsaved changes the selection is moved back to
+            // the row whose grants the right pane shows, so the next save uses that code.
             bool flag = IsTbcRightModify(out msgPara);
             if (!flag)
             {   //加载右边Tabpage中当前正打开的那个TabPage的内容
                 DoRetrieveRight(e.RowIndex);
 
             }
-            else
+            else if (e.RowIndex != shownRowIndex && shownRowIndex >= 0)
             {
                 MessageBoxHelper.MessageBoxWarning("9328");//{0}信息已经被修改，请先保存。
-
+                int backIndex = shownRowIndex;
+                int columnIndex = e.ColumnIndex;
+                this.BeginInvoke(new MethodInvoker(delegate
+                {
+                    if (backIndex < dgvTransCode.RowCount)
+                    {
+                        dgvTransCode.CurrentCell = dgvTransCode.Rows[backIndex].Cells[columnIndex];
+                    }
+                }));
             }
         }
 
@@ -229,7 +238,10 @@ namespace BeldaLia
                 {
                     // The channel is closed whether the call succeeds or fails. The using block
                     // then disposes the client.
-                    proxy.Close();
+                    if (proxy.State == System.ServiceModel.CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
             }
             return IfSuccess;
@@ -266,6 +278,7 @@ namespace BeldaLia
             // Binding can reapply sorting on the right-hand grids, so it is switched off again
             // after each reload.
             SetColumnNoSort();
+            shownRowIndex = rowIndex;
 
         }
         /// <summary>
