@@ -23,6 +23,8 @@ namespace BeldaLia
 
         private TabPage currentTabPage;
 
+        private int shownRowIndex = -1;
+
         private string vTransCodeIn = "";
         private string vTransNameIn = "";
         private string vDataFlag = "";
@@ -193,6 +195,7 @@ namespace BeldaLia
             }
 
             SetColumnNoSort();
+            shownRowIndex = rowIndex;
         }
 
         private void GetAuthUserInfo(TransCodePopedom be)
@@ -277,13 +280,13 @@ namespace BeldaLia
 
             TransCodePopedom transCodePopedomBE = GetSingleDCFromGrid<TransCodePopedom>(this.dgvTransCode, rowIndex);
 
-            // The organisation list (type "03") is fetched on every tab, not only the organisation
-            // tab. When it is null or empty, Save returns false before anything is sent, even for
-            // person or role edits.
-            BindingList<TransCodePopedomD> transCodePopedomBEList = GetTransCodePopedomBEList(transCodePopedomBE);
+            // The organisation list (type "03") is fetched only for the organisation tab. When it
+            // is null or empty there, Save returns false before anything is sent.
+            bool isOrgTab = tbcRight.SelectedTab != tbpUser && tbcRight.SelectedTab != tbpRole;
+            BindingList<TransCodePopedomD> transCodePopedomBEList = isOrgTab ? GetTransCodePopedomBEList(transCodePopedomBE) : null;
 
 
-            if (transCodePopedomBEList == null || transCodePopedomBEList.Count == 0)
+            if (isOrgTab && (transCodePopedomBEList == null || transCodePopedomBEList.Count == 0))
             {
                 return false;
             }
@@ -427,10 +430,20 @@ namespace BeldaLia
             {
                 DoRetrieveRight(e.RowIndex);
             }
-            else
+            else if (e.RowIndex != shownRowIndex && shownRowIndex >= 0)
             {
 
                 MessageBoxHelper.MessageBoxWarning("9328");
+                // The selection is moved back once the grid has finished entering the new row.
+                int backIndex = shownRowIndex;
+                int columnIndex = e.ColumnIndex;
+                this.BeginInvoke(new MethodInvoker(delegate
+                {
+                    if (backIndex < dgvTransCode.RowCount)
+                    {
+                        dgvTransCode.CurrentCell = dgvTransCode.Rows[backIndex].Cells[columnIndex];
+                    }
+                }));
             }
         }
 
@@ -446,8 +459,8 @@ namespace BeldaLia
             {
                 if (dgvTransCode.CurrentRow != null)
                 {
-                    // The tab is still changing here. DoRetrieveRight checks SelectedTab, so it
-                    // loads for the tab being left, not the one being entered.
+                    // SelectedTab already returns the tab being entered here, so DoRetrieveRight
+                    // loads for the newly shown tab.
                     int rowIndex = dgvTransCode.CurrentRow.Index; 
                     DoRetrieveRight(rowIndex);
                 }
