@@ -135,8 +135,11 @@ namespace BeldaLia
                     }
                     finally
                     {
-                        // The using block also disposes the proxy after this Close.
-                        proxy.Close();
+                        // The using block also disposes the proxy after this Close or Abort.
+                        if (proxy.State == CommunicationState.Faulted)
+                            proxy.Abort();
+                        else
+                            proxy.Close();
                         WaitingHelper.Close();
                     }
                     // Returns true even when the query failed, after the warning has been shown.
