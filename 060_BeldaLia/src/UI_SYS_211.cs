@@ -163,7 +163,8 @@ namespace BeldaLia
                 // Writing back to the grid only after the call keeps the browse row in line with
                 // what was saved. If the call throws, this line is skipped and the grid is left
                 // unchanged.
-                SetValueToGrid<TransCodePopedomSVCProxy.TransCodeTipMsgConfig>(currentDC);
+                if (success)
+                    SetValueToGrid<TransCodePopedomSVCProxy.TransCodeTipMsgConfig>(currentDC);
             }
             catch (Exception ex)
             {
