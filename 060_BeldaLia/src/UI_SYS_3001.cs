@@ -95,7 +95,7 @@ namespace BeldaLia
                         dic.Add(key, dataGridView);
                     }
 
-                    var col = new DataGridViewColumn();
+                    var col = new DataGridViewTextBoxColumn();
                     col.Name = dr["id"].ToString();
                     col.HeaderText = dr["vattributename"].ToString();
                     col.Visible = dr["visdisplay"].ToString() == "1";
