@@ -183,15 +183,18 @@ namespace BeldaLia
                 {
                     result = proxy.SaveResourceModifyLog(loginKey, ref rml);
                 }
+                if (!result)
+                {
+                    return false;
+                }
 
                 // The public PMW_ID and PMW_XH only take the entered values after the service call
-                // returns without an exception; on any failure the caller still reads the values
+                // returns true; on any failure the caller still reads the values
                 // passed to the constructor.
                 _PMW_ID = this.numPMWID.ControlValueDecimal;
                 _PMW_XH = this.numPMWXH.ControlValueDecimal;
                 // Setting DialogResult closes a modal dialog with OK, so a save from either the
-                // button or the toolbar ends the dialog when no exception was thrown, even if the
-                // service returned false.
+                // button or the toolbar ends the dialog only when the service reported success.
                 this.DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
