@@ -208,8 +208,7 @@ END P_AFTER#VTABLE#;
             string sSql2 = "";
             string sSql3 = "";
             string sExcelReplace = "";
-            // i counts only flagged columns, while j counts every column in the list. The two are
-            // compared when placing the last comma of the select list.
+            // i counts only flagged columns, while j counts every column in the list.
             int i = 1;
             int j = this.subBeList.Count;
             foreach (QUADEDOR.Proxy.CommonServiceProxy.SYSC430D subbe in this.subBeList)
@@ -219,8 +218,8 @@ END P_AFTER#VTABLE#;
                     if (!string.IsNullOrEmpty(subbe.VDEFAULTVALUE))
                     {
                         // Only one update statement is generated per column with a default value.
-                        // The default value itself is never inserted into it.
-                        sDefaultValue = sDefaultValue + "\n update " + this.mainBE.VTABLE + " set " + subbe.VCOLNAME + " = CUR." + subbe.VCOLNAME + " where nseq = CUR.NSEQ;";                       
+                        // It fills the default value into the column when the cell is empty.
+                        sDefaultValue = sDefaultValue + "\n update " + this.mainBE.VTABLE + " set " + subbe.VCOLNAME + " = '" + subbe.VDEFAULTVALUE + "' where nseq = CUR.NSEQ and " + subbe.VCOLNAME + " is null;";                       
                     }
                     // A configured value of 0 means no bound, so a real minimum or maximum of 0
                     // cannot be checked.
@@ -356,18 +355,15 @@ END IF;
                     // as the first two columns of the error cursor.
                     if (subbe.VCOLNAME != "NSEQ" && subbe.VCOLNAME != "VERRMSG")
                     {
-                        // The comma test counts every flagged column, including NSEQ and VERRMSG,
-                        // against the full list count. With 10 columns, the comma is dropped only
-                        // for the eighth flagged column, so the last select entry ends without a
-                        // comma only when NSEQ and VERRMSG come after it and every column is
-                        // flagged.
-                        if (i != j - 2)
+                        // A comma is placed before every select entry except the first, so the
+                        // last entry never ends with a comma.
+                        if (sExcelReplace.Length > 0)
                         {
-                            sExcelReplace = sExcelReplace + subbe.VCOLNAME + "  "+ subbe.VEXCELCOLNAME +",\n";
+                            sExcelReplace = sExcelReplace + ",\n" + subbe.VCOLNAME + "  "+ subbe.VEXCELCOLNAME;
                         }
                         else
                         {
-                            sExcelReplace = sExcelReplace + subbe.VCOLNAME + "  " + subbe.VEXCELCOLNAME + "\n";
+                            sExcelReplace = sExcelReplace + subbe.VCOLNAME + "  " + subbe.VEXCELCOLNAME;
                         }
                     }
                     i++;
