@@ -47,8 +47,7 @@ namespace BeldaLia
             Rectangle rect = new Rectangle(0, 0, this.Width, this.Height);
             this.BackColor = Color.DarkGray;
 
-            // The id selects the outline; cases 5, 6 and 8 add nothing, leaving an empty path and
-            // so an empty Region.
+            // The id selects the outline; cases 5, 6 and 8 use the plain button rectangle.
             switch (id)
             {
                 default:
@@ -100,6 +99,7 @@ namespace BeldaLia
                 case 5:
                 case 6:
                 case 8:
+                    pp.AddRectangle(rect);
                     break;
                 case 7:
                     pp.AddRectangle(rect);
