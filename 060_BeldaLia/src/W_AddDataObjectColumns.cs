@@ -276,7 +276,10 @@ namespace BeldaLia
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
             }
         }
@@ -321,7 +324,10 @@ namespace BeldaLia
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
             }
         }
