@@ -442,6 +442,10 @@ namespace BeldaLia
         /// </summary>
         private bool SubItemDelete()
         {
+            if (this.dgvChildMaintain.CurrentRow == null)
+            {
+                return false;
+            }
             // The row number in the confirmation is 1-based. The first row shows as 1.
             int num = this.dgvChildMaintain.CurrentRow.Index + 1;
             DialogResult result = MessageBoxHelper.MessageBoxYesNo("9068", new string[] { num.ToString() });
