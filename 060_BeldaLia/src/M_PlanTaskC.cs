@@ -897,6 +897,7 @@ namespace BeldaLia
                 }
                 catch (Exception ex)
                 {
+                    client.Abort();
                     MessageBoxHelper.MessageBoxErrorText(ex.Message);
                     // Any exception counts as a failed save, so the grid is left unchanged and the
                     // caller receives false.

@@ -108,6 +108,7 @@ namespace BeldaLia
                 }
                 catch (Exception ex)
                 {
+                    proxy.Abort();
                     SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxErrorText(ex.Message);
                     // Any exception is shown to the user and treated as a failed save, which then
                     // also raises warning 3002.

@@ -791,6 +791,7 @@ namespace BeldaLia
 					}
 					catch(Exception exp)
 					{
+						client.Abort();
 						MessageBoxHelper.MessageBoxErrorText(exp.Message);
 						result = false;
 					}
