@@ -149,7 +149,8 @@ namespace BeldaLia
             item.Flowid = flowid;
             item.Stepid = stepid;
             decimal flowID;
-            MaintainDB.SaveWfmb01f(item, out flowID);
+            if (!MaintainDB.SaveWfmb01f(item, out flowID))
+                SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("3002");
             // Reloading after a change makes the grid show what is stored rather than what was
             // typed.
             LoadData();
