@@ -707,9 +707,9 @@ namespace QUADEDOR.SVC03
                     row.Cells["nQty"].Value = 0;
                 }
 
-                // decimal.Parse throws if the price text is not numeric, unlike the TryParse calls
-                // around it.
-                decimal nPrice = decimal.Parse(tip.ReturnValueArray[6].ToString());
+                // Like the TryParse calls around it, a blank or non-numeric price text gives 0.
+                decimal nPrice = 0;
+                decimal.TryParse(tip.ReturnValueArray[6], out nPrice);
                 row.Cells["NPrice"].Value = nPrice;
                 row.Cells["NRefPrice"].Value = nPrice;
 

@@ -432,9 +432,9 @@ namespace QUADEDOR.SVC03
                     row.Cells["nQty"].Value = 0;
                 }
 
-                // The price must come back as numeric text, because Parse throws where the other
-                // steps use TryParse.
-                decimal nPrice = decimal.Parse(st.ReturnValue[6].ToString());
+                // Like the other steps, a blank or non-numeric price text gives 0.
+                decimal nPrice = 0;
+                decimal.TryParse(st.ReturnValue[6], out nPrice);
                 row.Cells["NPrice"].Value = nPrice;
                 row.Cells["NRefPrice"].Value = nPrice;
                 bool bAlterable = (st.ReturnValue[4] == "1");
