@@ -336,14 +336,16 @@ namespace BeldaLia
                     catch (Exception ex)
                     {
                         MessageBoxHelper.MessageBoxError(this, ex);
+                        workFlowBar.NeedContinue = false;
+                        return;
                     }
                     finally
                     {
                         ser.Close();
                     }
                 }
-                // These values are copied even when the save above threw an error and only showed
-                // a message. In that case they are the values the form already held.
+                // These values are copied only when the save above succeeded; they are the values
+                // the service returned.
                 workFlowBar.DocId = be.ID;
                 workFlowBar.Dtstamp = be.DTSTAMP;
                 workFlowBar.VReadyStep = be.VReadyStep;
