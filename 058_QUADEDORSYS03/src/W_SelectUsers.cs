@@ -1209,7 +1209,7 @@ namespace QUADEDOR.SYS03
             {
                 // With selected false, unchecked nodes are collected, which is how the invert
                 // button works. The match is made at every depth, not only on leaves.
-                if (rootNode.Checked == selected)
+                if (selectedAll || rootNode.Checked == selected)
                 {
                     // Convert.ToDecimal throws if a node's Name is not numeric.
                     selectedOrgTypePerson.Add(Convert.ToDecimal(rootNode.Name));
@@ -1240,7 +1240,7 @@ namespace QUADEDOR.SYS03
             for (int i = 0; i < rootNode.Nodes.Count; i++)
             {
                 childNode = rootNode.Nodes[i];
-                if (childNode.Checked == selected)
+                if (selectedAll || childNode.Checked == selected)
                 {
                     selectedOrgTypePerson.Add(Convert.ToDecimal(childNode.Name));
                 }
