@@ -317,7 +317,10 @@ namespace QUADEDOR.Common
                     // The list is reloaded after the save so that the grid and the cached
                     // first-row values match the stored data.
                     GetMultiLanguageTextList();
-                    MessageBoxHelper.MessageBoxOKTime(3001, 2);
+                    if (blnResult)
+                    {
+                        MessageBoxHelper.MessageBoxOKTime(3001, 2);
+                    }
                 }
                 catch (Exception ex)
                 {
