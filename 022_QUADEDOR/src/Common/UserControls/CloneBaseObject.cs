@@ -16,14 +16,14 @@ namespace QUADEDOR.Common.UserControls
         /// <returns></returns>
         public T Clone()
         {
-            // Copies public fields by position. The i-th field of this object goes to the i-th
+            // Copies instance fields by position. The i-th field of this object goes to the i-th
             // field of the new T, so both GetFields() lists must line up. That holds when the
             // runtime type is T itself. Private fields, including the backing fields behind
-            // properties, are not copied.
+            // properties, are copied too.
             T NewInstance = new T();
-            FieldInfo[] newInstanceFields = NewInstance.GetType().GetFields();
+            FieldInfo[] newInstanceFields = NewInstance.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
             int index = 0;
-            foreach (FieldInfo fieldInfo in this.GetType().GetFields())
+            foreach (FieldInfo fieldInfo in this.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
             {
                 // ICloneable values such as strings are copied through their Clone. Value types
                 // such as decimal and DateTime are copied as they are.
