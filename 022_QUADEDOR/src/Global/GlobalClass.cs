@@ -2149,7 +2149,7 @@ namespace QUADEDOR.Global
                 }
                 catch (Exception ex)
                 {
-                    if (ex.Message.IndexOf("9200") > 0)
+                    if (ex.Message.IndexOf("9200") >= 0)
                     {
                         MessageBoxHelper.MessageBoxOKTime(9200,60);
                         Application.Exit();
@@ -2158,7 +2158,14 @@ namespace QUADEDOR.Global
                 }
                 finally
                 {
-                    commonServiceClient.Close();
+                    if (commonServiceClient.State == System.ServiceModel.CommunicationState.Faulted)
+                    {
+                        commonServiceClient.Abort();
+                    }
+                    else
+                    {
+                        commonServiceClient.Close();
+                    }
                 }
             }
             if (messages != null && messages.Count > 0)
