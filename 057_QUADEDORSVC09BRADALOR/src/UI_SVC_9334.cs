@@ -182,6 +182,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             {
                 // When no role flag is set, none of these branches runs and the dealer control
                 // stays unbound.
+                this.qsNDlr.Clear();
                 this.qsNDlr.BindingSource("27323", new string[] { this.loginkey.CompanyId.ToString(), this.loginkey.LanguageCode, vOrgID }, "nDlr", "vDlrname", "vdlr", true);
             }
         }
