@@ -895,7 +895,13 @@ namespace QUADEDOR.SVC09
             // sub-buttons that DoLoadById hid beforehand, one for each kind that is present.
             foreach (ClaimRelateDoc item in relateDocList)
             {
-                table.Columns.Add(item.VBillKindName, typeof(string));
+                string columnName = item.VBillKindName;
+                int suffix = 2;
+                while (!string.IsNullOrEmpty(columnName) && table.Columns.Contains(columnName))
+                {
+                    columnName = item.VBillKindName + suffix++;
+                }
+                table.Columns.Add(columnName, typeof(string));
                 obj.Add(item.VBill);
 
                 if (item.VBillKind == "03")
