@@ -657,6 +657,10 @@ namespace QUADEDOR.SVC09
                 this.qsVdr.Visible = false;
                 this.qsVdr.Clear();
             }
+            else
+            {
+                this.qsVdr.Visible = true;
+            }
 
             // Dealer-bound users keep their fixed dealer and branch when the area changes.
             // Everyone else must pick them again.
