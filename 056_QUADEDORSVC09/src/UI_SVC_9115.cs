@@ -900,6 +900,7 @@ using GlobalClass = QUADEDOR.Global.GlobalClass;
                 this.cobItemOrder.Visible = false;
                 this.dtBegin.Visible = false;
                 this.dtEnd.Visible = false;
+                this.ChangeGpbRetrieve();
             }
             else
             {
