@@ -245,5 +245,147 @@ namespace QUADEDOR.Tests
         {
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
+
+        // ---- issue 78, helper A ----
+
+        /// <summary>
+        /// Column list of a data object (MaintainDataObjectInformation): the manual insert button
+        /// adds an empty row to the column grid, bound to a DataView by then, marked editable and
+        /// visible.
+        /// </summary>
+        [Fact]
+        public void ManualInsertOnTheDataObjectColumnListAddsAnEditableVisibleRow()
+        {
+            StartTests.Login();
+            using (MaintainDataObjectInformation screen = new MaintainDataObjectInformation())
+            {
+                screen.Show();
+                MethodInfo insert = typeof(MaintainDataObjectInformation).GetMethod("button1_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+                insert.Invoke(screen, new object[] { null, EventArgs.Empty });
+                DataGridView grid = Field<DataGridView>(screen, "dataGridView1");
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal("1", Convert.ToString(grid.Rows[0].Cells["VISEDIT"].Value));
+                Assert.Equal("1", Convert.ToString(grid.Rows[0].Cells["VISDISPLAY"].Value));
+            }
+        }
+
+        /// <summary>
+        /// Plan tasks (M_PlanTaskM): a plan stored for February 29 loads into the start picker as
+        /// 02-29 with its hour and minute when its row is clicked, also in a year without that day.
+        /// </summary>
+        [Fact]
+        public void PlanTaskStoredForFebruary29LoadsIntoTheStartPicker()
+        {
+            DataObject("DO_PLANTASKMLIST", "ID", "NMONTH", "NDAYOFMONTH", "NSTARTHOUR", "NSTARTMINUTE");
+            StartTests.Login();
+            using (M_PlanTaskM screen = new M_PlanTaskM())
+            {
+                screen.Show();
+                GeneralGrid grid = Field<GeneralGrid>(screen, "dgvSTSPBrowse");
+                grid.SetDataSource<QUADEDOR.Proxy.PlanTaskMSVCProxy.PlanTaskMDC>("DO_PLANTASKMLIST", new System.ComponentModel.BindingList<QUADEDOR.Proxy.PlanTaskMSVCProxy.PlanTaskMDC>
+                {
+                    new QUADEDOR.Proxy.PlanTaskMSVCProxy.PlanTaskMDC { ID = 1, NMONTH = 2, NDAYOFMONTH = 29, NSTARTHOUR = 6, NSTARTMINUTE = 30 }
+                });
+                MethodInfo click = typeof(M_PlanTaskM).GetMethod("dgvSTSPBrowse_CellClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                click.Invoke(screen, new object[] { grid, new DataGridViewCellEventArgs(0, 0) });
+                DateTime start = Convert.ToDateTime(Field<DateTimeControl>(screen, "dtStartDateM").ControlValue);
+                Assert.Equal(new[] { 2, 29, 6, 30 }, new[] { start.Month, start.Day, start.Hour, start.Minute });
+            }
+        }
+
+        /// <summary>
+        /// Product show rules at start (CreateResource.GetTransLang): on a first run, where the
+        /// program's folder has no StandardDataObject folder yet, the user data object list is
+        /// built without a message and the update flag is set, so later runs go on to the rules.
+        /// </summary>
+        [Fact]
+        public void FirstRunWithoutADataObjectFolderSetsTheUpdateFlag()
+        {
+            StartTests.Login();
+            Directory.Delete(Path.Combine(dir, "StandardDataObject"), true);
+            List<string> boxes = StartTests.CloseMessageBoxes(() => new CreateResource().GetTransLang());
+            Assert.True(boxes.Count == 0, string.Join(" | ", boxes));
+            Assert.Equal("1", PublicClass.GetStringFromini(Path.Combine(dir, "UpdateFlag.ini"), "Update", "Flag"));
+        }
+
+        /// <summary>
+        /// Client addresses (UI_SYS_0105): a row added and saved before an address is typed is
+        /// refused with the address warning; the save does not raise.
+        /// </summary>
+        [Fact]
+        public void ClientIpRowSavedBeforeAnAddressIsTypedIsRefusedWithAWarning()
+        {
+            DataObject("DO_UserIP", "VClientIP");
+            StartTests.Login();
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "BeldaLia", "UI_SYS_0105");
+                Assert.True(Click(screen, ToolButton.Add), Boxes);
+                Assert.False(Click(screen, ToolButton.Save));
+                Assert.NotEmpty(lastBoxes);
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Transaction-code grants (UI_SYS_204): with unsaved grant edits, choosing another
+        /// transaction code warns and puts the selection back on the code whose grants are shown,
+        /// so a save goes to that code.
+        /// </summary>
+        [Fact]
+        public void ChoosingAnotherTransCodeWithUnsavedGrantsKeepsTheShownCodeSelected()
+        {
+            DataObject("Do_TransCodePopedom", "VTransCode", "VTransName");
+            DataObject("Do_TransCodePopedomD", "VDataCode", "VDataText");
+            StartTests.Login();
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "BeldaLia", "UI_SYS_204");
+                GeneralGrid codes = Field<GeneralGrid>(screen, "dgvTransCode");
+                GeneralGrid users = Field<GeneralGrid>(screen, "dgvUser");
+                StartTests.CloseMessageBoxes(() => codes.SetDataSource("Do_TransCodePopedom", new List<QUADEDOR.Proxy.TransCodePopedomSVCProxy.TransCodePopedom>
+                {
+                    new QUADEDOR.Proxy.TransCodePopedomSVCProxy.TransCodePopedom { VTransCode = "UI_A", VTransName = "A" },
+                    new QUADEDOR.Proxy.TransCodePopedomSVCProxy.TransCodePopedom { VTransCode = "UI_B", VTransName = "B" },
+                }));
+                codes.CurrentCell = codes.Rows[0].Cells[0];
+                users.SetDataSource("Do_TransCodePopedomD", new List<QUADEDOR.Proxy.TransCodePopedomSVCProxy.TransCodePopedomD>
+                {
+                    new QUADEDOR.Proxy.TransCodePopedomSVCProxy.TransCodePopedomD { VDataCode = "U1", VDataText = "USER 1" },
+                });
+                users.SourceTable.Rows[0]["VDataText"] = "USER 1 GRANTED";
+
+                List<string> boxes = StartTests.CloseMessageBoxes(() =>
+                {
+                    codes.CurrentCell = codes.Rows[1].Cells[0];
+                    StartTests.Pump(() => codes.CurrentRow.Index == 0);
+                });
+                Assert.NotEmpty(boxes);
+                Assert.Equal(0, codes.CurrentRow.Index);
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Client addresses (UI_SYS_0105_Preload): an address with a letter typed beside its last
+        /// part is refused with the address warning on save; the save does not raise.
+        /// </summary>
+        [Fact]
+        public void PreloadClientIpWithALetterBesideItsLastPartIsRefusedWithAWarning()
+        {
+            DataObject("DO_UserIP", "VClientIP");
+            StartTests.Login();
+            using (UI_SYS_0105_Preload screen = new UI_SYS_0105_Preload())
+            {
+                Assert.True(Click(screen, ToolButton.Refresh), Boxes);
+                Assert.True(Click(screen, ToolButton.Add), Boxes);
+                GeneralGrid grid = Field<GeneralGrid>(screen, "dgvMaintain");
+                grid.SourceTable.Rows[grid.SourceTable.Rows.Count - 1]["VClientIP"] = "192.168.1.1a";
+                Assert.False(Click(screen, ToolButton.Save));
+                Assert.NotEmpty(lastBoxes);
+            }
+        }
     }
 }

@@ -137,5 +137,40 @@ namespace QUADEDOR.Tests
             Assert.Equal("1", args.GetSysParaValue("P1"));
             Assert.Equal(string.Empty, args.GetSysParaValue("P2"));
         }
+
+        /// <summary>
+        /// FinForm keeps a clone of the voucher lines it shows and restores it on Cancel; the amounts,
+        /// digest and ID live in private fields behind properties and must come along.
+        /// </summary>
+        [Fact]
+        public void VoucherLineSnapshotKeepsItsAmountsDigestAndID()
+        {
+            QUADEDOR.Common.UserControls.FinDataItem line = new QUADEDOR.Common.UserControls.FinDataItem();
+            line.ID = 7;
+            line.NDramt = 250.5m;
+            line.VDigest = "office rent";
+            QUADEDOR.Common.UserControls.FinDataItem copy = QUADEDOR.Common.UserControls.FinHelper.CloneItemList(
+                new List<QUADEDOR.Common.UserControls.FinDataItem> { line })[0];
+            Assert.Equal(7m, copy.ID);
+            Assert.Equal(250.5m, copy.NDramt);
+            Assert.Equal("office rent", copy.VDigest);
+        }
+
+        /// <summary>
+        /// A letter pasted into a digit cell of the money box reads as 0 instead of failing the read.
+        /// </summary>
+        [Fact]
+        public void MoneyBoxReadsAPastedLetterAsZero()
+        {
+            using (QUADEDOR.Common.UserControls.FinMoney box = new QUADEDOR.Common.UserControls.FinMoney())
+            {
+                box.MoneyValue = 123.45m;
+                List<System.Windows.Forms.TextBox> cells = (List<System.Windows.Forms.TextBox>)typeof(QUADEDOR.Common.UserControls.FinMoney)
+                    .GetField("numMoneyList", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                // the units cell
+                cells[cells.Count - 3].Text = "a";
+                Assert.Equal(120.45m, box.MoneyValue);
+            }
+        }
     }
 }

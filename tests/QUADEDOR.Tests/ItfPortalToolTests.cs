@@ -315,5 +315,25 @@ namespace QUADEDOR.Tests
         {
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
+
+        /// <summary>
+        /// The column headers of a self-defined query (059 UI_Tool_MDA_010_03) for a query that has no
+        /// column rows yet: the screen loads empty instead of failing on a division by zero.
+        /// </summary>
+        [Fact]
+        public void QueryHeadersOfAQueryWithoutColumnsLoadEmpty()
+        {
+            DataObject("DO_TDSB856C", "ID", "VColNameAlias", "VSeq", "VVisiable", "NWidth", "VFormatType");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (Form screen = (Form)Activator.CreateInstance(Type.GetType("QUADEDOR.Tool.UI_Tool_MDA_010_03, QUADEDOR.Tool"), 24302m))
+            {
+                MethodInfo retrieve = screen.GetType().GetMethod("RetrieveData", BindingFlags.NonPublic | BindingFlags.Instance);
+                bool result = false;
+                List<string> boxes = StartTests.CloseMessageBoxes(() => result = (bool)retrieve.Invoke(screen, null));
+                Assert.True(result, string.Join(" | ", boxes));
+                Assert.Equal(0, Field<DataGridView>(screen, "dgvTop").Rows.Count);
+            }
+        }
     }
 }

@@ -348,5 +348,92 @@ namespace QUADEDOR.Tests
                     yield return grandChild;
             }
         }
+
+        /// <summary>
+        /// Balances for a vendor invoice (UI_SVC_8131): with the grid's last row ticked, Ok answered No at the
+        /// confirmation creates nothing, so the caller's flag stays "0" and the window stays open.
+        /// </summary>
+        [Fact]
+        public void InvoiceBalancesOkAnsweredNoKeepsTheFlagAndTheWindow()
+        {
+            DataObject("DO_SVCB830C", "ID", "VBLNCLASSNAME", "NBlnAmt", "NInvcAmt", "NImpAmt", "NItemAmt", "nAmt");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            DataTable classes = new DataTable("Table");
+            classes.Columns.Add("nblnclass", typeof(decimal));
+            classes.Columns.Add("vblnclassname", typeof(string));
+            classes.Columns.Add("vblnclass", typeof(string));
+            classes.Rows.Add(1m, "Parts", "P");
+            DataSet tips = new DataSet();
+            tips.Tables.Add(classes);
+            using (Tip.SysTipSourceClient client = QUADEDOR.Proxy.ProxyInstance.SysTipSvc())
+            {
+                DataSet result;
+                decimal code;
+                client.IMP_ExcelAuto("UI_SVC_8131", "26519", tips, new Tip.LoginKey(), out result, out code);
+            }
+            using (QUADEDOR.SVC04.UI_SVC_8131 screen = new QUADEDOR.SVC04.UI_SVC_8131(new Invoice.VendorInvoice { VMakeMode = "0" }, 1m))
+            {
+                GeneralGrid grid = Field<GeneralGrid>(screen, "dgvMaintain");
+                System.ComponentModel.BindingList<Invoice.VdrBalanceForInvc> balances = new System.ComponentModel.BindingList<Invoice.VdrBalanceForInvc>();
+                balances.Add(new Invoice.VdrBalanceForInvc { ID = 1m, NImpAmt = 10m });
+                balances.Add(new Invoice.VdrBalanceForInvc { ID = 2m, NImpAmt = 20m });
+                grid.AddSelectField("Choose", false);
+                grid.SetDataSource<Invoice.VdrBalanceForInvc>("DO_SVCB830C", balances);
+                StartTests.Pump(() => grid.Rows.Count == 2);
+                grid.Rows[1].Cells["Choose"].Value = true;
+
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.DGMF).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { 92 }), null, DialogResult.No);
+                Assert.True(boxes.Count == 1 && threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                Assert.Equal("0", screen.cancelFlag);
+                Assert.False(screen.IsDisposed);
+            }
+        }
+
+        /// <summary>
+        /// Vendor invoices (UI_SVC_8140): the invoice on the browse grid's first row, once selected, is the
+        /// invoice the screen's delete and detail load act on.
+        /// </summary>
+        [Fact]
+        public void FirstInvoiceOfTheBrowseGridIsTheSelectedInvoice()
+        {
+            DataObject("DO_VdrInvoice", "ID", "VInvcNO", "VFinishState");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            // the screen binds its lookups (tips 21306, 21316, 21321, 21311, 24483) as it is built; the stand-in
+            // answers the tip service with the table that service was last sent, so the test sends it one with
+            // the tips' columns first
+            DataTable lookups = new DataTable("Table");
+            foreach (string column in new[] { "vtext", "vitemcode", "VVENDORNAME", "vvendorcode", "VInvcClassText", "vinvcclass", "vSvcAreaName" })
+                lookups.Columns.Add(column, typeof(string));
+            lookups.Columns.Add("ID", typeof(decimal));
+            lookups.Rows.Add("Open", "00", "Vendor", "V1", "Class", "C1", "Area", 1m);
+            DataSet tips = new DataSet();
+            tips.Tables.Add(lookups);
+            using (Tip.SysTipSourceClient client = QUADEDOR.Proxy.ProxyInstance.SysTipSvc())
+            {
+                DataSet result;
+                decimal code;
+                client.IMP_ExcelAuto("UI_SVC_8140", "21306", tips, new Tip.LoginKey(), out result, out code);
+            }
+            QUADEDOR.SVC04.UI_SVC_8140 screen = null;
+            StartTests.CloseMessageBoxes(() => screen = new QUADEDOR.SVC04.UI_SVC_8140());
+            using (screen)
+            {
+                GeneralGrid master = Field<GeneralGrid>(screen, "dgvMaster");
+                System.ComponentModel.BindingList<Invoice.VendorInvoice> invoices = new System.ComponentModel.BindingList<Invoice.VendorInvoice>();
+                invoices.Add(new Invoice.VendorInvoice { ID = 801m, VInvcNO = "F801", VFinishState = "00" });
+                invoices.Add(new Invoice.VendorInvoice { ID = 802m, VInvcNO = "F802", VFinishState = "00" });
+                master.SetDataSource<Invoice.VendorInvoice>("DO_VdrInvoice", invoices);
+                StartTests.Pump(() => master.Rows.Count == 2);
+                master.CurrentCell = master.Rows[0].Cells["VInvcNO"];
+                master.Rows[0].Selected = true;
+
+                MethodInfo selected = typeof(QUADEDOR.SVC04.UI_SVC_8140).GetMethod("GetSelectBE", BindingFlags.NonPublic | BindingFlags.Instance);
+                Invoice.VendorInvoice item = (Invoice.VendorInvoice)selected.Invoke(screen, null);
+                Assert.True(item != null && item.ID == 801m, item == null ? "none selected" : "selected " + item.ID);
+            }
+        }
     }
 }

@@ -160,5 +160,39 @@ namespace QUADEDOR.Tests
             }
             throw new MissingFieldException(form.GetType().Name, name);
         }
+
+        /// <summary>
+        /// Quality trace (UI_SVC_1301): a chassis part whose own trace row failed the appraisal keeps
+        /// the failed flag when a later row of another part follows it in the grid.
+        /// </summary>
+        [Fact]
+        public void FailedAppraisalOfAPartIsKeptWhenARowOfAnotherPartFollows()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            QUADEDOR.Proxy.ClaimBillSVCProxy.ClaimMaintainMaterial material = new QUADEDOR.Proxy.ClaimBillSVCProxy.ClaimMaintainMaterial
+            {
+                VFSpaQuaTrace = "1", NClmId = 1m, NMain = 2m, ID = 3m, NFaultSPA = 4m
+            };
+            BindingList<QUADEDOR.Proxy.ClaimBillSVCProxy.ClaimMaintainMaterial> materials = new BindingList<QUADEDOR.Proxy.ClaimBillSVCProxy.ClaimMaintainMaterial> { material };
+            DataObject("DO_FaultSpaQuaTrace", "VQUATRACE", "VQUATRACECODE", "NCLMID", "NFAULT", "NFAULTDETAIL", "NSPA", "VQUATRACEPASSJ", "VQUATRACEPASSG", "VQUATRACEPASSZ");
+            using (QUADEDOR.SVC03.BRADALOR.UI_SVC_1301 screen = new QUADEDOR.SVC03.BRADALOR.UI_SVC_1301(materials,
+                new QUADEDOR.Proxy.ClaimBillSVCProxy.ClaimBill4MaintainBE(), new QUADEDOR.Proxy.ClaimBillSVCProxy.ClaimFault(), QUADEDOR.SVC03.BRADALOR.UI_SVC_1301.OpenType.Edit))
+            {
+                Field<GeneralGrid>(screen, "dgvFaultSPA").SetDataSource("DO_FaultSpaQuaTrace", new BindingList<QUADEDOR.Proxy.ClaimBillSVCProxy.QuaTrace>
+                {
+                    new QUADEDOR.Proxy.ClaimBillSVCProxy.QuaTrace { VQUATRACE = "1", VQUATRACECODE = "C1", NCLMID = 1m, NFAULT = 2m, NFAULTDETAIL = 3m, NSPA = 4m,
+                        VQUATRACEPASSJ = "0", VQUATRACEPASSG = "0", VQUATRACEPASSZ = "0" },
+                    new QUADEDOR.Proxy.ClaimBillSVCProxy.QuaTrace { VQUATRACE = "1", VQUATRACECODE = "C2", NCLMID = 1m, NFAULT = 2m, NFAULTDETAIL = 9m, NSPA = 9m,
+                        VQUATRACEPASSJ = "1", VQUATRACEPASSG = "1", VQUATRACEPASSZ = "1" },
+                });
+
+                screen.GetType().GetMethod("DealClaimMaterialList", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, null);
+
+                Assert.Equal("0", material.VQUATRACEPASSJ);
+                Assert.Equal("0", material.VQUATRACEPASSG);
+                Assert.Equal("0", material.VQUATRACEPASSZ);
+            }
+        }
     }
 }

@@ -537,5 +537,23 @@ namespace QUADEDOR.Tests
                 Assert.True(boxes.Count == 0 && threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(Describe))));
             }
         }
+
+        /// <summary>
+        /// Claim report window (UI_SVC_CLM_1030_Report): the three page tabs of its tab strip are all on the
+        /// strip once the window is built.
+        /// </summary>
+        [Fact]
+        public void ClaimReportWindowKeepsItsThreePageTabsOnTheStrip()
+        {
+            StartTests.Login();
+            QUADEDOR.SVC03.UI_SVC_CLM_1030_Report report = null;
+            List<string> boxes = StartTests.CloseMessageBoxes(() => report = new QUADEDOR.SVC03.UI_SVC_CLM_1030_Report());
+            using (report)
+            {
+                TabControl tabs = Field<TabControl>(report, "tabControl1");
+                Assert.True(tabs.TabPages.Count == 3, tabs.TabPages.Count + " tabs: " + string.Join(" | ", boxes));
+                Assert.Same(tabs, Field<TabPage>(report, "tabPage5").Parent);
+            }
+        }
     }
 }

@@ -160,5 +160,54 @@ namespace QUADEDOR.Tests
             }
             throw new MissingFieldException(form.GetType().Name, name);
         }
+
+        /// <summary>
+        /// The claim query (056 UI_SVC_9005): the log of the current claim asked for while the claim grid
+        /// has no current row opens nothing and does not throw.
+        /// </summary>
+        [Fact]
+        public void ClaimLogWithNoCurrentClaimRowOpensNothing()
+        {
+            // the screen's condition controls come from the server, which the stand-in does not hold:
+            // the log is asked of the screen with only its claim grid, empty as before any query
+            object screen = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(QUADEDOR.SVC09.UI_SVC_9005));
+            GC.SuppressFinalize(screen);
+            using (GeneralGrid claims = new GeneralGrid())
+            {
+                typeof(QUADEDOR.SVC09.UI_SVC_9005).GetField("dgvSource", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(screen, claims);
+                Assert.Null(claims.CurrentRow);
+                MethodInfo showLog = typeof(QUADEDOR.SVC09.UI_SVC_9005).GetMethod("ShowLog", BindingFlags.NonPublic | BindingFlags.Instance);
+                Assert.False((bool)showLog.Invoke(screen, null));
+            }
+        }
+
+        /// <summary>
+        /// Brand price analysis (056 UI_SVC_9135): the chart plots each grid row's rate as the fraction
+        /// it is (0.125), which the chart's "P2" labels show as 12.50%, as the grid's percent column
+        /// does; it is not multiplied by 100 first.
+        /// </summary>
+        [Fact]
+        public void BrandRateIsPlottedAsTheFractionItsPercentLabelsShow()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            DataTable table = new DataTable("Table");
+            table.Columns.Add("vcode", typeof(string));
+            table.Columns.Add("vtext", typeof(string));
+            foreach (string c in new[] { "namt1", "nqty1", "nperamt1", "namt2", "nqty2", "nperamt2", "nrate" })
+                table.Columns.Add(c, typeof(decimal));
+            table.Rows.Add("B9135", "BRAND-9135", 1000m, 10m, 100m, 800m, 8m, 100m, 0.125m);
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SVC09", "UI_SVC_9135");
+                Field<GeneralGrid>(screen, "dgvBrowse").SetDataSource(table);
+                screen.GetType().GetMethod("SetSourceToChart", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { table });
+                Dundas.Charting.WinControl.Chart chart = Field<Dundas.Charting.WinControl.Chart>(screen, "chart");
+                Assert.Equal("P2", chart.Series[0].LabelFormat);
+                Assert.Equal(0.125, chart.Series[0].Points.Single().YValues[0], 6);
+                StartTests.CloseMain(main);
+            }
+        }
     }
 }
