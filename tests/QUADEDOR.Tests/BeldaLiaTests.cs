@@ -246,7 +246,7 @@ namespace QUADEDOR.Tests
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
-        // ---- issue 78, helper A ----
+        // ---- rules of the data-object, plan-task, client-IP and grant screens ----
 
         /// <summary>
         /// Column list of a data object (MaintainDataObjectInformation): the manual insert button

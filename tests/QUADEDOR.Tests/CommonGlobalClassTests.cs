@@ -8,8 +8,8 @@ using Xunit;
 namespace QUADEDOR.Tests
 {
     /// <summary>
-    /// Issue 7 (022 QUADEDOR.Common): GlobalClass rules the screens call often (the Excel import
-    /// tests stand in CommonTests.cs). Waits until 022's GlobalClass builds.
+    /// 022 QUADEDOR.Common: GlobalClass rules the screens call often (the Excel import
+    /// tests stand in CommonTests.cs).
     /// </summary>
     public class CommonGlobalClassTests
     {

@@ -11,9 +11,9 @@ using Xunit;
 namespace QUADEDOR.Tests
 {
     /// <summary>
-    /// Issue 7 (022 QUADEDOR.Common): the Excel import the import screens go through
-    /// (ExcelLoader and ExcelOleDbHelper, now in SOLRIFEN.UI.Excel). GlobalClass's rules wait in
-    /// CommonTests.cs.pending until 022's GlobalClass builds.
+    /// 022 QUADEDOR.Common: the Excel import the import screens go through
+    /// (ExcelLoader and ExcelOleDbHelper, now in SOLRIFEN.UI.Excel). GlobalClass's rules stand in
+    /// CommonGlobalClassTests.cs.
     /// </summary>
     public class CommonTests
     {

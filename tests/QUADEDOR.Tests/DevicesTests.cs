@@ -7,7 +7,7 @@ using Xunit;
 
 namespace QUADEDOR.Tests
 {
-    /// <summary>The COM, ActiveX and device parts (issue 9), with the devices' stand-ins plugged in.</summary>
+    /// <summary>The COM, ActiveX and device parts, with the devices' stand-ins plugged in.</summary>
     public class DevicesTests
     {
         /// <summary>The certificate number UI_ALDEREL_CET_002 asks its AxVehCert for comes from the control

@@ -12,7 +12,7 @@ using Excel = Microsoft.Office.Interop.Excel;
 
 namespace QUADEDOR.Tests
 {
-    /// <summary>The outside libraries (issue 10): report export, chart painting, Excel export.</summary>
+    /// <summary>The outside libraries: report export, chart painting, Excel export.</summary>
     public class OutsideLibrariesTests
     {
         /// <summary>Binds as UI_SAL_OTH_0022_02_BRADALOR's designer and constructor do, then exports as its

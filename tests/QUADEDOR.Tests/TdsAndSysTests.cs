@@ -21,7 +21,7 @@ using Xunit;
 namespace QUADEDOR.Tests
 {
     /// <summary>
-    /// Parts 010, 017, 058 and 015 (issue 8): the session's login key, the transaction-code restriction
+    /// Parts 010, 017, 058 and 015: the session's login key, the transaction-code restriction
     /// by MAC address, and the service screens' helper SVCHelper (017).
     /// </summary>
     public partial class TdsAndSysTests
