@@ -1,4 +1,4 @@
-// Split out of Reference.2.cs: this QUADEDOR.Proxy.ProductInfoDC is a shorter copy of the one built in src/ProductInfoDC.cs.
+// Split out of Reference.BCheckDetail.cs: this QUADEDOR.Proxy.ProductInfoDC is a shorter copy of the one built in src/ProductInfoDC.cs.
 namespace QUADEDOR.Proxy {
     using System.Runtime.Serialization;
     using System;

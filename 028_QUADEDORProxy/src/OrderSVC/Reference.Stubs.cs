@@ -3,7 +3,7 @@ namespace QUADEDOR.Proxy.OrderSVC {
     using System;
     
     
-    // Split out of Reference.3.cs: empty partial heads of the data contracts in another version of
+    // Split out of Reference.ServiceContract.cs: empty partial heads of the data contracts in another version of
     // their contracts (4.0.0.0, other namespaces); the built ones are in the folder's other files.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

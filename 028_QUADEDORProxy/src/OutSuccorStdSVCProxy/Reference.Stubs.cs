@@ -3,7 +3,7 @@ namespace QUADEDOR.Proxy.OutSuccorStdSVCProxy {
     using System;
     
     
-    // Split out of Reference.2.cs: empty partial heads of five data contracts in another version of
+    // Split out of Reference.ServiceContract.cs: empty partial heads of five data contracts in another version of
     // their contracts (4.0.0.0, other namespaces); the built ones are in Reference.cs and OutSuccorStdSVCProxy.cs.
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
