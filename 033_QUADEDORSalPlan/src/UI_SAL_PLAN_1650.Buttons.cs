@@ -1,5 +1,5 @@
 // Written from the screen's code because the first commit has none: the enums that
-// ToolStripItemClick (UI_SAL_PLAN_1650.2.cs) reads. SelfButton stands for what the first commit
+// ToolStripItemClick (UI_SAL_PLAN_1650.Toolbar.cs) reads. SelfButton stands for what the first commit
 // named QUADEDOR.SalPlan.ToolButton (a type of that name in this namespace would hide the template's
 // ToolButton from every screen of the part): the self-defined buttons of GetButtons, numbered from
 // 91 in the order listed there (Query, selectdealer, MoveToHead, MoveToBack, AdjustOutPlan,

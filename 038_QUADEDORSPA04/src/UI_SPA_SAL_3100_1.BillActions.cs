@@ -1,4 +1,4 @@
-// Written from the screen's code because the first commit has none: UI_SPA_SAL_3100_1.2.cs calls
+// Written from the screen's code because the first commit has none: UI_SPA_SAL_3100_1.ToolbarAndSave.cs calls
 // these members from ToolStripItemClick (CommBtn, DeleteMasterRecord, SubmissionBill, UnSubmissionBill,
 // DeleteSpa, ImportFromExcel, Audit), and no file of the tree holds them for this class. They follow
 // the sibling order screen UI_SPA_SAL_3000 (3000.3.cs) and this screen's own UnAudit (3100_1.3.cs).

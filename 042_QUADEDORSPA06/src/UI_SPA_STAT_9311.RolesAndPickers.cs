@@ -5,7 +5,7 @@
 // screen's first tab (distributor, warehouse, part code and name filters; query 20050389 through
 // DoQuery) and its supplier pickers on tabs 4 and 5 (tab4_gys, tab5_gys: supplier list 20726 as on
 // tabs 2 and 3) in the place of the XC copy's service-station pickers. GetPerson is the role lookup of
-// 042 UI_SPA_STAT_9012, the ckdm handlers of tabs 5 and 6 those of tabs 1 to 4 (UI_SPA_STAT_9311.2.cs).
+// 042 UI_SPA_STAT_9012, the ckdm handlers of tabs 5 and 6 those of tabs 1 to 4 (UI_SPA_STAT_9311.LookupEvents.cs).
 using System;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;

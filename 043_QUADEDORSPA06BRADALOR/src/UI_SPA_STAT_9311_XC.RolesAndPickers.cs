@@ -2,7 +2,7 @@
 // and SetEvent call GetPerson, SetDataLoad, BindingMCobWH and the handlers below, which are in no file
 // (042's UI_SPA_STAT_9311 lost the same file). They follow the screen's siblings: GetPerson the role
 // lookup of 042 UI_SPA_STAT_9012 (GetPersonRelatingOrg by organisation type, bBgs for the local
-// company), the warehouse lookups the ckdm handlers of 042 UI_SPA_STAT_9311.2.cs, the warehouse list
+// company), the warehouse lookups the ckdm handlers of 042 UI_SPA_STAT_9311.LookupEvents.cs, the warehouse list
 // (tip 100965) 043 UI_SPA_STAT_9404/9410 and the warehouse areas (tip 26441) 034 UI_SPA_MDA_1030.
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,6 @@
 // Written from the screen's code because the first commit has none: UI_SVC_1020_2 (one claim application shown
 // in full, opened from the audit list UI_SVC_1020_1 with "new UI_SVC_1020_2(this)") has its designer code
-// (UI_SVC_1020_2.2.cs) and its logic (UI_SVC_1020_2.cs), but not the file that declared its controls and
+// (UI_SVC_1020_2.Layout.cs) and its logic (UI_SVC_1020_2.cs), but not the file that declared its controls and
 // fields, its constructors, its toolbar and its event wiring. The controls are declared with the types the
 // designer code creates; the fields, NSvcHq, the toolbar's record buttons and the wiring follow the sibling
 // UI_SVC_1020 (the same claim shown in an STMM, whose files hold them); FaultMode is the service HQ's

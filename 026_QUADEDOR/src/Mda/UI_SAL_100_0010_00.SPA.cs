@@ -8,8 +8,8 @@ using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
 namespace QUADEDOR.Mda
 {
     // Written from their callers: the members of the dealer's spare-parts tab that the first commit's
-    // pieces of this form call (FromJalrivia/UI_SAL_100_0010_00.cs, UI_SAL_100_0010_00.Designer.cs,
-    // FromJalrivia/UI_SAL_100_0010_00.2.cs, UI_SAL_100_0010_00.6.Designer.cs) but that no piece holds.
+    // pieces of this form call (UI_SAL_100_0010_00.ServiceDealer.cs, UI_SAL_100_0010_00.Designer.cs,
+    // UI_SAL_100_0010_00.FinanceLayout.cs, UI_SAL_100_0010_00.SpaLayout.Designer.cs) but that no piece holds.
     // Each follows the service-centre tab's counterpart (SetStopCheckSVC, SaveDealerForSVCClick,
     // dgvSVC_RowEnter) with the spare-parts controls and DealerClient.SaveDealerForSPA.
     public partial class UI_SAL_100_0010_00 : FreeBaseForm

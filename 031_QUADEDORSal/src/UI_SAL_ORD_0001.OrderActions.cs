@@ -36,7 +36,7 @@ namespace QUADEDOR.Sal
 {
     public partial class UI_SAL_ORD_0001
     {
-        // from UI_SAL_ORD_0001_00.4.cs
+        // from UI_SAL_ORD_0001_00.ChecksAndValues.cs
         /// <summary>
         /// 订单是否直发：
         /// 根据参数设置判断订单类别是否直发
@@ -75,7 +75,7 @@ namespace QUADEDOR.Sal
             return isDirectOrder;
         }
 
-        // from UI_SAL_ORD_0001_00.4.cs
+        // from UI_SAL_ORD_0001_00.ChecksAndValues.cs
         /// <summary>
         /// Loads the dealer's credit balances into dgaccount. Returns false when no dealer is
         /// chosen or the service call fails. When b is false it skips the service and clears the
@@ -136,7 +136,7 @@ namespace QUADEDOR.Sal
             }
         }
 
-        // from UI_SAL_ORD_0001_00.5.cs
+        // from UI_SAL_ORD_0001_00.WorkflowAndState.cs
         private void SetOrderToDataGrid(DealerOrderDC orderdc)
         {
             // AfterSave runs both before and after the control values are filled, because the
@@ -148,7 +148,7 @@ namespace QUADEDOR.Sal
             AfterSave();   //通用设置信息 不然明细中品牌信息没有变化
         }
 
-        // from UI_SAL_ORD_0001_00.5.cs
+        // from UI_SAL_ORD_0001_00.WorkflowAndState.cs
         protected virtual void SetReadAndMenuByStatus()
         {
             DealerOrderDC order = this.GetSingleDC<DealerOrderDC>();
@@ -256,7 +256,7 @@ namespace QUADEDOR.Sal
             }
         }
 
-        // from UI_SAL_ORD_0001_00.5.cs
+        // from UI_SAL_ORD_0001_00.WorkflowAndState.cs
         protected virtual void SetReadOnlyAll()
         {
             this.vordertype.EditMode = ControlEditMode.NoEdit;
@@ -285,7 +285,7 @@ namespace QUADEDOR.Sal
             this.txb_VFinanceNO.EditMode = ControlEditMode.NoEdit;
         }
 
-        // from UI_SAL_ORD_0001_00.5.cs
+        // from UI_SAL_ORD_0001_00.WorkflowAndState.cs
         /// <summary>
         /// Confirmation is allowed only after the user answers Yes, and only for an order in state
         /// "00" that has details. The details must carry a nonzero amount, unless the order is
@@ -417,7 +417,7 @@ namespace QUADEDOR.Sal
             return false;
         }
 
-        // from UI_SAL_ORD_0001_00.5.cs
+        // from UI_SAL_ORD_0001_00.WorkflowAndState.cs
         /// <summary>
         /// Cancel-confirm is allowed only for an order in state "10". The real cancel is left to
         /// the workflow when this returns true.
@@ -454,7 +454,7 @@ namespace QUADEDOR.Sal
             }
         }
 
-        // from UI_SAL_ORD_0001_00.5.cs
+        // from UI_SAL_ORD_0001_00.WorkflowAndState.cs
         /// <summary>
         /// The recall is sent to the server right away. The order is passed by ref and comes back
         /// updated. A service error is shown and returns false.
@@ -483,7 +483,7 @@ namespace QUADEDOR.Sal
             return true;
         }
 
-        // from UI_SAL_ORD_0001_00.5.cs
+        // from UI_SAL_ORD_0001_00.WorkflowAndState.cs
         protected virtual void SetCellStyle(int flage)
         {
             int orderType = flage;
@@ -518,7 +518,7 @@ namespace QUADEDOR.Sal
 
         }
 
-        // from UI_SAL_ORD_0001_00.5.cs
+        // from UI_SAL_ORD_0001_00.WorkflowAndState.cs
         private void SetReBeteRules()
         {
             string strCompanyId = "%";
@@ -632,7 +632,7 @@ namespace QUADEDOR.Sal
             }
         }
 
-        // from UI_SAL_ORD_0001_00.5.cs
+        // from UI_SAL_ORD_0001_00.WorkflowAndState.cs
         private bool ndealerid_UserAfterDoubleClick()
         {
             // Double-clicking the dealer fills the same data as a text change; returning false
@@ -641,7 +641,7 @@ namespace QUADEDOR.Sal
             return false;
         }
 
-        // from UI_SAL_ORD_0001_00.5.cs
+        // from UI_SAL_ORD_0001_00.WorkflowAndState.cs
         private void ndealerid_TextChanged()
         {
             SetValueForControl("nbranchid");
@@ -669,7 +669,7 @@ namespace QUADEDOR.Sal
 
         }
 
-        // from UI_SAL_ORD_0001_00.6.cs
+        // from UI_SAL_ORD_0001_00.Events.cs
         protected virtual void SetAcctSum()
         {
         }

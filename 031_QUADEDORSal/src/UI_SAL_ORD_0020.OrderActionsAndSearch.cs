@@ -1,98 +1,204 @@
-// Written from the screen's code because the first commit has none: UI_SAL_ORD_0020_00 calls these members but the
+// Written from the screen's code because the first commit has none: UI_SAL_ORD_0020 calls these members but the
 // file that held them is lost. Each is taken from the first commit's sibling screen named above it
-// (UI_SAL_ORD_0020, the same order screen with the other half of its files kept; UI_SAL_ORD_0022, the
+// (UI_SAL_ORD_0020_00, the same order screen with the other half of its files kept; UI_SAL_ORD_0022, the
 // order-distribution screen with the same order service calls; UI_SAL_ORD_0001_00 for the order
 // form's SetOrderToDataGrid), mended to this screen's controls.
 using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using QUADEDOR.Global;
-using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.SaleMasterDataSVCProxy;
-using QUADEDOR.Proxy.OrderSVC;
-using QUADEDOR.Proxy.CreditSVCProxy;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.Global;
-using SOLRIFEN.UI.Common.I;
-using SOLRIFEN.UI.Common.I.PublicFunctions;
-using SOLRIFEN.UI.Common.UserControls;
+using SOLRIFEN.UI.Common.TDS ;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.TaxTool;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.WorkFLow;
+using QUADEDOR.Global;
+using QUADEDOR.Proxy;
+using QUADEDOR.Proxy.CreditSVCProxy;
+using QUADEDOR.Proxy.OrderSVC;
 using QUADEDOR.Proxy.QueryTemplate;
-using SOLRIFEN.UI.Common.TDS ;
+using QUADEDOR.Proxy.SaleMasterDataSVCProxy;
 using QUADEDOR.Proxy.SysTipSourceSvc;
 using GlobalClass = QUADEDOR.Global.GlobalClass;
 using LabelText = QUADEDOR.Global.LabelText;
+using System.ServiceModel;
+using OrderSVC = QUADEDOR.Proxy.OrderSVC;
 
 namespace QUADEDOR.Sal
 {
-    public partial class UI_SAL_ORD_0020_00
+    public partial class UI_SAL_ORD_0020
     {
-        // from UI_SAL_ORD_0020.2.cs
-        private void DataRetrieve()
+        // from UI_SAL_ORD_0020_00.ActionsAndSave.cs
+        /// <summary>
+        /// 根据订单状态，取消冻结当前订单
+        /// </summary>
+        private void CancelFreezeOrder()
         {
-            cbc_NSaleOfficeC.BindingSource("26510", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid", true);
-            cbc_salAera.BindingSource("26609", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), cbc_NSaleOfficeC.ControlValueDecimal.ToString(), "2", RunTimeInformation.CompanyId.ToString() }, "VSaleAreaDesc", "VSaleArea", true);
-            cbc_DstrMode.BindingSource(GlobalClass.GetDictionnaryBycode("DSTRMODE"), "VItemName", "VITEMCODE", "2");
-            // (UI_SAL_ORD_0020 binds its delivery-type combo here; this screen has none)
-            qs_VProductCode.BindingSource("24983", new string[] { "SAL01", loginkey.CompanyId.ToString(), loginkey.LanguageCode, "%", "%", string.IsNullOrEmpty(cbc_salAera.ControlValueString) ? "%" : cbc_salAera.ControlValueString}
-                                                    , "NProductID", "VProductText", "VProductCode");
-            cbc_orderState.BindingSource("5992", new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString() }, "VTEXT", "VITEMCODE");
+            OrderSVC.DealerOrderDC currentorder = this.GetSingleDC<OrderSVC.DealerOrderDC>();
+            if (currentorder.ID.ToString() == null || currentorder.ID == 0) return;
+            using (OrderSVC.OrderSVCClient proxy = QUADEDOR.Proxy.ProxyInstance.GetOrderSVCClient())
+            {
+                try
+                {
+                    proxy.CancelFreezeDealerOrder(ref currentorder, loginkey);
+                    MessageBoxHelper.MessageBoxOK("10242");
+                    // After the state change, the order row is removed from the list and the form
+                    // is reset, because the order no longer belongs on this screen.
+                    RemoveRowsFromGrid(currentorder.ID.ToString());
+                    AfterDelete();
+                    this.Reset();
 
-            // The default date range runs from the first day of last month through today.
-            dt_DstrBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate().AddMonths(-1), DateTimeType.MonthBegin);
-            dt_DstrEndDate.ControlValue = GlobalClass.GetSysDate();
-            SetValueForControl("vsalearea");
-            cbc_CurType.BindingSource("81", new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString() }, "ITEMDESC", "ITEMCODE");
-            VPlanAttrDesc.BindingSource("PLANATTR");
-
+                }
+                catch (Exception ex)
+                {
+                    MessageBoxHelper.MessageBoxError(this, ex);
+                }
+                finally
+                {
+                    proxy.Close();
+                }
+            }
         }
 
-        // from UI_SAL_ORD_0020.2.cs
-        /// <summary>
-        /// 查询按钮事件
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        /// <returns></returns>
-        private bool btnBaseRetrieve_ButtonClick(object sender, EventArgs e)
+        // from UI_SAL_ORD_0020_00.ActionsAndSave.cs
+        private void BlankOutOrder()
         {
-            return Search(true);
+            OrderSVC.DealerOrderDC currentorder = this.GetSingleDC<OrderSVC.DealerOrderDC>();
+            if (currentorder.ID.ToString() == null || currentorder.ID == 0) return;
+
+            //如果是关闭订单，不用执行作废
+            if (currentorder.VFinishState == "10") return;
+
+            // Void is the only one of these four actions that asks for confirmation, and the
+            // prompt shows the order number.
+            if (MessageBoxHelper.MessageBoxYesNo("10411", currentorder.VOrderNO) == System.Windows.Forms.DialogResult.No) return;
+
+            using (OrderSVC.OrderSVCClient proxy = QUADEDOR.Proxy.ProxyInstance.GetOrderSVCClient())
+            {
+                try
+                {
+                    proxy.BlankOutDealerOrder(ref currentorder, loginkey);
+                    MessageBoxHelper.MessageBoxOK("10242");
+                    RemoveRowsFromGrid(currentorder.ID.ToString());
+                    AfterDelete();
+                    this.Reset();
+
+                }
+                catch (Exception ex)
+                {
+                    MessageBoxHelper.MessageBoxError(this, ex);
+                }
+                finally
+                {
+                    proxy.Close();
+                }
+            }
         }
 
-        // from UI_SAL_ORD_0020.2.cs
+        // from UI_SAL_ORD_0020_00.ActionsAndSave.cs
         /// <summary>
-        /// 销售区域变更时，变更订单类型
+        /// 根据订单状态，确认操作之后，触发业务流程
         /// </summary>
-        private bool cbc_salAera_ComboxSelectChange(object sender, EventArgs e)
+        private void SaleOfficeReturn()
         {
-            string[] _para = new string[] { RunTimeInformation.Language, cbc_NSaleOfficeC.ControlValueDecimal.ToString(), cbc_salAera.ControlValue .ToString () , loginkey.CompanyId.ToString() };
+            OrderSVC.DealerOrderDC currentorder = this.GetSingleDC<OrderSVC.DealerOrderDC>();
+            if (currentorder.ID.ToString() == null || currentorder.ID == 0) return;
 
-            cbc_orderType.BindingSource("5840", _para, "vtext", "vordertype", true);
-            return true;
+            using (OrderSVC.OrderSVCClient proxy = QUADEDOR.Proxy.ProxyInstance.GetOrderSVCClient())
+            {
+                try
+                {
+                    proxy.SaleOfficeReturnDealerOrder(ref currentorder, loginkey);
+                    MessageBoxHelper.MessageBoxOK("10242");
+                    RemoveRowsFromGrid(currentorder.ID.ToString());
+                    AfterDelete();
+                    this.Reset();
+
+                }
+                catch (Exception ex)
+                {
+                    MessageBoxHelper.MessageBoxError(this, ex);
+                }
+                finally
+                {
+                    proxy.Close();
+                }
+            }
         }
 
-        // from UI_SAL_ORD_0020.2.cs
+        // from UI_SAL_ORD_0020_00.ActionsAndSave.cs
         /// <summary>
-        /// 销售办事处改变时，变化销售区域
+        /// 根据订单状态，取消销售公司退回订单，同时订单状态回滚
         /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        /// <returns></returns>
-        private bool cbc_NSaleOfficeC_ComboxSelectChange(object sender, EventArgs e)
+        private void CancelSaleOfficeReturn()
         {
+            OrderSVC.DealerOrderDC currentorder = this.GetSingleDC<OrderSVC.DealerOrderDC>();
+            if (currentorder.ID.ToString() == null || currentorder.ID == 0) return;
 
-            // The sale-area list depends on the selected office, so it is cleared and bound again
-            // each time the office changes.
-            cbc_salAera.Clear();
-            cbc_salAera.BindingSource("26609", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), cbc_NSaleOfficeC.ControlValueDecimal.ToString(), "2", RunTimeInformation.CompanyId.ToString() }, "VSaleAreaDesc", "VSaleArea", true);
-            return false;
+            using (OrderSVC.OrderSVCClient proxy = QUADEDOR.Proxy.ProxyInstance.GetOrderSVCClient())
+            {
+                try
+                {
+                    proxy.CancelSaleOfficeReturnDealerOrder(ref currentorder, loginkey);
+                    MessageBoxHelper.MessageBoxOK("10242");
+                    RemoveRowsFromGrid(currentorder.ID.ToString());
+                    AfterDelete();
+                    this.Reset();
+
+                }
+                catch (Exception ex)
+                {
+                    MessageBoxHelper.MessageBoxError(this, ex);
+                }
+                finally
+                {
+                    proxy.Close();
+                }
+            }
+        }
+
+        // from UI_SAL_ORD_0020_00.ActionsAndSave.cs
+        private void UpdateOrderPrice()
+        {
+            // Checks grid state, edit mode and data authority before anything is read from the
+            // form.
+            if (!CheckCanDealOrder()) return;
+
+            OrderSVC.DealerOrderDC currentorder = this.GetSingleDC<OrderSVC.DealerOrderDC>();
+            if (currentorder.ID.ToString() == null || currentorder.ID == 0) return;
+            // Prices are refreshed only on orders in finish state "10" (closed); open orders are
+            // left alone.
+            if (currentorder.VFinishState != "10") return;
+            using (OrderSVC.OrderSVCClient proxy = QUADEDOR.Proxy.ProxyInstance.GetOrderSVCClient())
+            {
+                try
+                {
+                    // Lines are read from the maintain grid and sent by ref, so the server's
+                    // repriced lines replace them.
+                    BindingList<OrderDetailDC> details = this.GetAllRowsFromGrid2<OrderDetailDC>(dgvChildMaintain);
+                    proxy.UpdateDealerOrderPrice(ref currentorder, ref details, loginkey);
+
+                    this.SetValueToGrid<OrderSVC.DealerOrderDC>(currentorder);
+                    this.SetDataSourceToChildBrowse<OrderDetailDC>(ChildGridDOCode, details);
+                    // The maintain grid is refilled from the browse grid without its sum row, so
+                    // the two grids hold the same rows and the total is not treated as a line.
+                    dgvChildMaintain.SetDataSource(ChildGridDOCode, this.dgvChildBrowse.GetAllRowsNotHaveSumRow<OrderDetailDC>());
+
+                    MessageBoxHelper.MessageBoxOK("10242");
+                    
+                }
+                catch (Exception ex)
+                {
+                    MessageBoxHelper.MessageBoxError(this, ex);
+                }
+                finally
+                {
+                    proxy.Close();
+                }
+            }
         }
 
         // from UI_SAL_ORD_0022.cs
@@ -437,7 +543,7 @@ namespace QUADEDOR.Sal
             }
         }
 
-        // from UI_SAL_ORD_0001_00.5.cs
+        // from UI_SAL_ORD_0001_00.WorkflowAndState.cs
         private void SetOrderToDataGrid(DealerOrderDC orderdc)
         {
             // AfterSave runs both before and after the control values are filled, because the
