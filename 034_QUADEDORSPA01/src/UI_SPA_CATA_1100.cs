@@ -29,7 +29,7 @@ using System.Linq;
 
 namespace QUADEDOR.SPA01
 {
-    // Inside the namespace: from here QUADEDOR.SubAssembly (the namespace of SparePartForm) would hide
+    // Inside the namespace: from here QUADEDOR.SubAssembly (the namespace of UI_SPA_CATA_FZC) would hide
     // the proxy's SubAssembly named through the file's usings.
     using SubAssembly = QUADEDOR.Proxy.SpaCataSVCProxy.SubAssembly;
     using LabelText = SOLRIFEN.UI.Global.LabelText;
