@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.WinFormsUI.Docking;
@@ -207,6 +208,39 @@ namespace QUADEDOR.Tests
                 Type(keyBox, "K1", false);
                 Assert.Equal("", fixedField.ControlValue);
                 Assert.Equal("K1", keyField.ControlValue);
+            }
+        }
+
+        [Fact]
+        public void PortalLogoutOfAnUnknownSystemStillEndsTheMessageLoop()
+        {
+            SOLRIFEN.UI.Common.Portal.ThirdPartyAction action = new SOLRIFEN.UI.Common.Portal.ThirdPartyAction
+            {
+                SystemSeq = 987654,
+                Type = SOLRIFEN.UI.Common.Portal.PortalMsgSendMain.WM_LOGOUT,
+                Action = 1,
+                DataInt1 = System.Diagnostics.Process.GetCurrentProcess().Id,
+            };
+            IntPtr data = Marshal.AllocHGlobal(Marshal.SizeOf(action));
+            IntPtr copy = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(SOLRIFEN.UI.Common.Global.Win32API.COPYDATASTRUCT)));
+            try
+            {
+                Marshal.StructureToPtr(action, data, false);
+                Marshal.StructureToPtr(new SOLRIFEN.UI.Common.Global.Win32API.COPYDATASTRUCT
+                {
+                    dwData = (IntPtr)1,
+                    cbData = Marshal.SizeOf(action),
+                    lpData = data,
+                }, copy, false);
+                Message m = Message.Create(IntPtr.Zero, SOLRIFEN.UI.Common.Global.Win32API.WM_COPYDATA, (IntPtr)3, copy);
+                List<string> closed = new List<string>();
+                Assert.True(SOLRIFEN.UI.Common.Portal.PortalMsgSendMain.Instance.WndProc(ref m, (flag, seq) => closed.Add(flag)));
+                Assert.Empty(closed);
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(copy);
+                Marshal.FreeHGlobal(data);
             }
         }
     }

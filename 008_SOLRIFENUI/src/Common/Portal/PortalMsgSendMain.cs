@@ -177,9 +177,9 @@ namespace SOLRIFEN.UI.Common.Portal
                                 Process process = null;
                                 ThirdPartySystemInfo vInfo = null;
                                 bool bGet = GetSystemInfoByProcessId(nProcessId, nAppUserSeq, false, out vInfo, out process);
-                                vInfo.StateUpdate(WM_LOGOUT, 2);
                                 if (bGet)
                                 {   
+                                    vInfo.StateUpdate(WM_LOGOUT, 2);
                                     closeAction.Invoke(vInfo.Flag, 0);
                                 }
                                 // Set for logout action 1 whether or not the system was found.
