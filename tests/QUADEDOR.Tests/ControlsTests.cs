@@ -212,6 +212,28 @@ namespace QUADEDOR.Tests
         }
 
         [Fact]
+        public void DeleteBlanksTheDateEditorUntilADateIsPickedFromTheCalendar()
+        {
+            using (DateTimeEditor editor = new DateTimeEditor())
+            {
+                editor.Format = DateTimePickerFormat.Short;
+                editor.CustomFormat = "";
+                editor.Value = new DateTime(2024, 5, 6);
+                typeof(DateTimeEditor).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(editor, new object[] { new KeyEventArgs(Keys.Delete) });
+                Assert.Equal(editor.MinDate, editor.Value);
+                // the empty custom format shows an empty box
+                Assert.Equal(DateTimePickerFormat.Custom, editor.Format);
+
+                // a day picked in the calendar reaches the picker itself, then the calendar closes
+                ((DateTimePicker)editor).Value = new DateTime(2024, 5, 7);
+                typeof(DateTimeEditor).GetMethod("OnCloseUp", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(editor, new object[] { EventArgs.Empty });
+                Assert.Equal(DateTimePickerFormat.Short, editor.Format);
+            }
+        }
+
+        [Fact]
         public void PortalLogoutOfAnUnknownSystemStillEndsTheMessageLoop()
         {
             SOLRIFEN.UI.Common.Portal.ThirdPartyAction action = new SOLRIFEN.UI.Common.Portal.ThirdPartyAction

@@ -95,15 +95,15 @@ namespace SOLRIFEN.UI.UserControls
 			{
 				// Sets base.Format directly so the caller's format is kept for restoring later.
 				base.Format = DateTimePickerFormat.Custom;
-				// Value setter restores codeFormat and codeCustomFormat after storing the date.
-				Value = MinDate;
+				// base.Value is set so the Value setter does not restore codeFormat and undo the blank.
+				base.Value = MinDate;
 			}
 			base.OnKeyUp (e);
 		}
 
 		protected override void OnCloseUp(EventArgs eventargs)
 		{
-			if (Value != this.MinDate && Format != codeFormat && CustomFormat != codeCustomFormat)
+			if (Value != this.MinDate && (Format != codeFormat || CustomFormat != codeCustomFormat))
 			{
 				Format = codeFormat;
 				CustomFormat = codeCustomFormat;
