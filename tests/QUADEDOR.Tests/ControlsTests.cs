@@ -233,6 +233,20 @@ namespace QUADEDOR.Tests
             }
         }
 
+        /// <summary>
+        /// 010 prints a report whose name carries its paper kind (X.BCBBill.rdlc) on 008's paper kind
+        /// of the same number.
+        /// </summary>
+        [Fact]
+        public void PaperKindsNamedInAReportNameStayApart()
+        {
+            foreach (string name in new[] { "BCBBill", "Other" })
+            {
+                object kind = Enum.Parse(typeof(SOLRIFEN.UI.Common.TDS.Global.UserPaperSize), name);
+                Assert.Equal(name, ((SOLRIFEN.UI.Common.UserPaperSize)(int)kind).ToString());
+            }
+        }
+
         [Fact]
         public void PortalLogoutOfAnUnknownSystemStillEndsTheMessageLoop()
         {

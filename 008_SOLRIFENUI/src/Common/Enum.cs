@@ -156,13 +156,14 @@ namespace SOLRIFEN.UI.Common
         SpaFHDBillJF = 34,//精准锻造发货单据打印
         AlderelInOutDayJF = 40,//精准锻造日报单据打印
         /// <summary>
-        /// PaperList is 41, PaperList1 is 42, Other is 43 and LinePaper is 44. Check for clashes with the explicit
-        /// values before adding a member.
+        /// PaperList is 41, PaperList1 is 42 and LinePaper is 44. Other is 63, its number in 010
+        /// GlobalClassTDS's UserPaperSize, whose values 010 casts to this enum; 43 is BCBBill's. Check
+        /// for clashes with the explicit values before adding a member.
         /// </summary>
         PaperList=41,
         PaperList1,
-        Other,
-        LinePaper,              //行式打印纸
+        Other=63,
+        LinePaper=44,              //行式打印纸
         /// <summary>
         /// A5 (45), added at the end: 010 GlobalClassTDS's UserPaperSize holds it and screens of several
         /// parts (046, 031, 035, 036, 038, 053, 054) print on it through ReportPrint.UserPaperKind.
