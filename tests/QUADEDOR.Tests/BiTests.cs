@@ -118,6 +118,18 @@ namespace QUADEDOR.Tests
             }
         }
 
+        [Fact]
+        public void ExitClosesTheQueryScreen()
+        {
+            BIForQuery form = new BIForQuery();
+            form.Show();
+            StartTests.Pump(() => form.IsHandleCreated);
+            MethodInfo click = typeof(SOLRIFEN.UI.TemplateForms.FreeBaseForm).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            List<string> messages = StartTests.CloseMessageBoxes(() => click.Invoke(form, new object[] { (int)SOLRIFEN.UI.Common.ToolButton.Close }));
+            Assert.Empty(messages);
+            Assert.True(form.IsDisposed);
+        }
+
         /// <summary>
         /// The dimension configuration keeps a column name and a column description to 100
         /// characters: a longer one is cut on leaving the cell, after a warning.

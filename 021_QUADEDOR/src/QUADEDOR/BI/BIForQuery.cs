@@ -438,7 +438,7 @@ namespace QUADEDOR.BI
                     break;
 
                 case ToolButton.Close:
-                    tolapGrid1.Serializer.WriteXML("\\1191y\\1191.sav");
+                    tolapGrid1.Serializer.WriteXML(Path.Combine(Path.GetTempPath(), "1191.sav"));
                     break;
                 case ToolButton.Preview:
                     TOLAPPreview preview = new TOLAPPreview(tolapExport1);
