@@ -54,5 +54,16 @@ namespace QUADEDOR.Tests
             GlobalClass.ListOrder(list, "Price", ListSortDirection.Ascending);
             Assert.Equal(new[] { 3m, 12.5m, 20m }, new[] { list[0].Price, list[1].Price, list[2].Price });
         }
+
+        /// <summary>
+        /// Amounts in words: yuan, jiao and fen, a zero between digits, a whole amount and the minus sign.
+        /// </summary>
+        [Fact]
+        public void AmountUpperSpellsTheAmountInWords()
+        {
+            Assert.Equal("壹仟贰佰叁拾肆元伍角陆分", GlobalClass.f_amount_upper(1234.56m));
+            Assert.Equal("壹万元零伍分", GlobalClass.f_amount_upper(10000.05m));
+            Assert.Equal("负壹亿零壹佰元整", GlobalClass.f_amount_upper(-100000100m));
+        }
     }
 }

@@ -1520,7 +1520,7 @@ namespace QUADEDOR.Global
         /// <returns></returns>
         public static string f_amount_upper(decimal ad_amout)
         {
-            int ll_flag = 0, ll_len=0, ll_i=0;
+            int ll_flag = 0, ll_len=0, ll_i=0, ll_minus = 0;
             string ls_number = string.Empty,ls_chr_number= string.Empty,ls_chr_unit= string.Empty,
                 ls_upper = string.Empty,ls_s= string.Empty,ls_s_n= string.Empty;
             string[] ls_unit = { "", "", "", "", "", "", "", "", "", "", "","",""};
@@ -1539,10 +1539,10 @@ namespace QUADEDOR.Global
             if(ad_amout < 0)
             {
                 ad_amout = Math.Abs(ad_amout);
-                ll_flag = 1;
+                ll_minus = 1;
             }
             ls_number = ad_amout.ToString("#0.00");
-            ll_len = ls_number.Substring(1, ls_number.IndexOf('.') - 1).Length;
+            ll_len = ls_number.Substring(0, ls_number.IndexOf('.')).Length;
             if (ls_number.Substring(ls_number.Length - 2, 2) == "00")
             {
                 ll_flag = 0;
@@ -1551,22 +1551,22 @@ namespace QUADEDOR.Global
                 ll_flag = 2;
             for (ll_i = 1; ll_i < 13; ll_i++)
             {
-                ls_unit[ll_i] = ls_s.Substring(26 - ll_i * 2 + 1, 2);
+                ls_unit[ll_i] = ls_s.Substring(13 - ll_i, 1);
                 if (ll_i < 11)
-                    ls_chr[ll_i] = ls_s_n.Substring(ll_i * 2 - 1, 2);
+                    ls_chr[ll_i] = ls_s_n.Substring(ll_i - 1, 1);
                 else
                     ls_chr[ll_i] = " ";
             }
-            ls_units[1] = "角";
-            ls_units[2] = "分";
+            ls_units[0] = "角";
+            ls_units[1] = "分";
             ls_s = " ";
-            for (int i = 0; i < ll_len;i++ )
+            for (int i = 1; i <= ll_len;i++ )
             {
-                ls_chr_number = ls_number.Substring(1, ll_len).Substring(i, 1);
+                ls_chr_number = ls_number.Substring(0, ll_len).Substring(i - 1, 1);
                 ls_chr_unit = ls_chr[Convert.ToInt32(ls_chr_number) + 1];
                 if (ls_s != " ")
                 {
-                    ls_upper = ls_s.Substring(ls_s.Length - 1, 2);
+                    ls_upper = ls_s.Substring(ls_s.Length - 1, 1);
                 }
                 else
                     ls_upper = " ";
@@ -1589,9 +1589,9 @@ namespace QUADEDOR.Global
                 {
                     if(ls_upper == "零" && ls_chr_number == "0")
                     {
-                        ls_s = ls_s.Substring(1, ls_s.Length - 2);
-                        ls_upper = ls_s.Substring(ls_s.Length - 1, 2);
-                        if(ls_unit[ll_len - i + 1 ] == "元" && ls_upper == "万" 
+                        ls_s = ls_s.Substring(0, ls_s.Length - 1);
+                        ls_upper = ls_s.Substring(ls_s.Length - 1, 1);
+                        if(ls_unit[ll_len - i + 1 ] == "元" && ls_upper == "万" && ll_flag == 0
                             || ls_unit[ll_len - i + 1 ] == "万" && ls_upper == "亿")
                         {
                             ls_unit[ll_len - i + 1 ] = "";
@@ -1603,7 +1603,7 @@ namespace QUADEDOR.Global
             }
             for (int i=0; i < ll_flag; i++)
             {
-                ls_chr_number = ls_number.Substring(ll_len + 2, ll_flag).Substring(i, 1);
+                ls_chr_number = ls_number.Substring(ll_len + 1, ll_flag).Substring(i, 1);
                 if (ls_chr_number == "0" && ls_units[i] == "分")
                 {
                     ls_chr_unit = "";
@@ -1625,23 +1625,23 @@ namespace QUADEDOR.Global
             {
                 ls_s = "零" + ls_s.Trim();
             }
-            if(ll_flag==1)
+            if(ll_minus==1)
             {
                 ls_s = "负" + ls_s.Trim();
             }
-            if (ls_s.Trim().Substring(ls_s.Trim().Length-3, 4) == "万整")
+            if (ls_s.Trim().Substring(ls_s.Trim().Length-2, 2) == "万整")
             {
-                ls_s =ls_s.Trim().Substring(1, ls_s.Trim().Length - 2) + "元整";
+                ls_s =ls_s.Trim().Substring(0, ls_s.Trim().Length - 1) + "元整";
             }
-            if (ls_s.Trim().Substring(ls_s.Trim().Length - 1, 4) == "角")
+            if (ls_s.Trim().Substring(ls_s.Trim().Length - 1, 1) == "角")
             {
                 ls_s += "整";
             }
-            if (ls_s.Trim().Substring(1, 2) == "零元")
+            if (ls_s.Trim().Substring(0, 2) == "零元")
             {
-                ls_s = ls_s.Trim().Substring(5, ls_s.Trim().Length - 4);
+                ls_s = ls_s.Trim().Substring(2, ls_s.Trim().Length - 2);
             }
-            return ls_s;
+            return ls_s.Trim();
         }
 
 
