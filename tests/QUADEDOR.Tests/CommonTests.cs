@@ -172,5 +172,19 @@ namespace QUADEDOR.Tests
                 Assert.Equal(120.45m, box.MoneyValue);
             }
         }
+
+        /// <summary>
+        /// The sales board's second timer, whose ticks open the popup every 70 seconds, runs from the start.
+        /// </summary>
+        [Fact]
+        public void SalesBoardRunsItsPopupTimer()
+        {
+            using (QUADEDOR.Common.W_CountDown board = new QUADEDOR.Common.W_CountDown())
+            {
+                System.Windows.Forms.Timer popupTimer = (System.Windows.Forms.Timer)typeof(QUADEDOR.Common.W_CountDown)
+                    .GetField("myTimer1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(board);
+                Assert.True(popupTimer.Enabled);
+            }
+        }
     }
 }

@@ -163,6 +163,7 @@ namespace QUADEDOR.Common
             // 
             // myTimer1
             // 
+            this.myTimer1.Enabled = true;
             this.myTimer1.Interval = 70000;
             this.myTimer1.Tick += new System.EventHandler(this.myTimer1_Tick);
             // 
