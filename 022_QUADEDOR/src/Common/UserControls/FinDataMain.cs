@@ -4,7 +4,7 @@ namespace QUADEDOR.Common.UserControls
 {
     /// <summary>
     /// Voucher header. Deep copies come from Clone in CloneBaseObject, which works on the public
-    /// fields declared here.
+    /// and private fields declared here.
     /// </summary>
     public sealed class FinDataMain : CloneBaseObject<FinDataMain>
     {
@@ -126,7 +126,7 @@ namespace QUADEDOR.Common.UserControls
         public string VCash = "0";
         /// <summary>
         /// Set to the current time whenever an instance is constructed. This includes the fresh
-        /// instance Clone creates before the source's public fields are copied over it.
+        /// instance Clone creates before the source's fields are copied over it.
         /// </summary>
         public DateTime DDate = System.DateTime.Now;
         public string VCharge = "0";
