@@ -7,6 +7,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
@@ -182,6 +183,31 @@ namespace QUADEDOR.Tests
                 tree.CreateUserTree(org);
                 Assert.Empty(tree.Nodes);
             }
+        }
+
+        /// <summary>
+        /// What the program sends (texts, message entities with their users and addresses, groups,
+        /// the online list, a file's icon) is read back by FormatterHelper; an object of any other
+        /// type is refused.
+        /// </summary>
+        [Fact]
+        public void FormatterReadsTheProgramsMessagesAndRefusesOtherTypes()
+        {
+            UserInfo user = new UserInfo { UserID = "u1", State = SOLRIFEN.P2P.PublicPackage.EnumFactory.UserState.OnLine, NatIpEndPoint = new IPEndPoint(IPAddress.Parse("127.0.0.1"), 7002) };
+            MessageEntity text = new MessageEntity { MsgType = SOLRIFEN.P2P.PublicPackage.EnumFactory.MessageType.OnLineRelayMsg, FromUser = user, Content = FormatterHelper.serialize("hello") };
+            GroupInfo group = new GroupInfo { GroupId = "g1" };
+            group.GroupMember.Add("u1");
+            object[] messages = { "hello", text, new ACKMessage { ID = "a1" }, new PunchMessage { FromUser = user }, new PictMessageEntity { PictCount = 2 }, group, new List<UserInfo> { user } };
+            foreach (object message in messages)
+                Assert.Equal(message.GetType(), FormatterHelper.deserialize(FormatterHelper.serialize(message)).GetType());
+            MessageEntity read = (MessageEntity)FormatterHelper.deserialize(FormatterHelper.serialize(text));
+            Assert.Equal(7002, read.FromUser.NatIpEndPoint.Port);
+            Assert.Equal("hello", FormatterHelper.deserialize(read.Content));
+            using (System.Drawing.Bitmap icon = new System.Drawing.Bitmap(16, 16))
+                Assert.Equal(16, ((System.Drawing.Image)FormatterHelper.deserialize(FormatterHelper.serialize(icon))).Width);
+
+            Assert.Throws<SerializationException>(() => FormatterHelper.deserialize(FormatterHelper.serialize(new FileInfo("a.txt"))));
+            Assert.Throws<SerializationException>(() => FormatterHelper.deserialize(FormatterHelper.serialize(new System.Collections.Hashtable { { "k", "v" } })));
         }
 
         private static void Merge(DataTable table)

@@ -1,6 +1,13 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
+using SOLRIFEN.P2P.PublicPackage.CommunEntity;
 
 namespace SOLRIFEN.P2P.PublicPackage.GlobalBusiness
 {
@@ -36,6 +43,8 @@ namespace SOLRIFEN.P2P.PublicPackage.GlobalBusiness
             {
                 Object obj;
                 BinaryFormatter deserializer = new BinaryFormatter();
+                //只读取程序自己的消息所带的类型
+                deserializer.Binder = new MessageTypesBinder();
                 //实例化内存流对象
                 MemoryStream stream = new MemoryStream(buffer, 0, buffer.Length, false);
                 //设置流的起始位置
@@ -50,6 +59,34 @@ namespace SOLRIFEN.P2P.PublicPackage.GlobalBusiness
             catch (Exception)
             {
                 throw;
+            }
+        }
+
+        /// <summary>
+        /// 只认程序自己serialize的消息所带的类型(消息实体、用户、组、在线列表、地址、文件图标)，
+        /// 其余类型抛出SerializationException
+        /// </summary>
+        private sealed class MessageTypesBinder : SerializationBinder
+        {
+            private static readonly Type[] MessageTypes =
+            {
+                typeof(MessageEntity), typeof(ACKMessage), typeof(PunchMessage), typeof(PictMessageEntity),
+                typeof(UserInfo), typeof(GroupInfo), typeof(List<UserInfo>), typeof(List<string>),
+                typeof(EnumFactory.MessageType), typeof(EnumFactory.UserState),
+                typeof(IPEndPoint), typeof(IPAddress), typeof(AddressFamily), typeof(Bitmap)
+            };
+
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                string assembly = new AssemblyName(assemblyName).Name;
+                foreach (Type type in MessageTypes)
+                {
+                    if (type.FullName == typeName && type.Assembly.GetName().Name == assembly)
+                    {
+                        return type;
+                    }
+                }
+                throw new SerializationException("Type " + typeName + ", " + assemblyName + " is not a message type.");
             }
         }
     }
