@@ -29,11 +29,11 @@ namespace SOLRIFEN.P2P.Client.BusinessProcess
 
                     if (RuntimeConfig._NDID != "")
                     {
-                        // The lookup does not depend on userID; it finds the first online user in
-                        // the _NDID list, so every member gets sent to that same user.
+                        // The member is looked up by userID in the _NDID list, and sent to only
+                        // while online.
                         user = RuntimeConfig.LocalUsersInfo[RuntimeConfig._NDID].Find(u =>
                         {
-                            return u.State == UserState.OnLine;
+                            return u.UserID == userID && u.State == UserState.OnLine;
                         });
                     }
                     if (user != null)
