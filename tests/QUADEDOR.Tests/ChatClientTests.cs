@@ -12,8 +12,10 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using SOLRIFEN.P2P.Client;
+using SOLRIFEN.P2P.Client.BusinessProcess;
 using SOLRIFEN.P2P.Client.BusinessProcess.DBBusiness;
 using SOLRIFEN.P2P.Client.ClientView;
+using SOLRIFEN.P2P.Client.Commun;
 using SOLRIFEN.P2P.Client.ClientView.UserControls;
 using SOLRIFEN.P2P.Client.Global;
 using SOLRIFEN.P2P.PublicPackage.CommunEntity;
@@ -208,6 +210,68 @@ namespace QUADEDOR.Tests
 
             Assert.Throws<SerializationException>(() => FormatterHelper.deserialize(FormatterHelper.serialize(new FileInfo("a.txt"))));
             Assert.Throws<SerializationException>(() => FormatterHelper.deserialize(FormatterHelper.serialize(new System.Collections.Hashtable { { "k", "v" } })));
+        }
+
+        /// <summary>
+        /// A group of the creator and two members of the dealer: the group goes to each member's
+        /// address, not to another user who is on line; the online list from the server shows every
+        /// listed user on line.
+        /// </summary>
+        [Fact]
+        public void GroupGoesToEachMemberAndOnlineListShowsEveryListedUser()
+        {
+            const SOLRIFEN.P2P.PublicPackage.EnumFactory.UserState on = SOLRIFEN.P2P.PublicPackage.EnumFactory.UserState.OnLine;
+            UserInfo other = new UserInfo { UserID = "other", State = on, NatIpEndPoint = new IPEndPoint(IPAddress.Loopback, 7100) };
+            UserInfo m1 = new UserInfo { UserID = "m1", NatIpEndPoint = new IPEndPoint(IPAddress.Loopback, 7101) };
+            UserInfo m2 = new UserInfo { UserID = "m2", NatIpEndPoint = new IPEndPoint(IPAddress.Loopback, 7102) };
+            IProxy client = RuntimeConfig.client;
+            string ndid = RuntimeConfig._NDID, userPath = ManageRuntimeInfo.CurUserPath;
+            Dictionary<string, List<UserInfo>> users = RuntimeConfig.LocalUsersInfo;
+            UserListTreeView tree = RuntimeConfig.tvUserList;
+            List<GroupInfo> groups = RuntimeConfig.GroupInfos;
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(folder);
+            RecordingProxy proxy = new RecordingProxy();
+            try
+            {
+                RuntimeConfig.client = proxy;
+                RuntimeConfig._NDID = "d1";
+                ManageRuntimeInfo.CurUserPath = folder;
+                RuntimeConfig.LocalUsersInfo = new Dictionary<string, List<UserInfo>> { { "d1", new List<UserInfo> { other, m1, m2 } } };
+                RuntimeConfig.tvUserList = new UserListTreeView();
+                RuntimeConfig.GroupInfos = new List<GroupInfo>();
+
+                ManageRuntimeInfo.DispatchMsg(new List<UserInfo> { new UserInfo { UserID = "m1" }, new UserInfo { UserID = "m2" } });
+                Assert.Equal(new[] { on, on }, new[] { m1.State, m2.State });
+
+                GroupInfo group = new GroupInfo { GroupId = "g1", CreatedUserId = "me" };
+                group.GroupMember.AddRange(new[] { "me", "m1", "m2" });
+                new GroupProcess().CreateGroup(group);
+                Assert.Equal(new[] { 7101, 7102 }, proxy.Ports);
+            }
+            finally
+            {
+                RuntimeConfig.client = client;
+                RuntimeConfig._NDID = ndid;
+                ManageRuntimeInfo.CurUserPath = userPath;
+                RuntimeConfig.LocalUsersInfo = users;
+                RuntimeConfig.tvUserList.Dispose();
+                RuntimeConfig.tvUserList = tree;
+                RuntimeConfig.GroupInfos = groups;
+                Directory.Delete(folder, true);
+            }
+        }
+
+        /// <summary>The client's connection, recording the ports it sends to.</summary>
+        private class RecordingProxy : IProxy
+        {
+            public List<int> Ports = new List<int>();
+            public event RecieveHandler RecHandler;
+            public bool Login(string loginUser, string loginPwd) { return true; }
+            public bool Login(string userId) { return true; }
+            public void SendData(byte[] buffer, IPAddress destIP, ushort destPort) { Ports.Add(destPort); }
+            public void SendDataToServer(byte[] buffer) { }
+            public void CloseCommun(bool flag) { }
         }
 
         private static void Merge(DataTable table)

@@ -310,15 +310,15 @@ namespace SOLRIFEN.P2P.Client.BusinessProcess
                 else if (obj is List<UserInfo>)
                 {
                     List<UserInfo> list = obj as List<UserInfo>;
-                    // Every local user's state is recomputed once for each entry in the list, so
-                    // only a match against the last entry survives as ONLINE.
+                    // Each local user that matches an entry in the list is set ONLINE; the
+                    // others keep their state.
                     foreach (UserInfo info2 in list)
                     {
                         foreach (List<UserInfo> list2 in Global.RuntimeConfig.LocalUsersInfo.Values)
                         {
                             foreach (UserInfo info3 in list2)
                             {
-                                info3.State = info3.UserID == info2.UserID ? UserState.OnLine : UserState.OffLine;
+                                info3.State = info3.UserID == info2.UserID ? UserState.OnLine : info3.State;
                             }
                         }
                     }
