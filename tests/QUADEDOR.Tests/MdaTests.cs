@@ -352,5 +352,55 @@ namespace QUADEDOR.Tests
         {
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
+
+        // finds of 026 screens: exit, save, reset, state
+        #region finds of 026 screens: exit, save, reset, state
+
+        /// <summary>
+        /// Master-detail saves (UI_MDA_L5_0001, UI_SAL_MDA_0022) with the master and its detail rows
+        /// both edited: when the master's save fails (the server cannot be reached), the save reports
+        /// that failure and sends no detail rows, so only the master's error is shown.
+        /// </summary>
+        [Fact]
+        public void MasterSaveThatFailsIsReportedAndSendsNoDetailRows()
+        {
+            DataObject("DO_L5PackageC", "Id", "VPackagecode", "VStop");
+            DataObject("DO_L5PackageD", "Id", "NMainid", "NConfig", "NConfigValue");
+            DataObject("DO_CHANNEL", "ID", "Cqddm", "Cqdsm");
+            DataObject("DO_CHANNELSUB", "ID", "NMainid", "Cmxqddm", "Cmxqdsm");
+            StartTests.Login();
+            PropertyInfo masterState = typeof(SOLRIFEN.UI.TemplateForms.MTMF).GetProperty("CurrentRowState", BindingFlags.NonPublic | BindingFlags.Instance);
+            PropertyInfo detailState = typeof(SOLRIFEN.UI.TemplateForms.MTMF).GetProperty("SlaveryRowState", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (string[] screenAndSave in new[] { new[] { "UI_MDA_L5_0001", "DoSave" }, new[] { "UI_SAL_MDA_0022", "SaveData" } })
+            {
+                QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+                using (Form screen = (Form)Activator.CreateInstance(Type.GetType("QUADEDOR.Mda." + screenAndSave[0] + ", QUADEDOR.Mda")))
+                {
+                    lastBoxes = StartTests.CloseMessageBoxes(() => screen.Show());
+                    masterState.SetValue(screen, ContainerState.Modify);
+                    detailState.SetValue(screen, ContainerState.Modify);
+                    QUADEDOR.Global.RunTimeInformation.ConnetctIp = Nowhere();
+                    bool saved = true;
+                    lastBoxes = StartTests.CloseMessageBoxes(() => saved = (bool)screen.GetType().GetMethod(screenAndSave[1], BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, null));
+                    Assert.False(saved, screenAndSave[0]);
+                    Assert.True(lastBoxes.Count == 1, screenAndSave[0] + ": " + Boxes);
+                }
+            }
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+        }
+
+        /// <summary>
+        /// An address of this machine where nothing listens.
+        /// </summary>
+        private static string Nowhere()
+        {
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return "127.0.0.1:" + port;
+        }
+
+        #endregion
     }
 }

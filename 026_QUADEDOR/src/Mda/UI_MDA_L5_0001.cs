@@ -277,13 +277,13 @@ namespace QUADEDOR.Mda
         {
             bool result = true;
 
-            // The master is saved before the detail rows. If both are saved, result only reflects
-            // the detail save, so a failed master save is masked.
+            // The master is saved before the detail rows. If the master save fails, the detail
+            // rows are not saved and result keeps that failure.
             if (base.CurrentRowState == ContainerState.Add || base.CurrentRowState == ContainerState.Modify)
             {
                 result = DoSaveMaster();
             }
-            if (base.SlaveryRowState == ContainerState.Add || base.SlaveryRowState == ContainerState.Modify)
+            if (result && (base.SlaveryRowState == ContainerState.Add || base.SlaveryRowState == ContainerState.Modify))
             {
                 result = DoSaveDetail();
             }

@@ -257,6 +257,10 @@ namespace QUADEDOR.Mda
             if ((base.CurrentRowState == ContainerState.Add) || (base.CurrentRowState == ContainerState.Modify))
             {
                 flag = this.DoSaveRecord();
+                if (!flag)
+                {
+                    return flag;
+                }
             }
             if ((base.SlaveryRowState == ContainerState.Add) || (base.SlaveryRowState == ContainerState.Modify))
             {
