@@ -390,6 +390,35 @@ namespace QUADEDOR.Tests
         }
 
         /// <summary>
+        /// Product item criteria (UI_SAL_MDA_0002) of a QCLF customer: when the criteria could not be
+        /// loaded on opening (the server cannot be reached), Reset (self-defined button 91) tries the
+        /// load again and warns again, leaving the screen usable.
+        /// </summary>
+        [Fact]
+        public void CriteriaResetAfterAFailedLoadWarnsAgain()
+        {
+            StartTests.Login();
+            decimal group = QUADEDOR.Global.RunTimeInformation.CustomerGroupID;
+            QUADEDOR.Global.RunTimeInformation.CustomerGroupID = (int)QUADEDOR.Global.CustGroup.QCLF;
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = Nowhere();
+            try
+            {
+                using (Form screen = (Form)Activator.CreateInstance(Type.GetType("QUADEDOR.Mda.UI_SAL_MDA_0002, QUADEDOR.Mda")))
+                {
+                    lastBoxes = StartTests.CloseMessageBoxes(() => screen.Show());
+                    Assert.Single(lastBoxes);
+                    Assert.True(Click(screen, (ToolButton)91), Boxes);
+                    Assert.Single(lastBoxes);
+                }
+            }
+            finally
+            {
+                QUADEDOR.Global.RunTimeInformation.CustomerGroupID = group;
+                QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            }
+        }
+
+        /// <summary>
         /// An address of this machine where nothing listens.
         /// </summary>
         private static string Nowhere()

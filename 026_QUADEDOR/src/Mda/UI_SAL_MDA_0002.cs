@@ -147,7 +147,7 @@ namespace QUADEDOR.Mda
                     {
                         var parameters_Application = new[] { RunTimeInformation.Language, "14", "'001', '002', '005', '006', '014', '138', '210', 'L'" };
                         // On failure dsResponse keeps its previous value, so a later Reset binds
-                        // the last good result or, if none, fails on Tables[0].
+                        // the last good result or, if none, nothing.
                         dsResponse = s.GetQueryResultsByQueryID(21442492, parameters_Application, GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>());
 
                         DataTable dt = dsResponse.Tables[0];
@@ -339,10 +339,13 @@ namespace QUADEDOR.Mda
             GetProductItemValue();
             
             // Binds again after GetProductItemValue, which has already bound on success; on
-            // failure this shows the previously loaded data.
+            // failure this shows the previously loaded data, or nothing if none was loaded.
             if (RunTimeInformation.CustGroupFlag == CustGroup.QCLF)
             {
-                dgvQueryL.SetDataSource("ProductItemDDCByLYZT", dsResponse.Tables[0]);
+                if (dsResponse.Tables.Count > 0)
+                {
+                    dgvQueryL.SetDataSource("ProductItemDDCByLYZT", dsResponse.Tables[0]);
+                }
             }
             else
             {
