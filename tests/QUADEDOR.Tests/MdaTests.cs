@@ -419,6 +419,34 @@ namespace QUADEDOR.Tests
         }
 
         /// <summary>
+        /// Adaptive product requests (UI_SAL_MDA_0050_01): a request in stage "06" opened from the base
+        /// screen (transaction UI_SAL_MDA_0050) takes that stage's feedback (txtCJxsFk); opened from
+        /// another stage's screen it does not.
+        /// </summary>
+        [Fact]
+        public void StageSixFeedbackIsOpenFromTheBaseScreenOnly()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (Form parent = (Form)Activator.CreateInstance(Type.GetType("QUADEDOR.Mda.UI_SAL_MDA_0050, QUADEDOR.Mda")))
+            using (Form screen = (Form)Activator.CreateInstance(Type.GetType("QUADEDOR.Mda.UI_SAL_MDA_0050_01, QUADEDOR.Mda")))
+            {
+                screen.GetType().GetField("parent", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(screen, parent);
+                PropertyInfo transaction = parent.GetType().GetProperty("VTranCode");
+                MethodInfo setState = screen.GetType().GetMethod("SetControlState", BindingFlags.NonPublic | BindingFlags.Instance);
+                TextBoxControl feedback = Field<TextBoxControl>(screen, "txtCJxsFk");
+
+                transaction.SetValue(parent, "UI_SAL_MDA_0050");
+                setState.Invoke(screen, new object[] { "06" });
+                Assert.Equal(ControlEditMode.AnyEdit, feedback.EditMode);
+
+                transaction.SetValue(parent, "UI_SAL_MDA_0050_QY");
+                setState.Invoke(screen, new object[] { "06" });
+                Assert.Equal(ControlEditMode.NoEdit, feedback.EditMode);
+            }
+        }
+
+        /// <summary>
         /// An address of this machine where nothing listens.
         /// </summary>
         private static string Nowhere()

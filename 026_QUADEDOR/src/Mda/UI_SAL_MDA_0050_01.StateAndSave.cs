@@ -276,7 +276,7 @@ namespace QUADEDOR.Mda
             {
                 if (parent.VTranCode == "UI_SAL_MDA_0050")
                 {
-                    txtCJxsFk.EditMode = ControlEditMode.NoEdit;
+                    txtCJxsFk.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
