@@ -421,10 +421,10 @@ namespace QUADEDOR.Tests
         /// <summary>
         /// Adaptive product requests (UI_SAL_MDA_0050_01): a request in stage "06" opened from the base
         /// screen (transaction UI_SAL_MDA_0050) takes that stage's feedback (txtCJxsFk); opened from
-        /// another stage's screen it does not.
+        /// another stage's screen it does not. A new request (state "00") takes its dealer.
         /// </summary>
         [Fact]
-        public void StageSixFeedbackIsOpenFromTheBaseScreenOnly()
+        public void RequestFieldsAreOpenInTheirStageOnTheirScreenOnly()
         {
             StartTests.Login();
             QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
@@ -443,6 +443,10 @@ namespace QUADEDOR.Tests
                 transaction.SetValue(parent, "UI_SAL_MDA_0050_QY");
                 setState.Invoke(screen, new object[] { "06" });
                 Assert.Equal(ControlEditMode.NoEdit, feedback.EditMode);
+
+                transaction.SetValue(parent, "UI_SAL_MDA_0050");
+                setState.Invoke(screen, new object[] { "00" });
+                Assert.Equal(ControlEditMode.AnyEdit, Field<QuickSelect>(screen, "qsNDealerID").EditMode);
             }
         }
 

@@ -28,47 +28,47 @@ namespace QUADEDOR.Mda
             // (state "") edit the same fields as a draft.
             if (vFinishState == "" || vFinishState == "00")
             {
-                qsNDealerID.EditMode = ControlEditMode.NoEdit;
-                qsVProductCode.EditMode = ControlEditMode.NoEdit;
-                txtVLinkTel.EditMode = ControlEditMode.NoEdit;
-                txtVTelMan.EditMode = ControlEditMode.NoEdit;
-                cobVAdaptiveType.EditMode = ControlEditMode.NoEdit;
-                txtCGK1.EditMode = ControlEditMode.NoEdit;
-                txtCGK2.EditMode = ControlEditMode.NoEdit;
-                txtCGK3.EditMode = ControlEditMode.NoEdit;
-                txtCGK9.EditMode = ControlEditMode.NoEdit;
-                txtCGK10.EditMode = ControlEditMode.NoEdit;
-                txtCGK11.EditMode = ControlEditMode.NoEdit;
-                cobCGK4.EditMode = ControlEditMode.NoEdit;
-                cobCGK5.EditMode = ControlEditMode.NoEdit;
-                cobCGK6.EditMode = ControlEditMode.NoEdit;
-                cobCGK7.EditMode = ControlEditMode.NoEdit;
-                cobCGK8.EditMode = ControlEditMode.NoEdit;
-                txtCXQ1.EditMode = ControlEditMode.NoEdit;
-                txtCXQ2.EditMode = ControlEditMode.NoEdit;
-                txtCXQ3.EditMode = ControlEditMode.NoEdit;
-                txtCXQ4.EditMode = ControlEditMode.NoEdit;
-                txtCXQ5.EditMode = ControlEditMode.NoEdit;
-                txtCXQ6.EditMode = ControlEditMode.NoEdit;
-                txtCXQ7.EditMode = ControlEditMode.NoEdit;
-                txtCXQ8.EditMode = ControlEditMode.NoEdit;
-                txtCXQ9.EditMode = ControlEditMode.NoEdit;
-                txtCXQ10.EditMode = ControlEditMode.NoEdit;
-                txtCXQ11.EditMode = ControlEditMode.NoEdit;
-                txtCXQ13.EditMode = ControlEditMode.NoEdit;
-                txtVTyreBrand.EditMode = ControlEditMode.NoEdit;
-                numNReqireQty.EditMode = ControlEditMode.NoEdit;
-                dtcDDateOfin.EditMode = ControlEditMode.NoEdit;
-                txtCJpdb.EditMode = ControlEditMode.NoEdit;
-                txtVChangeReason.EditMode = ControlEditMode.NoEdit;
-                cbVexportvehicle.EditMode = ControlEditMode.NoEdit;
+                qsNDealerID.EditMode = ControlEditMode.AnyEdit;
+                qsVProductCode.EditMode = ControlEditMode.AnyEdit;
+                txtVLinkTel.EditMode = ControlEditMode.AnyEdit;
+                txtVTelMan.EditMode = ControlEditMode.AnyEdit;
+                cobVAdaptiveType.EditMode = ControlEditMode.AnyEdit;
+                txtCGK1.EditMode = ControlEditMode.AnyEdit;
+                txtCGK2.EditMode = ControlEditMode.AnyEdit;
+                txtCGK3.EditMode = ControlEditMode.AnyEdit;
+                txtCGK9.EditMode = ControlEditMode.AnyEdit;
+                txtCGK10.EditMode = ControlEditMode.AnyEdit;
+                txtCGK11.EditMode = ControlEditMode.AnyEdit;
+                cobCGK4.EditMode = ControlEditMode.AnyEdit;
+                cobCGK5.EditMode = ControlEditMode.AnyEdit;
+                cobCGK6.EditMode = ControlEditMode.AnyEdit;
+                cobCGK7.EditMode = ControlEditMode.AnyEdit;
+                cobCGK8.EditMode = ControlEditMode.AnyEdit;
+                txtCXQ1.EditMode = ControlEditMode.AnyEdit;
+                txtCXQ2.EditMode = ControlEditMode.AnyEdit;
+                txtCXQ3.EditMode = ControlEditMode.AnyEdit;
+                txtCXQ4.EditMode = ControlEditMode.AnyEdit;
+                txtCXQ5.EditMode = ControlEditMode.AnyEdit;
+                txtCXQ6.EditMode = ControlEditMode.AnyEdit;
+                txtCXQ7.EditMode = ControlEditMode.AnyEdit;
+                txtCXQ8.EditMode = ControlEditMode.AnyEdit;
+                txtCXQ9.EditMode = ControlEditMode.AnyEdit;
+                txtCXQ10.EditMode = ControlEditMode.AnyEdit;
+                txtCXQ11.EditMode = ControlEditMode.AnyEdit;
+                txtCXQ13.EditMode = ControlEditMode.AnyEdit;
+                txtVTyreBrand.EditMode = ControlEditMode.AnyEdit;
+                numNReqireQty.EditMode = ControlEditMode.AnyEdit;
+                dtcDDateOfin.EditMode = ControlEditMode.AnyEdit;
+                txtCJpdb.EditMode = ControlEditMode.AnyEdit;
+                txtVChangeReason.EditMode = ControlEditMode.AnyEdit;
+                cbVexportvehicle.EditMode = ControlEditMode.AnyEdit;
 
                 // The export contract and country fields follow the export-vehicle checkbox. They
                 // can only be edited while the box is checked.
                 if (cbVexportvehicle.Checked)
                 {
-                    txtVexportcontract.EditMode = ControlEditMode.NoEdit;
-                    txtVexportcountries.EditMode = ControlEditMode.NoEdit;
+                    txtVexportcontract.EditMode = ControlEditMode.AnyEdit;
+                    txtVexportcountries.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
@@ -126,7 +126,7 @@ namespace QUADEDOR.Mda
             {
                 if (parent.VTranCode == "UI_SAL_MDA_0050_QY")
                 {
-                    txtCPSBZ10.EditMode = ControlEditMode.NoEdit;
+                    txtCPSBZ10.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
@@ -144,7 +144,7 @@ namespace QUADEDOR.Mda
             {
                 if (parent.VTranCode == "UI_SAL_MDA_0050_JH")
                 {
-                    txtCPSBZ1.EditMode = ControlEditMode.NoEdit;
+                    txtCPSBZ1.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
@@ -162,7 +162,7 @@ namespace QUADEDOR.Mda
             {
                 if (parent.VTranCode == "UI_SAL_MDA_0050_SC")
                 {
-                    txtCPSBZ2.EditMode = ControlEditMode.NoEdit;
+                    txtCPSBZ2.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
@@ -180,23 +180,23 @@ namespace QUADEDOR.Mda
             {
                 if (parent.VTranCode == "UI_SAL_MDA_0050_PS")
                 {
-                    txtCPSBZ3.EditMode = ControlEditMode.NoEdit;
-                    txtCPSBZ4.EditMode = ControlEditMode.NoEdit;
-                    txtCPSBZ5.EditMode = ControlEditMode.NoEdit;
-                    txtCPSBZ6.EditMode = ControlEditMode.NoEdit;
-                    txtCPSBZ7.EditMode = ControlEditMode.NoEdit;
-                    txtCPSBZ8.EditMode = ControlEditMode.NoEdit;
-                    txtCPSBZ9.EditMode = ControlEditMode.NoEdit;
-                    txtCPSBZ11.EditMode = ControlEditMode.NoEdit;
-                    dtcDYjScSj.EditMode = ControlEditMode.NoEdit;
-                    txtCZhFk.EditMode = ControlEditMode.NoEdit;
-                    txtCPsbz12.EditMode = ControlEditMode.NoEdit;
-                    cobVProductType.EditMode = ControlEditMode.NoEdit;
-                    cobVDesigner.EditMode = ControlEditMode.NoEdit;
-                    dtcDDesigner.EditMode = ControlEditMode.NoEdit;
-                    dtcDManufacture.EditMode = ControlEditMode.NoEdit;
-                    dtcDFirstDate.EditMode = ControlEditMode.NoEdit;
-                    txtVNewsalType.EditMode = ControlEditMode.NoEdit;
+                    txtCPSBZ3.EditMode = ControlEditMode.AnyEdit;
+                    txtCPSBZ4.EditMode = ControlEditMode.AnyEdit;
+                    txtCPSBZ5.EditMode = ControlEditMode.AnyEdit;
+                    txtCPSBZ6.EditMode = ControlEditMode.AnyEdit;
+                    txtCPSBZ7.EditMode = ControlEditMode.AnyEdit;
+                    txtCPSBZ8.EditMode = ControlEditMode.AnyEdit;
+                    txtCPSBZ9.EditMode = ControlEditMode.AnyEdit;
+                    txtCPSBZ11.EditMode = ControlEditMode.AnyEdit;
+                    dtcDYjScSj.EditMode = ControlEditMode.AnyEdit;
+                    txtCZhFk.EditMode = ControlEditMode.AnyEdit;
+                    txtCPsbz12.EditMode = ControlEditMode.AnyEdit;
+                    cobVProductType.EditMode = ControlEditMode.AnyEdit;
+                    cobVDesigner.EditMode = ControlEditMode.AnyEdit;
+                    dtcDDesigner.EditMode = ControlEditMode.AnyEdit;
+                    dtcDManufacture.EditMode = ControlEditMode.AnyEdit;
+                    dtcDFirstDate.EditMode = ControlEditMode.AnyEdit;
+                    txtVNewsalType.EditMode = ControlEditMode.AnyEdit;
                     // The label is reloaded after the edit mode changes so that its look matches
                     // the new mode.
                     txtVNewsalType.ReloadLabel();
@@ -294,7 +294,7 @@ namespace QUADEDOR.Mda
             {
                 if (parent.VTranCode == "UI_SAL_MDA_0050_RWXD")
                 {
-                    txtCSqBh.EditMode = ControlEditMode.NoEdit;
+                    txtCSqBh.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
@@ -315,7 +315,7 @@ namespace QUADEDOR.Mda
                 if (parent.VTranCode == "UI_SAL_MDA_0050_TZD")
                 {
                     qsCCpdm.EditMode = ControlEditMode.NoEdit;
-                    txtVProblemNo.EditMode = ControlEditMode.NoEdit;
+                    txtVProblemNo.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
@@ -334,7 +334,7 @@ namespace QUADEDOR.Mda
                 {
                     if (parent.VTranCode == "UI_SAL_MDA_0050_TZD")
                     {
-                        txtVProblemNo.EditMode = ControlEditMode.NoEdit;
+                        txtVProblemNo.EditMode = ControlEditMode.AnyEdit;
                     }
                     else
                     {
