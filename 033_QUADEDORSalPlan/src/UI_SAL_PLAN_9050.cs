@@ -257,8 +257,8 @@ namespace QUADEDOR.SalPlan
         /// <summary>
         /// Sets identify from the user's role: "3" dealer (B10), "0" or "1" sales-company staff
         /// (A10), split by whether the person belongs to a sale office; "2" for everyone else. A
-        /// failed service call also falls back to "2". Must run before SetSaleArea, SetOrgan and
-        /// SetDealer, which branch on it.
+        /// failed service call gives "1", the narrower of the two. Must run before SetSaleArea,
+        /// SetOrgan and SetDealer, which branch on it.
         /// </summary>
         private void SetUserDestiny()
         {
@@ -289,7 +289,7 @@ namespace QUADEDOR.SalPlan
                         catch (Exception ex)
                         {
                             MessageBoxHelper.MessageBoxWarning(ex.Message);
-                            identify = "2";
+                            identify = "1";
                         }
                     }
 
