@@ -196,6 +196,7 @@ namespace QUADEDOR.SalPlan
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxWarning(ex.Message);
+                    this.identity = 3;
                 }
                 finally
                 {
