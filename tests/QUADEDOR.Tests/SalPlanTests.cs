@@ -14,6 +14,7 @@ using SOLRIFEN.UI.UserControls;
 using WeifenLuo.WinFormsUI.Docking;
 using Xunit;
 using ColumnInfoDC = QUADEDOR.Proxy.CommonServiceProxy.ColumnInfoDC;
+using CommonSvc = QUADEDOR.Proxy.CommonServiceProxy;
 using PlanMasterData = QUADEDOR.Proxy.PlanMasterDataSvcProxy;
 
 namespace QUADEDOR.Tests
@@ -286,7 +287,93 @@ namespace QUADEDOR.Tests
             }
         }
 
+        /// <summary>
+        /// A sales-company member (an A10 organisation) whose sale-office check
+        /// (SystemSvc.IsPersonBelongToSaleOffice) fails while a screen sets its role keeps restricted
+        /// choices: the sale-target statistics (UI_SAL_PLAN_9050) list the areas of the user's sale office
+        /// with the organisation fixed, not the head office's company-wide areas and free organisation, and
+        /// the free resources (UI_SAL_PLAN_1700) fix the dealer instead of taking the system operator's
+        /// free choice.
+        /// </summary>
+        [Fact]
+        public void FailedSaleOfficeCheckLeavesTheUserRestricted()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+#pragma warning disable 618 // the organisations of the signed-in user, which the templates cache
+            BindingList<CommonSvc.PersonsRelatingOrganizationDC> organisations = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.PersonRelatingOrgList;
+            SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.PersonRelatingOrgList = new BindingList<CommonSvc.PersonsRelatingOrganizationDC>
+            {
+                new CommonSvc.PersonsRelatingOrganizationDC { NPersonID = QUADEDOR.Global.RunTimeInformation.Userid, NOrgID = 46m, VOrgType = "A10", VOrgCode = "A46", VOrgName = "Area 46", VChoiceFlag = true, VSubSaleFlag = "0" }
+            };
+            // the search fields of the statistics' query, as the query template hands them over
+            QueryConditions(ControlType.ComboBoxControl, "SaleArea", ControlType.QuickSelect, "AreaCode", ControlType.QuickSelect, "Dealer",
+                ControlType.DateTimeControl, "YM", ControlType.CheckBoxControl, "LocalTask", ControlType.CheckBoxControl, "ShowSumOnly", ControlType.ComboBoxControl, "StaticType");
+            try
+            {
+                using (QUADEDOR.SalPlan.UI_SAL_PLAN_9050 statistics = new QUADEDOR.SalPlan.UI_SAL_PLAN_9050())
+                {
+                    Unreachable(() => Call(statistics, "SetUserDestiny"));
+                    ComboBoxControl areas = Field<ComboBoxControl>(statistics, "cbSaleArea");
+                    QuickSelect organisation = Field<QuickSelect>(statistics, "qsOrgan");
+                    StartTests.CloseMessageBoxes(() => { Call(statistics, "SetSaleArea", areas); Call(statistics, "SetOrgan", organisation); });
+                    Assert.Equal("5738", Field<string>(areas, "vTipRule"));
+                    Assert.False(organisation.Enabled);
+                }
+                using (QUADEDOR.SalPlan.UI_SAL_PLAN_1700 resources = new QUADEDOR.SalPlan.UI_SAL_PLAN_1700())
+                {
+                    Unreachable(() => Call(resources, "IdentifyJudge"));
+                    StartTests.CloseMessageBoxes(() => Call(resources, "SetDealer"));
+                    Assert.False(Field<QuickSelect>(resources, "qsDealer").Enabled);
+                }
+            }
+            finally
+            {
+                SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.PersonRelatingOrgList = organisations;
+                QueryConditions();
+            }
+#pragma warning restore 618
+        }
+
         // ---- helpers ----
+
+        /// <summary>
+        /// Puts on the stand-in, through the query template's own DataSet call, the search fields that
+        /// GetQueryCondition answers a QueryForm with: an editor of each type for each column.
+        /// </summary>
+        private static void QueryConditions(params object[] typesAndColumns)
+        {
+            DataSet held = new DataSet();
+            DataTable table = held.Tables.Add("Table");
+            foreach (string column in new[] { "VDefaultInputType", "VText", "VOperator", "VColumnCode", "VDataType", "vmustfill", "VDefaultValue", "VParamType", "NRowNo", "NColNo", "VISUSEVIRTUAL", "NROWSPERPAGE" })
+                table.Columns.Add(column);
+            for (int i = 0; i < typesAndColumns.Length; i += 2)
+                table.Rows.Add((int)typesAndColumns[i], typesAndColumns[i + 1], "=", typesAndColumns[i + 1], "0", "0", "", "", i / 2, 0, "0", "0");
+            using (var client = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
+                Assert.True(client.SaveWin2StateList(held, new QUADEDOR.Proxy.QueryTemplate.LoginKey()));
+        }
+
+        /// <summary>
+        /// Runs step with the session's server address on a closed port, so that every service call it
+        /// makes fails, closing the message boxes it shows.
+        /// </summary>
+        private void Unreachable(Action step)
+        {
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = "127.0.0.1:1";
+            try
+            {
+                StartTests.CloseMessageBoxes(step);
+            }
+            finally
+            {
+                QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            }
+        }
+
+        private static void Call(object form, string method, params object[] arguments)
+        {
+            form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, arguments);
+        }
 
         private void DataObject(string code, params string[] columns)
         {
