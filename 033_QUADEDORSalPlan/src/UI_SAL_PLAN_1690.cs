@@ -360,9 +360,9 @@ namespace QUADEDOR.SalPlan
         /// <summary>
         /// This sets identify and authFlag to the same role code. "3" means the user is linked to
         /// an organisation via "B10", which is checked first. "0" and "1" need an "A10" link, and
-        /// the system service then decides between the two. "2" is used when there is no link of
-        /// either kind, and also when the service call fails. SetSaleOffice, SetOrgan and SetDealer
-        /// all branch on this code, so it must run before them.
+        /// the system service then decides between the two; when the service call fails, "1", the
+        /// narrower. "2" is used when there is no link of either kind. SetSaleOffice, SetOrgan and
+        /// SetDealer all branch on this code, so it must run before them.
         /// </summary>
         private void IdentifyJudge()
         {
@@ -397,8 +397,8 @@ namespace QUADEDOR.SalPlan
                         catch (Exception ex)
                         {
                             MessageBoxHelper.MessageBoxWarning(ex.Message);
-                            identify = "2";
-                            authFlag = "2";
+                            identify = "1";
+                            authFlag = "1";
                         }
                         finally
                         {
