@@ -299,10 +299,11 @@ namespace QUADEDOR.SalPlan
                         }
                         catch (Exception ex)
                         {
-                            // If the membership check fails, the user falls back to role 2 so that
-                            // identify is never left unset for the Set* methods.
+                            // If the membership check fails, the user falls back to role 1, the
+                            // narrower of the two, so that identify is never left unset for the Set*
+                            // methods.
                             MessageBoxHelper.MessageBoxWarning(ex.Message);
-                            identify = "2";
+                            identify = "1";
                         }
                     }
                 }
