@@ -168,13 +168,15 @@ namespace QUADEDOR.SalPlan
                         {
                             identify = "1";
                         }
-                        // The return stays inside the try block so that a failed service call
-                        // falls through to role "2" rather than leaving identify null.
+                        // The return stays inside the try block; a failed service call gives
+                        // role "1", the narrower of the two, in the catch.
                         return;
                     }
                     catch (Exception e)
                     {
                         SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning(e.Message);
+                        identify = "1";
+                        return;
                     }
                     finally
                     {
@@ -182,8 +184,7 @@ namespace QUADEDOR.SalPlan
                     }
                 }
             }
-            // This is also reached when the A10 lookup fails, so a service error quietly
-            // downgrades the user to role "2".
+            // This is reached only when the person has neither a B10 nor an A10 relation.
             identify = "2";
         }
         private void SetSaleArea(ComboBoxControl combobox)
