@@ -791,10 +791,10 @@ namespace QUADEDOR.SalPlan
                         catch (Exception ex)
                         {
                             SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning(ex.Message);
-                            // If the sales office check fails, the user is treated as "2" rather
-                            // than being left with no identify, so the later Equals calls still
-                            // have a value to compare.
-                            identify = "2";
+                            // If the sales office check fails, the user is treated as "1", the
+                            // narrower of the two, rather than being left with no identify, so the
+                            // later Equals calls still have a value to compare.
+                            identify = "1";
                         }
                         finally
                         {
