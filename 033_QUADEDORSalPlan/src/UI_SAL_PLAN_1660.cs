@@ -170,7 +170,7 @@ namespace QUADEDOR.SalPlan
             personOrg = GlobalClassTDS.GetPersonRelatingOrg(nUserID, "A10");
 
             // An A10 person is "0" when they belong to a sale office and "1" otherwise. If the
-            // service call throws, the method falls through to "2".
+            // service call throws, the person is "1", the narrower of the two.
             if (personOrg.VChoiceFlag)
             {
                 using (
@@ -193,11 +193,12 @@ namespace QUADEDOR.SalPlan
                     catch (Exception ex)
                     {
                         MessageBoxHelper.MessageBoxWarning(ex.Message);
+                        identify = "1";
+                        return;
                     }
                 }
             }
-            // This is reached only when the person has neither a B10 nor an A10 link, or when the
-            // sale-office check failed.
+            // This is reached only when the person has neither a B10 nor an A10 link.
             identify = "2";//汽车事业部或整车营销处
             return;
         }
