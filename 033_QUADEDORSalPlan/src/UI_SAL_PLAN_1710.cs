@@ -294,7 +294,7 @@ namespace QUADEDOR.SalPlan
                         try
                         {
                             // "0" if the person belongs to a sales office, otherwise "1". A failed
-                            // call falls back to "2", the same as having no "A10" relation.
+                            // call falls back to "1", the narrower of the two.
                             bool isSalOffice = sysProxy.IsPersonBelongToSaleOffice(systLogin);
                             if (isSalOffice)
                             {
@@ -308,7 +308,7 @@ namespace QUADEDOR.SalPlan
                         catch (Exception e)
                         {
                             MessageBoxHelper.MessageBoxWarning(e.Message);
-                            identify = "2";
+                            identify = "1";
                         }
                         finally
                         {
