@@ -138,7 +138,7 @@ namespace QUADEDOR.SalPlan
                         catch (System.Exception ex)
                         {
                             MessageBoxHelper.MessageBoxWarning(ex.Message);
-                            vIdentify = "2";
+                            vIdentify = "1";
                         }
                         finally
                         {
