@@ -347,7 +347,8 @@ namespace QUADEDOR.SalPlan
         /// <summary>
         /// Maps the user to a role code, kept in both identify and authFlag. "3" means the user has
         /// a B10 relation. "0" means an A10 relation and the user belongs to a sale office. "1"
-        /// means an A10 relation without a sale office. "2" is every other case.
+        /// means an A10 relation without a sale office, or whose sale-office check failed. "2" is
+        /// every other case.
         /// </summary>
         private void IdentifyJudge()
         {
@@ -369,8 +370,8 @@ namespace QUADEDOR.SalPlan
                     try
                     {
 
-                        // If this call throws, the warning is shown and execution falls through to
-                        // the "2" assignment below.
+                        // If this call throws, the warning is shown and the person is "1", the
+                        // narrower of the two.
                         if (client.IsPersonBelongToSaleOffice(systLogin))
                         {
                             identify = "0";
@@ -387,6 +388,9 @@ namespace QUADEDOR.SalPlan
                     catch (Exception ex)
                     {
                         MessageBoxHelper.MessageBoxWarning(ex.Message);
+                        identify = "1";
+                        authFlag = "1";
+                        return;
                     }
                     finally
                     {
@@ -394,7 +398,7 @@ namespace QUADEDOR.SalPlan
                     }
                 }
             }
-            // Reached when neither relation is set, or when the sale-office check above failed.
+            // Reached when neither relation is set.
             identify = "2";
             authFlag = "2";
         }
