@@ -154,7 +154,7 @@ namespace QUADEDOR.SalPlan {
                         catch (Exception ex)
                         {
                             SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning(ex.Message);
-                            identify = "2";
+                            identify = "1";
                         }
                     }
 
