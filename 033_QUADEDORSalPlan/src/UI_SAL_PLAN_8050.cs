@@ -432,8 +432,8 @@ namespace QUADEDOR.SalPlan
             if (personOrgDC.VChoiceFlag)
             {
                 // For A10 members the system service decides "0" (belongs to a sale office) or "1"
-                // (does not). If the call throws, the warning is shown and the method falls
-                // through to identity "2".
+                // (does not). If the call throws, the warning is shown and the identity is "1",
+                // the narrower of the two.
                 using (QUADEDOR.Proxy.SystemSvcProxy.SystemClient proxy = ProxyInstance.GetSystemSvcClient())
                 {
                     try
@@ -454,6 +454,8 @@ namespace QUADEDOR.SalPlan
                     catch (Exception ex)
                     {
                         MessageBoxHelper.MessageBoxWarning(ex.Message);
+                        vIdentify = "1";
+                        return;
                     }
                 }
             }
