@@ -203,13 +203,16 @@ namespace QUADEDOR.SalPlan
                     }
                     catch (Exception ex)
                     {
-                        // If the service call fails, the warning is shown and control falls
-                        // through to the default role "2" below.
+                        // If the service call fails, the warning is shown and the role is "1",
+                        // the narrower of the two.
                         MessageBoxHelper.MessageBoxWarning(ex.Message);
+                        this.identify = "1";
+                        this.authFlag = "1";
+                        return;
                     }
                 }
             }
-            // Reached when neither arrangement applies, or after a failed A10 lookup.
+            // Reached when neither arrangement applies.
             this.identify = "2"; //授权经销商
             this.authFlag = "2";
         }
