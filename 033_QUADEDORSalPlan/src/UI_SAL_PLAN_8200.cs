@@ -473,13 +473,16 @@ namespace QUADEDOR.SalPlan
 
                         }
                         // This return sits inside try, so the finally still closes the client. If
-                        // the service call throws, the warning is shown and execution falls
-                        // through to role "2".
+                        // the service call throws, the warning is shown and the role is "1", the
+                        // narrower of the two.
                         return;
                     }
                     catch (Exception ex)
                     {
                         SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning(ex.Message);
+                        identify = "1";
+                        authFlag = "1";
+                        return;
                     }
                     finally
                     {
