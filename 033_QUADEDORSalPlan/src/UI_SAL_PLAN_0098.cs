@@ -763,8 +763,8 @@ namespace QUADEDOR.SalPlan
             loginKey = this.GetLoginKey<QUADEDOR.Proxy.PlanCurrencySVCProxy.LoginKey>();
             SetUserDestiny();
             // identify is set only by SetUserDestiny; if the sale-office lookup there throws,
-            // identify stays null and this Equals call throws. Values "0" and "1" scope the pick
-            // lists to the user's sale office, any other value to the company.
+            // identify is "1". Values "0" and "1" scope the pick lists to the user's sale office,
+            // any other value to the company.
             if (identify.Equals("0")||identify.Equals("1"))
             {
                 nUnitID = nSaleOfficeID;
@@ -1304,6 +1304,7 @@ private bool qsVehicle_UserAfterDoubleClick()
                         catch (Exception ex)
                         {
                             MessageBoxHelper.MessageBoxWarning(ex.Message);
+                            identify = "1";
                         }
                         finally
                         {
