@@ -396,6 +396,7 @@ namespace QUADEDOR.SalPlan
                             catch (Exception ex)
                             {
                                 MessageBoxHelper.MessageBoxWarning(ex.Message);
+                                identity = 1;
                             }
                         }
                     }
