@@ -569,7 +569,7 @@ namespace QUADEDOR.SalPlan
             // The checks run in priority order and the first match wins: a B10 relation gives
             // identity 3, membership of a sale office gives 1, an A10 relation gives 2, and
             // anything else gives 0. dPerson is replaced by the related person ID for identities 2
-            // and 3. If a call throws, identity stays 0.
+            // and 3. If a call throws, identity is 3, the narrowest.
             PersonsRelatingOrganizationDC personCollection0 = new PersonsRelatingOrganizationDC();
             PersonsRelatingOrganizationDC personCollection1 = new PersonsRelatingOrganizationDC();
             using (QUADEDOR.Proxy.SystemSvcProxy.SystemClient client = ProxyInstance.GetSystemSvcClient())
@@ -602,6 +602,7 @@ namespace QUADEDOR.SalPlan
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxWarning(ex.Message);
+                    identity = 3;
                 }
                 finally
                 {
