@@ -150,6 +150,7 @@ namespace QUADEDOR.SalPlan
                 catch (System.Exception ex)
                 {
                     MessageBoxHelper.MessageBoxWarning(ex.Message);
+                    identity = 2;
                 }
             }
         }
