@@ -451,6 +451,7 @@ namespace QUADEDOR.SalPlan
                     catch (Exception e)
                     {
                         MessageBoxHelper.MessageBoxWarning(e.Message);
+                        identity = 3;
                     }
 
                 }
