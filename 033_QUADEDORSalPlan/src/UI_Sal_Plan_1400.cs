@@ -716,8 +716,8 @@ namespace QUADEDOR.SalPlan
 
         /// <summary>
         /// Sets identity by checking in priority order: "B10" flag gives 3, a sale-office member
-        /// gives 1, "A10" flag gives 2, anyone else gives 0. If a service call fails, identity
-        /// keeps its previous value, which starts at 0.
+        /// gives 1, "A10" flag gives 2, anyone else gives 0. If a service call fails, identity is
+        /// 3, which like 1 and 2 keeps the user to their own office.
         /// </summary>
         private void IdentifyJudge()
         {
@@ -752,6 +752,7 @@ namespace QUADEDOR.SalPlan
                 {
 
                     MessageBoxHelper.MessageBoxWarning(ex.Message);
+                    identity = 3;
                 }
                 finally
                 {
