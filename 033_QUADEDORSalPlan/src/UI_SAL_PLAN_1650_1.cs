@@ -149,6 +149,7 @@ namespace QUADEDOR.SalPlan
                 catch (Exception ce)
                 {
                     MessageBoxHelper.MessageBoxWarning(ce.Message);
+                    identity = 3;
                 }
                 finally
                 {
