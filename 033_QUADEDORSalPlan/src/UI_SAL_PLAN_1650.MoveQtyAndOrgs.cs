@@ -224,9 +224,10 @@ namespace QUADEDOR.SalPlan
                 }
                 catch (Exception e)
                 {
-                    // A failure is shown as a warning and not rethrown. identity then keeps
-                    // whatever value it held before the call.
+                    // A failure is shown as a warning and not rethrown. identity is then 2, the
+                    // narrower of the headquarters identities.
                     MessageBoxHelper.MessageBoxWarning(e.Message);
+                    identity = 2;
                 }
                 finally
                 {
