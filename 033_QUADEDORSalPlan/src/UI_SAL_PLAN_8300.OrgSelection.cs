@@ -233,6 +233,9 @@ namespace QUADEDOR.SalPlan
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxError(this, ex);
+                    identity = 2;
+                    ChangeToolStripButtonVisible("AdjustOutPlan", false);
+                    ChangeToolStripButtonVisible("AllAdjust", false);
                 }
                 finally
                 {
