@@ -202,6 +202,9 @@ namespace QUADEDOR.SalPlan
 				catch (Exception ex)
 				{
 					MessageBoxHelper.MessageBoxError(this, ex);
+					this.identity = 2;
+					base.ChangeToolStripButtonVisible("AdjustOutPlan", false);
+					base.ChangeToolStripButtonVisible("AllAdjust", false);
 				}
 				finally
 				{
