@@ -335,6 +335,80 @@ namespace QUADEDOR.Tests
 #pragma warning restore 618
         }
 
+        /// <summary>
+        /// The sibling screens that set a role the same way: when the sale-office check fails, the role
+        /// method leaves the narrowest role its screen knows for the user (the A10 member's "1" that fixes
+        /// the organisation, or the identity that fixes office, area or dealer), not the widest. The
+        /// screen's business organisation is set where its role method branches on it first.
+        /// </summary>
+        [Theory]
+        [InlineData("UI_SAL_PLAN_1690", "IdentifyJudge", "identify", "1", 0)]
+        [InlineData("UI_SAL_PLAN_1740", "IdentifyJudge", "identify", "1", 0)]
+        [InlineData("UI_SAL_PLAN_1662", "SetUserDestiny", "identify", "1", 0)]
+        [InlineData("UI_SAL_PLAN_1661", "SetUserDestiny", "identify", "1", 0)]
+        [InlineData("UI_SAL_PLAN_1660", "SetUserDestiny", "identify", "1", 0)]
+        [InlineData("UI_SAL_PLAN_1681", "SetUserDestiny", "identify", "1", 0)]
+        [InlineData("UI_SAL_PLAN_1710", "SetUserDestiny", "identify", "1", 0)]
+        [InlineData("UI_SAL_PLAN_1730", "IdentifyJudge", "identify", "1", 0)]
+        [InlineData("UI_SAL_PLAN_0040", "IdentifyJudge", "identify", "1", 0)]
+        [InlineData("UI_SAL_PLAN_0098", "SetUserDestiny", "identify", "1", 0)]
+        [InlineData("UI_SAL_PLAN_8050", "IdentifyJudge", "vIdentify", "1", 0)]
+        [InlineData("UI_SAL_PLAN_8190", "IdentifyJudge", "identify", "1", 0)]
+        [InlineData("UI_SAL_PLAN_8200", "IdentifyJudge", "identify", "1", 0)]
+        [InlineData("UI_SAL_PLAN_0031", "IdentifyJudge", "identity", "3", 0)]
+        [InlineData("UI_SAL_PLAN_0042", "IdentifyJudge", "identity", "2", 0)]
+        [InlineData("UI_SAL_PLAN_0067", "IdentifyJudge", "identity", "3", 0)]
+        [InlineData("UI_Sal_Plan_1400", "IdentifyJudge", "identity", "3", 0)]
+        [InlineData("UI_SAL_PLAN_1650_1", "IdentifyJudge", "identity", "3", 0)]
+        [InlineData("UI_SAL_PLAN_1650", "IdentifyJudge", "identity", "2", (int)QUADEDOR.Global.BusinessOrganization.Headquarters)]
+        [InlineData("UI_SAL_PLAN_8300", "IdentifyJudge", "identity", "2", (int)QUADEDOR.Global.BusinessOrganization.SaleCompany)]
+        [InlineData("UI_SAL_PLAN_8300_GM", "IdentifyJudge", "identity", "2", (int)QUADEDOR.Global.BusinessOrganization.COM)]
+        public void FailedSaleOfficeCheckGivesTheNarrowestRole(string screen, string judge, string role, string narrowest, int organisation)
+        {
+            DataObject("DO_PlanDelayDays", "ID");
+            DataObject("PlanCurAdjustDC", "ID");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            // the search fields the query screens (8050, 8200) take from the query template
+            QueryConditions(ControlType.ComboBoxControl, "VSaleOffice", ControlType.ComboBoxControl, "VSaleArea", ControlType.QuickSelect, "VOrgan", ControlType.QuickSelect, "VDealer",
+                ControlType.QuickSelect, "VBrand", ControlType.QuickSelect, "VEmission", ControlType.QuickSelect, "VVehicleType", ControlType.QuickSelect, "VSalType", ControlType.QuickSelect, "VColor",
+                ControlType.DateTimeControl, "VBeginYM", ControlType.DateTimeControl, "VEndYM", ControlType.CheckBoxControl, "ShowSumOnly", ControlType.CheckBoxControl, "VShowSumOnly", ControlType.RadioButtonControl, "VShowProduct");
+            decimal oldOrganisation = QUADEDOR.Global.RunTimeInformation.BusinessOrganizationID;
+            if (organisation != 0)
+                QUADEDOR.Global.RunTimeInformation.BusinessOrganizationID = organisation;
+#pragma warning disable 618 // the organisations of the signed-in user, which the templates cache
+            BindingList<CommonSvc.PersonsRelatingOrganizationDC> organisations = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.PersonRelatingOrgList;
+            SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.PersonRelatingOrgList = new BindingList<CommonSvc.PersonsRelatingOrganizationDC>
+            {
+                new CommonSvc.PersonsRelatingOrganizationDC { NPersonID = QUADEDOR.Global.RunTimeInformation.Userid, NOrgID = 46m, VOrgType = "A10", VOrgCode = "A46", VOrgName = "Area 46", VChoiceFlag = true, VSubSaleFlag = "0" }
+            };
+            try
+            {
+                // a screen opened from another passes what it is opened for: empty values here
+                ConstructorInfo constructor = typeof(QUADEDOR.SalPlan.UI_SAL_PLAN_1700).Assembly.GetType("QUADEDOR.SalPlan." + screen).GetConstructors().Single();
+                object[] opening = constructor.GetParameters().Select(p => p.ParameterType == typeof(string) ? "" : p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray();
+                using (Form form = (Form)constructor.Invoke(opening))
+                {
+                    // the signed-in user, as the screen takes it on opening
+                    foreach (string user in new[] { "nUserID", "d_UserID", "dUserID" })
+                    {
+                        FieldInfo field = form.GetType().GetField(user, BindingFlags.NonPublic | BindingFlags.Instance);
+                        if (field != null)
+                            field.SetValue(form, QUADEDOR.Global.RunTimeInformation.Userid);
+                    }
+                    Unreachable(() => Call(form, judge));
+                    Assert.Equal(narrowest, Convert.ToString(Field<object>(form, role)));
+                }
+            }
+            finally
+            {
+                SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.PersonRelatingOrgList = organisations;
+                QUADEDOR.Global.RunTimeInformation.BusinessOrganizationID = oldOrganisation;
+                QueryConditions();
+            }
+#pragma warning restore 618
+        }
+
         // ---- helpers ----
 
         /// <summary>
