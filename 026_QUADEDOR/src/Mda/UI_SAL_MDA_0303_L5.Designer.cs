@@ -141,7 +141,7 @@ namespace QUADEDOR.Mda
             // txtvPrice
             // 
             this.txtvPrice.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
-            this.txtvPrice.ControlDataCol = "VCustomerName";
+            this.txtvPrice.ControlDataCol = "VPrice";
             this.txtvPrice.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtvPrice.ControlLabel = "配置价格";
             this.txtvPrice.DisplayOnly = false;
