@@ -482,22 +482,22 @@ namespace QUADEDOR.Mda
         }
 
         /// <summary>
-        /// true puts the whole maintain group into Modify mode; false sets the remark, dealer name,
-        /// province, network type and company fields to BROWSE mode.
+        /// true puts the whole maintain group into NoEdit (read-only) mode; false makes the remark,
+        /// dealer name, province, network type and company fields editable (AnyEdit).
         /// </summary>
         private void EditAreaRo(bool bflag)
         {
             if (bflag)
             {
-                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.AnyEdit);
+                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
             else
             {
-                this.txtvRemark.EditMode = ControlEditMode.NoEdit;
-                this.txtVDealerText.EditMode = ControlEditMode.NoEdit;
-                this.qsProvinceDealer.EditMode = ControlEditMode.NoEdit;
-                this.cobvNetWorkType.EditMode = ControlEditMode.NoEdit;
-                this.qsvCompany.EditMode = ControlEditMode.NoEdit;
+                this.txtvRemark.EditMode = ControlEditMode.AnyEdit;
+                this.txtVDealerText.EditMode = ControlEditMode.AnyEdit;
+                this.qsProvinceDealer.EditMode = ControlEditMode.AnyEdit;
+                this.cobvNetWorkType.EditMode = ControlEditMode.AnyEdit;
+                this.qsvCompany.EditMode = ControlEditMode.AnyEdit;
             }
         }
         #endregion 
