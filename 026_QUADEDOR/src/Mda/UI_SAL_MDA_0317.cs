@@ -83,15 +83,27 @@ namespace QUADEDOR.Mda
         protected override bool ToolStripItemClick(int itemIndex)
         {            
             Boolean ret = true;
-            // Toolbar indexes map directly onto ToolButton values. Only Query is handled here, and
-            // every other button returns true.
+            // Toolbar indexes map directly onto ToolButton values. Query, add, save and delete are
+            // handled here, and every other button returns true.
             ToolButton tabButton = (ToolButton)itemIndex;
 
-            // Add, save and delete are assumed to be routed by the STMM base to the private
-            // methods above, which are not called from this file.
+            // Add, save and delete call the private methods below, as the STMM base only calls this
+            // method for them.
             if (tabButton == ToolButton.Refresh)//查询
             {
                 ret=DoRetrieve();
+            }
+            else if (tabButton == ToolButton.Add)
+            {
+                InitAdd();
+            }
+            else if (tabButton == ToolButton.Save)
+            {
+                ret = DoSave();
+            }
+            else if (tabButton == ToolButton.Delete)
+            {
+                ret = DoDelete();
             }
             return ret;
         }
