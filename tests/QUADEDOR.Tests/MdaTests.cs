@@ -56,6 +56,122 @@ namespace QUADEDOR.Tests
             Directory.Delete(dir, true);
         }
 
+        // finds of 026 screens: price box, read-only, toolbar
+
+        /// <summary>
+        /// A customer's configurations (UI_SAL_MDA_0303_L5): a row loaded into its panel shows the
+        /// price in the price box, not the customer name.
+        /// </summary>
+        [Fact]
+        public void ConfigurationPriceBoxShowsThePriceOfTheLoadedRow()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            Form screen = null;
+            // the screen queries the customer's configurations when made; the stand-in answers
+            // without a price, which the screen reports in a box
+            StartTests.CloseMessageBoxes(() => screen = (Form)Activator.CreateInstance(Type.GetType("QUADEDOR.Mda.UI_SAL_MDA_0303_L5, QUADEDOR.Mda"), 7m, "C07", "Customer 7"));
+            using (screen)
+            {
+                DataTable rows = new DataTable();
+                rows.Columns.Add("VCustomerCode");
+                rows.Columns.Add("VCustomerName");
+                rows.Columns.Add("VPrice");
+                rows.Rows.Add("C07", "Customer 7", "125000");
+                Field<GroupBoxControl>(screen, "gpbRetrieve").SetValueToUserControl(rows.Rows[0]);
+                Assert.Equal("125000", Convert.ToString(Field<TextBoxControl>(screen, "txtvPrice").ControlValue));
+            }
+        }
+
+        /// <summary>
+        /// Dealer applications (UI_SAL_MDA_0316): an approved application shown on the maintain tab
+        /// cannot be edited; Add then opens the applicant's fields for a new one.
+        /// </summary>
+        [Fact]
+        public void DealerApplicationIsReadOnlyWhenApprovedAndEditableWhenAdded()
+        {
+            DataObject("DO_DealerApply", "ID", "VDealerText", "VState");
+            string name = "Approved " + DateTime.Now.Ticks % 100000;
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (QUADEDOR.Proxy.DealerSVCProxy.DealerClient client = QUADEDOR.Proxy.ProxyInstance.GetDealerSvcClient())
+            {
+                var approved = new QUADEDOR.Proxy.DealerSVCProxy.DealerApply { VDealerText = name, VState = "20" };
+                Assert.True(client.SaveDealerApply(ref approved, new QUADEDOR.Proxy.DealerSVCProxy.LoginKey()));
+            }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.Mda", "UI_SAL_MDA_0316");
+                Field<ComboBoxControl>(screen, "cobState").BindingSource(States(), "VItemName", "VItemCode");
+                Assert.True(Click(screen, ToolButton.Refresh), Boxes);
+                // the approved application from the list the query filled, shown in the maintain
+                // area as the browse grid shows the row entered
+                DataRow approvedRow = Field<GeneralGrid>(screen, "dgvSTDPBrowse").SourceTable.Rows.Cast<DataRow>().First(r => Convert.ToString(r["VDealerText"]) == name);
+                lastBoxes = StartTests.CloseMessageBoxes(() => Field<GroupBoxControl>(screen, "gpbSTDPMaintain").SetValueToUserControl(approvedRow));
+                TabControl tabs = Field<TabControl>(screen, "tabSTDP");
+                lastBoxes.AddRange(StartTests.CloseMessageBoxes(() => tabs.SelectedIndex = 1));
+                SOLRIFEN.UI.Interfaces.ICommonControl dealerName = Field<SOLRIFEN.UI.Interfaces.ICommonControl>(screen, "txtVDealerText");
+                Assert.False(dealerName.Enabled, Boxes);
+                Assert.False(Field<SOLRIFEN.UI.Interfaces.ICommonControl>(screen, "cobState").Enabled);
+
+                Assert.True(Click(screen, ToolButton.Add), Boxes);
+                Assert.True(dealerName.Enabled);
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Dealer application audit (UI_SAL_MDA_0317): an application added and saved with the
+        /// toolbar is in the list the screen's query fills, as a draft.
+        /// </summary>
+        [Fact]
+        public void DealerApplicationAddedAndSavedWithTheAuditToolbarIsListed()
+        {
+            DataObject("DO_DealerApply", "ID", "VDealerText", "VState");
+            string name = "Applicant " + DateTime.Now.Ticks % 100000;
+            StartTests.Login();
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.Mda", "UI_SAL_MDA_0317");
+                Field<ComboBoxControl>(screen, "cobState").BindingSource(States(), "VItemName", "VItemCode");
+                DataTable types = new DataTable();
+                types.Columns.Add("VItemCode");
+                types.Columns.Add("VItemName");
+                types.Rows.Add("01", "network");
+                Field<ComboBoxControl>(screen, "cobvNetWorkType").BindingSource(types, "VItemName", "VItemCode");
+                // the buttons as the tool strip passes them on (STMM's own Add and Save steps first)
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.STMM).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                Action<ToolButton> press = b => lastBoxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)b }));
+
+                press(ToolButton.Add);
+                Field<TextBoxControl>(screen, "txtVDealerText").ControlValue = name;
+                Field<QuickSelect>(screen, "qsvCompany").ControlValue = new[] { "1", "Sales company", "C01" };
+                Field<QuickSelect>(screen, "qsProvinceDealer").ControlValue = new[] { "3", "Province", "P03" };
+                Field<ComboBoxControl>(screen, "cobvNetWorkType").ControlValue = "01";
+                press(ToolButton.Save);
+                Assert.True(Click(screen, ToolButton.Refresh), Boxes);
+                DataRow found = Field<GeneralGrid>(screen, "dgvSTDPBrowse").SourceTable.Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToString(r["VDealerText"]) == name);
+                Assert.True(found != null, Boxes);
+                Assert.Equal("00", Convert.ToString(found["VState"]));
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// The application states of 026's dealer application screens: draft "00" and approved "20".
+        /// </summary>
+        private static DataTable States()
+        {
+            DataTable states = new DataTable();
+            states.Columns.Add("VItemCode");
+            states.Columns.Add("VItemName");
+            states.Rows.Add("00", "draft");
+            states.Rows.Add("20", "approved");
+            return states;
+        }
+
         // ---- a screen opened from the menu ----
 
         /// <summary>
