@@ -197,7 +197,7 @@ namespace QUADEDOR.Mda
                     //保存销售区域
                     decimal tempid; DateTime tempDTstamp;
                     // Grid values are updated only when the service reports success; a false
-                    // result leaves the grid unchanged and still returns true to the caller.
+                    // result leaves the grid unchanged and returns false to the caller.
                     if (proxy.SaveSaleArea(out tempid, out tempDTstamp, tempDC, loginKey))
                     {
                         // The new id and timestamp from the server are copied back so that the
@@ -214,6 +214,10 @@ namespace QUADEDOR.Mda
                         // After a successful save the sales office can no longer be changed on
                         // this screen.
                         this.cb_nSaleOfficeId.Enabled = false;
+                    }
+                    else
+                    {
+                        IsSaved = false;
                     }
 
                 }
