@@ -227,9 +227,9 @@ namespace QUADEDOR.Mda
             {
                 SetValueToGrid(dc);
             }
-            // Returns true even when the service call failed; the failure is reported only through
+            // Returns false when the service call failed or threw; a throw is reported through
             // the warning box.
-            return true;
+            return bInsert;
         }
         #endregion
         #region 转到多语言设置画面
