@@ -149,7 +149,7 @@ namespace QUADEDOR.Proxy.SVCMarketingSVCProxy {
         
         [System.ServiceModel.OperationContractAttribute(Action="SVCMarketOutLimitDeal", ReplyAction="http://TDSService.ServiceContracts/2007/07/ISVCMarketingSVC/SVCMarketOutLim" +
             "itDealResponse")]
-        bool SVCMarketOutLimitDeal(bool nBill, LoginKey loginkey);
+        bool SVCMarketOutLimitDeal(decimal nBill, LoginKey loginkey);
         
         [System.ServiceModel.OperationContractAttribute(Action="SVCMarketAdtLimitDeal", ReplyAction="http://TDSService.ServiceContracts/2007/07/ISVCMarketingSVC/SVCMarketAdtLimit" +
             "DealResponse")]

@@ -360,7 +360,7 @@ namespace QUADEDOR.Proxy.SVCMarketingSVCProxy {
             return base.Channel.DeleteSVCMarketItemToDlr(ref beSVCMarketItemToDlr, loginkey);
         }
         
-        public bool SVCMarketOutLimitDeal(bool nBill, LoginKey loginkey) {
+        public bool SVCMarketOutLimitDeal(decimal nBill, LoginKey loginkey) {
             return base.Channel.SVCMarketOutLimitDeal(nBill, loginkey);
         }
         
