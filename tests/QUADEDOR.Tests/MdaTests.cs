@@ -506,6 +506,32 @@ namespace QUADEDOR.Tests
         }
 
         /// <summary>
+        /// Property values (UI_SAL_MDA_0056_1): a save that fails (the server cannot be reached)
+        /// reports that failure to the tool strip, so no save-success tip follows its warning.
+        /// </summary>
+        [Fact]
+        public void PropertyValueSaveThatFailsIsReportedAsFailed()
+        {
+            DataObject("DO_MDAC001D_L5", "ID", "VSTOP", "VDEFAULT");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (Form screen = (Form)Activator.CreateInstance(Type.GetType("QUADEDOR.Mda.UI_SAL_MDA_0056_1, QUADEDOR.Mda"), 7m))
+            {
+                lastBoxes = StartTests.CloseMessageBoxes(() => screen.Show());
+                QUADEDOR.Global.RunTimeInformation.ConnetctIp = Nowhere();
+                try
+                {
+                    Assert.False(Click(screen, ToolButton.Save), Boxes);
+                    Assert.Single(lastBoxes);
+                }
+                finally
+                {
+                    QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+                }
+            }
+        }
+
+        /// <summary>
         /// Product item criteria (UI_SAL_MDA_0002) of a QCLF customer: when the criteria could not be
         /// loaded on opening (the server cannot be reached), Reset (self-defined button 91) tries the
         /// load again and warns again, leaving the screen usable.
