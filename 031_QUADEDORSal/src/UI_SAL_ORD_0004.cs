@@ -133,7 +133,7 @@ namespace QUADEDOR.Sal
             Confirm.ButtonClick += new D.ButtonClickeHanlder(Confirm_Click);
             Cancel.ButtonClick += new D.ButtonClickeHanlder(Cancel_ButtonClick);
             ddw_saltype.ValueDisplayChanged += new EventHandler(ddw_saltype_ValueDisplayChanged);
-            string[] control = { dealerorder.NDealerId.ToString() };
+            string[] control = { (flage == "D" ? dealerorder.NDealerId : customeorder.NDealerId).ToString() };
             // Sales models offered in the filter are looked up for the dealer of the order.
             ddw_saltype.BindingSource("6108", control, "SALETYPE", "SALETYPENAME", "SALETYPE");
             // Committing on the dirty state makes a checkbox or quantity change raise
@@ -176,8 +176,8 @@ namespace QUADEDOR.Sal
 
             // The sub-dialog works from the quantity, product and price of the current row. On OK
             // it writes back the presale date, the amounts and the price.
-            UI_SAL_ORD_0004_1 r = new UI_SAL_ORD_0004_1(dealerorder.NDealerId, IQty, IProductID,
-                dealerorder.NWHID, dealerorder.NRelatingWH, price                    );
+            UI_SAL_ORD_0004_1 r = new UI_SAL_ORD_0004_1(flage == "D" ? dealerorder.NDealerId : customeorder.NDealerId, IQty, IProductID,
+                propertyWHID, flage == "D" ? dealerorder.NRelatingWH : customeorder.NRelatingWH, price                    );
             r.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("UI_SAL_ORD_0004_1");
             if (r.ShowDialog() == DialogResult.OK)
             {
