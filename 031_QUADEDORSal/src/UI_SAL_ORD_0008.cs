@@ -389,13 +389,13 @@ namespace QUADEDOR.Sal
                                 odd.ShowDialog();
                             }
 
-                            // Every checked row gets the same order number and order ID, because
-                            // all of them went into the one order created above; the "NOrderId"
+                            // When the order was created, every checked row gets the same order number
+                            // and order ID, because all of them went into that one order; the "NOrderId"
                             // cell written here is what a later double-click reads to reopen the
                             // order.
                             foreach (DataGridViewRow item in this.dgvMaintain.Rows)
                             {
-                                if (Convert.ToBoolean(item.Cells["Vchoose"].Value))
+                                if (result && Convert.ToBoolean(item.Cells["Vchoose"].Value))
                                 {
                                     item.Cells["Vorderno"].Value = orderNo;
                                     item.Cells["NOrderId"].Value = NOrderId;
