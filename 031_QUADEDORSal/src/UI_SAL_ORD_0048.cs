@@ -2217,13 +2217,13 @@ namespace QUADEDOR.Sal
 				// For PriceByUnit groups the base is the unit price alone, not quantity times
 				// price. Example: NPrice 100000, NProfit1 3000, NProfit2 500, others 0 gives 97500
 				// here, and 195000 - 3000 + 500 = 192500 with NQTY 2 in the other branch.
-				result = NPrice - NProfit1 + NProfit2 - NProfit3 - NProfit4 - NProfit5 - NProfit6 - NProfit7 - NProfit8 - NProfit9;
+				result = NPrice - NProfit - NProfit1 + NProfit2 - NProfit3 - NProfit4 - NProfit5 - NProfit6 - NProfit7 - NProfit8 - NProfit9;
 			}
 			else
 			{
 				// Every other customer group multiplies by quantity first, so the rebate columns
 				// act as line totals here rather than per-unit amounts.
-				result = NQTY * NPrice - NProfit1 + NProfit2 - NProfit3 - NProfit4 - NProfit5 - NProfit6 - NProfit7 - NProfit8 - NProfit9;
+				result = NQTY * NPrice - NProfit - NProfit1 + NProfit2 - NProfit3 - NProfit4 - NProfit5 - NProfit6 - NProfit7 - NProfit8 - NProfit9;
 			}
 			return result;
 		}
