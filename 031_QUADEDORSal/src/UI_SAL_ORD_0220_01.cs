@@ -183,9 +183,9 @@ namespace QUADEDOR.Sal
                             task.BuyOutDealerID = this.myParameters.BuyOutDealerID;
                             task.BuyOutDealerCode = this.myParameters.BuyOutDealerCode;
                             task.BuyOutDealerValue = this.myParameters.BuyOutDealerValue;
-                            // Each per-vehicle task carries the full requested quantity, not 1;
-                            // only VVIN and VVehicleAttr differ between rows.
-                            task.TransferQty = this.myParameters.TransferQty;
+                            // Each per-vehicle task carries one vehicle, so the ticked rows add up
+                            // to the requested quantity; only VVIN and VVehicleAttr differ between rows.
+                            task.TransferQty = 1;
                             task.VVIN = row.Cells["vvin"].Value.ToString();
                             task.VVehicleAttr = row.Cells["vvehicleattr"].Value.ToString();
                             task.ProductID = this.myParameters.ProductID;
