@@ -513,5 +513,71 @@ namespace QUADEDOR.Tests
             }
             throw new MissingFieldException(form.GetType().Name, name);
         }
+
+        /// <summary>
+        /// The presale list (UI_SAL_ORD_0004) opened for a customer order and no dealer order: it opens,
+        /// its sales-model filter bound for the customer order's dealer.
+        /// </summary>
+        [Fact]
+        public void PresaleListOpensForACustomerOrder()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            var order = new QUADEDOR.Proxy.OrderSVC.CustomerOrderDC { ID = 5m, NDealerId = 1m };
+            using (QUADEDOR.Sal.UI_SAL_ORD_0004 dialog = new QUADEDOR.Sal.UI_SAL_ORD_0004(null, order))
+                Assert.Equal("C", Field<string>(dialog, "flage"));
+        }
+
+        /// <summary>
+        /// The actual price of a settlement line (UI_SAL_ORD_0048's GetFactPriceOfDetail): the first
+        /// rebate column, NProfit, is taken off with the others.
+        /// </summary>
+        [Fact]
+        public void SettlementLineActualPriceTakesOffTheFirstRebate()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (QUADEDOR.Sal.UI_SAL_ORD_0048 screen = new QUADEDOR.Sal.UI_SAL_ORD_0048())
+            using (DataGridView grid = new DataGridView())
+            {
+                foreach (string column in new[] { "NPrice", "NQTY", "NProfit", "NProfit1", "NProfit2", "NProfit3", "NProfit4", "NProfit5", "NProfit6", "NProfit7", "NProfit8", "NProfit9" })
+                    grid.Columns.Add(column, column);
+                grid.Rows.Add(100000m, 1m, 2000m, 3000m, 500m);
+                MethodInfo factPrice = screen.GetType().GetMethod("GetFactPriceOfDetail", BindingFlags.NonPublic | BindingFlags.Instance);
+                Assert.Equal(95500m, (decimal)factPrice.Invoke(screen, new object[] { grid.Rows[0] }));
+            }
+        }
+
+        /// <summary>
+        /// The transfer dialog (UI_SAL_ORD_0220_01): two vehicles ticked for a transfer of two are saved
+        /// as two tasks of one vehicle each.
+        /// </summary>
+        [Fact]
+        public void TransferOfTwoVehiclesSavesTwoTasksOfOne()
+        {
+            DataObject("DO_UI_SAL_ORD_0220_01", "vvin", "vvehicleattr");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            string tag = "V" + DateTime.Now.Ticks % 100000;
+            var template = new QUADEDOR.Proxy.InvResourceSVCProxy.TransferWHTask { TransferQty = 2m, ProductID = 7m, BuyInDealerID = 1m, BuyOutDealerID = 2m };
+            using (QUADEDOR.Sal.UI_SAL_ORD_0220_01 dialog = new QUADEDOR.Sal.UI_SAL_ORD_0220_01(template))
+            {
+                DataTable vehicles = new DataTable();
+                vehicles.Columns.Add("vSelectFlag", typeof(bool));
+                vehicles.Columns.Add("vvin", typeof(string));
+                vehicles.Columns.Add("vvehicleattr", typeof(string));
+                vehicles.Rows.Add(true, tag + "1", "0");
+                vehicles.Rows.Add(true, tag + "2", "0");
+                Field<GeneralGrid>(dialog, "dgvMaintain").SetDataSource("DO_UI_SAL_ORD_0220_01", vehicles);
+                Field<NumericUpDownControl>(dialog, "numTransferQty").ControlValue = 2m;
+                Field<NumericUpDownControl>(dialog, "numExcuteQty").ControlValue = 2m;
+                List<string> boxes = StartTests.CloseMessageBoxes(() => dialog.GetType().GetMethod("DOSave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, null));
+                Assert.True(dialog.GoOnFlag, string.Join(" | ", boxes));
+            }
+            var kept = new BindingList<QUADEDOR.Proxy.InvResourceSVCProxy.TransferWHTask>();
+            using (QUADEDOR.Proxy.InvResourceSVCProxy.InvResourceSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetInvResourceSVCClient())
+                client.SaveTransferWHTask(ref kept, new QUADEDOR.Proxy.InvResourceSVCProxy.LoginKey());
+            Assert.Equal(new[] { 1m, 1m }, kept.Where(t => t.VVIN != null && t.VVIN.StartsWith(tag)).Select(t => t.TransferQty));
+        }
     }
 }
