@@ -44,6 +44,10 @@ namespace QUADEDOR.Sal
 				, new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString() }
 				, "ID", "vdealershortname", "vdealer");
 
+			chkJK.CheckedChanged += new CheckBoxControlCheckedChanged(chkQzkh_CheckedChanged);
+			chkXS.CheckedChanged += new CheckBoxControlCheckedChanged(chkLlkh_CheckedChanged);
+			chkHF.CheckedChanged += new CheckBoxControlCheckedChanged(chkDlrMonthRpt_CheckedChanged);
+
 			chkJK.Checked = true;
 			chkXS.Checked = true;
 			chkHF.Checked = true;
