@@ -157,8 +157,8 @@ namespace QUADEDOR.Sal
                 {
                     this.personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");//B点Admin
                 }
-                // If no related organisation is found, nOrgID stays 0. The code below still reads
-                // personorgList[0] in the dealer and branch path.
+                // If no related organisation is found, nOrgID stays 0 and the dealer boxes are
+                // left empty.
                 if (this.personorgList.Count >= 1)
                 {
                     this.nOrgID = this.personorgList[0].NOrgID;
@@ -166,7 +166,10 @@ namespace QUADEDOR.Sal
 
                 this.vOperatorFlag = "1";
                 this.cobSaleAreaQ.BindingSource("26717", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid.ToString(), QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), this.nOrgID.ToString() }, "VSaleAreaName", "VSaleArea", true);
-                this.qsDealerIDQ.ControlValue = new String[] { this.nOrgID.ToString(), personorgList[0].VOrgName, personorgList[0].VOrgCode };
+                if (this.personorgList.Count >= 1)
+                {
+                    this.qsDealerIDQ.ControlValue = new String[] { this.nOrgID.ToString(), personorgList[0].VOrgName, personorgList[0].VOrgCode };
+                }
                 this.qsDealerIDQ.Enabled = false;
             }
             else
@@ -324,7 +327,10 @@ namespace QUADEDOR.Sal
         {
             if (this.vOperatorFlag == "1")
             {
-                this.qsDealerM.ControlValue = new string[] {nOrgID.ToString(), personorgList[0].VOrgName, personorgList[0].VOrgCode };
+                if (this.personorgList.Count >= 1)
+                {
+                    this.qsDealerM.ControlValue = new string[] {nOrgID.ToString(), personorgList[0].VOrgName, personorgList[0].VOrgCode };
+                }
                 this.qsDealerM.Enabled = false;
                 this.BindingSaleAreaM();
                 this.BindingDealerBranch();
