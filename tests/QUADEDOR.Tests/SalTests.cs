@@ -466,6 +466,61 @@ namespace QUADEDOR.Tests
             }
         }
 
+        /// <summary>
+        /// The dealer monthly report box of UI_SAL_ALLEVIK_0006 is never left ticked together with
+        /// either customer box: not on opening, not when a customer box is ticked, and ticking it
+        /// clears both.
+        /// </summary>
+        [Fact]
+        public void DealerMonthlyReportBoxExcludesTheCustomerBoxes()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (QUADEDOR.Sal.UI_SAL_ALLEVIK_0006 screen = new QUADEDOR.Sal.UI_SAL_ALLEVIK_0006())
+            {
+                CheckBoxControl customer1 = Field<CheckBoxControl>(screen, "chkJK");
+                CheckBoxControl customer2 = Field<CheckBoxControl>(screen, "chkXS");
+                CheckBoxControl monthly = Field<CheckBoxControl>(screen, "chkHF");
+                Assert.False(monthly.Checked && (customer1.Checked || customer2.Checked));
+                customer1.Checked = true;
+                Assert.False(monthly.Checked);
+                monthly.Checked = true;
+                Assert.False(customer1.Checked || customer2.Checked);
+            }
+        }
+
+        /// <summary>
+        /// The allocation requisition (UI_SAL_ARB_0001) opens for a dealer user with no related
+        /// organisation: both dealer boxes stay empty and locked.
+        /// </summary>
+        [Fact]
+        public void AllocationRequisitionOpensForADealerUserWithNoOrganisation()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            decimal oldOrganisation = QUADEDOR.Global.RunTimeInformation.BusinessOrganizationID;
+            QUADEDOR.Global.RunTimeInformation.BusinessOrganizationID = (int)QUADEDOR.Global.BusinessOrganization.Dealer;
+#pragma warning disable 618 // the organisations of the signed-in user, which the templates cache
+            BindingList<QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC> organisations = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.PersonRelatingOrgList;
+            SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.PersonRelatingOrgList = new BindingList<QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC>();
+            try
+            {
+                using (QUADEDOR.Sal.UI_SAL_ARB_0001 screen = new QUADEDOR.Sal.UI_SAL_ARB_0001())
+                {
+                    Assert.Equal("", Field<QuickSelect>(screen, "qsDealerIDQ").ControlValueString);
+                    Assert.False(Field<QuickSelect>(screen, "qsDealerIDQ").Enabled);
+                    Assert.Equal("", Field<QuickSelect>(screen, "qsDealerM").ControlValueString);
+                    Assert.False(Field<QuickSelect>(screen, "qsDealerM").Enabled);
+                }
+            }
+            finally
+            {
+                SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.PersonRelatingOrgList = organisations;
+                QUADEDOR.Global.RunTimeInformation.BusinessOrganizationID = oldOrganisation;
+            }
+#pragma warning restore 618
+        }
+
         /// <summary>The screen's CheckDetail on one line; a refusal must come with its warning box.</summary>
         private bool CheckLine(object screen, object line)
         {
