@@ -1004,9 +1004,9 @@ namespace QUADEDOR.Sal
         #region AddProduct
         private void AddProduct()
         {
-            // Lines can only be added while the master is in an editable row state and saved with
+            // Lines can only be added while the master has no unsaved edits and is saved with
             // state "00".
-            if (ContainerState.NotModify == base.CurrentRowState || ContainerState.NotModify == base.CurrentRowState)
+            if (ContainerState.Add == base.CurrentRowState || ContainerState.Modify == base.CurrentRowState)
             {
                 MessageBoxHelper.MessageBoxWarning("10425");
                 return;
@@ -1548,12 +1548,12 @@ namespace QUADEDOR.Sal
         /// </summary>
         private void CommitClick()
         {
-            if (ContainerState.NotModify == base.CurrentRowState || ContainerState.NotModify == base.CurrentRowState)
+            if (ContainerState.Add == base.CurrentRowState || ContainerState.Modify == base.CurrentRowState)
             {
                 MessageBoxHelper.MessageBoxWarning("10424");
                 return;
             }
-            if (SlaveryRowState == ContainerState.NotModify || SlaveryRowState == ContainerState.NotModify)
+            if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("10443");
                 return;
@@ -1592,7 +1592,7 @@ namespace QUADEDOR.Sal
 
         private void CancelCommitClick()
         {
-            if (ContainerState.NotModify == base.CurrentRowState || ContainerState.NotModify == base.CurrentRowState)
+            if (ContainerState.Add == base.CurrentRowState || ContainerState.Modify == base.CurrentRowState)
             {
                 MessageBoxHelper.MessageBoxWarning("2003");
                 return;
@@ -1630,7 +1630,7 @@ namespace QUADEDOR.Sal
 
         private void ConfirmReturnClick()
         {
-            if (ContainerState.NotModify == base.CurrentRowState || ContainerState.NotModify == base.CurrentRowState)
+            if (ContainerState.Add == base.CurrentRowState || ContainerState.Modify == base.CurrentRowState)
             {
                 MessageBoxHelper.MessageBoxWarning("2003");
                 return;
@@ -1673,8 +1673,8 @@ namespace QUADEDOR.Sal
         #endregion
         #region ToolStripItemClick
         /// <summary>
-        /// Save goes to the master save while the master row is not being edited, and to the detail
-        /// save while the detail is not. Index 91 is the self-defined "AddProduct" button.
+        /// Save goes to the master save while the master row is added or edited, and otherwise to
+        /// the detail save while detail rows are. Index 91 is the self-defined "AddProduct" button.
         /// </summary>
         protected override bool ToolStripItemClick(int itemIndex)
         {
@@ -1687,11 +1687,11 @@ namespace QUADEDOR.Sal
                     return this.AddClick();
 
                 case ToolButton.Save:
-                    if (ContainerState.NotModify == base.CurrentRowState || ContainerState.NotModify == base.CurrentRowState)
+                    if (ContainerState.Add == base.CurrentRowState || ContainerState.Modify == base.CurrentRowState)
                     {
                         return this.SaveMaster();
                     }
-                    else if (SlaveryRowState == ContainerState.NotModify || SlaveryRowState == ContainerState.NotModify)
+                    else if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
                     {
                         return this.SaveDetailList(null, null, null);
                     }
@@ -1885,14 +1885,14 @@ namespace QUADEDOR.Sal
                         return;
                     }
                     break;
-                // Before item "00001" proceeds, the master must be in edit mode, saved (ID not 0)
-                // and have at least one detail line. For customer group 2 a sale-office parameter
-                // may also require a post and out-vehicle type on each line. Then two server
-                // checks must pass, and the state must still be "00". The order matters: cheap
-                // local checks run before the two service calls.
+                // Before item "00001" proceeds, the master must have no unsaved edits, be saved
+                // (ID not 0) and have at least one detail line. For customer group 2 a sale-office
+                // parameter may also require a post and out-vehicle type on each line. Then two
+                // server checks must pass, and the state must still be "00". The order matters:
+                // cheap local checks run before the two service calls.
                 case "00001":
                     {
-                        if (ContainerState.NotModify == base.CurrentRowState || ContainerState.NotModify == base.CurrentRowState)
+                        if (ContainerState.Add == base.CurrentRowState || ContainerState.Modify == base.CurrentRowState)
                         {
 
                             MessageBoxHelper.MessageBoxWarning("2003");
