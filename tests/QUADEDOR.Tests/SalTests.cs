@@ -521,6 +521,48 @@ namespace QUADEDOR.Tests
 #pragma warning restore 618
         }
 
+        /// <summary>
+        /// A new allocation requisition (UI_SAL_ARB_0001), added and saved from the tool strip, is
+        /// saved as a header through AppropriationRequisitionSVC.SaveAppropriationRequisition.
+        /// </summary>
+        [Fact]
+        public void NewAllocationRequisitionIsSavedFromTheToolStrip()
+        {
+            DataObject("DO_APPROPRIATIONREQUISITIONLIST", "ID", "VBillCode", "VRemarks", "VTranGroup", "DDate");
+            DataObject("DO_BORROWREQUISITIONDETAILLIST", "ID", "NMAINID", "NQTY", "VRemarks");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            // the stand-in answers every tip with the table the tip service was last sent: the
+            // state list's "00" (made), which a new bill takes
+            DataTable tip = new DataTable("Table");
+            foreach (string column in new[] { "VItemName", "VItemCode" })
+                tip.Columns.Add(column, typeof(string));
+            tip.Rows.Add("Made", "00");
+            DataSet tips = new DataSet();
+            tips.Tables.Add(tip);
+            using (QUADEDOR.Proxy.SysTipSourceSvc.SysTipSourceClient client = QUADEDOR.Proxy.ProxyInstance.SysTipSvc())
+            {
+                DataSet result;
+                decimal code;
+                client.IMP_ExcelAuto("UI_SAL_ARB_0001", "5980", tips, new QUADEDOR.Proxy.SysTipSourceSvc.LoginKey(), out result, out code);
+            }
+            using (QUADEDOR.Sal.UI_SAL_ARB_0001 screen = new QUADEDOR.Sal.UI_SAL_ARB_0001())
+            {
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.MTMF).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                List<string> boxes = StartTests.CloseMessageBoxes(() => screen.Show());
+                string remark = "allocation " + DateTime.Now.Ticks % 100000;
+                boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Add })));
+                Field<TextBoxControl>(screen, "txtRemarks").ControlValue = remark;
+                boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Save })));
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+
+                BindingList<QUADEDOR.Proxy.AppropriationRequisitionSVCProxy.AppropriationRequisitionDC> held;
+                using (QUADEDOR.Proxy.AppropriationRequisitionSVCProxy.AppropriationRequisitionSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetAppropriationRequisitionClient())
+                    held = client.GetAppropriationRequisitionList(0m, "", DateTime.Today.AddYears(-1), DateTime.Today.AddYears(1), "", new QUADEDOR.Proxy.AppropriationRequisitionSVCProxy.LoginKey());
+                Assert.True(held.Any(dc => dc.VRemarks == remark), string.Join(" | ", boxes));
+            }
+        }
+
         /// <summary>The screen's CheckDetail on one line; a refusal must come with its warning box.</summary>
         private bool CheckLine(object screen, object line)
         {
