@@ -893,14 +893,14 @@ namespace QUADEDOR.Sal
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxWarning(ex.Message);
+                    return false;
                 }
                 finally
                 {
                     client.Close();
                 }
             SetToolStripButtonsEnable();
-            // This returns true even when the service call threw, because the exception is only
-            // shown as a warning.
+            // A service call that throws returns false from its catch, after the warning.
             return true;
         }
         #endregion
@@ -946,6 +946,7 @@ namespace QUADEDOR.Sal
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxWarning(ex.Message);
+                    return false;
                 }
                 finally
                 {
@@ -990,6 +991,7 @@ namespace QUADEDOR.Sal
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxWarning(ex.Message);
+                    return false;
                 }
                 finally
                 {
@@ -1106,9 +1108,9 @@ namespace QUADEDOR.Sal
                 }
             }
             
-            // A false return means the save was refused (no master id, or state not "00"), and the
-            // grids are rebound to the rows captured before the merge. An exception inside the
-            // service call still returns true.
+            // A false return means the save was refused (no master id, or state not "00") or the
+            // service call failed, and the grids are rebound to the rows captured before the
+            // merge.
             if (!SaveDetailList(appReqDC, rowDetails,rowProductItemDetails))
             {
                 this.dgvChildBrowse.SetDataSource(
