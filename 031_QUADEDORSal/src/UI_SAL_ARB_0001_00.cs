@@ -1433,7 +1433,7 @@ namespace QUADEDOR.Sal
 
         /// <summary>
         /// Deletes only a saved request in state "00", after confirmation. It re-reads the request
-        /// first, so a request removed elsewhere gives warning 11287. It returns true even when the
+        /// first, so a request removed elsewhere gives warning 11287. It returns false when the
         /// service call throws.
         /// </summary>
         private bool DeleteClick()
@@ -1467,6 +1467,7 @@ namespace QUADEDOR.Sal
                 catch (Exception err)
                 {
                     MessageBoxHelper.MessageBoxError(this, err);
+                    return false;
                 }
                 finally
                 {
@@ -1478,7 +1479,7 @@ namespace QUADEDOR.Sal
 
         /// <summary>
         /// Deletes the current detail line only while the header is saved and in "00". It returns
-        /// true even if the service throws.
+        /// false if the service throws.
         /// </summary>
         private bool SubDeleteClick()
         {
@@ -1506,6 +1507,7 @@ namespace QUADEDOR.Sal
                 catch (Exception err)
                 {
                     MessageBoxHelper.MessageBoxError(this, err);
+                    return false;
                 }
                 finally
                 {
