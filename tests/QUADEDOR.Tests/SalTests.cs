@@ -563,6 +563,61 @@ namespace QUADEDOR.Tests
             }
         }
 
+        /// <summary>
+        /// The allocation requisition (UI_SAL_ARB_0001) with a saved bill in state "00": saving its
+        /// lines and deleting a line, while the server cannot be reached, show the error and report
+        /// failure, not success.
+        /// </summary>
+        [Fact]
+        public void AllocationRequisitionLinesFailWhenTheServerCannotBeReached()
+        {
+            DataObject("DO_APPROPRIATIONREQUISITIONLIST", "ID", "VBillCode", "VRemarks", "VTranGroup", "DDate");
+            DataObject("DO_BORROWREQUISITIONDETAILLIST", "ID", "NMAINID", "NQTY", "VProductCode");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            // the stand-in answers every tip with the table the tip service was last sent: the
+            // state list's "00" (made)
+            DataTable tip = new DataTable("Table");
+            foreach (string column in new[] { "VItemName", "VItemCode" })
+                tip.Columns.Add(column, typeof(string));
+            tip.Rows.Add("Made", "00");
+            DataSet tips = new DataSet();
+            tips.Tables.Add(tip);
+            using (QUADEDOR.Proxy.SysTipSourceSvc.SysTipSourceClient client = QUADEDOR.Proxy.ProxyInstance.SysTipSvc())
+            {
+                DataSet result;
+                decimal code;
+                client.IMP_ExcelAuto("UI_SAL_ARB_0001", "5980", tips, new QUADEDOR.Proxy.SysTipSourceSvc.LoginKey(), out result, out code);
+            }
+            string host = QUADEDOR.Global.RunTimeInformation.ConnetctIp;
+            using (QUADEDOR.Sal.UI_SAL_ARB_0001 screen = new QUADEDOR.Sal.UI_SAL_ARB_0001())
+            {
+                List<string> boxes = StartTests.CloseMessageBoxes(() => screen.Show());
+                Field<NumericUpDownControl>(screen, "nuID").ControlValue = 5m;
+                Field<ComboBoxControl>(screen, "cobFinishStateM").ControlValue = "00";
+                GeneralGrid lines = Field<GeneralGrid>(screen, "dgvChildMaintain");
+                lines.SetDataSource("DO_BORROWREQUISITIONDETAILLIST", new BindingList<QUADEDOR.Proxy.AppropriationRequisitionSVCProxy.AppropriationRequisitionDetailDC>
+                    { new QUADEDOR.Proxy.AppropriationRequisitionSVCProxy.AppropriationRequisitionDetailDC { ID = 7m, NMainID = 5m, NQTY = 1m, VProductCode = "P1" } });
+                lines.CurrentCell = lines.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                MethodInfo save = screen.GetType().GetMethod("SaveDetailList", BindingFlags.NonPublic | BindingFlags.Instance);
+                MethodInfo subDelete = screen.GetType().GetMethod("SubDeleteClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                object saved = null, deleted = null;
+                QUADEDOR.Global.RunTimeInformation.ConnetctIp = "127.0.0.1:1";
+                try
+                {
+                    boxes.AddRange(StartTests.CloseMessageBoxes(() => saved = save.Invoke(screen, new object[] { new QUADEDOR.Proxy.AppropriationRequisitionSVCProxy.AppropriationRequisitionDC { ID = 5m, VFinishState = "00" },
+                        new BindingList<QUADEDOR.Proxy.AppropriationRequisitionSVCProxy.AppropriationRequisitionDetailDC>(), null })));
+                    boxes.AddRange(StartTests.CloseMessageBoxes(() => deleted = subDelete.Invoke(screen, null), null, DialogResult.Yes));
+                }
+                finally
+                {
+                    QUADEDOR.Global.RunTimeInformation.ConnetctIp = host;
+                }
+                Assert.False((bool)saved, string.Join(" | ", boxes));
+                Assert.False((bool)deleted, string.Join(" | ", boxes));
+            }
+        }
+
         /// <summary>The screen's CheckDetail on one line; a refusal must come with its warning box.</summary>
         private bool CheckLine(object screen, object line)
         {
