@@ -738,9 +738,10 @@ namespace QUADEDOR.Sal
                 dr = MessageBoxHelper.MessageBoxYesNoCancel("28");
                 if (dr == DialogResult.Yes)
                 {
-                    // Save is run through the base toolbar dispatch. Closing continues only if
+                    // Save is run through the toolbar dispatch. Closing continues only if
                     // that save set SaveSuccessfully.
-                    base.ToolStripItemClick((int)ToolButton.Save);
+                    SaveSuccessfully = false;
+                    ToolStripItemClick((int)ToolButton.Save);
                     if (SaveSuccessfully == true)
                         return true;
                     else
