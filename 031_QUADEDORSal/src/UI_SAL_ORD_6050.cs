@@ -952,7 +952,7 @@ namespace QUADEDOR.Sal
         /// <summary>
         /// The lower grid holds the opposite kind of row from the top grid. In customer mode its
         /// rows are vehicles, so a customer dialog opens, and in vehicle mode a vehicle dialog
-        /// opens. The dealer comes from the same row index in the top grid.
+        /// opens. The dealer comes from the top grid's current row.
         /// </summary>
         private void dgvDown_CellDoubleClick(object sender,DataGridViewCellEventArgs e)
         {
@@ -970,9 +970,9 @@ namespace QUADEDOR.Sal
                     vcondition = temp.ToString();
                 }
                 decimal dealerCorp = 0;
-                // Reading the top grid at the lower grid's row index throws when the lower grid
-                // has more rows than the top grid. A null NDealerID also throws on ToString.
-                decimal.TryParse(dgvTop.Rows[e.RowIndex].Cells["NDealerID"].Value.ToString(), out dealerCorp);
+                // The dealer is read from the top grid's current row, whose details the lower
+                // grid lists. A null NDealerID throws on ToString.
+                decimal.TryParse(dgvTop.CurrentRow.Cells["NDealerID"].Value.ToString(), out dealerCorp);
 
                 var dlg = new UI_SAL_MDA_0302(
                     Convert.ToDecimal(
@@ -985,7 +985,7 @@ namespace QUADEDOR.Sal
             if (!vflag)
                 {
                 decimal dealerCorp = 0;
-                decimal.TryParse(dgvTop.Rows[e.RowIndex].Cells["NDealerID"].Value.ToString(), out dealerCorp);
+                decimal.TryParse(dgvTop.CurrentRow.Cells["NDealerID"].Value.ToString(), out dealerCorp);
                 var dlg = new QUADEDOR.Mda.UI_SAL_MDA_0301(Convert.ToDecimal(dgvDown.Rows[e.RowIndex].Cells["ID"].Value), "0");
                 dlg.dealerid = dealerCorp;//传经销商ID
                 dlg.dataDictionaryItemDCList = dataDictionaryItemDCList;
@@ -1013,7 +1013,7 @@ namespace QUADEDOR.Sal
                     vcondition = temp.ToString();
                 }
                 decimal dealerCorp = 0;
-                decimal.TryParse(dgvTop1.Rows[e.RowIndex].Cells["NDealerID"].Value.ToString(), out dealerCorp);
+                decimal.TryParse(dgvTop1.CurrentRow.Cells["NDealerID"].Value.ToString(), out dealerCorp);
 
                 var dlg = new UI_SAL_MDA_0302(
                     Convert.ToDecimal(
@@ -1026,7 +1026,7 @@ namespace QUADEDOR.Sal
             if (!vflag)
             {
                 decimal dealerCorp = 0;
-                decimal.TryParse(dgvTop1.Rows[e.RowIndex].Cells["NDealerID"].Value.ToString(), out dealerCorp);
+                decimal.TryParse(dgvTop1.CurrentRow.Cells["NDealerID"].Value.ToString(), out dealerCorp);
                 var dlg = new QUADEDOR.Mda.UI_SAL_MDA_0301(Convert.ToDecimal(dgvDown1.Rows[e.RowIndex].Cells["ID"].Value), "0");
                 dlg.dealerid = dealerCorp;//传经销商ID
                 dlg.dataDictionaryItemDCList = dataDictionaryItemDCList;
