@@ -101,7 +101,7 @@ namespace QUADEDOR.Sal
             this.vPriceTableCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.vPriceTableCode.ControlLabel = "userLabel1";
             this.vPriceTableCode.DisplayOnly = false;
-            this.vPriceTableCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.vPriceTableCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.vPriceTableCode.ErroCode = 0;
             this.vPriceTableCode.ForceLengthLimit = false;
             this.vPriceTableCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
