@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.ServiceModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
@@ -207,7 +208,10 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    client.Close();
+                    if (client.State == CommunicationState.Faulted)
+                        client.Abort();
+                    else
+                        client.Close();
                 }
             }
 
@@ -241,7 +245,10 @@ namespace QUADEDOR.Sal
                     }
                     finally
                     {
-                        client.Close();
+                        if (client.State == CommunicationState.Faulted)
+                            client.Abort();
+                        else
+                            client.Close();
                     }
                 }
             }
