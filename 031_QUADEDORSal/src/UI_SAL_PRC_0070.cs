@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.ServiceModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
@@ -567,7 +568,10 @@ namespace QUADEDOR.Sal
                 }
                 finally
                 {
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
                 this.SetDataSourceToMaster<QUADEDOR.Proxy.SalPriceSVCProxy.PriceFileCDC>("PriceFileCDC", lst);
             }
@@ -785,7 +789,10 @@ namespace QUADEDOR.Sal
                 } catch (Exception ex) {
                     MessageBoxHelper.MessageBoxWarning(ex.Message);
                 } finally {
-                    proxy.Close();
+                    if (proxy.State == CommunicationState.Faulted)
+                        proxy.Abort();
+                    else
+                        proxy.Close();
                 }
             }
             SetDataSourceToChildBrowse<QUADEDOR.Proxy.SalPriceSVCProxy.PriceFileDDC>(this.ChildGridDOCode, lstDetail);
