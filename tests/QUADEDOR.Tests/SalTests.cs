@@ -731,5 +731,215 @@ namespace QUADEDOR.Tests
                 client.SaveTransferWHTask(ref kept, new QUADEDOR.Proxy.InvResourceSVCProxy.LoginKey());
             Assert.Equal(new[] { 1m, 1m }, kept.Where(t => t.VVIN != null && t.VVIN.StartsWith(tag)).Select(t => t.TransferQty));
         }
+
+        /// <summary>
+        /// The dealer funds use (UI_SAL_ORD_0310): after one record has been saved, a record typed in
+        /// afterwards and left by Close, answered Yes ("save the changes first"), is saved before the
+        /// screen closes.
+        /// </summary>
+        [Fact]
+        public void FundsUseTypedAfterASaveIsSavedWhenCloseIsAnsweredYes()
+        {
+            DataObject("DO_SalFundsUser1List", "ID", "VDealer", "VSapNo", "NBalance", "NBillId", "VPlanNo");
+            DataObject("DO_SalFundsUser1List1", "NBillId");
+            DataObject("DO_SalFundsUser1List2", "VPlanNo");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            // the document types' list (tip 24680): the stand-in answers every tip with the table the
+            // tip service was last sent
+            DataTable tip = new DataTable("Table");
+            tip.Columns.Add("VItemName");
+            tip.Columns.Add("VItemCode");
+            tip.Rows.Add("Sales order", "01");
+            DataSet tips = new DataSet();
+            tips.Tables.Add(tip);
+            using (QUADEDOR.Proxy.SysTipSourceSvc.SysTipSourceClient client = QUADEDOR.Proxy.ProxyInstance.SysTipSvc())
+            {
+                DataSet result;
+                decimal code;
+                client.IMP_ExcelAuto("UI_SAL_ORD_0310", "24680", tips, new QUADEDOR.Proxy.SysTipSourceSvc.LoginKey(), out result, out code);
+            }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.Sal", "UI_SAL_ORD_0310");
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.FreeBaseForm).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                List<string> boxes = new List<string>();
+                Action<int> click = button => boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { button }), null, DialogResult.Yes));
+                Action<decimal> type = balance =>
+                {
+                    click((int)ToolButton.Add);
+                    Field<QuickSelect>(screen, "qsUnitM").ControlValue = new string[] { "D001", "Sample Dealer", "D001" };
+                    Field<ComboBoxControl>(screen, "cobRelatingBillTypeM").ControlValue = "01";
+                    Field<QuickSelect>(screen, "qsSapNoM").ControlValue = new string[] { "S100", "S100", "S100" };
+                    Field<QuickSelect>(screen, "qsBillIdM").ControlValue = new string[] { "7", "R7", "7" };
+                    Field<QuickSelect>(screen, "qsPlanNoM").ControlValue = new string[] { "9", "P9", "P9" };
+                    Field<NumericUpDownControl>(screen, "numBalanceM").ControlValue = balance;
+                };
+                type(111m);
+                click((int)ToolButton.Save);
+                type(222m);
+                click((int)ToolButton.Close);
+                // the screen closes: under Mono MdiWindowManager.FormClosed raises on it (StartTests.CloseMain)
+                threadExceptions.RemoveAll(e => e is NullReferenceException && e.StackTrace.Contains("MdiWindowManager.FormClosed"));
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+
+                BindingList<QUADEDOR.Proxy.SalFundsUser1SVCProxy.SalFundsUser1> held;
+                using (QUADEDOR.Proxy.SalFundsUser1SVCProxy.SalFundsUser1SVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSalFundsUser1SVCClient())
+                    held = client.GetSalFundsUser1List(new QUADEDOR.Proxy.SalFundsUser1SVCProxy.LoginKey(), 0m, "%", "", 0m, "%", QUADEDOR.Global.RunTimeInformation.CompanyId, QUADEDOR.Global.RunTimeInformation.Language);
+                Assert.True(held.Any(f => f.NBalance == 111m) && held.Any(f => f.NBalance == 222m), "held " + string.Join(", ", held.Select(f => f.NBalance)) + ": " + string.Join(" | ", boxes));
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// The price tables (UI_SAL_PRC_0020): a stored table shown in the maintain area keeps its code,
+        /// the key the update is matched by, locked while its name stays open; a new table takes a code.
+        /// </summary>
+        [Fact]
+        public void StoredPriceTableKeepsItsCodeLockedInTheMaintainArea()
+        {
+            DataObject("PriceTableDefineCDC", "Id", "VPriceTableCode", "VPriceTableName");
+            DataObject("PriceTableDefineDDC", "Id", "NMainid", "VPriceElement", "NSeq");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (var client = QUADEDOR.Proxy.ProxyInstance.SalPriceClient())
+                client.SavePriceTableDefineC(new QUADEDOR.Proxy.SalPriceSVCProxy.PriceTableDefineCDC { VPriceTableCode = "PT01", VPriceTableName = "retail" }, new QUADEDOR.Proxy.SalPriceSVCProxy.LoginKey());
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.Sal", "UI_SAL_PRC_0020");
+                GeneralGrid master = Field<GeneralGrid>(screen, "dgvMaster");
+                Assert.True(master.Rows.Count > 0);
+                master.CurrentCell = master.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                List<string> boxes = StartTests.CloseMessageBoxes(() => screen.GetType().GetMethod("DoubleClickCell", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, null));
+                TextBoxControl code = Field<TextBoxControl>(screen, "vPriceTableCode");
+                Assert.Equal("PT01", Convert.ToString(code.ControlValue));
+                Assert.False(code.Enabled);
+                Assert.True(Field<TextBoxControl>(screen, "vPriceTableName").Enabled);
+
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.MTMF).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Add })));
+                Assert.True(code.Enabled, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// The vehicle query (UI_SAL_ORD_6050) in customer mode: a vehicle of the chosen customer (the
+        /// top grid's second row), double-clicked in the lower grid's first row, opens the customer
+        /// dialog with that customer's dealer, not with the dealer of the top grid's first row.
+        /// </summary>
+        [Fact]
+        public void VehicleOfTheChosenCustomerOpensWithThatCustomersDealer()
+        {
+            DataObject("DO_Customer", "ID", "NCUSTOMERID", "VCustomerCode", "VCustomerName", "NDealerID");
+            DataObject("DO_VEHICLEINFOForQuery", "ID", "NCUSTOMERID", "VCustomerCode", "dcreatedate");
+            DataObject("DO_VEHICLEINFO", "ID");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            // the search fields the screen takes from the query template
+            QueryConditions(ControlType.RadioButtonControl, "SELECTCU", ControlType.ComboBoxControl, "NSaleCompany", ControlType.ComboBoxControl, "NSaleOffice",
+                ControlType.ComboBoxControl, "NSaleArea", ControlType.QuickSelect, "NRegion", ControlType.QuickSelect, "NDEALERID", ControlType.QuickSelect, "VCUSTOMER",
+                ControlType.ComboBoxControl, "CUSTOMERCLASS", ControlType.ComboBoxControl, "VSELLER", ControlType.TextBoxControl, "VIN", ControlType.CheckBoxControl, "CUSTOMERSTOP",
+                ControlType.CheckBoxControl, "VEHSTOP", ControlType.DateTimeControl, "CUSTOMERBEGIN", ControlType.DateTimeControl, "CUSTOMEREND",
+                ControlType.DateTimeControl, "VEHBEGIN", ControlType.DateTimeControl, "VEHEND");
+            // the company, office, area, region, dealer, customer and seller lists the screen binds: the
+            // stand-in answers every tip with the table the tip service was last sent
+            DataTable tip = new DataTable("Table");
+            foreach (string column in new[] { "ID", "nhqid", "ndealerid", "nparentinstid" })
+                tip.Columns.Add(column, typeof(decimal));
+            foreach (string column in new[] { "VCOMPANYNAME", "vcompanycode", "vtext", "VSaleAreaName", "VSaleArea", "Vinstcode", "vdealername", "vdealer", "VDealerShortName", "VDealerCode", "VCUSTOMERCODE", "VCustomerName" })
+                tip.Columns.Add(column);
+            tip.Rows.Add(1m, 1m, 1m, 0m, "Company 1", "C01", "Office 1", "Area 1", "A1", "R1", "Sample Dealer", "D001", "Sample Dealer", "D001", "C1", "first");
+            DataSet tips = new DataSet();
+            tips.Tables.Add(tip);
+            using (QUADEDOR.Proxy.SysTipSourceSvc.SysTipSourceClient client = QUADEDOR.Proxy.ProxyInstance.SysTipSvc())
+            {
+                DataSet result;
+                decimal code;
+                client.IMP_ExcelAuto("UI_SAL_ORD_6050", "26598", tips, new QUADEDOR.Proxy.SysTipSourceSvc.LoginKey(), out result, out code);
+            }
+            try
+            {
+                using (MainForm main = new MainForm())
+                {
+                    main.Show();
+                    DockContent screen = Open(main, "QUADEDOR.Sal", "UI_SAL_ORD_6050");
+                    // customer mode, chosen on the mode's option 1 (the language pack that names the two
+                    // options is not here, so they are given their texts)
+                    RadioButtonControl mode = Field<RadioButtonControl>(screen, "selectcu");
+                    mode.SetDataSource("Customer", "Vehicle");
+                    Field<Control>(mode, "rdoRadioButton").Controls.OfType<RadioButton>().Single(rb => "1".Equals(rb.Tag)).Checked = true;
+                    Assert.True(Field<bool>(screen, "vflag"), "customer mode");
+                    GeneralGrid customers = Field<GeneralGrid>(screen, "dgvTop1");
+                    DataTable table = new DataTable("Table");
+                    foreach (string column in new[] { "ID", "NCUSTOMERID", "NDealerID" })
+                        table.Columns.Add(column, typeof(decimal));
+                    table.Columns.Add("VCustomerCode");
+                    table.Columns.Add("VCustomerName");
+                    table.Rows.Add(1m, 1m, 11m, "C1", "first");
+                    table.Rows.Add(2m, 2m, 22m, "C2", "second");
+                    customers.SetDataSource("DO_Customer", table);
+                    customers.CurrentCell = customers.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    GeneralGrid vehicles = Field<GeneralGrid>(screen, "dgvDown1");
+                    table = new DataTable("Table");
+                    foreach (string column in new[] { "ID", "NCUSTOMERID" })
+                        table.Columns.Add(column, typeof(decimal));
+                    table.Columns.Add("VCustomerCode");
+                    table.Columns.Add("dcreatedate", typeof(DateTime));
+                    table.Rows.Add(5m, 2m, "C2", DateTime.Today);
+                    vehicles.SetDataSource("DO_VEHICLEINFOForQuery", table);
+
+                    // the customer dialog the double click opens: its dealer is read, then it is closed
+                    decimal? dealer = null;
+                    System.Windows.Forms.Timer dialog = new System.Windows.Forms.Timer { Interval = 200 };
+                    dialog.Tick += (s, e) =>
+                    {
+                        Form opened = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is QUADEDOR.Mda.UI_SAL_MDA_0302 || f is QUADEDOR.Mda.UI_SAL_MDA_0301);
+                        if (opened == null)
+                            return;
+                        if (opened is QUADEDOR.Mda.UI_SAL_MDA_0302)
+                            dealer = Field<decimal>(opened, "dealerId");
+                        opened.Close();
+                    };
+                    dialog.Start();
+                    DataGridView inner = Field<DataGridView>(vehicles, "grid");
+                    MethodInfo doubleClick = typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                    List<string> boxes;
+                    try
+                    {
+                        boxes = StartTests.CloseMessageBoxes(() => doubleClick.Invoke(inner, new object[] { new DataGridViewCellEventArgs(inner.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, 0) }));
+                    }
+                    finally
+                    {
+                        dialog.Stop();
+                        dialog.Dispose();
+                    }
+                    Assert.True(dealer == 22m, "dealer " + dealer + ": " + string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                    StartTests.CloseMain(main);
+                }
+            }
+            finally
+            {
+                QueryConditions();
+            }
+        }
+
+        /// <summary>
+        /// Puts on the stand-in, through the query template's own DataSet call, the search fields that
+        /// GetQueryCondition answers a QueryForm with: an editor of each type for each column.
+        /// </summary>
+        private static void QueryConditions(params object[] typesAndColumns)
+        {
+            DataSet held = new DataSet();
+            DataTable table = held.Tables.Add("Table");
+            foreach (string column in new[] { "VDefaultInputType", "VText", "VOperator", "VColumnCode", "VDataType", "vmustfill", "VDefaultValue", "VParamType", "NRowNo", "NColNo", "VISUSEVIRTUAL", "NROWSPERPAGE" })
+                table.Columns.Add(column);
+            for (int i = 0; i < typesAndColumns.Length; i += 2)
+                table.Rows.Add((int)typesAndColumns[i], typesAndColumns[i + 1], "=", typesAndColumns[i + 1], "0", "0", "", "", i / 2, 0, "0", "0");
+            using (var client = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
+                Assert.True(client.SaveWin2StateList(held, new QUADEDOR.Proxy.QueryTemplate.LoginKey()));
+        }
     }
 }
