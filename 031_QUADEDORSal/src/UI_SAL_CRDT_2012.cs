@@ -209,13 +209,13 @@ namespace QUADEDOR.Sal
                         dgvSTSPBrowse.SelectAllRow(false);
                         break;
                     case SOLRIFEN.UI.Common.ToolButton.Panel:
-                        dgvSTDPBrowse.SetPanel();
+                        dgvSTSPBrowse.SetPanel();
                         break;
                     case SOLRIFEN.UI.Common.ToolButton.Preview:
-                        dgvSTDPBrowse.PrintPreview();
+                        dgvSTSPBrowse.PrintPreview();
                         break;
                     case SOLRIFEN.UI.Common.ToolButton.Print:
-                        dgvSTDPBrowse.Print();
+                        dgvSTSPBrowse.Print();
                         break;
                     case SOLRIFEN.UI.Common.ToolButton.Close:
                         this.Close();
