@@ -1643,8 +1643,8 @@ namespace QUADEDOR.Sal
         private void InitOrgInfo()
         {
             // The branches pick the person-organization type for each kind of business
-            // organization; for other organization kinds the final branch reads personOrgInfo,
-            // which no earlier branch set on that path.
+            // organization; other organization kinds take the "B10" organization in the final
+            // branch and are fixed to it, as WholesaleDepartment users are.
             if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Mine || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.WholesaleDepartment)
             {
 
@@ -1708,6 +1708,7 @@ namespace QUADEDOR.Sal
             }
             else
             {
+                personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B10");
                 this.qsNDealerId.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
                 this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 this.qsNORGQ.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
