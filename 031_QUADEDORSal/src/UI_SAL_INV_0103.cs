@@ -226,8 +226,9 @@ namespace QUADEDOR.Sal
             }
             else
             {
-                // personOrgInfo is only assigned in the branches above, so this branch reads it as
-                // left by earlier code.
+                // Like NMC users, users of other organisation types are fixed to their "B10"
+                // organisation.
+                personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B10");
                 this.qsNDealerId.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
                 this.qsNDealerId.EditMode = ControlEditMode.NoEdit;
                 this.qsNORGQ.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
