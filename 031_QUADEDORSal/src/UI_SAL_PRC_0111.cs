@@ -258,6 +258,7 @@ namespace QUADEDOR.Sal
             }
             else
             {
+                personOrgInfo = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                 this.qsNDEALERID.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
                 this.qsNDEALERID.EditMode = ControlEditMode.NoEdit;
                 this.qsNORGQ.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
