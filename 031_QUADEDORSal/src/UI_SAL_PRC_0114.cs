@@ -1105,8 +1105,8 @@ namespace QUADEDOR.Sal
             //各经销商
             else
             {
-                // In this branch personOrgInfo is never assigned here, so it must already be set
-                // before this line runs.
+                // Dealers are fixed to their own "B10" organisation, as the division level above is.
+                personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                 if (base.TransCode != "UI_SAL_PRC_0114_02")
                 {
                     this.qsNDealerid.ControlValue = new string[] { this.personOrgInfo.NOrgID.ToString(), this.personOrgInfo.VOrgName, this.personOrgInfo.VOrgCode };
