@@ -264,6 +264,7 @@ namespace QUADEDOR.Sal
             // 如果人员身份是服务站的员工
             else
             {
+                personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B10");
                 if (base.TransCode != "UI_SAL_TRA_0001_02")
                 {
                     this.qsNSALEDEALERID.ControlValue = new string[3] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
