@@ -827,7 +827,7 @@ namespace QUADEDOR.Sal
                     proxy.Close();
                 }
             }
-            return true;
+            return result;
         }
 
         /// <summary>
