@@ -1986,9 +1986,12 @@ namespace QUADEDOR.Sal
                     }
                 }
             }
-            // This message and the re-query run for every path, including the refused and failed
-            // deletes.
-            MessageBoxHelper.MessageBoxOK("10090");
+            // The re-query runs for every path, including the refused and failed deletes; the
+            // success message only for a delete that succeeded.
+            if (blRtn)
+            {
+                MessageBoxHelper.MessageBoxOK("10090");
+            }
             this.DoQuery();
             return blRtn;
         }
