@@ -561,9 +561,12 @@ namespace QUADEDOR.Sal
                     }
                 }
             }
-            // This message and the refresh run after both the warning branch and a failed delete,
-            // not only after a successful one.
-            MessageBoxHelper.MessageBoxOK("10090");
+            // The refresh runs after both the warning branch and a failed delete, not only after a
+            // successful one; the success message only after a successful one.
+            if (blnResult)
+            {
+                MessageBoxHelper.MessageBoxOK("10090");
+            }
             this.DoQuery();//删除单据后刷新
             return blnResult;
         }
