@@ -941,5 +941,94 @@ namespace QUADEDOR.Tests
             using (var client = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
                 Assert.True(client.SaveWin2StateList(held, new QUADEDOR.Proxy.QueryTemplate.LoginKey()));
         }
+
+        /// <summary>
+        /// The sales screens whose organisation set-up ends in a branch for the organisation types it
+        /// does not name (dealers, service stations): a dealer user (the stand-in's dealer user, whose
+        /// B10 organisation is D001) opens them, and the browse dealer box is fixed to that dealer.
+        /// </summary>
+        [Theory]
+        [InlineData("UI_SAL_INV_0101")]
+        [InlineData("UI_SAL_INV_0103")]
+        [InlineData("UI_SAL_PRC_0110")]
+        [InlineData("UI_SAL_PRC_0111")]
+        [InlineData("UI_SAL_PRC_0113")]
+        [InlineData("UI_SAL_PRC_0114")]
+        [InlineData("UI_SAL_TRA_0001")]
+        public void DealerUserOpensTheScreenFixedToTheirOwnDealer(string name)
+        {
+            decimal oldOrganisation = QUADEDOR.Global.RunTimeInformation.BusinessOrganizationID;
+            try
+            {
+                using (frmLogin login = new frmLogin("dealer", "dealer123"))
+                    StartTests.CloseMessageBoxes(() => Assert.Equal(DialogResult.OK, login.ShowDialog()));
+                SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.ClearGlobalVariables();
+                QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+                QUADEDOR.Global.RunTimeInformation.BusinessOrganizationID = (int)QUADEDOR.Global.BusinessOrganization.Dealer;
+                using (Form screen = (Form)Activator.CreateInstance(typeof(QUADEDOR.Sal.UI_SAL_INV_0101).Assembly.GetType("QUADEDOR.Sal." + name)))
+                {
+                    QuickSelect dealer = Field<QuickSelect>(screen, "qsNORGQ");
+                    Assert.Equal(1m, dealer.ControlValueDecimal);
+                    Assert.Equal(ControlEditMode.NoEdit, dealer.EditMode);
+                }
+            }
+            finally
+            {
+                QUADEDOR.Global.RunTimeInformation.BusinessOrganizationID = oldOrganisation;
+                StartTests.Login();
+                SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.ClearGlobalVariables();
+            }
+        }
+
+        /// <summary>
+        /// The dealer inventory bills (UI_SAL_INV_0101 buy bills, UI_SAL_INV_0103 monitor bills), opened by
+        /// a user of the organisation type that chooses among the dealers: Delete on a bill past its
+        /// draft state ("10") is refused with a warning and no "deleted" message.
+        /// </summary>
+        [Theory]
+        [InlineData("UI_SAL_INV_0101", "DO_DLRINVBUYBILL", (int)QUADEDOR.Global.BusinessOrganization.Corporation)]
+        [InlineData("UI_SAL_INV_0103", "DO_UI_SAL_INV_0103", (int)QUADEDOR.Global.BusinessOrganization.HQ)]
+        public void DeleteOfABillPastDraftShowsNoDeletedMessage(string name, string dataObject, int organisation)
+        {
+            DataObject(dataObject, "ID", "VFinishState");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            decimal oldOrganisation = QUADEDOR.Global.RunTimeInformation.BusinessOrganizationID;
+            string oldShowMessageBox = SOLRIFEN.UI.Common.Global.RunTimeDefaultValue.IsShowMessageBox;
+            QUADEDOR.Global.RunTimeInformation.BusinessOrganizationID = organisation;
+            // messages shown as boxes, so that a "deleted" message is seen as one
+            SOLRIFEN.UI.Common.Global.RunTimeDefaultValue.IsShowMessageBox = "1";
+            try
+            {
+                using (var client = QUADEDOR.Proxy.ProxyInstance.GetDealerInvObjectiveSVCClient())
+                {
+                    var buy = new QUADEDOR.Proxy.DealerInvObjectiveSVCProxy.DLRINVBUYBILL { VFinishState = "10" };
+                    var monitor = new QUADEDOR.Proxy.DealerInvObjectiveSVCProxy.MONITORTRADEBILL { VFinishState = "10" };
+                    client.SaveDLRINVBUYBILL(ref buy, new QUADEDOR.Proxy.DealerInvObjectiveSVCProxy.LoginKey());
+                    client.SaveMONITORTRADEBILL(ref monitor, new QUADEDOR.Proxy.DealerInvObjectiveSVCProxy.LoginKey());
+                }
+                using (Form screen = (Form)Activator.CreateInstance(typeof(QUADEDOR.Sal.UI_SAL_INV_0101).Assembly.GetType("QUADEDOR.Sal." + name)))
+                {
+                    StartTests.CloseMessageBoxes(() =>
+                    {
+                        screen.Show();
+                        screen.GetType().GetMethod("DoQuery", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, null);
+                    });
+                    GeneralGrid bills = Field<GeneralGrid>(screen, "dgvSTDPBrowse");
+                    int row = Items(bills).FindIndex(r => Convert.ToString(r["VFinishState"]) == "10");
+                    bills.CurrentCell = bills.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    bool deleted = true;
+                    List<string> boxes = StartTests.CloseMessageBoxes(() => deleted = (bool)screen.GetType().GetMethod("ToolStripItemClick", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int) }, null)
+                        .Invoke(screen, new object[] { (int)ToolButton.Delete }));
+                    Assert.False(deleted);
+                    Assert.True(boxes.Count == 1, string.Join(" | ", boxes));
+                }
+            }
+            finally
+            {
+                QUADEDOR.Global.RunTimeInformation.BusinessOrganizationID = oldOrganisation;
+                SOLRIFEN.UI.Common.Global.RunTimeDefaultValue.IsShowMessageBox = oldShowMessageBox;
+            }
+        }
     }
 }
