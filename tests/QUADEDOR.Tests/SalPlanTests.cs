@@ -415,7 +415,7 @@ namespace QUADEDOR.Tests
         /// Puts on the stand-in, through the query template's own DataSet call, the search fields that
         /// GetQueryCondition answers a QueryForm with: an editor of each type for each column.
         /// </summary>
-        private static void QueryConditions(params object[] typesAndColumns)
+        internal static void QueryConditions(params object[] typesAndColumns)
         {
             DataSet held = new DataSet();
             DataTable table = held.Tables.Add("Table");

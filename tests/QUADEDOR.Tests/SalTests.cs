@@ -839,7 +839,7 @@ namespace QUADEDOR.Tests
             StartTests.Login();
             QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
             // the search fields the screen takes from the query template
-            QueryConditions(ControlType.RadioButtonControl, "SELECTCU", ControlType.ComboBoxControl, "NSaleCompany", ControlType.ComboBoxControl, "NSaleOffice",
+            SalPlanTests.QueryConditions(ControlType.RadioButtonControl, "SELECTCU", ControlType.ComboBoxControl, "NSaleCompany", ControlType.ComboBoxControl, "NSaleOffice",
                 ControlType.ComboBoxControl, "NSaleArea", ControlType.QuickSelect, "NRegion", ControlType.QuickSelect, "NDEALERID", ControlType.QuickSelect, "VCUSTOMER",
                 ControlType.ComboBoxControl, "CUSTOMERCLASS", ControlType.ComboBoxControl, "VSELLER", ControlType.TextBoxControl, "VIN", ControlType.CheckBoxControl, "CUSTOMERSTOP",
                 ControlType.CheckBoxControl, "VEHSTOP", ControlType.DateTimeControl, "CUSTOMERBEGIN", ControlType.DateTimeControl, "CUSTOMEREND",
@@ -922,24 +922,8 @@ namespace QUADEDOR.Tests
             }
             finally
             {
-                QueryConditions();
+                SalPlanTests.QueryConditions();
             }
-        }
-
-        /// <summary>
-        /// Puts on the stand-in, through the query template's own DataSet call, the search fields that
-        /// GetQueryCondition answers a QueryForm with: an editor of each type for each column.
-        /// </summary>
-        private static void QueryConditions(params object[] typesAndColumns)
-        {
-            DataSet held = new DataSet();
-            DataTable table = held.Tables.Add("Table");
-            foreach (string column in new[] { "VDefaultInputType", "VText", "VOperator", "VColumnCode", "VDataType", "vmustfill", "VDefaultValue", "VParamType", "NRowNo", "NColNo", "VISUSEVIRTUAL", "NROWSPERPAGE" })
-                table.Columns.Add(column);
-            for (int i = 0; i < typesAndColumns.Length; i += 2)
-                table.Rows.Add((int)typesAndColumns[i], typesAndColumns[i + 1], "=", typesAndColumns[i + 1], "0", "0", "", "", i / 2, 0, "0", "0");
-            using (var client = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
-                Assert.True(client.SaveWin2StateList(held, new QUADEDOR.Proxy.QueryTemplate.LoginKey()));
         }
 
         /// <summary>
