@@ -151,6 +151,7 @@ namespace QUADEDOR.SAL.BRADALOR
             }
 
             List<string> listId = new List<string>();
+            List<CashRebateAppD> pending = new List<CashRebateAppD>();
 
             decimal nmainID = Be.ID;
 
@@ -188,8 +189,8 @@ namespace QUADEDOR.SAL.BRADALOR
 
                         if (bed.NSALE <= 0)
                         {
-                            // Returning here abandons the whole confirm; rows already added to
-                            // details in this pass stay in the list.
+                            // Returning here abandons the whole confirm; no row of this pass
+                            // reaches details.
                             MessageBoxHelper.MessageBoxWarning("12051", new string[] { "销售数量必须大于0！" });
                             return false;
                         }
@@ -211,9 +212,9 @@ namespace QUADEDOR.SAL.BRADALOR
 
                     bed.NMAINID = nmainID;
 
-                    // Details is appended to, never cleared, so a second failed then successful
-                    // confirm returns rows from both passes.
-                    details.Add(bed);
+                    // Rows reach details only when the whole confirm succeeds, so a failed
+                    // confirm followed by a successful one returns each row once.
+                    pending.Add(bed);
 
                     count += 1;
                 }
@@ -226,6 +227,11 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 MessageBoxHelper.MessageBoxWarning("12301");
                 return false;
+            }
+
+            foreach (CashRebateAppD item in pending)
+            {
+                details.Add(item);
             }
 
             return true;
