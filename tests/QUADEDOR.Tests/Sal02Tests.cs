@@ -160,6 +160,43 @@ namespace QUADEDOR.Tests
             }
         }
 
+        /// <summary>
+        /// Choosing products for a cash rebate (UI_SAL_OTH_0029_02_BRADALOR): Confirm with a later ticked
+        /// row of no rebate warns and keeps the dialog open; once the rebate is mended, Confirm hands
+        /// each ticked row on in Details once, not the rows before the faulty one twice.
+        /// </summary>
+        [Fact]
+        public void CashRebateConfirmHandsOnEachTickedRowOnceAfterAMendedRebate()
+        {
+            DataObject("DO_CashRebateAppD", "VCHOOSE", "NPRODUCTID", "VPRODUCTCODE", "VSALTYPE", "nsale", "nrebate");
+            StartTests.Login();
+            using (QUADEDOR.SAL.BRADALOR.UI_SAL_OTH_0029_02_BRADALOR dialog = new QUADEDOR.SAL.BRADALOR.UI_SAL_OTH_0029_02_BRADALOR(new Other.CashRebateApp { ID = 7 }))
+            {
+                System.Data.DataTable products = new System.Data.DataTable();
+                foreach (string column in new[] { "VCHOOSE", "VPRODUCTCODE", "VSALTYPE" })
+                    products.Columns.Add(column, typeof(string));
+                foreach (string column in new[] { "NPRODUCTID", "nsale", "nrebate" })
+                    products.Columns.Add(column, typeof(decimal));
+                products.Rows.Add("True", "P1", "S", 1m, 2m, 100m);
+                products.Rows.Add("True", "P2", "S", 2m, 4m, 0m);
+                GeneralGrid grid = Field<GeneralGrid>(dialog, "dgvMaintain");
+                grid.SetDataSource("DO_CashRebateAppD", products);
+                MethodInfo click = dialog.GetType().GetMethod("ToolStripItemClick", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int) }, null);
+
+                bool confirmed = true;
+                List<string> boxes = StartTests.CloseMessageBoxes(() => confirmed = (bool)click.Invoke(dialog, new object[] { 91 }));
+                Assert.False(confirmed);
+                Assert.Single(boxes);
+
+                grid.SourceTable.Rows[1]["nrebate"] = 50m;
+                grid.SourceTable.Rows[1].EndEdit();
+                boxes = StartTests.CloseMessageBoxes(() => confirmed = (bool)click.Invoke(dialog, new object[] { 91 }));
+                Assert.True(confirmed, string.Join(" | ", boxes));
+                Assert.Equal(new[] { 1m, 2m }, dialog.Details.Select(d => d.NPRODUCTID));
+                Assert.Equal(new[] { 100m, 50m }, dialog.Details.Select(d => d.NREBATE));
+            }
+        }
+
         // ---- helpers ----
 
         private void Click(DockContent screen, ToolButton button)
