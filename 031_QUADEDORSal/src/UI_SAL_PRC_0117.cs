@@ -498,11 +498,11 @@ namespace QUADEDOR.Sal
                     // The master save takes priority. Detail rows are saved only when the master
                     // is not being inserted or updated. If neither is pending, nothing is saved
                     // and true is returned.
-                    if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add || CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.NotModify)//doSave
+                    if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add || CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)//doSave
                     {
                         return DOSave();
                     }
-                    else if (SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.NotModify || SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
+                    else if (SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify || SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
                     {
                         return DoSaveDetail();
                     }
