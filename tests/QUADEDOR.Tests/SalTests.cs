@@ -1014,5 +1014,35 @@ namespace QUADEDOR.Tests
                 SOLRIFEN.UI.Common.Global.RunTimeDefaultValue.IsShowMessageBox = oldShowMessageBox;
             }
         }
+
+        /// <summary>
+        /// The policy settlement confirmation (UI_SAL_PRC_0117): a confirm remark typed on a stored
+        /// settlement is sent by the tool strip's Save (SavePolicySettlement), not passed over for a
+        /// detail save that has no changed line.
+        /// </summary>
+        [Fact]
+        public void PolicySettlementConfirmRemarkIsSavedWithTheSettlement()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            QUADEDOR.Proxy.PriceREQBillSVCProxy.PolicySettlement stored = new QUADEDOR.Proxy.PriceREQBillSVCProxy.PolicySettlement { VBillno = "PS" + DateTime.Now.Ticks % 100000 };
+            using (var client = QUADEDOR.Proxy.ProxyInstance.GetPriceREQBillSVCClient())
+                client.SavePolicySettlement(ref stored, new QUADEDOR.Proxy.PriceREQBillSVCProxy.LoginKey());
+            using (QUADEDOR.Sal.UI_SAL_PRC_0117 screen = new QUADEDOR.Sal.UI_SAL_PRC_0117())
+            {
+                GroupBoxControl maintain = Field<GroupBoxControl>(screen, "gpbMaintain");
+                maintain.SetValueToUserControl(stored);
+                maintain.Reset();
+                string remark = "confirmed " + stored.VBillno;
+                Field<TextBoxControl>(screen, "txtVConfirmremark").ControlValue = remark;
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.MTMF).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Save }));
+
+                BindingList<QUADEDOR.Proxy.PriceREQBillSVCProxy.PolicySettlement> held;
+                using (var client = QUADEDOR.Proxy.ProxyInstance.GetPriceREQBillSVCClient())
+                    held = client.GetPolicySettlement(0m, 0m, "", "", "%", DateTime.MinValue, DateTime.MaxValue, new QUADEDOR.Proxy.PriceREQBillSVCProxy.LoginKey());
+                Assert.True(held.Any(p => p.ID == stored.ID && p.VConfirmremark == remark), string.Join(" | ", boxes));
+            }
+        }
     }
 }
