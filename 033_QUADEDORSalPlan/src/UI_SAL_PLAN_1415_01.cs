@@ -115,8 +115,9 @@ namespace QUADEDOR.SalPlan
                                     }
 
                                     // A weight that is not a number makes Convert throw; the catch
-                                    // shows the message and keeps the dialog open. Rows added to
-                                    // allList so far are not cleared on this path.
+                                    // shows the message and keeps the dialog open. allList is
+                                    // cleared there too, so confirming again after a correction
+                                    // does not add the same rows a second time.
                                     nCount += Convert.ToDecimal(item.VReferenceItemPower);
 
 
@@ -124,6 +125,7 @@ namespace QUADEDOR.SalPlan
                                 catch (Exception e)
                                 {
                                     MessageBoxHelper.MessageBoxWarning(e.Message);
+                                    allList.Clear();
                                     return false;
                                 }
                             }
