@@ -361,6 +361,7 @@ namespace QUADEDOR.SalPlan
                                 if (proxy.SavePlanPreAssignConfigC(out dc5, "add", dc, this.loginkey) > 0)
                                 {
                                     issave = true;
+                                    dc.Id = dc5.Id;
                                     base.SetValueToGrid<QUADEDOR.Proxy.PlanMasterDataSvcProxy.PlanPreAssignConfigCDC>(dc5);
                                     base.SetValueToUserControl<QUADEDOR.Proxy.PlanMasterDataSvcProxy.PlanPreAssignConfigCDC>(dc5);
                                 }
@@ -375,7 +376,8 @@ namespace QUADEDOR.SalPlan
                                 }
                             }
                             // Detail rows are sent only after the header branch above has run. For
-                            // a new header, dc.Id is the key that new rows receive as NMainId.
+                            // a new header, dc.Id is then the id the server returned, the key that
+                            // new rows receive as NMainId.
                             if (base.SlaveryRowState == ContainerState.Add || base.SlaveryRowState == ContainerState.Modify)
                             {
                                 // The share check runs over every row in the grid (dc3), not only
