@@ -16,6 +16,7 @@ namespace QUADEDOR.SalPlan
         private decimal nmainid;
         private BindingList<PlanMasterDataSvcProxy.PlanPreAssignConfigL3DC> l3dcs;
         private bool issave;
+        private bool isadded;
         public decimal offid;
         public string offcode;
         public string offname;
@@ -62,10 +63,12 @@ namespace QUADEDOR.SalPlan
                 BindingList<PlanMasterDataSvcProxy.PlanPreAssignConfigL3DC> dgvmodify = dgvMaintain.GetModifiedRows2<PlanMasterDataSvcProxy.PlanPreAssignConfigL3DC>();
 
                 // Rows whose Id is 0 have no stored record yet, so they go to the "add" call; this
-                // takes every such row, whether or not the grid marks it modified.
+                // takes every such row, whether or not the grid marks it modified. Once an "add"
+                // has stored them they keep Id 0 in the grid, so they are not sent again until
+                // Query binds the grid anew.
                 for (int i = 0; i < dgvall.Count; i++)
                 {
-                    if (dgvall[i].Id == 0)
+                    if (dgvall[i].Id == 0 && !isadded)
                     {
                         alls.Add(dgvall[i]);
                     }
@@ -95,6 +98,7 @@ namespace QUADEDOR.SalPlan
                             if (client.SavePlanPreAssignConfigL3("add", nmainid, alls, this.loginkey) > 0)
                             {
                                 issave = true;
+                                isadded = true;
                             }
                         }
                         if (updates.Count > 0)
@@ -136,6 +140,7 @@ namespace QUADEDOR.SalPlan
                 this.l3dcs = form.needtotrans;
                 this.dgvMaintain.TransGroup = "SAL56";
                 this.dgvMaintain.SetDataSource<PlanMasterDataSvcProxy.PlanPreAssignConfigL3DC>("PlanPreAssignConfigL3DC", this.l3dcs);
+                this.isadded = false;
             }
             if ((ToolButton)itemIndex == ToolButton.Close)
             {
