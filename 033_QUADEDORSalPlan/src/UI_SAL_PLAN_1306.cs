@@ -177,10 +177,10 @@ namespace QUADEDOR.SalPlan
             switch ((ToolButton)itemIndex)
             {
                 case ToolButton.Print:
-                    dgvRight.PrintPreview();
+                    dgvRight.Print();
                     break;
                 case ToolButton.Preview:
-                    dgvRight.Print();
+                    dgvRight.PrintPreview();
                     break;
                 case ToolButton.Add:
 
