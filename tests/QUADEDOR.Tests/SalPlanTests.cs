@@ -484,5 +484,37 @@ namespace QUADEDOR.Tests
             }
             throw new MissingFieldException(form.GetType().Name, name);
         }
+
+        /// <summary>
+        /// Choosing related items with their weights (UI_SAL_PLAN_1415_01, mode "2"): Confirm with a ticked
+        /// row whose weight is not a number warns and keeps the dialog open; once the weight is mended,
+        /// Confirm takes each ticked row once, not the rows of the refused Confirm again, so weights that add
+        /// up to 100 pass.
+        /// </summary>
+        [Fact]
+        public void RelatedItemsConfirmTakesEachTickedRowOnceAfterAMendedWeight()
+        {
+            DataObject("DO_SalMissionItemDC", "Check1", "NItemiD", "VItem", "VReferenceItem", "VReferenceItemPower");
+            StartTests.Login();
+            using (QUADEDOR.SalPlan.UI_SAL_PLAN_1415_01 dialog = new QUADEDOR.SalPlan.UI_SAL_PLAN_1415_01(new BindingList<QUADEDOR.Proxy.MissionSVCProxy.SalMissionItemDC>(), 0m, 0m, "2"))
+            {
+                GeneralGrid grid = Field<GeneralGrid>(dialog, "dgvMaintain");
+                grid.SetDataSource<QUADEDOR.Proxy.MissionSVCProxy.SalMissionItemDC>("DO_SalMissionItemDC", new BindingList<QUADEDOR.Proxy.MissionSVCProxy.SalMissionItemDC>
+                {
+                    new QUADEDOR.Proxy.MissionSVCProxy.SalMissionItemDC { Check1 = true, NItemiD = 1m, VItem = "I1", VReferenceItemPower = "40" },
+                    new QUADEDOR.Proxy.MissionSVCProxy.SalMissionItemDC { Check1 = true, NItemiD = 2m, VItem = "I2", VReferenceItemPower = "sixty" }
+                });
+                MethodInfo click = dialog.GetType().GetMethod("ToolStripItemClick", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int) }, null);
+
+                List<string> boxes = StartTests.CloseMessageBoxes(() => click.Invoke(dialog, new object[] { 91 }));
+                Assert.Single(boxes);
+
+                grid.SourceTable.Rows[1]["VReferenceItemPower"] = "60";
+                grid.SourceTable.Rows[1].EndEdit();
+                boxes = StartTests.CloseMessageBoxes(() => click.Invoke(dialog, new object[] { 91 }));
+                Assert.True(boxes.Count == 0, string.Join(" | ", boxes));
+                Assert.Equal(new[] { 1m, 2m }, dialog.allList.Select(item => item.NItemiD));
+            }
+        }
     }
 }
