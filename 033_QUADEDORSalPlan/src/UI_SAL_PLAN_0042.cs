@@ -104,8 +104,10 @@ namespace QUADEDOR.SalPlan
         //自动加载经销商基本信息
         private void UI_SAL_PLAN_0042_Load(object sender, EventArgs e)
         {
-            // The order matters. SetArea reads the sales office chosen by SetSaleOffice, and
-            // RetrieveData reads the area that SetArea binds.
+            // The order matters. SetSaleOffice and SetArea bind from the identity IdentifyJudge
+            // sets, SetArea reads the sales office chosen by SetSaleOffice, and RetrieveData reads
+            // the area that SetArea binds.
+            IdentifyJudge();
             SetSaleOffice();
             SetArea();
             RetrieveData();
