@@ -76,10 +76,10 @@ using GlobalClass = QUADEDOR.Global.GlobalClass;
                 {
                     list = client.GetBigAsmQuotaList(strSTATE, strYM, this.loginkey);
                     this.dgvSTSPBrowse.SetDataSource<AdvanceOrderSVCProxy.BigAsmQuota>("DO_BigAsmQuota", list);
-                    // Quantity is locked when browsing state "00" and editable for every other
-                    // state. DataRetrieve runs after save, delete and each workflow action, so
-                    // this lock is reapplied each time.
-                    if ("00".Equals(strSTATE))
+                    // Quantity is editable when browsing state "00", the state of new records,
+                    // and locked for every other state. DataRetrieve runs after save, delete and
+                    // each workflow action, so this lock is reapplied each time.
+                    if (!"00".Equals(strSTATE))
                     {
                         this.numNQty.EditMode = ControlEditMode.NoEdit;
                     }
