@@ -283,7 +283,7 @@ namespace QUADEDOR.SalPlan
             else
             {
                 if (_AssignPlanType.Count > 0 && _PlanModePeriodCDC.Count > 0)
-                    salPlanShowControl1.InitControl(maxPeriod, nConfigItemID, FillYM, _AssignPlanType[0], _PlanModePeriodCDC[0], _ReqPlanDDCList, "SAL53");
+                    salPlanShowControl1.InitControl(maxPeriod, nConfigItemID, FillYM, _AssignPlanType[0], _PlanModePeriodCDC[0], _ReqPlanDDCList, vTransGroup);
 
                 if (PlanType == "03" && _AssignPlanType.Count > 1 && _PlanModePeriodCDC.Count > 1)
                 {
