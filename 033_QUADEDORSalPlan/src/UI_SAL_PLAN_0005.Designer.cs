@@ -450,7 +450,7 @@ namespace QUADEDOR.SalPlan
             this.qsVprotype1.LabelWidth = 100;
             this.qsVprotype1.LanguageColumn = "";
             this.qsVprotype1.LanguageTable = "";
-            this.qsVprotype1.Location = new System.Drawing.Point(273, 55);
+            this.qsVprotype1.Location = new System.Drawing.Point(273, 57);
             this.qsVprotype1.MainLength = 100;
             this.qsVprotype1.MustFill = false;
             this.qsVprotype1.Name = "qsVprotype1";
