@@ -227,9 +227,8 @@ namespace QUADEDOR.SalPlan
         private void SetArea()
         {
             qsArea.Enabled = true;
-            // Unlike SetSaleOffice, this conversion is not guarded, so the combo value must be
-            // numeric or empty at this point.
-            d_SaleOfficeID = Convert.ToDecimal(this.cbSaleOffice.ControlValue);
+            // With no office selected in the combo the office ID is 0.
+            d_SaleOfficeID = this.cbSaleOffice.ControlValueDecimal;
             // Identities 0 and 1 can pick any area of the chosen office. Identity 2 is fixed to
             // the user's own A10 organisation, and the control is then disabled.
             if (identity == 0 || identity == 1)
