@@ -513,7 +513,8 @@ namespace QUADEDOR.SalPlan
                     }
                     if (DeleteDealerList.Count > 0)
                     {
-                        SaveOK = proxy.SaveAreaOperatorToDealers(DeleteDealerList, "Del", loginKey3);
+                        // A refused "Add" keeps the save reported as failed.
+                        SaveOK = proxy.SaveAreaOperatorToDealers(DeleteDealerList, "Del", loginKey3) && (AddDeaclerList.Count == 0 || SaveOK);
                     }
                 }
                 catch (System.Exception ex)
