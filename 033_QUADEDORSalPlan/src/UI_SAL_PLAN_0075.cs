@@ -263,9 +263,8 @@ namespace QUADEDOR.SalPlan {
                     client.Close();
                 }
             }
-            // Returns true even when the service reports failure or throws; the service result is
-            // kept in bReturn but not returned.
-            return true;
+            // Returns the service result, so false when the service reports failure or throws.
+            return bReturn;
         }
 
         #endregion
