@@ -516,5 +516,111 @@ namespace QUADEDOR.Tests
                 Assert.Equal(new[] { 1m, 2m }, dialog.allList.Select(item => item.NItemiD));
             }
         }
+
+        // ---- the collected plan, persons' dealers, communication settings and assembly quotas ----
+
+        /// <summary>
+        /// The collected plan (UI_SAL_PLAN_0004, as UI_SAL_PLAN_0002 opens it) of a long-term plan, type "02",
+        /// shows its grid in the long-term plan's business group SAL52, not the short-term SAL53.
+        /// </summary>
+        [Fact]
+        public void LongTermCollectedPlanShowsItsOwnBusinessGroup()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (QUADEDOR.SalPlan.UI_SAL_PLAN_0004 screen = new QUADEDOR.SalPlan.UI_SAL_PLAN_0004("02", 1m, "area 1", 1m, "", "202403", 1m))
+            {
+                StartTests.CloseMessageBoxes(() => Call(screen, "DataRetrieve"));
+                Assert.Equal("SAL52", Field<string>(Field<object>(screen, "salPlanShowControl1"), "_TransGroup"));
+            }
+        }
+
+        /// <summary>
+        /// Persons' dealers (UI_SAL_PLAN_0042) opened by a member of a sales office's area (A10, whom the
+        /// stand-in's office check counts in a sales office) loads without raising, with no office chosen
+        /// yet, and offers that person's own office, not the company's every office (tip 5729, the choice
+        /// of a user of no office role).
+        /// </summary>
+        [Fact]
+        public void PersonsDealersOfferAnOfficeMemberTheirOwnOffice()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+#pragma warning disable 618 // the organisations of the signed-in user, which the templates cache
+            BindingList<CommonSvc.PersonsRelatingOrganizationDC> organisations = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.PersonRelatingOrgList;
+            SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.PersonRelatingOrgList = new BindingList<CommonSvc.PersonsRelatingOrganizationDC>
+            {
+                new CommonSvc.PersonsRelatingOrganizationDC { NPersonID = QUADEDOR.Global.RunTimeInformation.Userid, NOrgID = 46m, VOrgType = "A10", VOrgCode = "A46", VOrgName = "Area 46", VChoiceFlag = true, VSubSaleFlag = "0" }
+            };
+            try
+            {
+                using (MainForm main = new MainForm())
+                {
+                    main.Show();
+                    DockContent screen = Open(main, "QUADEDOR.SalPlan", "UI_SAL_PLAN_0042");
+                    Assert.True(threadExceptions.Count == 0, string.Join(" | ", threadExceptions.Select(e => e.Message)));
+                    Assert.NotEqual("5729", Field<string>(Field<ComboBoxControl>(screen, "cbSaleOffice"), "vTipRule"));
+                    StartTests.CloseMain(main);
+                }
+            }
+            finally
+            {
+                SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.PersonRelatingOrgList = organisations;
+            }
+#pragma warning restore 618
+        }
+
+        /// <summary>
+        /// Communication departments (UI_SAL_PLAN_0075): a Save of a changed setting that does not reach
+        /// the server reports failure to the template, which then shows no "saved" tip after the error.
+        /// </summary>
+        [Fact]
+        public void CommunicationSettingsSaveThatFailsIsNotReportedSaved()
+        {
+            DataObject("UI_SAL_PLAN_0075_CommunicateDept", "ID", "VItemCode", "VItemName");
+            DataObject("UI_SAL_PLAN_0075_CommunicateItem", "ID", "VFDCommunicateItem", "VSelectFlag");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SalPlan", "UI_SAL_PLAN_0075");
+                GeneralGrid settings = Field<GeneralGrid>(screen, "dgvRight");
+                settings.SetDataSource("UI_SAL_PLAN_0075_CommunicateItem", new BindingList<QUADEDOR.Proxy.CooperateFlatSVCProxy.FDCommunicateConfig> { new QUADEDOR.Proxy.CooperateFlatSVCProxy.FDCommunicateConfig { ID = 1, VFDCommunicateItem = "I1" } });
+                settings.SourceTable.Rows[0]["VSelectFlag"] = true;
+                MethodInfo click = screen.GetType().GetMethod("ToolStripItemClick", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int) }, null);
+                bool saved = true;
+                Unreachable(() => saved = (bool)click.Invoke(screen, new object[] { (int)ToolButton.Save }));
+                Assert.False(saved);
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Big-assembly quotas (UI_SAL_PLAN_0209): a new quota, state "00", takes a quantity, both right
+        /// after opening and after browsing the default state "00"; so its Save is not refused for a zero
+        /// quantity.
+        /// </summary>
+        [Fact]
+        public void NewAssemblyQuotaTakesAQuantity()
+        {
+            DataObject("DO_BigAsmQuota", "ID", "VYM", "NQty", "VFinishState");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SalPlan", "UI_SAL_PLAN_0209");
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.STMM).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                NumericUpDownControl quantity = Field<NumericUpDownControl>(screen, "numNQty");
+                List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Add }));
+                Assert.True(quantity.Enabled, "opened: " + string.Join(" | ", boxes));
+
+                boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Refresh }));
+                boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Add })));
+                Assert.True(quantity.Enabled, "browsed \"00\": " + string.Join(" | ", boxes));
+                StartTests.CloseMain(main);
+            }
+        }
     }
 }
