@@ -1033,7 +1033,7 @@ namespace QUADEDOR.SalPlan
             // 0:00:00"; a shorter value makes Substring throw.
             string dtStr = vPlanYM.Substring(0, 4) + "-" + vPlanYM.Substring(4, 2) + "-01 0:00:00";
             DateTime dtTime = Convert.ToDateTime(dtStr);
-            DateTime dt = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtTime, DateTimeType.MonthBegin);
+            DateTime dt = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtTime, DateTimeType.MonthEnd);
 
             // 动态输出当月天数
             int days = dt.Day;
