@@ -486,9 +486,9 @@ namespace QUADEDOR.SalPlan
                     if (strV6 == "上月最后一天")
                     {
                         DateTime dtVPLANYM = dtVPlanYM.ControlValueDateTime;
-                        // Assumes TruncMonth yields the month's last day; for a plan month of
-                        // 202403 the row would get day 29 and year-month 202402.
-                        DateTime dtLastD = GlobalClass.TruncDateTime(dtVPLANYM.AddMonths(-1), DateTimeType.MonthBegin);
+                        // MonthEnd yields the month's last day; for a plan month of
+                        // 202403 the row gets day 29 and year-month 202402.
+                        DateTime dtLastD = GlobalClass.TruncDateTime(dtVPLANYM.AddMonths(-1), DateTimeType.MonthEnd);
                         strV6 = dtLastD.Day.ToString();
                         PlanYMValue = dtLastD.ToString("yyyyMM");
                     }
