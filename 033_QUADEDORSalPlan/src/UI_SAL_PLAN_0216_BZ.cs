@@ -78,6 +78,7 @@ namespace QUADEDOR.SalPlan
             // The split quantity is capped at the original order's quantity, which is only known
             // after the order has been copied onto the controls above.
             numNPLANTQTY_CHG.Maximum = numNPLANTQTY_OLD.ControlValueDecimal;
+            numNPLANTQTY_NEW.Maximum = numNPLANTQTY_OLD.ControlValueDecimal - 1;
 
             return true;
         }
@@ -172,9 +173,9 @@ namespace QUADEDOR.SalPlan
         private void numNPLANTQTY_NEW_NumericUpdownValuechanged()
         {
             // The split-off quantity is the original minus the new order's quantity, so with an
-            // original of 100 and a new quantity of 30 the split field shows 70. Nothing here
-            // stops the new quantity from exceeding the original, which would drive the result
-            // below the split field's minimum of 1.
+            // original of 100 and a new quantity of 30 the split field shows 70. Do_Add caps the
+            // new quantity one below the original, so the result stays at or above the split
+            // field's minimum of 1.
             this.numNPLANTQTY_CHG.ControlValue = numNPLANTQTY_OLD.ControlValueDecimal - numNPLANTQTY_NEW.ControlValueDecimal;
         }
     }
