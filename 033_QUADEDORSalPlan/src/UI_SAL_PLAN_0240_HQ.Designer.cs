@@ -171,7 +171,7 @@ namespace QUADEDOR.SalPlan
             // 
             this.qsVPRODUCTCODE.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.qsVPRODUCTCODE.ChildControlName = "none";
-            this.qsVPRODUCTCODE.ControlDataCol = "ndealerid|VDealerShortName|VDealerCode";
+            this.qsVPRODUCTCODE.ControlDataCol = "nproductid|vProductText|vproductcode";
             this.qsVPRODUCTCODE.ControlLabel = "产品代码1";
             this.qsVPRODUCTCODE.DisplayOnly = false;
             this.qsVPRODUCTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
