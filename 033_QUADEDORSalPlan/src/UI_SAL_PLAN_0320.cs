@@ -43,8 +43,8 @@ namespace QUADEDOR.SalPlan
             // The search combo is bound twice; the binding at line 52 replaces this one.
             this.cbc_VStateQ.BindingSource("EXPORTPLANSTATE");
             this.cbc_VState.BindingSource("EXPORTPLANSTATE");
-            this.dt_DOperatorQ1.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd);
-            this.dt_DOperatorQ2.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin); ;
+            this.dt_DOperatorQ1.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
+            this.dt_DOperatorQ2.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd); ;
             this.qs_VCountry.BindingSource("5667", new string[] { RunTimeInformation.Language, RunTimeInformation.CustomerGroupID.ToString() }, "id", "VCountryName", "VCountryCode");
             this.qs_VExport.BindingSource("24670", new string[] { loginKey.CompanyId.ToString(), loginKey.LanguageCode }, "ID", "VPROPERTYRIGHTWHDESC", "VPROPERTYRIGHTWH");
             this.workFlowBar.WKInit("UI_SAL_PLAN_0320", RunTimeInformation.Userid, "SALB302C", "EXPORTREQ", null);
