@@ -326,9 +326,14 @@ namespace QUADEDOR.SalPlan
 
                     // besave is passed by ref, so the service may replace the list; it is not read
                     // again because the grid is reloaded right after.
-                    Client.SaveSaleAndProduceCommunicate(loginKey, ref besave, var_time, bemodify);
-
-                    MessageBoxHelper.MessageBoxOK("3001");
+                    if (Client.SaveSaleAndProduceCommunicate(loginKey, ref besave, var_time, bemodify))
+                    {
+                        MessageBoxHelper.MessageBoxOK("3001");
+                    }
+                    else
+                    {
+                        blnRtn = false;
+                    }
 
                     RetrieveData();
                     
@@ -493,8 +498,14 @@ namespace QUADEDOR.SalPlan
                     {
                         // Revision 0 with an empty adjustment list saves the new rows as plain
                         // inserts with zero quantity.
-                        Client.SaveSaleAndProduceCommunicate(this.loginKey, ref libersave, 0, new BindingList<SaleAndProduceCommunicateAdjust>());
-                        MessageBoxHelper.MessageBoxOK("3001");
+                        if (Client.SaveSaleAndProduceCommunicate(this.loginKey, ref libersave, 0, new BindingList<SaleAndProduceCommunicateAdjust>()))
+                        {
+                            MessageBoxHelper.MessageBoxOK("3001");
+                        }
+                        else
+                        {
+                            blnRtn = false;
+                        }
                         RetrieveData();
 
                     }
