@@ -139,11 +139,11 @@ namespace QUADEDOR.SalPlan
                         // the two are not sent in one service call.
                         result = this.SaveMaster();
                     }
-                    // This check runs even when the master save just above returned false, so a
-                    // master failure can be hidden by a later detail save that sets result again.
+                    // This check runs even when the master save just above returned false; a
+                    // master failure stays the result whatever the detail save gives.
                     if (this.SlaveryRowState == ContainerState.Modify || this.SlaveryRowState == ContainerState.Add)
                     {
-                        result = this.SaveDetailList();
+                        result = this.SaveDetailList() && result;
                     }
                     break;
                 case ToolButton.Delete:
