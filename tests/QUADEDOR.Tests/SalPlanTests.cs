@@ -622,5 +622,188 @@ namespace QUADEDOR.Tests
                 StartTests.CloseMain(main);
             }
         }
+
+        // ---- plan months, pre-order split, plan import, export plans ----
+
+        /// <summary>
+        /// The plan audit (UI_SAL_PLAN_0210_BZ) heads one day column per day of the plan month it queries:
+        /// after a query of February 2024 the last shown column is N29 ("2月29日"), after January N31.
+        /// </summary>
+        [Fact]
+        public void PlanAuditShowsADayColumnForEachDayOfThePlanMonth()
+        {
+            DataObject("DO_AdvanceOrderAudit_JF", Enumerable.Range(1, 31).Select(i => "N" + i).Concat(new[] { "VFlag", "NFIRSTAUDITNUM", "NSECONDAUDITNUM", "NAFFIRMNUM",
+                "NEXPNUM", "NPlanQTY", "DFIRSTPLANDATE", "DSECONDPLANDATE", "DAFFIRMPLANDATE", "VFIRSTAUDITMARK", "VSECONDAUDITMARK", "VAFFIRMMARK", "VEnough",
+                "DFIRSTAUDITDATE", "DSECONDAUDITDATE", "DAFFIRMDATE", "DREFERDATE", "NDepositPrice", "NDepositSum", "NUnitPrice" }).ToArray());
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            // the product display rules of the screen's transaction group: none
+            PublicClass.Serialize(Path.Combine(dir, "StandardDataObject", "SAL63" + QUADEDOR.Global.RunTimeInformation.CompanyId), new BindingList<QUADEDOR.Proxy.ProductMasterDataSVC.ConfigItemShowRuleDC>());
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SalPlan", "UI_SAL_PLAN_0210_BZ");
+                DataTable months = new DataTable();
+                months.Columns.Add("DisplayName");
+                months.Columns.Add("ValueName");
+                months.Rows.Add("202402", "202402");
+                months.Rows.Add("202401", "202401");
+                Field<ComboBoxControl>(screen, "dtcPlanYM").BindingSource(months, "DisplayName", "ValueName");
+                MethodInfo click = screen.GetType().GetMethod("ToolStripItemClick", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int) }, null);
+                GeneralGrid grid = Field<GeneralGrid>(screen, "dgvMaintain");
+                foreach (string month in new[] { "202402", "202401" })
+                {
+                    Field<ComboBoxControl>(screen, "dtcPlanYM").ControlValue = month;
+                    List<string> boxes = StartTests.CloseMessageBoxes(() => click.Invoke(screen, new object[] { (int)ToolButton.Refresh }));
+                    int days = DateTime.DaysInMonth(2024, int.Parse(month.Substring(4)));
+                    string shown = string.Join(" ", Enumerable.Range(28, 4).Select(i => "N" + i + (grid.Columns["N" + i].Visible ? "+" : "-") + grid.Columns["N" + i].HeaderText));
+                    Assert.True(grid.Columns["N" + days].Visible && grid.Columns["N" + days].HeaderText == int.Parse(month.Substring(4)) + "月" + days + "日"
+                        && (days == 31 || !grid.Columns["N" + (days + 1)].Visible), month + ": " + shown + " " + string.Join(" | ", boxes));
+                }
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// The plan import (UI_SAL_PLAN_0212_BZ, Import): a sheet row whose day reads "上月最后一天" (last day of
+        /// the previous month) is dated the last day of the month before the plan month: 2024/02/29 for plan
+        /// month 202403.
+        /// </summary>
+        [Fact]
+        public void PlanImportDatesThePreviousMonthsLastDayMarkerToThatDay()
+        {
+            DataObject("DO_Salb211dBE_JF", "NRowNum", "V1", "V2", "V3", "V4", "V5", "V6", "VMARK", "VPLANEDIT", "VTYPE", "VERR");
+            string file = Path.Combine(dir, "plan.xlsx");
+            NPOI.SS.UserModel.IWorkbook book = new NPOI.XSSF.UserModel.XSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("Plan");
+            string[][] cells = { new[] { "Code", "Name", "Qty", "Day" }, new[] { "P1", "product 1", "3", "上月最后一天" } };
+            for (int r = 0; r < cells.Length; r++)
+                for (int c = 0; c < cells[r].Length; c++)
+                    (sheet.GetRow(r) ?? sheet.CreateRow(r)).CreateCell(c).SetCellValue(cells[r][c]);
+            using (FileStream fs = File.Create(file))
+                book.Write(fs);
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SalPlan", "UI_SAL_PLAN_0212_BZ");
+                Field<TextBoxControl>(screen, "txtVPlanEdit").ControlValue = "E1";
+                Field<DateTimeControl>(screen, "dtVPlanYM").ControlValue = new DateTime(2024, 3, 1);
+                MethodInfo click = screen.GetType().GetMethod("ToolStripItemClick", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int) }, null);
+                List<string> boxes = StartTests.CloseMessageBoxes(() => ChooseFile(file, () => click.Invoke(screen, new object[] { 92 })));
+                List<string> dated = Items(Field<GeneralGrid>(screen, "dgvMaintain")).Select(row => row["V4"] + " " + row["V5"]).ToList();
+                Assert.True(dated.SequenceEqual(new[] { "2024/02/29 202402" }), string.Join(", ", dated) + ": " + string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Splitting a pre-order (UI_SAL_PLAN_0216_BZ): after Add, a new-order quantity as large as the
+        /// original's is held one below it, so the split quantity and the new quantity still add up to the
+        /// original (10 = 9 + 1), with the split at its least, 1.
+        /// </summary>
+        [Fact]
+        public void PreOrderSplitQuantitiesAddUpToTheOriginal()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            QUADEDOR.Proxy.NewPreOrderSVC.SALB001K order = new QUADEDOR.Proxy.NewPreOrderSVC.SALB001K { VPLANNO_OLD = "P1", VPLANPRODYM_OLD = "202403", NPLANTQTY_OLD = 10 };
+            using (QUADEDOR.SalPlan.UI_SAL_PLAN_0216_BZ screen = new QUADEDOR.SalPlan.UI_SAL_PLAN_0216_BZ(order))
+            {
+                MethodInfo click = screen.GetType().GetMethod("ToolStripItemClick", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int) }, null);
+                List<string> boxes = StartTests.CloseMessageBoxes(() => click.Invoke(screen, new object[] { (int)ToolButton.Add }));
+                NumericUpDownControl split = Field<NumericUpDownControl>(screen, "numNPLANTQTY_CHG");
+                NumericUpDownControl newQty = Field<NumericUpDownControl>(screen, "numNPLANTQTY_NEW");
+                newQty.ControlValue = 10m;
+                Assert.True(split.ControlValueDecimal + newQty.ControlValueDecimal == 10m && split.ControlValueDecimal >= 1m,
+                    "new " + newQty.ControlValueDecimal + " split " + split.ControlValueDecimal + ": " + string.Join(" | ", boxes));
+            }
+        }
+
+        /// <summary>
+        /// The export plans (UI_SAL_PLAN_0320) open with the current month as the search range: from its
+        /// first day to its last.
+        /// </summary>
+        [Fact]
+        public void ExportPlanSearchStartsAsTheCurrentMonth()
+        {
+            DataObject("D0_EXPORTPLANC", "Id");
+            DataObject("DO_EXPORTPLAND", "Id");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SalPlan", "UI_SAL_PLAN_0320");
+                DateTime from = Field<DateTimeControl>(screen, "dt_DOperatorQ1").ControlValueDateTime.Date;
+                DateTime to = Field<DateTimeControl>(screen, "dt_DOperatorQ2").ControlValueDateTime.Date;
+                Assert.True(from.Day == 1 && to == from.AddMonths(1).AddDays(-1), from.ToString("yyyy-MM-dd") + " to " + to.ToString("yyyy-MM-dd"));
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Saving an export plan (UI_SAL_PLAN_0320) whose header the screen refuses (a plan past state "00",
+        /// warning 20094) while its lines save is not reported saved: the header stays in its edit state.
+        /// </summary>
+        [Fact]
+        public void ExportPlanWithARefusedHeaderIsNotReportedSavedByItsLines()
+        {
+            DataObject("D0_EXPORTPLANC", "Id");
+            DataObject("DO_EXPORTPLAND", "Id");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SalPlan", "UI_SAL_PLAN_0320");
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.MTMF).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                PropertyInfo headerState = typeof(SOLRIFEN.UI.TemplateForms.MTMF).GetProperty("CurrentRowState", BindingFlags.NonPublic | BindingFlags.Instance);
+                List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Add }));
+                DataTable states = new DataTable();
+                states.Columns.Add("VItemName");
+                states.Columns.Add("VItemCode");
+                states.Rows.Add("new", "00");
+                states.Rows.Add("reported", "10");
+                Field<ComboBoxControl>(screen, "cbc_VState").BindingSource(states, "VItemName", "VItemCode");
+                Field<ComboBoxControl>(screen, "cbc_VState").ControlValue = "10";
+                // a line edited as well
+                typeof(SOLRIFEN.UI.TemplateForms.MTMF).GetProperty("SlaveryRowState", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(screen, ContainerState.Modify);
+                boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Save })));
+                Assert.True((ContainerState)headerState.GetValue(screen) == ContainerState.Add, headerState.GetValue(screen) + ": " + string.Join(" | ", boxes));
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Runs action, choosing file in the open-file dialog it shows (Mono's FileDialog: its chosen file
+        /// set, its form closed with OK).
+        /// </summary>
+        private static void ChooseFile(string file, Action action)
+        {
+            Type dialogForm = typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic);
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => dialogForm.IsInstanceOfType(f) && f.Visible);
+                if (form == null)
+                    return;
+                FileDialog dialog = (FileDialog)dialogForm.GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                typeof(FileDialog).GetField("fileNames", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(dialog, new[] { file });
+                typeof(FileDialog).GetField("disable_form_closed_event", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(dialog, true);
+                form.DialogResult = DialogResult.OK;
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+        }
     }
 }
