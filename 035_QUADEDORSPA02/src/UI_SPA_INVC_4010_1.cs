@@ -48,6 +48,18 @@ namespace QUADEDOR.SPA02
             this.nMainId = nMainId;
 
             MyInit();
+            // Only the id is given: the invoice (tax rate, mode and bill) is the one the service
+            // lists under that bill id, as the invoice screen queries an invoice it is opened with.
+            using (SpaInvoiceSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSpaInvoiceSVCClient())
+            {
+                foreach (PurInvoiceC beInfo in client.GetPurInvcCList(new DateTime(1900, 01, 01), DateTime.MaxValue, "", "", "", nMainId, loginKey.OperatorId, loginKey))
+                {
+                    if (beInfo.ID == nMainId)
+                    {
+                        beInfoMain = beInfo;
+                    }
+                }
+            }
         }
         UI_SPA_INVC_4010 parentForm;
 
