@@ -43,6 +43,19 @@ namespace QUADEDOR.SPA02
         {
             dBillID = mainID;
             myInit();
+            // Only the id is given: the invoice, whose tax rate the amounts use, is the one the
+            // service lists under that bill id, as the invoice screen queries an invoice it is
+            // opened with.
+            using (var client = ProxyInstance.GetSpaInvoiceSVCClient())
+            {
+                foreach (SalInvoiceC be in client.GetSalInvcCList(new DateTime(1900, 1, 1), DateTime.MaxValue, "", "", "", "", "", "", "", "", mainID, 0, "", loginKey))
+                {
+                    if (be.ID == mainID)
+                    {
+                        cBE = be;
+                    }
+                }
+            }
         }
 
         /// <summary>
