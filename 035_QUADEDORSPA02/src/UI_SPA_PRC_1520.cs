@@ -266,6 +266,12 @@ namespace QUADEDOR.SPA02
             if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
             {
                 result = DoSaveRecord();
+                // A header that fails to save stops the save: its steps are not sent, and the
+                // failure is not overwritten by the steps' result.
+                if (!result)
+                {
+                    return result;
+                }
             }
 
             //保存行为IU，保存明细数据
