@@ -449,5 +449,87 @@ namespace QUADEDOR.Tests
             }
             throw new MissingFieldException(form.GetType().Name, name);
         }
+
+        /// <summary>
+        /// The lines of a purchase invoice (UI_SPA_INVC_4010_1, 035) opened with only the invoice's id:
+        /// its load lists the lines the server holds for the invoice (GetPurInvcIDX, which takes the
+        /// invoice's settlement bill).
+        /// </summary>
+        [Fact]
+        public void PurchaseInvoiceLinesOpenedByIdListTheLinesOnLoad()
+        {
+            DataObject("DO_QueryInvcIDXInfo", "ID", "VBillNO", "VStdBsnsType", "VSpa", "NOrgPrice", "NQty", "NInvcQty", "NPrice", "NAmtNoTax", "NInvcimpAmt", "NAmt", "NTax", "NTQty", "NTPrice", "NTAmtNoTax", "NTTax", "NTAmt");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            string tag = "PI" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
+            // the invoice the server holds, at 13 %, and a receipt line of 2 at 50.00 not yet invoiced
+            QUADEDOR.Proxy.SpaInvoiceSVCProxy.PurInvoiceC invoice = new QUADEDOR.Proxy.SpaInvoiceSVCProxy.PurInvoiceC { VInvcNO = tag, NTaxRate = 13m, VBlnMode = "BYSPA" };
+            using (QUADEDOR.Proxy.SpaInvoiceSVCProxy.SpaInvoiceSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSpaInvoiceSVCClient())
+            {
+                client.SavePurInvcC(ref invoice, false, new QUADEDOR.Proxy.SpaInvoiceSVCProxy.LoginKey());
+                client.SavePurInvcD(invoice.ID, new BindingList<QUADEDOR.Proxy.SpaInvoiceSVCProxy.QueryInvcIDXInfo>
+                {
+                    new QUADEDOR.Proxy.SpaInvoiceSVCProxy.QueryInvcIDXInfo { VBillNO = tag, VStdBsnsType = "CGRK", VSpa = tag, NQty = 2m, NPrice = 50m, NAmtNoTax = 100m }
+                }, new QUADEDOR.Proxy.SpaInvoiceSVCProxy.LoginKey());
+            }
+            List<DataRow> shown = new List<DataRow>();
+            List<string> boxes = StartTests.CloseMessageBoxes(() =>
+            {
+                using (QUADEDOR.SPA02.UI_SPA_INVC_4010_1 lines = new QUADEDOR.SPA02.UI_SPA_INVC_4010_1(invoice.ID))
+                {
+                    lines.Show();
+                    GeneralGrid grid = Field<GeneralGrid>(lines, "dgvMaintain");
+                    StartTests.Pump(() => (shown = Items(grid)).Count > 0);
+                }
+            });
+            // (the box the load then shows under Mono is its lookup of the part column as "VSPA":
+            // Mono finds a grid column by its name's exact case only)
+            Assert.True(shown.Any(r => Convert.ToString(r["VSpa"]) == tag && Convert.ToDecimal(r["NQty"]) == 2m), string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+        }
+
+        /// <summary>
+        /// The lines of a sales invoice (UI_SPA_INVC_4020_1, 035) opened with only the invoice's id: its
+        /// search lists the lines the server holds, and ticking them all (Add) gives each its open
+        /// quantity, with the untaxed amount taken out of the taxed one at the invoice's own tax rate.
+        /// </summary>
+        [Fact]
+        public void SalesInvoiceLinesOpenedByIdTaxAtTheInvoiceRate()
+        {
+            DataObject("DO_QueryInvcIDXInfo", "ID", "VBillNO", "VStdBsnsType", "VSpa", "NOrgPrice", "NQty", "NInvcQty", "NPrice", "NAmtNoTax", "NInvcimpAmt", "NAmt", "NTax", "NTQty", "NTPrice", "NTAmtNoTax", "NTTax", "NTAmt");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            string tag = "SI" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
+            // the invoice the server holds, at 13 %, and a line of 2 at 56.50 with tax not yet invoiced
+            QUADEDOR.Proxy.SpaInvoiceSVCProxy.SalInvoiceC invoice = new QUADEDOR.Proxy.SpaInvoiceSVCProxy.SalInvoiceC { NTaxRate = 13m };
+            using (QUADEDOR.Proxy.SpaInvoiceSVCProxy.SpaInvoiceSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSpaInvoiceSVCClient())
+            {
+                client.SaveSalInvcC(ref invoice, false, new QUADEDOR.Proxy.SpaInvoiceSVCProxy.LoginKey());
+                client.SaveSalInvcD(invoice.ID, new BindingList<QUADEDOR.Proxy.SpaInvoiceSVCProxy.QueryInvcIDXInfo>
+                {
+                    new QUADEDOR.Proxy.SpaInvoiceSVCProxy.QueryInvcIDXInfo { VBillNO = tag, VSpa = tag, NQty = 2m, NPrice = 56.5m, NAmt = 113m }
+                }, new QUADEDOR.Proxy.SpaInvoiceSVCProxy.LoginKey());
+            }
+            DataRow line = null;
+            List<string> boxes;
+            using (QUADEDOR.SPA02.UI_SPA_INVC_4020_1 lines = new QUADEDOR.SPA02.UI_SPA_INVC_4020_1(invoice.ID))
+            {
+                GeneralGrid grid = Field<GeneralGrid>(lines, "dgvMaintain");
+                // (the search's box under Mono is its lookup of the part column as "VSPA": Mono finds
+                // a grid column by its name's exact case only; the lines are listed before it)
+                StartTests.CloseMessageBoxes(() =>
+                {
+                    lines.Show();
+                    Field<Button>(Field<ButtonControl>(lines, "btnRetrieve"), "button1").PerformClick();
+                });
+                boxes = StartTests.CloseMessageBoxes(() => typeof(SOLRIFEN.UI.TemplateForms.DGMF).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(lines, new object[] { (int)ToolButton.Add }));
+                line = Items(grid).FirstOrDefault(r => Convert.ToString(r["VSpa"]) == tag);
+            }
+            Assert.True(boxes.Count == 0 && threadExceptions.Count == 0 && line != null, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+            Assert.Equal(2m, Convert.ToDecimal(line["NTQty"]));
+            Assert.Equal(113m, Convert.ToDecimal(line["NTAmt"]));
+            Assert.Equal(100m, Convert.ToDecimal(line["NTAmtNoTax"]));
+            Assert.Equal(13m, Convert.ToDecimal(line["NTTax"]));
+        }
     }
 }
