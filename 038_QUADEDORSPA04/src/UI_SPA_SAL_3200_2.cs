@@ -529,8 +529,7 @@ namespace QUADEDOR.SPA04 {
             // The status string is "0_" + count + "_0". For 3 modified rows it is "0_3_0". Only
             // the modified rows are sent, never the whole grid.
             string status = "0_" + lstSaleBillD.Count +"_0";
-            SaveSpaList(lstSaleBillD, status);
-            return true;
+            return SaveSpaList(lstSaleBillD, status);
         }
 
         private bool SaveSpaList(BindingList<SaleBillD> request, string status) {
