@@ -370,7 +370,7 @@ namespace QUADEDOR.SPA04
                         string dataObjectName = "DO_GetSpaD_Dealer";
                         // Admins and dealers both get the dealer data object, and guests get
                         // DO_GetSpaD.
-                        if (UserIdentity.Identity == IdentityName.Administrator)
+                        if (UserIdentity.Identity == IdentityName.Administrator || UserIdentity.Identity == IdentityName.经销商)
                         {
                             dataObjectName = "DO_GetSpaD_Dealer";
                         }
