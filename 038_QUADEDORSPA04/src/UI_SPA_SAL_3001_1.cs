@@ -84,6 +84,12 @@ namespace QUADEDOR.SPA04
             {
                 ChangeToolStripButtonVisible("SubmissionContinu", false);
             }
+            // Messages handed over in a DataSet are listed from its first table.
+            if (dsError != null && dsError.Tables.Count != 0)
+            {
+                dgvMaintain.SetDataSource("DO_SaleBillMessage", dsError.Tables[0]);
+                return;
+            }
             // With no messages the grid stays unbound.
             if (messageList.Count == 0)
             {
