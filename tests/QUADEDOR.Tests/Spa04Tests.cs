@@ -440,5 +440,122 @@ namespace QUADEDOR.Tests
             }
             throw new MissingFieldException(form.GetType().Name, name);
         }
+
+        /// <summary>
+        /// Parts catalogue (UI_SPA_SAL_3001, 038, the popup the sales order screens open): a user whose
+        /// dealer link (B10) carries both the choice and the sub-sale flag works as a dealer, and the
+        /// catalogue his search fills is laid out by the dealer data object, as an administrator's is,
+        /// not by the guest's.
+        /// </summary>
+        [Fact]
+        public void CatalogueOfADealerUserIsLaidOutByTheDealerDataObject()
+        {
+            DataObject("DO_SalOrderD", "ID", "NMainId", "NItem", "Vspa", "NQty");
+            DataObject("DO_GetSpaD_Dealer", "VSPA", "VSPANAME", "NSALPRI");
+            DataObject("DO_GetSpaD", "VSPA", "VSPANAME", "NSALPRI");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+#pragma warning disable 618 // the organisations of the signed-in user, which the templates cache
+            BindingList<QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC> organisations = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.PersonRelatingOrgList;
+            SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.PersonRelatingOrgList = new BindingList<QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC>
+            {
+                new QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC { NPersonID = QUADEDOR.Global.RunTimeInformation.Userid, NOrgID = 1m, VOrgType = "B10", VOrgCode = "D001", VOrgName = "Sample Dealer", VChoiceFlag = true, VSubSaleFlag = "1" }
+            };
+            try
+            {
+                string layout = null;
+                List<string> boxes = StartTests.CloseMessageBoxes(() =>
+                {
+                    using (QUADEDOR.SPA04.UI_SPA_SAL_3001 catalogue = new QUADEDOR.SPA04.UI_SPA_SAL_3001())
+                    {
+                        catalogue.Show();
+                        layout = Field<string>(Field<object>(Field<GeneralGrid>(catalogue, "dgvSpaList"), "grid"), "_columnSetupInfoName");
+                    }
+                });
+                Assert.True(layout == "DO_GetSpaD_Dealer", "laid out by " + layout + ": " + string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+            }
+            finally
+            {
+                SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.PersonRelatingOrgList = organisations;
+            }
+#pragma warning restore 618
+        }
+
+        /// <summary>
+        /// The submission prompt (UI_SPA_SAL_3001_1, 038) opened with the messages in a DataSet lists
+        /// them, as it lists those handed over in a list.
+        /// </summary>
+        [Fact]
+        public void SubmissionPromptListsTheMessagesOfAnErrorDataSet()
+        {
+            DataObject("DO_SaleBillMessage", "ID", "NItem", "VSpa", "VMsg");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            DataSet errors = new DataSet();
+            DataTable messages = errors.Tables.Add("Table");
+            messages.Columns.Add("ID", typeof(decimal));
+            messages.Columns.Add("NItem", typeof(decimal));
+            messages.Columns.Add("VSpa", typeof(string));
+            messages.Columns.Add("VMsg", typeof(string));
+            messages.Rows.Add(1m, 1m, "P1", "stock short");
+            messages.Rows.Add(2m, 2m, "P2", "no sale price");
+            List<object> shown = null;
+            List<string> boxes = StartTests.CloseMessageBoxes(() =>
+            {
+                using (QUADEDOR.SPA04.UI_SPA_SAL_3001_1 prompt = new QUADEDOR.SPA04.UI_SPA_SAL_3001_1("Submission", 5m, errors))
+                {
+                    prompt.Show();
+                    shown = Items(Field<GeneralGrid>(prompt, "dgvMaintain"), "VMsg");
+                }
+            });
+            Assert.True(shown.Select(Convert.ToString).SequenceEqual(new[] { "stock short", "no sale price" }),
+                "shown " + string.Join(", ", shown) + ": " + string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+        }
+
+        /// <summary>
+        /// Pick bills (UI_SPA_SAL_3200_2, 038): a Save of edited detail lines whose save call does not
+        /// reach the server reports failure to the template, so the edits stay pending, not saved.
+        /// </summary>
+        [Fact]
+        public void PickBillDetailSaveThatFailsIsNotReportedSaved()
+        {
+            DataObject("SalBillD_UI_SPA_SAL_3200_2", "Id", "NMainId", "Vspa", "NQTY", "VRemark");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            string host = QUADEDOR.Global.RunTimeInformation.ConnetctIp;
+            using (QUADEDOR.SPA04.UI_SPA_SAL_3200_2 screen = new QUADEDOR.SPA04.UI_SPA_SAL_3200_2())
+            {
+                // the bill's line on the maintain tab, as the browse tab's row hands it over, its columns
+                // named as the screen reads them (NQTY, VRemark)
+                Field<TabControl>(screen, "tabControl1").SelectedIndex = 1;
+                DataTable table = new DataTable();
+                table.Columns.Add("Id", typeof(decimal));
+                table.Columns.Add("NMainId", typeof(decimal));
+                table.Columns.Add("Vspa", typeof(string));
+                table.Columns.Add("NQTY", typeof(decimal));
+                table.Columns.Add("VRemark", typeof(string));
+                table.Rows.Add(7m, 5m, "P1", 2m, "");
+                table.AcceptChanges();
+                GeneralGrid lines = Field<GeneralGrid>(screen, "dgvChildMaintain");
+                lines.SetDataSource("SalBillD_UI_SPA_SAL_3200_2", table);
+                List<string> boxes = StartTests.CloseMessageBoxes(() => screen.Show());
+                // the line's quantity edited and the cell left: the template counts the lines as changed
+                lines.Rows[0].Cells["NQTY"].Value = 3m;
+                lines.SourceTable.Rows[0].EndEdit();
+                typeof(SOLRIFEN.UI.TemplateForms.MTMF).GetProperty("SlaveryRowState", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(screen, ContainerState.Modify, null);
+                MethodInfo click = screen.GetType().GetMethod("ToolStripItemClick", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int) }, null);
+                object saved = null;
+                QUADEDOR.Global.RunTimeInformation.ConnetctIp = "127.0.0.1:1";
+                try
+                {
+                    boxes.AddRange(StartTests.CloseMessageBoxes(() => saved = click.Invoke(screen, new object[] { (int)ToolButton.Save })));
+                }
+                finally
+                {
+                    QUADEDOR.Global.RunTimeInformation.ConnetctIp = host;
+                }
+                Assert.False((bool)saved, string.Join(" | ", boxes));
+            }
+        }
     }
 }
