@@ -73,10 +73,10 @@ namespace QUADEDOR.SPA03
                     // This passes RetrieveData's result through, which is always true.
                     return this.RetrieveData();
                 case ToolButton.Preview:
-                    this.dgvTop2.PrintPreview();
+                    this.dgvTop.PrintPreview();
                     break;
                 case ToolButton.Print:
-                    this.dgvTop2.Print();
+                    this.dgvTop.Print();
                     break;
                 default:
                     break;
