@@ -324,11 +324,12 @@ namespace QUADEDOR.SPA03
         /// <param name="e"></param>
         private void workFlowBar_BeforeToolBarButtonClick(object sender, ToolStripItemClickedEventArgs e)
         {
-            // Workflow actions need the form in edit state. Any early return here leaves DocId and
-            // Dtstamp as they were set for the previous bill.
-            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.Modify)
+            // Workflow actions need the bill saved, in browse state. Any other early return here
+            // leaves DocId and Dtstamp as they were set for the previous bill.
+            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("20023");//单据已发生改变，[编辑]请先保存或取消。
+                this.workFlowBar.NeedContinue = false;
                 return;
             }
             QUADEDOR.Proxy.SpaPurBillSVCProxy.BorrowBill dc = new QUADEDOR.Proxy.SpaPurBillSVCProxy.BorrowBill();
