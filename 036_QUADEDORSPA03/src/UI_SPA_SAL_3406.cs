@@ -694,7 +694,7 @@ namespace QUADEDOR.SPA03
                     // The ids are decimals, so a tolerance of 0.00001 treats, for example, 12 and
                     // 12.000001 as the same bill.
                     if (Math.Abs(temp - Convert.ToDecimal(row.Cells["ID"].Value)) < 0.00001m) {
-                        row.Cells["VFlag"].Value = true;
+                        row.Cells["VFlag"].Value = false;
                         badRow.Cells["NMainId"].Value = trsfaccntApplyC.Id;
                         badRow.Cells["VBillNo"].Value = trsfaccntApplyC.VBillNo;
                         badRow.Cells["NSalBill"].Value = row.Cells["nrefbill"].Value;
@@ -704,8 +704,8 @@ namespace QUADEDOR.SPA03
                         badRow.Cells["NAmt"].Value = row.Cells["namt"].Value;
                     }
                 }
-                // A row is appended only when the picked row's VFlag is true. VFlag is also set to
-                // true in the match branch above.
+                // A row is appended only when the picked row's VFlag is true. The match branch above
+                // clears it, so a bill that already has a line is not added again.
                 if (Convert.ToBoolean(row.Cells["VFlag"].Value)) {
                     int i = this.dgvChildMaintain.AddNewRow();
                     // AddNewRow returns the new index. A negative value means no row was added,
