@@ -316,11 +316,12 @@ namespace QUADEDOR.SPA03
         private bool DoSave()
         {
             bool bRetSucc = false;
-            // Both saves can run in one click. The result is whichever ran last, so a failed
-            // master save is hidden if the detail save then succeeds.
+            // Both saves can run in one click. A failed master save ends the save there, so the
+            // detail save cannot hide it.
             if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
             {
                 bRetSucc = DoSaveRecord();
+                if (!bRetSucc) return false;
             }
             if (this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Modify)
             {
