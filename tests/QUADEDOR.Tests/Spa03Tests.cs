@@ -183,5 +183,167 @@ namespace QUADEDOR.Tests
             }
             throw new MissingFieldException(form.GetType().Name, name);
         }
+
+        /// <summary>
+        /// Borrow bills (036 UI_SPA_PUR_2047): a workflow step on a saved bill shown in browse state
+        /// goes on with that bill's ID; on a new bill not yet saved it is stopped with the warning to
+        /// save first (20023).
+        /// </summary>
+        [Fact]
+        public void BorrowBillWorkflowStepRunsOnTheSavedBillAndStopsOnAnUnsavedOne()
+        {
+            DataObject("DO_BORROWBILL", "ID", "VINWH", "VOUTWH", "VSPA", "NQTY", "VREMARK");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SPA03", "UI_SPA_PUR_2047");
+                Type stmm = typeof(SOLRIFEN.UI.TemplateForms.STMM);
+                Click(screen, stmm, ToolButton.Add);
+                Field<QuickSelect>(screen, "qs_whin").ControlValue = new[] { "11", "Main store", "W11" };
+                Field<QuickSelect>(screen, "qs_whout").ControlValue = new[] { "12", "Branch store", "W12" };
+                Field<QuickSelect>(screen, "qs_wh").ControlValue = new[] { "12", "Branch store", "W12" };
+                Field<QuickSelect>(screen, "qs_nspa").ControlValue = new[] { "2047", "Brake disc", "SP2047" };
+                Field<NumericUpDownControl>(screen, "numNQTY").ControlValue = 2m;
+                Field<TextBoxControl>(screen, "tbc_remark").ControlValue = "workflow for 036";
+                Click(screen, stmm, ToolButton.Save);
+
+                // the saved bill, picked in the browse grid
+                GeneralGrid browse = Field<GeneralGrid>(screen, "dgvSTSPBrowse");
+                List<SpaPur.BorrowBill> shown = browse.GetAllRows2<SpaPur.BorrowBill>().ToList();
+                int row = shown.FindIndex(b => b.VRemark == "workflow for 036");
+                Assert.True(row >= 0);
+                browse.CurrentCell = browse.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                SOLRIFEN.UI.WorkFLow.WorkFlowToolBar bar = Field<SOLRIFEN.UI.WorkFLow.WorkFlowToolBar>(screen, "workFlowBar");
+                ToolStripButton step = new ToolStripButton("step") { Name = "01" };
+                bar.Items.Add(step);
+                List<string> boxes = StartTests.CloseMessageBoxes(() => bar.WorkFlowToolBar_ItemClicked(bar, new ToolStripItemClickedEventArgs(step)));
+                Assert.True(boxes.Count == 0 && bar.Successflage == 1, "the step on the saved bill: " + string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                Assert.Equal(shown[row].Id, bar.DocId);
+
+                // a new bill not yet saved
+                Click(screen, stmm, ToolButton.Add);
+                Field<TextBoxControl>(screen, "tbc_remark").ControlValue = "not saved";
+                boxes = StartTests.CloseMessageBoxes(() => bar.WorkFlowToolBar_ItemClicked(bar, new ToolStripItemClickedEventArgs(step)));
+                Assert.True(boxes.Count == 1 && bar.Successflage == 0, "the step on the unsaved bill: " + string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Transfer requests (036 UI_SPA_SAL_3406), for a user linked to a distributor (B10): a bill
+        /// picked a second time through the add-line picker (UI_SPA_SAL_3406_1) updates its line in the
+        /// maintain grid and is not added again, so the lines saved hold it once.
+        /// </summary>
+        [Fact]
+        public void TransferBillPickedAgainStaysOneLineOfTheRequest()
+        {
+            DataObject("DO_TrsfaccntApplyC", "Id", "VBillNo", "VFinishState", "NSpaCntrId", "VSpaCntrName");
+            DataObject("DO_TrsfaccntApplyD", "ID", "NMainId", "VBillNo", "NSalBill", "VSallBill", "NPickBill", "VPickBill", "NAmt");
+            DataObject("DO_UI_SPA_SAL_3406_1", "VFLAG", "ID", "nrefbill", "vrefbillno", "vbillno", "namt");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            decimal requestId = 3406000m + new Random().Next(1, 9999);
+            decimal pickedBill = requestId + 500000m;
+            SpaPur.TrsfaccntApplyC request = new SpaPur.TrsfaccntApplyC { Id = requestId, VBillNo = "TR" + requestId, VFinishState = "0", NSpaCntrId = 31m, VSpaCntrName = "Centre 31", VSpaCntrCode = "C31", DOperateDate = DateTime.Today };
+            using (SpaPur.SpaPurBillSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSpaPurBillSVCClient())
+                Assert.True(client.SavTrsfaccntApplyC(ref request, true, new SpaPur.LoginKey()));
+            // the stand-in answers the tip service with the table it was last sent: the finish states
+            // (tip 27404) and the centres (tip 21272) of the maintain area
+            DataTable tipRows = new DataTable("Table");
+            tipRows.Columns.Add("vfinishstate", typeof(string));
+            tipRows.Columns.Add("vfinishstatename", typeof(string));
+            tipRows.Columns.Add("ndisdlr", typeof(decimal));
+            tipRows.Columns.Add("vdisdlrname", typeof(string));
+            tipRows.Columns.Add("vdisdlr", typeof(string));
+            tipRows.Rows.Add("0", "Not finished", 31m, "Centre 31", "C31");
+            DataSet tips = new DataSet();
+            tips.Tables.Add(tipRows);
+            using (QUADEDOR.Proxy.SysTipSourceSvc.SysTipSourceClient client = QUADEDOR.Proxy.ProxyInstance.SysTipSvc())
+            {
+                DataSet result;
+                decimal code;
+                client.IMP_ExcelAuto("UI_SPA_SAL_3406", "27404", tips, new QUADEDOR.Proxy.SysTipSourceSvc.LoginKey(), out result, out code);
+            }
+            // the query template answers the screen's centre look-up with no rows
+            DataSet noRows = new DataSet();
+            noRows.Tables.Add("Table");
+            using (QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient client = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
+                Assert.True(client.SaveWin2StateList(noRows, new QUADEDOR.Proxy.QueryTemplate.LoginKey()));
+
+#pragma warning disable 618 // the organisations of the signed-in user, which the templates cache
+            BindingList<CommonSvc.PersonsRelatingOrganizationDC> organisations = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.PersonRelatingOrgList;
+            SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.PersonRelatingOrgList = new BindingList<CommonSvc.PersonsRelatingOrganizationDC>
+            {
+                new CommonSvc.PersonsRelatingOrganizationDC { NPersonID = QUADEDOR.Global.RunTimeInformation.Userid, NOrgID = 54m, VOrgType = "B10", VOrgCode = "B54", VOrgName = "Distributor 54", VSubSaleFlag = "0" }
+            };
+            try
+            {
+                using (MainForm main = new MainForm())
+                {
+                    main.Show();
+                    DockContent screen = Open(main, "QUADEDOR.SPA03", "UI_SPA_SAL_3406");
+                    Type mtmf = typeof(SOLRIFEN.UI.TemplateForms.MTMF);
+                    Click(screen, mtmf, ToolButton.Refresh);
+                    GeneralGrid master = Field<GeneralGrid>(screen, "dgvMaster");
+                    DataGridViewRow shown = master.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["VBillNo"].Value) == "TR" + requestId);
+                    master.CurrentCell = shown.Cells["VBillNo"];
+                    List<string> boxes = StartTests.CloseMessageBoxes(() => mtmf.GetMethod("DoubleClickCell", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, null));
+
+                    // the settlement bills the picker lists
+                    DataTable bills = new DataTable("Table");
+                    bills.Columns.Add("ID", typeof(decimal));
+                    bills.Columns.Add("nrefbill", typeof(decimal));
+                    bills.Columns.Add("vrefbillno", typeof(string));
+                    bills.Columns.Add("vbillno", typeof(string));
+                    bills.Columns.Add("namt", typeof(decimal));
+                    bills.Rows.Add(pickedBill, 77m, "SAL77", "PK" + pickedBill, 120m);
+                    DataSet held = new DataSet();
+                    held.Tables.Add(bills);
+                    using (QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient client = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
+                        Assert.True(client.SaveWin2StateList(held, new QUADEDOR.Proxy.QueryTemplate.LoginKey()));
+
+                    // the add-line button (item 91): the picker ticks every bill it lists and confirms
+                    MethodInfo toolClick = mtmf.GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                    GeneralGrid details = Field<GeneralGrid>(screen, "dgvChildMaintain");
+                    Action pick = () =>
+                    {
+                        bool confirmed = false;
+                        System.Windows.Forms.Timer picker = new System.Windows.Forms.Timer { Interval = 100 };
+                        picker.Tick += (s, e) =>
+                        {
+                            QUADEDOR.SPA03.UI_SPA_SAL_3406_1 window = Application.OpenForms.OfType<QUADEDOR.SPA03.UI_SPA_SAL_3406_1>().FirstOrDefault(f => f.Visible);
+                            if (window == null || Field<GeneralGrid>(window, "dgvMaintain").Rows.Count == 0)
+                                return;
+                            picker.Stop();
+                            confirmed = window.SelectAll() && window.Dialog_OK();
+                        };
+                        picker.Start();
+                        boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { 91 })));
+                        picker.Dispose();
+                        Assert.True(confirmed && threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                    };
+                    // the bill's line first: 008's GeneralGrid.AddNewRow answers 1, not the new row's
+                    // index, so the values of a first line can land in another row; it is picked until
+                    // its line is there
+                    pick();
+                    if (!details.GetAllRows2<SpaPur.TrsfaccntApplyD>().Any(l => l.NPickBill == pickedBill))
+                        pick();
+                    int lines = details.GetAllRows2<SpaPur.TrsfaccntApplyD>().Count;
+
+                    // picked again, it updates its line and adds none
+                    pick();
+                    Assert.Equal(lines, details.GetAllRows2<SpaPur.TrsfaccntApplyD>().Count);
+                    Assert.Equal(1, details.GetAllRows2<SpaPur.TrsfaccntApplyD>().Count(l => l.NPickBill == pickedBill));
+                    StartTests.CloseMain(main);
+                }
+            }
+            finally
+            {
+                SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.PersonRelatingOrgList = organisations;
+            }
+#pragma warning restore 618
+        }
     }
 }
