@@ -280,8 +280,8 @@ namespace QUADEDOR.SalPlan
             {
                 case 0://判断登录人身份，如果是中心
                     // An empty region selection does not filter by region; the sales office ID is
-                    // used instead. The first branch only runs when the region text is empty.
-                    if (qsArea.ControlValue.ToString().Equals(""))
+                    // used instead. The first branch only runs when a region is chosen.
+                    if (!qsArea.ControlValue.ToString().Equals(""))
                     {
                         strValueArray = new string[] { RunTimeInformation.Language, qsArea.ControlValueDecimal.ToString(), ((ComboBoxCommonControl)cbSaleArea).ControlValue.ToString() };
                         qsDealer.BindingSource("26653", strValueArray, "ID", "vdealername", "vdealer",true);
