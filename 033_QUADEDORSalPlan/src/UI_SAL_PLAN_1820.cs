@@ -342,6 +342,7 @@ namespace QUADEDOR.SalPlan
             this.AutoScaleDimensions = new System.Drawing.SizeF(6, 12);
             this.ClientSize = new System.Drawing.Size(792, 573);
             this.Name = "UI_SAL_PLAN_1820";
+            this.Load += new System.EventHandler(this.UI_SAL_PLAN_1820_Load);
             this.pnlLayout.ResumeLayout(false);
             this.tabLayout.ResumeLayout(false);
             this.tapBM.ResumeLayout(false);
