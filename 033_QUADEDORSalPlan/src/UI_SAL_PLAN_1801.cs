@@ -128,7 +128,7 @@ namespace QUADEDOR.SalPlan
             // this window makes.
             loginkey = GetLoginKey<QUADEDOR.Proxy.PlanExchangeSVC.LoginKey>();
         }
-        public void PassValue(string VYM)
+        public void PassValue(ref string VYM)
         {
             VYM = Convert.ToDateTime(dtVYM.ControlValue).ToString("yyyyMM");
         }

@@ -63,7 +63,7 @@ namespace QUADEDOR.SalPlan
             module = "";
 
             UI_SAL_PLAN_1801 ui = new UI_SAL_PLAN_1801();
-            ui.PassValue(module);
+            ui.PassValue(ref module);
 
             using (PlanExchangeSVCClient proxy = ProxyInstance.GetPlanExchangeSVCClient())
             {
@@ -154,7 +154,7 @@ namespace QUADEDOR.SalPlan
                     string module;
                     module = "";
                     UI_SAL_PLAN_1801 ui = new UI_SAL_PLAN_1801();
-                    ui.PassValue(module);
+                    ui.PassValue(ref module);
                     BindingList<SaleDealersDC> allData = GetAllRowsFromGrid2<SaleDealersDC>(dgvMaintain);
                     proxy.GetSaleDealers(out allData, module, loginkey);
 
@@ -205,7 +205,7 @@ namespace QUADEDOR.SalPlan
                     string module;
                     module = "";
                     UI_SAL_PLAN_1801 ui = new UI_SAL_PLAN_1801();
-                    ui.PassValue(module);
+                    ui.PassValue(ref module);
 
                     BindingList<SaleDealersDC> allData = GetAllRowsFromGrid2<SaleDealersDC>(dgvMaintain);
                     proxy.GetSaleDealers(out allData, module, loginkey);
