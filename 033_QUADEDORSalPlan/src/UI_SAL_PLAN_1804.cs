@@ -165,11 +165,12 @@ namespace QUADEDOR.SalPlan
                         if (CurrentRowState != ContainerState.NotModify) {
                             var list1 = new BindingList<AdjustProduceRuleCDC>();
                             var meesagedc = gpbMaintain.GetNeededSaveRecord<AdjustProduceRuleCDC>();
-                            // A begin date on or after the end date only raises warning 10415; the
-                            // save still goes ahead after the message.
+                            // A begin date on or after the end date raises warning 10415 and stops
+                            // the save, so the invalid period is not sent.
                             if (Convert.ToDateTime(dt_DBegin.ControlValue) >= Convert.ToDateTime(dt_DEnd.ControlValue))
                             {
                                   MessageBoxHelper.MessageBoxWarning("10415");
+                                  return false;
                                 
                             }
                             list1.Add(meesagedc);
