@@ -198,12 +198,13 @@ namespace QUADEDOR.SalPlan
                                         issave = true;
                                         // Returns straight after a successful detail save, so the
                                         // trailing return at the end of the method is skipped; if
-                                        // there are no detail rows, or the detail save fails, the
-                                        // flow falls through and returns issave, which is true
-                                        // once the header save succeeded.
+                                        // there are no detail rows, the flow falls through and
+                                        // returns issave, which is true once the header save
+                                        // succeeded; a detail save that fails sets it back to false.
                                         return issave;
 
                                     }
+                                    issave = false;
 
                                 }
                             }
@@ -235,6 +236,7 @@ namespace QUADEDOR.SalPlan
                     }
                     catch (Exception e) {
                         MessageBoxHelper.MessageBoxWarning(e.Message);
+                        issave = false;
                        
                     }
                     finally {
