@@ -245,7 +245,8 @@ namespace QUADEDOR.SalPlan
                         QUADEDOR.Proxy.PlanExchangeSVC.SaleDealersDC NewDC = new QUADEDOR.Proxy.PlanExchangeSVC.SaleDealersDC();
                         NewDC.Choose = true;
                         _DealersBlo.Add(NewDC);
-                        device.SaveMoneyForPlan(_BlIn, loginkey, _DealersBlo);
+                        if (!device.SaveMoneyForPlan(_BlIn, loginkey, _DealersBlo))
+                            return false;
                         MessageBoxHelper.MessageBoxOK("3001");
                         // Rows are reloaded only after a successful save, so the grid shows what
                         // the server stored; after a failure the edits stay on screen.
