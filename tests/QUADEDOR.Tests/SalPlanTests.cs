@@ -805,5 +805,231 @@ namespace QUADEDOR.Tests
                 timer.Dispose();
             }
         }
+
+        // ---- plan money dealers, adjust-produce rules, plan exchange, stocking plan dealers ----
+
+        /// <summary>
+        /// The plan-money dealers (UI_SAL_PLAN_1802) ask the service for the dealers of the month that the
+        /// plan-money screen (UI_SAL_PLAN_1801, through its PassValue) shows, not for an empty month.
+        /// </summary>
+        [Fact]
+        public void PlanMoneyDealersAreAskedForThePlanMoneyMonth()
+        {
+            DataObject("SaleDealers", "Choose", "NDealerId", "VDealerCode", "VDealerName");
+            StartTests.Login();
+            string month;
+            using (QUADEDOR.SalPlan.UI_SAL_PLAN_1801 plan = new QUADEDOR.SalPlan.UI_SAL_PLAN_1801())
+                month = Convert.ToDateTime(Field<DateTimeControl>(plan, "dtVYM").ControlValue).ToString("yyyyMM");
+            using (Relay relay = new Relay(server.Host))
+            {
+                QUADEDOR.Global.RunTimeInformation.ConnetctIp = relay.Host;
+                List<string> boxes;
+                try
+                {
+                    using (QUADEDOR.SalPlan.UI_SAL_PLAN_1802 dealers = new QUADEDOR.SalPlan.UI_SAL_PLAN_1802())
+                        boxes = StartTests.CloseMessageBoxes(() => Call(dealers, "DataRetrieve"));
+                }
+                finally
+                {
+                    QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+                }
+                List<string> asked = relay.Requests.Where(r => r.Contains("GetSaleDealers")).Select(r =>
+                {
+                    System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+                    doc.LoadXml(r);
+                    return doc.GetElementsByTagName("vym")[0].InnerText;
+                }).ToList();
+                Assert.True(asked.SequenceEqual(new[] { month }), "asked [\"" + string.Join("\", \"", asked) + "\"] for " + month + ": " + string.Join(" | ", boxes));
+            }
+        }
+
+        /// <summary>
+        /// An adjust-produce rule (UI_SAL_PLAN_1804) whose begin date falls after its end date is refused
+        /// with the warning and not saved: the service holds no rule of its code afterwards.
+        /// </summary>
+        [Fact]
+        public void AdjustProduceRuleWithItsPeriodReversedIsNotSaved()
+        {
+            DataObject("AdjustProduceRuleCDC", "ID", "VRuleCode", "VRuleExplain", "VStop", "DStop", "NQty", "NUsedQty", "DBegin", "DEnd", "VQueryOrder");
+            DataObject("AdjustProduceRuleDDC", "ID", "NMainId", "VAdjustType", "VProductItemId", "VProductItem", "VProductItemName", "VItemId", "VItemCode", "VItemName");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SalPlan", "UI_SAL_PLAN_1804");
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.MTMF).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Add }));
+                string code = "R" + DateTime.Now.Ticks % 100000;
+                Field<TextBoxControl>(screen, "tb_vRuleCode").ControlValue = code;
+                Field<DateTimeControl>(screen, "dt_DBegin").ControlValue = new DateTime(2024, 3, 31);
+                Field<DateTimeControl>(screen, "dt_DEnd").ControlValue = new DateTime(2024, 3, 1);
+                boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Save })));
+
+                BindingList<QUADEDOR.Proxy.PlanExchangeSVC.AdjustProduceRuleCDC> held;
+                using (QUADEDOR.Proxy.PlanExchangeSVC.PlanExchangeSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetPlanExchangeSVCClient())
+                    held = client.GetAdjustProduceRuleC(new QUADEDOR.Proxy.PlanExchangeSVC.LoginKey());
+                Assert.True(!held.Any(rule => rule.VRuleCode == code), "saved " + code + ": " + string.Join(" | ", boxes));
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// The plan exchange (UI_SAL_PLAN_1820) opened by a user related to a dealer (B10) pins that dealer
+        /// in the dealer box and locks it; a user of a sales area (A10) may pick a dealer in it.
+        /// </summary>
+        [Theory]
+        [InlineData("B10", false, "1")]
+        [InlineData("A10", true, "")]
+        public void PlanExchangeDealerBoxFollowsTheUsersOrganisation(string orgType, bool free, string dealer)
+        {
+            DataObject("PlanExchangeDealWithDC", "ID", "DTstamp");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+#pragma warning disable 618 // the organisations of the signed-in user, which the templates cache
+            BindingList<CommonSvc.PersonsRelatingOrganizationDC> organisations = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.PersonRelatingOrgList;
+            SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.PersonRelatingOrgList = new BindingList<CommonSvc.PersonsRelatingOrganizationDC>
+            {
+                new CommonSvc.PersonsRelatingOrganizationDC { NPersonID = QUADEDOR.Global.RunTimeInformation.Userid, NOrgID = 1m, VOrgType = orgType, VOrgCode = "D001", VOrgName = "Dealer 1", VChoiceFlag = true, VSubSaleFlag = "0" }
+            };
+            try
+            {
+                using (MainForm main = new MainForm())
+                {
+                    main.Show();
+                    DockContent screen = Open(main, "QUADEDOR.SalPlan", "UI_SAL_PLAN_1820");
+                    QuickSelect box = Field<QuickSelect>(screen, "Dealer");
+                    Assert.True(box.Enabled == free && Convert.ToString(box.ControlValue) == dealer,
+                        "enabled " + box.Enabled + ", dealer [" + box.ControlValue + "]: " + string.Join(" | ", threadExceptions.Select(e => e.Message)));
+                    StartTests.CloseMain(main);
+                }
+            }
+            finally
+            {
+                SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.PersonRelatingOrgList = organisations;
+            }
+#pragma warning restore 618
+        }
+
+        /// <summary>
+        /// The stocking plan (UI_SAL_PLAN_8300) of a central user (identity 0) lists the dealers of the
+        /// region picked (query 26653 with the region as its second value), and those of the chosen sales
+        /// office while no region is picked.
+        /// </summary>
+        [Theory]
+        [InlineData("5", "5")]
+        [InlineData("", "7")]
+        public void CentralUsersDealersFollowThePickedRegionOrElseTheOffice(string region, string asked)
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (Form host = new Form())
+            using (QUADEDOR.SalPlan.UI_SAL_PLAN_8300 screen = new QUADEDOR.SalPlan.UI_SAL_PLAN_8300())
+            {
+                host.Show();
+                typeof(QUADEDOR.SalPlan.UI_SAL_PLAN_8300).GetField("identity", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(screen, 0);
+                DataTable offices = new DataTable();
+                offices.Columns.Add("VSalOfficeName");
+                offices.Columns.Add("NSalOfficeId");
+                offices.Rows.Add("office 7", "7");
+                ComboBoxControl office = Field<ComboBoxControl>(screen, "cbSaleOffice");
+                office.BindingContext = host.BindingContext;
+                office.BindingSource(offices, "VSalOfficeName", "NSalOfficeId");
+                office.ControlValue = "7";
+                DataTable areas = new DataTable();
+                areas.Columns.Add("VSaleAreaName");
+                areas.Columns.Add("VSaleArea");
+                areas.Rows.Add("sale area 1", "S1");
+                ComboBoxControl saleArea = Field<ComboBoxControl>(screen, "cbSaleArea");
+                saleArea.BindingContext = host.BindingContext;
+                saleArea.BindingSource(areas, "VSaleAreaName", "VSaleArea");
+                saleArea.ControlValue = "S1";
+                QuickSelect area = Field<QuickSelect>(screen, "qsArea");
+                area.ControlValue = region == "" ? null : new string[] { region, "region " + region, "A" + region };
+                List<string> boxes = StartTests.CloseMessageBoxes(() => Call(screen, "qsArea_UserAfterDoubleClick"));
+
+                QuickSelect dealer = Field<QuickSelect>(screen, "qsDealer");
+                Assert.True(Field<string>(dealer, "tipRule") == "26653" && Field<string[]>(dealer, "conditions")[1] == asked,
+                    "query " + Field<string>(dealer, "tipRule") + " [" + string.Join(", ", Field<string[]>(dealer, "conditions") ?? new string[0]) + "]: " + string.Join(" | ", boxes));
+            }
+        }
+
+        /// <summary>
+        /// A relay between a screen and the server stand-in that keeps the SOAP requests it passes on.
+        /// </summary>
+        private sealed class Relay : IDisposable
+        {
+            private readonly System.Net.HttpListener listener = new System.Net.HttpListener();
+            private readonly string target;
+            public readonly string Host;
+            public readonly List<string> Requests = new List<string>();
+
+            public Relay(string target)
+            {
+                this.target = target;
+                System.Net.Sockets.TcpListener probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+                probe.Start();
+                int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+                probe.Stop();
+                Host = "127.0.0.1:" + port;
+                listener.Prefixes.Add("http://" + Host + "/");
+                listener.Start();
+                new Thread(Serve) { IsBackground = true }.Start();
+            }
+
+            private void Serve()
+            {
+                while (listener.IsListening)
+                {
+                    System.Net.HttpListenerContext context;
+                    try
+                    {
+                        context = listener.GetContext();
+                    }
+                    catch (Exception)
+                    {
+                        return;
+                    }
+                    byte[] body;
+                    using (MemoryStream read = new MemoryStream())
+                    {
+                        context.Request.InputStream.CopyTo(read);
+                        body = read.ToArray();
+                    }
+                    lock (Requests)
+                        Requests.Add(System.Text.Encoding.UTF8.GetString(body));
+                    System.Net.HttpWebRequest forward = (System.Net.HttpWebRequest)System.Net.WebRequest.Create("http://" + target + context.Request.RawUrl);
+                    forward.Method = context.Request.HttpMethod;
+                    forward.ContentType = context.Request.ContentType;
+                    forward.Headers["SOAPAction"] = context.Request.Headers["SOAPAction"];
+                    using (Stream send = forward.GetRequestStream())
+                        send.Write(body, 0, body.Length);
+                    System.Net.HttpWebResponse answer;
+                    try
+                    {
+                        answer = (System.Net.HttpWebResponse)forward.GetResponse();
+                    }
+                    catch (System.Net.WebException e)
+                    {
+                        answer = (System.Net.HttpWebResponse)e.Response;
+                    }
+                    using (answer)
+                    using (MemoryStream reply = new MemoryStream())
+                    {
+                        answer.GetResponseStream().CopyTo(reply);
+                        context.Response.StatusCode = (int)answer.StatusCode;
+                        context.Response.ContentType = answer.ContentType;
+                        context.Response.ContentLength64 = reply.Length;
+                        context.Response.OutputStream.Write(reply.ToArray(), 0, (int)reply.Length);
+                        context.Response.Close();
+                    }
+                }
+            }
+
+            public void Dispose()
+            {
+                listener.Close();
+            }
+        }
     }
 }
