@@ -1009,7 +1009,7 @@ namespace QUADEDOR.SPA04
                     }
                     else
                     {
-                        if (DoSaveRecord())
+                        if (DoSaveRecord() && DoSaveDetail())
                         {
                             RetrieveDetail(GetCurrentRowKeyValue());
                             if (dgvChildBrowse.RowCount > 0)
