@@ -374,12 +374,15 @@ namespace QUADEDOR.SPA04
         private bool SaveData()
         {
             bool bResult = false;
-            // The header and the detail rows are saved one after the other, and the result reports
-            // only the last save that ran. If the header save fails but the detail save succeeds,
-            // the method still returns true.
+            // The header and the detail rows are saved one after the other. If the header save
+            // fails, that failure is the result and the detail rows are not sent.
             if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
             {
                 bResult = DoSaveRecord();
+                if (!bResult)
+                {
+                    return bResult;
+                }
             }
 
             if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
