@@ -75,12 +75,9 @@ namespace QUADEDOR.SPA04
             HasRetrievePanel = false;//是否有查询条件
             Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("UI_SPA_SAL_8010_2");//"拣单出货确认"
             this.DoCodeMasterGrid = "DO_WarehouseOperationC";
-            // The detail grid layout "DO_WarehouseOperationD" is set only for the SDH customer
-            // group.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SDH)
-            {
-                this.ChildGridDOCode = "DO_WarehouseOperationD";
-            }
+            // The detail grid layout "DO_WarehouseOperationD" is set for every customer group:
+            // Load and RetrieveDetail read its NQTY column.
+            this.ChildGridDOCode = "DO_WarehouseOperationD";
             //关键字段（单号）
             this.MasterKey = "ID";
             //主表中关键字在详细资料表中对应的字段名
