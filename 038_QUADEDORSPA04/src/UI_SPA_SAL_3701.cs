@@ -212,7 +212,6 @@ namespace QUADEDOR.SPA04
                 this.Used_Purpose = UsedPurpose.Browse;
             }
 
-            Init();
             this.gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             this.ShowWorkFlowBar = false;
             Text = LabelText.GetFormLayoutControlText("UI_SPA_SAL_3200_2");
