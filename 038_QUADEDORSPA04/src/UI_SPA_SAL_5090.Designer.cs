@@ -846,7 +846,8 @@ namespace QUADEDOR.SPA04 {
             WaitingHelper.ShowByRule("10205");
             using (QUADEDOR.Proxy.SpaOutWhSVCProxy.SpaOutWhSVCClient client = ProxyInstance.GetSpaOutWhSVCClient()) {
                 try {
-                    if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3100_01", this.loginKey.CompanyId) == "JF")
+                    string sPickConfig = GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3100_01", this.loginKey.CompanyId);
+                    if (sPickConfig == "JF")
                     {
                         client.GetPickCList_ZX(out billcDClist,  vIdentity, this.qsWH.CodeValue, this.qsDlr.CodeValue, this.qsDisDlr.CodeValue,
                                              txtBillNo.ControlValueString, cbSalArea.ControlValueString, 0, comPickState.ControlValueString, this.cobState.ControlValueString, this.loginKey);
@@ -881,7 +882,7 @@ namespace QUADEDOR.SPA04 {
                             ChangeToolStripButtonEnabled("BoxBillDetail", false);
                         }
                     }
-                    else
+                    else if (sPickConfig != "JF")
                     {
                         client.GetPickCList(out billcDClist, vIdentity, this.qsWH.CodeValue, this.qsDlr.CodeValue, this.qsDisDlr.CodeValue,
                                             txtBillNo.ControlValueString, cbSalArea.ControlValueString, 0, comPickState.ControlValueString, this.cobState.ControlValueString, string.Empty, this.loginKey);
