@@ -557,5 +557,99 @@ namespace QUADEDOR.Tests
                 Assert.False((bool)saved, string.Join(" | ", boxes));
             }
         }
+
+        /// <summary>
+        /// Sales tasks (UI_SPA_SAL_3900, 038): a workflow step clicked on the maintain tab while a
+        /// station row is changed and not saved asks to save first (message 1003); answered Yes, the
+        /// station rows are saved (SpaSalTaskSVC.SpaSalTask_SavSubData) along with the header before
+        /// the step goes on.
+        /// </summary>
+        [Fact]
+        public void WorkflowStepAnsweredYesSavesTheChangedStationRows()
+        {
+            DataObject("DO_SpaSalTaskCRep", "Id", "Vbill", "Vfinishstate", "NYear", "VRemark");
+            DataObject("DO_SpaSalTaskDRep", "Id", "Nmainid", "NDlr", "N1task");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            string remark = "T" + DateTime.Now.Ticks % 100000;
+            BindingList<QUADEDOR.Proxy.SpaSalTaskSVCProxy.SpaSalTaskC> headers = new BindingList<QUADEDOR.Proxy.SpaSalTaskSVCProxy.SpaSalTaskC> { new QUADEDOR.Proxy.SpaSalTaskSVCProxy.SpaSalTaskC { Id = 390000m + DateTime.Now.Ticks % 100000, Vfinishstate = "10", NYear = DateTime.Today.Year, VRemark = remark, Nco = QUADEDOR.Global.RunTimeInformation.CompanyId } };
+            using (QUADEDOR.Proxy.SpaSalTaskSVCProxy.SpaSalTaskSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSpaSalTaskSVCClient())
+                Assert.True(client.SpaSalTask_SavData("Sav", ref headers, new QUADEDOR.Proxy.SpaSalTaskSVCProxy.LoginKey()));
+            decimal id = headers[0].Id;
+
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SPA04", "UI_SPA_SAL_3900");
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.MTMF).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Refresh }));
+                GeneralGrid master = Field<GeneralGrid>(screen, "dgvMaster");
+                int row = Items(master, "VRemark").FindIndex(v => Convert.ToString(v) == remark);
+                Assert.True(row >= 0, "not shown: " + string.Join(" | ", boxes));
+                master.CurrentCell = master.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                boxes.AddRange(StartTests.CloseMessageBoxes(() => typeof(SOLRIFEN.UI.TemplateForms.MTMF).GetMethod("DoubleClickCell", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, null)));
+
+                // a station row on the maintain tab, its January task changed and not saved
+                GeneralGrid stations = Field<GeneralGrid>(screen, "dgvChildMaintain");
+                stations.SetDataSource("DO_SpaSalTaskDRep", new BindingList<QUADEDOR.Proxy.SpaSalTaskSVCProxy.SpaSalTaskD> { new QUADEDOR.Proxy.SpaSalTaskSVCProxy.SpaSalTaskD { Nmainid = id, NDlr = 1m, N1task = 10m } });
+                stations.Rows[0].Cells["N1task"].Value = 77m;
+                // the row's edit ends as when the user leaves the row
+                ((DataRowView)stations.Rows[0].DataBoundItem).EndEdit();
+                Assert.Equal(1, stations.GetModifiedRows2<QUADEDOR.Proxy.SpaSalTaskSVCProxy.SpaSalTaskD>().Count);
+
+                SOLRIFEN.UI.WorkFLow.WorkFlowToolBar bar = Field<SOLRIFEN.UI.WorkFLow.WorkFlowToolBar>(screen, "workFlowBar");
+                ToolStripButton step = new ToolStripButton("submit") { Name = "00002" };
+                bar.Items.Add(step);
+                boxes.AddRange(StartTests.CloseMessageBoxes(() => bar.WorkFlowToolBar_ItemClicked(bar, new ToolStripItemClickedEventArgs(step)), null, DialogResult.Yes));
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+
+                BindingList<QUADEDOR.Proxy.SpaSalTaskSVCProxy.SpaSalTaskD> held;
+                using (QUADEDOR.Proxy.SpaSalTaskSVCProxy.SpaSalTaskSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSpaSalTaskSVCClient())
+                    held = client.SpaSalTask_GetSubData(id, new QUADEDOR.Proxy.SpaSalTaskSVCProxy.LoginKey());
+                Assert.True(held.Any(dc => dc.Nmainid == id && dc.N1task == 77m), "station rows held: " + string.Join(", ", held.Select(dc => dc.Nmainid + "/" + dc.N1task)) + ": " + string.Join(" | ", boxes));
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Pick confirmation (UI_SPA_SAL_8010_2, 038), opened with a bill id as UI_SPA_SAL_8010's
+        /// related-bill button opens it, for a customer group other than SDH: the bill's lines
+        /// (SpaCreatePickBillSVC.SpaWarehouseOperation_GetD) are shown in the detail grid with their
+        /// quantity column read-only.
+        /// </summary>
+        [Fact]
+        public void PickConfirmationOfAnotherCustomerGroupShowsTheBillsLines()
+        {
+            DataObject("DO_WarehouseOperationC", "ID", "VBILLNO", "VFINISHSTATE");
+            DataObject("DO_WarehouseOperationD", "ID", "NMAINID", "VSPA", "NQTY");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            Assert.NotEqual(QUADEDOR.Global.CustGroup.SDH, QUADEDOR.Global.RunTimeInformation.CustGroupFlag);
+            string spa = "P" + DateTime.Now.Ticks % 100000;
+            QUADEDOR.Proxy.SpaCreatePickBillSVCProxy.WarehouseOperation bill = new QUADEDOR.Proxy.SpaCreatePickBillSVCProxy.WarehouseOperation { VBILLNO = "JD" + spa, VFINISHSTATE = "10" };
+            BindingList<QUADEDOR.Proxy.SpaCreatePickBillSVCProxy.WarehouseOperationD> lines = new BindingList<QUADEDOR.Proxy.SpaCreatePickBillSVCProxy.WarehouseOperationD> { new QUADEDOR.Proxy.SpaCreatePickBillSVCProxy.WarehouseOperationD { VSPA = spa, NQTY = 3m } };
+            using (QUADEDOR.Proxy.SpaCreatePickBillSVCProxy.SpaCreatePickBillSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSpaCreatePickBillSVCClient())
+            {
+                Assert.True(client.SpaWarehouseOperation_SavC(ref bill, "Add", new QUADEDOR.Proxy.SpaCreatePickBillSVCProxy.LoginKey()));
+                lines[0].NMAINID = bill.ID;
+                Assert.True(client.SpaWarehouseOperationD_SavD(ref lines, "Add", new QUADEDOR.Proxy.SpaCreatePickBillSVCProxy.LoginKey()));
+            }
+
+            List<string> boxes = new List<string>();
+            using (QUADEDOR.SPA04.UI_SPA_SAL_8010_2 form = new QUADEDOR.SPA04.UI_SPA_SAL_8010_2(bill.ID, "0", ""))
+            {
+                // the stand-in holds no company setting UI_SPA_SAL_3200_2_1: the load stops on it (71173) after the bill is shown
+                boxes.AddRange(StartTests.CloseMessageBoxes(() =>
+                {
+                    try { form.Show(); }
+                    catch (Exception e) { boxes.Add(e.GetType().Name + ": " + e.Message); }
+                }));
+                GeneralGrid detail = Field<GeneralGrid>(form, "dgvChildBrowse");
+                StartTests.Pump(() => Items(detail, "VSPA").Any(v => Convert.ToString(v) == spa));
+                string seen = string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.GetType().Name + ": " + e.Message)));
+                Assert.True(Items(detail, "VSPA").Any(v => Convert.ToString(v) == spa), "lines shown " + detail.Rows.Count + ": " + seen);
+                Assert.True(detail.Columns["NQTY"].ReadOnly, seen);
+            }
+        }
     }
 }
