@@ -158,11 +158,15 @@ namespace QUADEDOR.SPA01
             using (SpaBaseMdaSVCClient spaSvClient = ProxyInstance.GetSpaBaseMdaSVCClient())
             {
                 BindingList<BusinessTypeAutoFh> bsList = new BindingList<BusinessTypeAutoFh>();
-                // Only new and modified lower rows are sent; removals made by unticking are not
-                // part of this list.
+                // Only new and modified lower rows are in this list; saved rows removed by
+                // unticking are deleted first, each as Delete does it.
                 bsList = dgvRight.GetNewAndModifyRows2<BusinessTypeAutoFh>();
                 try
                 {
+                    foreach (BusinessTypeAutoFh removed in dgvRight.GetDeleteRows2<BusinessTypeAutoFh>())
+                    {
+                        spaSvClient.DeleteRecordFH(removed, dgvRight.GetAllRows2<BusinessTypeAutoFh>(), loginkey);
+                    }
                     spaSvClient.SavBusinessTypeAutoFh(bsList, loginkey);
                 }
                 catch (Exception e)
