@@ -275,9 +275,9 @@ and a.nco = {0}"
         }
 
         /// <summary>
-        /// Splits edited rows by id: id 0 rows are inserts, stamped with the current employee and
-        /// company; existing rows whose box is now unticked are deleted on the spot, one service
-        /// call each, before the inserts are sent.
+        /// Splits edited rows by id: ticked id 0 rows are inserts, stamped with the current
+        /// employee and company; existing rows whose box is now unticked are deleted on the spot,
+        /// one service call each, before the inserts are sent.
         /// </summary>
         private bool DoSave()
         {
@@ -295,12 +295,18 @@ and a.nco = {0}"
                 {
                     #region 操作人员负责仓库
                     // Id 0 marks a warehouse from the unassigned half of the query. It is inserted
-                    // whether or not it is still ticked.
+                    // only while its grid row, matched by warehouse, is still ticked.
                     if (emp.ID == 0)
                     {
-                        emp.NPsn = this.qsPsn.ControlValueDecimal;
-                        emp.NCo = this.loginkey.CompanyId;
-                        blAdd.Add(emp);
+                        foreach (DataGridViewRow row in dgvMaintain.Rows)
+                        {
+                            if (Convert.ToBoolean(row.Cells["VCHOOSE"].Value.ToString()) && row.Cells["NWH"].Value.ToString() == emp.NWh.ToString())
+                            {
+                                emp.NPsn = this.qsPsn.ControlValueDecimal;
+                                emp.NCo = this.loginkey.CompanyId;
+                                blAdd.Add(emp);
+                            }
+                        }
                     }
                     else
                     {
