@@ -164,8 +164,8 @@ namespace QUADEDOR.SPA01
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Save:
                     // Header and details are saved independently, each only when its container is
-                    // new or edited. If both are saved, result reflects the child save alone, so a
-                    // failed header save can be masked.
+                    // new or edited. When the header save fails, the details are not sent and the
+                    // header's failure is the result.
                     if (this.CurrentRowState == ContainerState.Modify
                         || this.CurrentRowState == ContainerState.Add)
                     {
@@ -175,7 +175,7 @@ namespace QUADEDOR.SPA01
                     if (this.SlaveryRowState == ContainerState.Modify
                         || this.SlaveryRowState == ContainerState.Add)
                     {
-                        result = this.Do_SaveChild();
+                        result = result && this.Do_SaveChild();
                     }
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Delete:
