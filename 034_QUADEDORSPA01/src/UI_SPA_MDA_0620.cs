@@ -74,18 +74,19 @@ namespace QUADEDOR.SPA01
             dr["vbsnstype"] = dgvAll.CurrentRow.Cells["vbsnstype"].Value.ToString();
             dr["VPROGRAM"] = dgvAll.CurrentRow.Cells["vprog"].Value.ToString();
             dt.Rows.Add(dr);
-            // AcceptChanges leaves the row Unchanged, so the service cannot tell add from delete
-            // by RowState; only the data sent differs between DoSave and DoDelete.
+            // AcceptChanges then Delete sends the row as Deleted, so the service tells this
+            // delete by RowState from the Unchanged row DoSave sends.
             dt.AcceptChanges();
+            dr.Delete();
             ds.Tables.Add(dt);
             bool booSaveSuccess = false;
             using (SPADataSetSVCProxy.SPADataSetSVCClient client = ProxyInstance.GetSPADateSetSVCClient())
             {
                 try
                 {
-                    // DoDelete and DoSave call the same service method with the same shape. Only
-                    // the values differ: here they come from the selected relation row, in DoSave
-                    // from the quick select and the selected program.
+                    // DoDelete and DoSave call the same service method with the same columns.
+                    // Here the values come from the selected relation row and the row is Deleted;
+                    // in DoSave they come from the quick select and the selected program.
                     booSaveSuccess = client.SaveBusinessTypeForStd(ref ds, this.loginkey);
                     if (booSaveSuccess)
                     {
