@@ -363,6 +363,7 @@ namespace QUADEDOR.SPA01
             if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
             {
                 l_bReturn = DoSaveRecord();
+                if (l_bReturn == false) return false;
             }
             if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
             {
