@@ -14,6 +14,8 @@ using SOLRIFEN.UI.UserControls;
 using WeifenLuo.WinFormsUI.Docking;
 using Xunit;
 using ColumnInfoDC = QUADEDOR.Proxy.CommonServiceProxy.ColumnInfoDC;
+using SpaBaseMda = QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
+using SpaDataSet = QUADEDOR.Proxy.SPADataSetSVCProxy;
 using SpaMda = QUADEDOR.Proxy.SpaMdaSVCProxy;
 using SpaPrice = QUADEDOR.Proxy.SpaPriceSVCProxy;
 using SpaPur = QUADEDOR.Proxy.SpaPurBillSVCProxy;
@@ -530,6 +532,215 @@ namespace QUADEDOR.Tests
             Assert.Equal(113m, Convert.ToDecimal(line["NTAmt"]));
             Assert.Equal(100m, Convert.ToDecimal(line["NTAmtNoTax"]));
             Assert.Equal(13m, Convert.ToDecimal(line["NTTax"]));
+        }
+
+        /// <summary>
+        /// Automatic return business types (UI_SPA_MDA_0010_7, 034): a saved type unticked in the upper
+        /// list leaves the lower list, and Save deletes it on the server (DeleteRecordFH), so the screen's
+        /// reload does not bring it back.
+        /// </summary>
+        [Fact]
+        public void BusinessTypeUntickedAndSavedIsNoLongerChosen()
+        {
+            DataObject("DO_BsnsTypeAutofh", "ID", "BCHOOSE", "VBSNSTYPE", "VBSNSTYPENAME", "VSTDBSNSTYPE", "NFHID", "NMAINID", "NCO");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            string type = "FH" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant();
+            // the type saved as chosen before
+            using (SpaBaseMda.SpaBaseMdaSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSpaBaseMdaSVCClient())
+                client.SavBusinessTypeAutoFh(new BindingList<SpaBaseMda.BusinessTypeAutoFh>
+                {
+                    new SpaBaseMda.BusinessTypeAutoFh { NMainid = 1m, NFHID = 1m, VBsnsType = type, VBsnsTypeName = "Type " + type, VStdBsnsType = type }
+                }, new SpaBaseMda.LoginKey());
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SPA01", "UI_SPA_MDA_0010_7");
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.LRGT).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                GeneralGrid chosen = Field<GeneralGrid>(screen, "dgvRight");
+                Func<bool> shown = () => chosen.Rows.Cast<DataGridViewRow>().Any(r => Convert.ToString(r.Cells["VBSNSTYPE"].Value) == type);
+                Assert.True(shown());
+
+                // the business types query's row of the type, ticked as the server has it chosen
+                DataTable types = new DataTable();
+                types.Columns.Add("ID", typeof(decimal));
+                types.Columns.Add("BCHOOSE", typeof(bool));
+                foreach (string column in new[] { "VBSNSTYPE", "VBSNSTYPENAME", "VSTDBSNSTYPE" })
+                    types.Columns.Add(column, typeof(string));
+                types.Rows.Add(1m, true, type, "Type " + type, type);
+                types.AcceptChanges();
+                GeneralGrid upper = Field<GeneralGrid>(screen, "dgvLeft");
+                upper.SetDataSource("DO_BsnsTypeAutofh", types);
+
+                List<string> boxes = StartTests.CloseMessageBoxes(() => upper.Rows[0].Cells["BCHOOSE"].Value = false);
+                Assert.False(shown(), string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Save })));
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+
+                // what the server holds, and the screen's reload after the save
+                BindingList<SpaBaseMda.BusinessTypeAutoFh> held;
+                using (SpaBaseMda.SpaBaseMdaSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSpaBaseMdaSVCClient())
+                    held = client.GetBusinessTypeAutoFhList(new SpaBaseMda.LoginKey());
+                Assert.DoesNotContain(held, t => t.VBsnsType == type);
+                Assert.False(shown(), string.Join(" | ", boxes));
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Warehouses of a spare-parts employee (UI_SPA_MDA_0600_1, 034): of two unassigned warehouses
+        /// both ticked, the one unticked again (by its box, or by Uncheck all before the other is ticked
+        /// again) is not assigned by Save (SavAdminForWH); the one still ticked is.
+        /// </summary>
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void UntickedWarehouseIsNotAssignedToTheEmployee(bool uncheckAll)
+        {
+            DataObject("DO_UI_SPA_MDA_0600_01", "VCHOOSE", "ID", "NWH", "VWHCODE", "VWHNAME", "VSPACNTR", "VSPACNTRNAME");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            decimal kept = 700000m + new Random().Next(100000) * 2, dropped = kept + 1;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SPA01", "UI_SPA_MDA_0600_1");
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.DGMF).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                Field<QuickSelect>(screen, "qsPsn").ControlValue = new string[] { "7", "Buyer", "P7" };
+                // the query's rows for the employee: two warehouses not assigned yet (id 0, unticked)
+                DataTable warehouses = new DataTable();
+                warehouses.Columns.Add("VCHOOSE", typeof(bool));
+                warehouses.Columns.Add("ID", typeof(decimal));
+                warehouses.Columns.Add("NWH", typeof(decimal));
+                warehouses.Columns.Add("VWHCODE", typeof(string));
+                warehouses.Columns.Add("VWHNAME", typeof(string));
+                warehouses.Columns.Add("DTSTAMP", typeof(DateTime));
+                warehouses.Rows.Add(false, 0m, kept, "W" + kept, "Kept", DateTime.Today);
+                warehouses.Rows.Add(false, 0m, dropped, "W" + dropped, "Dropped", DateTime.Today);
+                warehouses.AcceptChanges();
+                GeneralGrid grid = Field<GeneralGrid>(screen, "dgvMaintain");
+                grid.SetDataSource("DO_UI_SPA_MDA_0600_01", warehouses);
+
+                // a box ticked or unticked, and the row's edit ended as leaving the row ends it (no cell
+                // left in edit, so no stale edit is committed over it)
+                grid.CurrentCell = null;
+                Action<int, bool> tick = (index, on) =>
+                {
+                    DataRow row = ((DataRowView)grid.Rows[index].DataBoundItem).Row;
+                    row["VCHOOSE"] = on;
+                    row.EndEdit();
+                };
+                tick(0, true);
+                tick(1, true);
+                List<string> boxes = new List<string>();
+                if (uncheckAll)
+                {
+                    boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.UncheckAll })));
+                    tick(0, true);
+                }
+                else
+                    tick(1, false);
+                boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Save })));
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+
+                // what the server holds for the employee
+                BindingList<SpaMda.AdminForWH> held;
+                using (SpaMda.SpaMdaSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSpaMdaSVCClient())
+                    held = client.GetWHListProp("", 7m, 0m, new SpaMda.LoginKey());
+                Assert.Contains(held, a => a.NWh == kept && a.NPsn == 7m);
+                Assert.DoesNotContain(held, a => a.NWh == dropped);
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Rebate rules (UI_SPA_MDA_0610, 034): a new rule whose task range the screen refuses (upper bound
+        /// below the lower) is not saved with its new detail row either: Save sends neither the header
+        /// (SpaRtBenefitRuleC_Save) nor the details (SpaRtBenefitRuleD_Save).
+        /// </summary>
+        [Fact]
+        public void RefusedRebateRuleDoesNotSaveItsDetailRows()
+        {
+            DataObject("DO_SpaRtBenefitRuleC", "ID", "VREBATECODE", "VISTASK", "NISTASK", "NISDONEUP");
+            DataObject("DO_SpaRtBenefitRuleD", "ID", "NMAINID", "VREBATECODE", "NINTERVAL", "VISMINTASK", "VISMAXTASK", "VREBATERATE");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            string code = "RB" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant();
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SPA01", "UI_SPA_MDA_0610");
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.MTMF).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Add }));
+                Field<TextBoxControl>(screen, "txt_VRebateCode").ControlValue = code;
+                Field<CheckBoxControl>(screen, "ckb_VIsTask").ControlValue = true;
+                Field<NumericUpDownControl>(screen, "numIsTask").ControlValue = 80m;
+                Field<NumericUpDownControl>(screen, "numIsDoneUp").ControlValue = 50m;
+                // a new detail row of the rule (its values put in its data row: the grid's cell handler
+                // takes its sender for the GeneralGrid, which under this framework it is not)
+                GeneralGrid lines = Field<GeneralGrid>(screen, "dgvChildMaintain");
+                lines.AddNewRow();
+                DataRow line = ((DataRowView)lines.Rows[lines.RowCount - 1].DataBoundItem).Row;
+                line["NMainId"] = 0m;
+                line["VRebateCode"] = code;
+                line["NInterval"] = 1m;
+                line["VIsMinTask"] = 0m;
+                line["VIsMaxTask"] = 100m;
+                typeof(SOLRIFEN.UI.TemplateForms.MTMF).GetProperty("SlaveryRowState", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(screen, ContainerState.Add);
+
+                boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Save })));
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+
+                // what the server holds: neither the refused header nor its detail row
+                using (SpaMda.SpaMdaSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSpaMdaSVCClient())
+                {
+                    Assert.DoesNotContain(client.SpaRtBenefitRuleC_QueryByArgs(new SpaMda.LoginKey(), "BR_SPAMDA0600_01", new BindingList<string>()), c => c.VRebateCode == code);
+                    Assert.DoesNotContain(client.SpaRtBenefitRuleD_QueryByArgs(new SpaMda.LoginKey(), "BR_SPAMDA0600_02", new BindingList<string>()), d => d.VRebateCode == code);
+                }
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Programs and standard business types (UI_SPA_MDA_0620, 034): Delete on a relation row sends
+        /// that relation to SaveBusinessTypeForStd as a deleted row, not as the unchanged row a save sends.
+        /// </summary>
+        [Fact]
+        public void RelationDeletedOnTheProgramTypeScreenIsSentAsDeleted()
+        {
+            DataObject("DO_SPAVSTDPROG", "VPROG", "VPROGNAME");
+            DataObject("DO_SPAVSTD", "ID", "VBSNSTYPE", "VBSNSTYPENAME");
+            DataObject("DO_SPAPROGSTD", "NMAINID", "VBSNSTYPE", "VPROG");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            string type = "ST" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant();
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SPA01", "UI_SPA_MDA_0620");
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.FreeBaseForm).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                // the relations query's row: program P1 with the type
+                DataTable links = new DataTable();
+                foreach (string column in new[] { "NMAINID", "VBSNSTYPE", "VPROG" })
+                    links.Columns.Add(column, typeof(string));
+                links.Rows.Add("5", type, "P1");
+                links.AcceptChanges();
+                GeneralGrid all = Field<GeneralGrid>(screen, "dgvAll");
+                all.SetDataSource("DO_SPAPROGSTD", links);
+                all.CurrentCell = all.Rows[0].Cells["VBSNSTYPE"];
+
+                List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Delete }));
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+
+                // what the server was sent (the stand-in answers the service's DataSets with the last one sent)
+                DataSet sent;
+                using (SpaDataSet.SPADataSetSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSPADateSetSVCClient())
+                    sent = client.GetCntrPerson(0m, new SpaDataSet.LoginKey());
+                DataRow row = sent.Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(DataRowState.Deleted, row.RowState);
+                Assert.Equal(type, Convert.ToString(row["vbsnstype", DataRowVersion.Original]));
+                StartTests.CloseMain(main);
+            }
         }
     }
 }
